@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
+using EvteTo.VimAutomation.ViCore.Types.V1.Utils;
+
+namespace EvteTo.VimAutomation.Security.Interop.V1.Service
+{
+   public interface SecurityInfoService
+   {
+      /// <summary>
+      /// Returns security info for each of the given inventory entities.
+      /// </summary>
+      IEnumerable<SecurityInfoInterop> GetSecurityInfo(List<VIObjectInterop> entities);
+   }
+}

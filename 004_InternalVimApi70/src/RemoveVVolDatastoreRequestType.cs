@@ -1,0 +1,48 @@
+namespace InternalVimApi_70 {
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RemoveVVolDatastoreRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private ManagedObjectReference dsField;
+        
+        private ManagedObjectReference[] hostField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ManagedObjectReference ds {
+            get {
+                return this.dsField;
+            }
+            set {
+                this.dsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("host", Order=2)]
+        public ManagedObjectReference[] host {
+            get {
+                return this.hostField;
+            }
+            set {
+                this.hostField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.protocol;
+
+using evteto.vapi.bindings;
+using evteto.vapi.data;
+using evteto.qualalia.model;
+namespace evteto.qualalia.orgs.sddcs {
+    using StructDefinitions = evteto.vapi.std.errors.StructDefinitions;
+    using Cluster = evteto.qualalia.model.Cluster;
+
+    /// <summary>
+    /// Holds no nested types; the result type is the shared model Cluster.
+    /// </summary>
+    public class PrimaryclusterTypes  {
+
+ }
+}

@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.protocol.client.rpc.provider;
+
+using evteto.vapi.std;
+using evteto.vapi.inner.bindings;
+
+
+
+namespace evteto.qualalia.orgs.sddcs.dns{
+/// <summary>
+/// Static description of the datacenter-wide private DNS operation: its input struct, its result
+/// type and its REST mapping.
+/// </summary>
+public class PrivateDefinitions {
+    public static System.Lazy<StructType>
+    updateInput; 
+    public static System.Lazy<IType>
+    updateOutput; 
+    public static OperationDef
+    updateDef;
+
+    public static readonly List<OperationDef>
+    __operationDefs;
+    static
+    PrivateDefinitions()
+    {
+        updateInput = new System.Lazy<StructType>(
+            () =>  {
+                var builder = new Dictionary<string, IType>();
+                builder.Add(
+                    "org",
+                    new evteto.vapi.bindings.type.StringType());
+                builder.Add(
+                    "sddc",
+                    new evteto.vapi.bindings.type.StringType());
+                // With no validators, no cross-field rule is checked on the input.
+                List<ConstraintValidator> validators = null;
+                return new evteto.vapi.bindings.type.StructType(
+                    "operation-input", builder, typeof(StructValue), validators, false);
+            }
+        );
+        updateOutput = new System.Lazy<IType>(
+            () => {
+                return new TypeReferenceImpl(
+                    new System.Lazy<IType>(
+                        () => {
+                            // The result is the shared Task model. It is resolved lazily, so that
+                            // model's definitions are not loaded by this class's static
+                            // constructor.
+                            return evteto.qualalia.model.StructDefinitions.task.Value;
+                        }
+                    )
+                );
+            }
+        );
+        // Sends a PUT to the private path. {org} and {sddc} are filled from the input fields
+        // registered below, so renaming a field in updateInput needs the same rename here.
+        updateDef = new OperationDef("update", "/qualalia/api/orgs/{org}/sddcs/{sddc}/dns/private", "PUT", "application/json", "application/json");
+        updateDef.RegisterPathVariable(
+            "org", "org");
+        updateDef.RegisterPathVariable(
+            "sddc", "sddc");
+        // This interface has exactly one operation.
+        __operationDefs = new List<OperationDef>(new OperationDef[]{updateDef});
+    }
+}
+}

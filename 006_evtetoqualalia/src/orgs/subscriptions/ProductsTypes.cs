@@ -1,0 +1,13 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data.value;
+using evteto.vapi.lib;
+
+namespace evteto.qualalia.orgs.subscriptions {
+    /// <summary>
+    /// Holds no nested types; this interface declares none of its own.
+    /// </summary>
+    public class ProductsTypes {
+    }
+
+}

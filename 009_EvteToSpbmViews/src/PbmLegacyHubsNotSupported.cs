@@ -1,0 +1,9 @@
+namespace EvteTo.Spbm.Views {
+   ///<Summary>Class to represent PbmLegacyHubsNotSupported data object type. Refer to SDK Document for further details. </Summary>
+   public class PbmLegacyHubsNotSupported : PbmFault{
+      /// <summary>
+      /// Null entries are dropped from Hubs during conversion.
+      /// </summary>
+      public PbmPlacementHub[] Hubs { get; set; }
+   }
+}

@@ -1,0 +1,11 @@
+using EvteTo.Hcx.Client.Bindings;
+
+namespace EvteTo.VimAutomation.Hcx.Impl.V1
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class HCXClient
+    {
+    }
+}

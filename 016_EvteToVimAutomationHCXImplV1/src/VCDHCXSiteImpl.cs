@@ -1,0 +1,19 @@
+using EvteTo.VimAutomation.Hcx.Interop.V1;
+using EvteTo.VimAutomation.Hcx.Types.V1;
+
+namespace EvteTo.VimAutomation.Hcx.Impl.V1
+{
+    /// <summary>
+    /// Represents vCloud Director endpoint with local or remote site registered.
+    /// </summary>
+    public class VCDHCXSiteImpl : HCXSiteImpl, VCDHCXSiteInterop
+    {
+        /// <summary>
+        /// Adds no state; the type exists so vCloud Director sites can be told apart from vCenter
+        /// sites.
+        /// </summary>
+        public VCDHCXSiteImpl(string endpointId, string endpointType, string endpointUrl, string endpointName, bool isLocal,
+                string resourceId, string resourceType, string resourceName, HcxClient client) 
+                : base(endpointId, endpointType, endpointUrl, endpointName, isLocal, resourceId, resourceType, resourceName, client) {}
+    }
+}

@@ -1,0 +1,13 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy
+{
+    /// <summary>
+    /// None is the zero value.
+    /// </summary>
+    public enum VmStopAction
+    {
+        None,
+        Suspend,
+        PowerOff,
+        GuestShutdown
+    }
+}

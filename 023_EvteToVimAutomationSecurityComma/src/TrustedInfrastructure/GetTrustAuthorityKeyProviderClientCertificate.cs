@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security.Cryptography.X509Certificates;
+
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Types;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using EvteTo.VimAutomation.Security.Commands.Util;
+using EvteTo.VimAutomation.Security.Interop.V1;
+using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
+using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+
+namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
+{
+    /// <summary>
+    /// Cmdlet that writes the client certificate of each chosen key provider; the work runs in
+    /// GetKeyProviderClientCertificateWorker, one worker per connection.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Get, "TrustAuthorityKeyProviderClientCertificate",
+        DefaultParameterSetName = "Default")]
+    [OutputType(new[] { typeof(X509Certificate2) })]
+    public class GetTrustAuthorityKeyProviderClientCertificate : SecurityCmdletBase, ParallelConnectionExecutor
+    {
+        #region ParallelConnectionExecutor Implementation
+
+        /// <summary>
+        /// <see cref="ParallelConnectionExecutor.CreateWorker"/>
+        /// </summary>
+        public CmdletWorker CreateWorker(ThreadSafeList outputSink,
+                                         string        connectionId,
+                                         List<VIObjectCoreInterop> moList)
+        {
+            // A null provider list becomes an empty one, so the worker's loop runs zero times
+            // rather than throwing.
+            return new GetKeyProviderClientCertificateWorker(ParameterSetName,
+                                                             outputSink,
+                                                             connectionId,
+                                                             CommonUtil.DowncastList<VIObjectCoreInterop, VIObjectCoreInterop>(moList ?? new List<VIObjectCoreInterop>()));
+        }
+
+        #endregion
+
+        #region SecurityCmdletBase Methods
+
+        /// <summary>
+        /// <see cref="ViCmdletBase.GetMoListFromCmdletParameter"/>
+        /// </summary>
+        protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList,
+                                                             out string                     parameterName,
+                                                             out bool                       isServerParameterObnOnly)
+        {
+            // Only KeyProvider feeds the object list; the Cluster and Server parameters serve name
+            // resolution and connection choice.
+            moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(KeyProvider);
+            parameterName = "KeyProvider";
+            isServerParameterObnOnly = false;
+        }
+
+        #endregion
+
+        #region Parameters
+
+        // Taken from the pipeline or by position; a name is resolved to providers, within
+        // TrustAuthorityCluster when that is given, otherwise without it.
+        [Parameter(ValueFromPipeline = true, Position = 0)]
+        [Alias("Provider")]
+        [ValidateNotNullOrEmpty]
+        [ViParameter(Mandatory = true)]
+        [ObnArgumentTransformation(new [] { typeof(TrustAuthorityKeyProvider) },
+            ContextPrincipalName = nameof(Cmdlets.TrustedInfrastructure.GetTrustAuthorityKeyProviderClientCertificate.TrustAuthorityCluster), 
+            ContextOptional = true,
+            Critical = true)]
+        public TrustAuthorityKeyProvider[] KeyProvider { get; set; }
+
+        [Parameter]
+        [Alias("Cluster")]
+        [ValidateNotNullOrEmpty]
+        [ObnArgumentTransformation(new [] { typeof(TrustAuthorityCluster) }, 
+            Critical = true)]
+        public TrustAuthorityCluster TrustAuthorityCluster { get; set; }
+
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        [ObnArgumentTransformation(new [] { typeof(VIServer) }, 
+            Critical = true)]
+        public VIServer[] Server { get; set; }
+
+        #endregion
+
+        #region GetKeyProviderClientCertificateWorker
+
+        // Worker for one connection: every provider in its list is queried in turn.
+        class GetKeyProviderClientCertificateWorker : SecurityCmdletWorker
+        {
+            #region Private Fields
+
+            private readonly string parameterSetName;
+            #endregion
+            public GetKeyProviderClientCertificateWorker(string                    parameterSetName, 
+                                                         ThreadSafeList              outputSink,
+                                                         string                    connectionId,
+                                                         List<VIObjectCoreInterop> moList) : base(outputSink, connectionId, moList)
+            {
+                this.parameterSetName = parameterSetName;
+            }
+            protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            {
+                foreach (var targetMo in moList)
+                {
+                    // The cast relies on KeyProvider being the sole source of the list, so every
+                    // item is a key provider object.
+                    TrustAuthorityKeyProviderInterop trustAuthorityKeyProviderMo = (TrustAuthorityKeyProviderInterop)targetMo;
+                    // Errors are caught per provider, so one failing lookup is reported and the
+                    // next provider is still queried.
+                    try
+                    {
+                        WriteOutput(Client.TAKeyProviderSettingService.GetKeyProviderClientCertificate(trustAuthorityKeyProviderMo));
+                    }
+                    catch (VimException e)
+                    {
+                        CoreServiceFactory.CoreService.ErrorService.ProcessError(e);
+                    }
+                }
+
+                // No tasks are started; output goes only through WriteOutput.
+                return null;
+            }
+        }
+
+        #endregion
+
+        #region DoWork Implementation
+
+        /// <summary>
+        /// <see cref="SecurityCmdletBase.DoWork"/>
+        /// </summary>
+        protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+        {
+            // Never reached for this cmdlet because it runs through CreateWorker; the override
+            // exists only to satisfy the base class.
+            throw new NotImplementedException("The cmdlet logic is implemented in " +
+                                              "GetKeyProviderClientCertificateWorker class");
+        }
+        #endregion
+    }
+}

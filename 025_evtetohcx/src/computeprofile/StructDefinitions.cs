@@ -1,0 +1,3 @@
+namespace evteto.hcx.computeprofile {
+public class StructDefinitions {}
+}

@@ -1,0 +1,3 @@
+namespace evteto.hcx.dr {
+public class StructDefinitions {}
+}

@@ -1,0 +1,3 @@
+namespace evteto.hcx.feature_config {
+public class StructDefinitions {}
+}

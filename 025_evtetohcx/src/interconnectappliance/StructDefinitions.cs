@@ -1,0 +1,3 @@
+namespace evteto.hcx.interconnectappliance {
+public class StructDefinitions {}
+}

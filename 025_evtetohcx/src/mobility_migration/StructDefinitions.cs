@@ -1,0 +1,6 @@
+namespace evteto.hcx.mobility_migration {
+/// <summary>
+/// Empty holder class for this namespace's structure definitions; it declares no members.
+/// </summary>
+public class StructDefinitions {}
+}

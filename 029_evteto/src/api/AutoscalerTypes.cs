@@ -1,0 +1,7 @@
+namespace evteto.api {
+/// <summary>
+/// Declares no members.
+/// </summary>
+public class AutoscalerTypes {
+}
+}

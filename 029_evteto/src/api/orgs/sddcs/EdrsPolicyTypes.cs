@@ -1,0 +1,7 @@
+namespace evteto.api.orgs.sddcs {
+/// <summary>
+/// Declares no members.
+/// </summary>
+public class EdrsPolicyTypes {
+}
+}

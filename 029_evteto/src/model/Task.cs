@@ -1,0 +1,5 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+namespace evteto.model {
+}

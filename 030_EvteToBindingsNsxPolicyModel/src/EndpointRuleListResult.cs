@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// List of endpoint rules.
+    /// </summary>
+     [DataContract(Name = "EndpointRuleListResult")]
+    public class EndpointRuleListResult :  ListResult, IEquatable<EndpointRuleListResult>, IValidatableObject
+    {
+    
+        /// <summary>
+        /// Parameterless constructor used by Newtonsoft.Json during deserialization.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public EndpointRuleListResult() {
+        }
+        /// <summary>
+        /// List of endpoint rules.
+        /// </summary>
+        /// <value>List of endpoint rules.</value>
+        [DataMember(Name="results", IsRequired=true, EmitDefaultValue=false)]
+        public List<EndpointRule> Results { get; set; }
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EndpointRuleListResult);
+        }
+
+        /// <summary>
+        /// Returns true if EndpointRuleListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EndpointRuleListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EndpointRuleListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Results are compared in order with each rule's own Equals, after the base paging
+            // fields.
+            return base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                // The result list adds its reference hash, not a hash of its contents.
+                int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // Only the base checks run; each rule in Results is not validated here.
+            foreach(var x in base.Validate(validationContext)) yield return x;
+        }
+    }
+
+}

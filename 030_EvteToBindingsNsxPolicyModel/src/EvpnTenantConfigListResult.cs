@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Bindings.Nsx.Policy.Converters;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// EVPN tenant configuration list results
+    /// </summary>
+    [DataContract(Name = "EvpnTenantConfigListResult")]
+    public class EvpnTenantConfigListResult : ListResult, IEquatable<EvpnTenantConfigListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EvpnTenantConfigListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public EvpnTenantConfigListResult() : base()
+        {
+        }
+
+        /// <summary>
+        /// Paginated list of EVPN tenant configurations
+        /// </summary>
+        /// <value>Paginated list of EVPN tenant configurations</value>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<EvpnTenantConfig> Results { get; set; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // The inherited ListResult members are written together with results.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EvpnTenantConfigListResult);
+        }
+
+        /// <summary>
+        /// Returns true if EvpnTenantConfigListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EvpnTenantConfigListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EvpnTenantConfigListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // The inherited list metadata must match, and Results must hold equal configs in the
+            // same order. Null and empty Results are unequal.
+            return base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                // The chain starts from the ListResult hash.
+                int hashCode = base.GetHashCode();
+                // The list adds its own GetHashCode, not a hash of its elements.
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // Only the ListResult rules run. The contained configs are not validated here.
+            foreach (var x in base.Validate(validationContext))
+            {
+                yield return x;
+            }
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Paginated list of IDS Signatures
+    /// </summary>
+    [DataContract(Name="GlobalIdsSignatureListResult")]
+    public class GlobalIdsSignatureListResult : ListResult, System.IEquatable<GlobalIdsSignatureListResult>, IValidatableObject
+    { 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GlobalIdsSignatureListResult" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public GlobalIdsSignatureListResult()
+        {
+        }
+
+        /// <summary>
+        /// A collection of IDS Signatures
+        /// </summary>
+        [DataMember(Name="results", IsRequired=true, EmitDefaultValue=false)]
+        public List<GlobalIdsSignature> Results { get; set; }
+
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // The indented form is for reading only.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A null or wrong-type argument becomes null and compares as not equal.
+            return this.Equals(input as GlobalIdsSignatureListResult);
+        }
+
+        /// <summary>
+        /// Returns true if GlobalIdsSignatureListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of GlobalIdsSignatureListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(GlobalIdsSignatureListResult input)
+        {
+            // A null input is never equal.
+            if (input == null)
+            {
+                return false;
+            }
+            // Results are equal when both are null or both hold equal signatures in the same
+            // order; a null list never equals an empty one.
+            return 
+                base.Equals(input) &&
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Wrapping on overflow is intended.
+            unchecked // Overflow is fine, just wrap
+            {
+                var hashCode = base.GetHashCode();
+                if (this.Results != null)
+                {
+                    // This uses the List's reference hash, so equal lists held in separate
+                    // instances usually hash differently.
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Results is required by the contract, but nothing here checks that it is non-null; only
+        /// the base rules are yielded.
+        /// </summary>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+            {
+                yield return x;
+            }
+        }
+    }
+}

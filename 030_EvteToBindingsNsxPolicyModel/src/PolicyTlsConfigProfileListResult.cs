@@ -1,0 +1,105 @@
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// SEclist List Result
+    /// </summary>
+    [DataContract(Name = "PolicyTlsConfigProfileListResult")]
+    public partial class PolicyTlsConfigProfileListResult : ListResult, System.IEquatable<PolicyTlsConfigProfileListResult>, IValidatableObject
+    {
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyTlsConfigProfileListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PolicyTlsConfigProfileListResult() : base()
+        {
+        }
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<PolicyTlsConfigProfile> Results
+        {
+            // Marked required, but a null list is only left out of the JSON and is not reported as
+            // an error here.
+            get;
+            set;
+        }
+        /// <summary>
+        /// Converts object to JSON string
+        /// </summary>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as PolicyTlsConfigProfileListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PolicyTlsConfigProfileListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyTlsConfigProfileListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyTlsConfigProfileListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Profiles are compared in order with their own Equals. A null list equals only
+            // another null list.
+            return 
+                base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // A null Results adds nothing, so it hashes like the base object alone.
+            int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        {
+            // This type adds no checks of its own, so the result is exactly what the base class
+            // reports.
+            foreach(var x in base.Validate(validationContext)) yield return x;
+        }
+
+    }
+
+}

@@ -1,0 +1,108 @@
+/* 
+ * NSX-T Data Center Policy API
+ *
+ * EvteTo NSX-T Data Center Policy REST API
+ *
+ * OpenAPI spec version: 0.0.1.0
+ */
+
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// PortMonitoringProfileBindingMapListResult
+    /// </summary>
+    [DataContract(Name = "PortMonitoringProfileBindingMapListResult")]
+    public class PortMonitoringProfileBindingMapListResult : ListResult, IEquatable<PortMonitoringProfileBindingMapListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PortMonitoringProfileBindingMapListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PortMonitoringProfileBindingMapListResult() : base() {}
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<PortMonitoringProfileBindingMap> Results { get; set; }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Results is left out of the JSON when it is null, even though the contract marks it
+            // as required.
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A cast that fails gives null and therefore false.
+            return this.Equals(input as PortMonitoringProfileBindingMapListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PortMonitoringProfileBindingMapListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PortMonitoringProfileBindingMapListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PortMonitoringProfileBindingMapListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Order counts: the same binding maps in a different order make the results unequal,
+            // and a null list never equals an empty one.
+            return 
+                base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The list reference is hashed rather than its items, so equal lists held in different
+            // instances can give different hashes.
+            int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // Only the base results are passed on; the binding maps in Results are not validated
+            // one by one.
+            foreach(var x in base.Validate(validationContext)) {
+                yield return x;
+            }
+        }
+    }
+}

@@ -1,0 +1,107 @@
+/* 
+ * NSX-T Data Center Policy API
+ *
+ * EvteTo NSX-T Data Center Policy REST API
+ *
+ * OpenAPI spec version: 0.0.1.0
+ */
+
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// PortQoSProfileBindingMapListResult
+    /// </summary>
+    [DataContract(Name = "PortQoSProfileBindingMapListResult")]
+    public class PortQoSProfileBindingMapListResult : ListResult, IEquatable<PortQoSProfileBindingMapListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PortQoSProfileBindingMapListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PortQoSProfileBindingMapListResult() : base() {}
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<PortQoSProfileBindingMap> Results { get; set; }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Results is left out of the JSON when it is null, even though the contract marks it
+            // as required.
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A cast that fails gives null and therefore false.
+            return this.Equals(input as PortQoSProfileBindingMapListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PortQoSProfileBindingMapListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PortQoSProfileBindingMapListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PortQoSProfileBindingMapListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Two results are equal only when they hold equal maps in the same order, or are the
+            // same list reference.
+            return 
+                base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Only the list reference is hashed, so equal contents in different list objects can
+            // hash differently.
+            int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // The QoS maps inside Results are not validated here; only the base results come out.
+            foreach(var x in base.Validate(validationContext)) {
+                yield return x;
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// List of service instances associated with a service instance endpoint
+    /// </summary>
+    [DataContract(Name = "ServiceListResult")]
+    public class ServiceListResult : ListResult, System.IEquatable<ServiceListResult>, IValidatableObject
+    {
+
+        /// <summary>
+        /// Subset of Service resources
+        /// </summary>
+        /// <value>Subset of Service resources</value>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<Service> Results { get; set; }
+
+        [JsonConstructorAttribute]
+        public ServiceListResult()
+        {
+        }
+
+        public override string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ServiceListResult);
+        }
+
+        /// <summary>
+        /// Services compare in order with their own Equals; a null list equals only another null
+        /// list.
+        /// </summary>
+        public bool Equals(ServiceListResult input)
+        {
+            if (input == null)
+                return false;
+            return base.Equals(input) && 
+                ( 
+                this.Results == input.Results ||
+                (this.Results != null &&
+                input.Results != null &&
+                this.Results.SequenceEqual(input.Results))
+                );
+        }
+
+        /// <summary>
+        /// The list adds its reference hash, not its items, so equal results may hash differently.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+            return hashCode;
+        }
+
+        /// <summary>
+        /// Adds no checks of its own; the required results list is not checked for null here.
+        /// </summary>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Represents a paginated collection of SessionTimerProfileBindingMap
+    /// </summary>
+    [DataContract(Name = "SessionTimerProfileBindingListResult")]
+    public partial class SessionTimerProfileBindingListResult : ListResult, System.IEquatable<SessionTimerProfileBindingListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Deserialization uses this constructor.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public SessionTimerProfileBindingListResult() { }
+        /// <summary>
+        /// Collection of SessionTimerProfileBindingMap
+        /// </summary>
+        /// <value>Collection of SessionTimerProfileBindingMap</value>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<SessionTimerProfileBindingMap> Results { get; set; }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Results is written whenever it is not null, since it has a public setter.
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Other types become null and compare unequal.
+            return this.Equals(input as SessionTimerProfileBindingListResult);
+        }
+
+        /// <summary>
+        /// Returns true if SessionTimerProfileBindingListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of SessionTimerProfileBindingListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(SessionTimerProfileBindingListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Items are compared in order; a null list on one side only means unequal.
+            return base.Equals(input) &&
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Overflow wraps and never throws.
+            unchecked // Overflow is fine, just wrap
+            {
+                // Results hashes by reference, not by the items it holds.
+                int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // No rules are added beyond the base class's.
+            foreach(var x in base.Validate(validationContext))
+            {
+                yield return x;
+            }
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Represents a paginated collection of ShaDynamicPlugin
+    /// </summary>
+    [DataContract(Name = "ShaDynamicPluginListResult")]
+    public partial class ShaDynamicPluginListResult : ListResult, System.IEquatable<ShaDynamicPluginListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// The deserializer calls this constructor.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ShaDynamicPluginListResult() { }
+        /// <summary>
+        /// Collection of ShaDynamicPlugin
+        /// </summary>
+        /// <value>Collection of ShaDynamicPlugin</value>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<ShaDynamicPlugin> Results { get; set; }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Results is written whenever it is not null.
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Other types become null and compare unequal.
+            return this.Equals(input as ShaDynamicPluginListResult);
+        }
+
+        /// <summary>
+        /// Returns true if ShaDynamicPluginListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ShaDynamicPluginListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ShaDynamicPluginListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Plugins must match item by item in order, or both lists must be null.
+            return base.Equals(input) &&
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Overflow wraps, so no exception is thrown.
+            unchecked // Overflow is fine, just wrap
+            {
+                // The list hashes by reference, so lists that Equals accepts may hash differently.
+                int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // Only the base class's rules apply.
+            foreach(var x in base.Validate(validationContext))
+            {
+                yield return x;
+            }
+            yield break;
+        }
+    }
+
+}

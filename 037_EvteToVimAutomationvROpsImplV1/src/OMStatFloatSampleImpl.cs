@@ -1,0 +1,28 @@
+namespace EvteTo.VimAutomation.vROps.Impl.V1 {
+
+   using System;
+   using EvteTo.VimAutomation.vROps.Interop.V1;
+   using VimAutomation.vROps.Types.V1;
+   using UnderlyingType = EvteTo.VimAutomation.VROps.Views.Stat;
+
+   /// <summary>
+   /// Sample whose value is numeric. It shares identity fields with the string sample and differs
+   /// only in the type of Value.
+   /// </summary>
+   internal class OMStatFloatSampleImpl : OMStatSampleImpl, OMStatFloatSampleInterop {
+      public OMStatFloatSampleImpl(
+         OMResource resource,
+         DateTime time,
+         string key,
+         OMStatRollupType? rollupType,
+         OMStatIntervalType? intervalType,
+         int? intervalCount,
+         double value,
+         UnderlyingType extensionData
+      ) :base(resource, time, key, rollupType, intervalType, intervalCount, extensionData) {
+         Value = value;
+      }
+
+      public double Value { get; private set; }
+   }
+}

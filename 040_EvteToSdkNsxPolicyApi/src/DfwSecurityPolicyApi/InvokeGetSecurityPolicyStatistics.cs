@@ -1,0 +1,115 @@
+#pragma warning disable 1591
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Net.Http;
+    using System.Management.Automation;
+    using Newtonsoft.Json;
+    using EvteTo.VimAutomation.Sdk.Util10;
+    using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
+    using BFDeserializationHelper = EvteTo.Bindings.Nsx.Policy.Core.DeserializationHelper;
+
+    /// <summary>
+    /// Fetches statistics for one security policy and writes one result per connection.
+    /// </summary>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicyStatisticsListResult))]
+    public class InvokeGetSecurityPolicyStatistics : PSCmdlet
+    {
+        /// <summary>
+        /// Resolved once in BeginProcessing and reused for all records.
+        /// </summary>
+        private IServerConnection[] _resolvedServers;
+
+        #region Parameter Sets
+
+        #endregion
+
+        #region Pipeline Variables
+
+        /// <summary>
+        /// Only DomainId binds by pipeline value; SecurityPolicyId needs a matching property or an
+        /// explicit value.
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true, ValueFromPipelineByPropertyName=true)]
+        public string DomainId {get; set; }
+
+        [Parameter(Mandatory=true, ValueFromPipeline=false, ValueFromPipelineByPropertyName=true)]
+        public string SecurityPolicyId {get; set; }
+
+        /// <summary>
+        /// Optional; null is passed on when omitted.
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipeline=false, ValueFromPipelineByPropertyName=true)]
+        public string ContainerClusterPath {get; set; }
+
+        [Parameter(Mandatory=false, ValueFromPipeline=false, ValueFromPipelineByPropertyName=true)]
+        public string EnforcementPointPath {get; set; }
+
+        #endregion
+
+        #region Common Variables
+        ///<Summary>
+        /// Run the cmdlet against specified servers. If no servers are passed, cmdlet will run against the Default Servers.
+        /// See Get-Help about_nsx_cmdlets
+        /// </Summary>
+        [Parameter(Mandatory=false)]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server {get; set; }
+        #endregion
+
+        /// <summary>
+        /// A missing connection stops the command here, before any request is made.
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            // An explicit empty array is refused at binding, so a non-null Server always has
+            // entries.
+            if (this.Server != null)
+            {
+                _resolvedServers = this.Server;
+            }
+            else 
+            {
+                // When the global variable is absent or not a List of connections, the list is
+                // empty and the error below is thrown.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+
+
+            if (!_resolvedServers.Any())
+            {
+                throw new System.ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+
+        /// <summary>
+        /// One statistics request per connection for each pipeline record.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            foreach (var connection in _resolvedServers)
+            {
+                // A throw from one connection ends processing of the remaining ones for this
+                // record.
+                this.ProcessSingleServer(connection);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server) 
+        {
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.DfwSecurityPolicyApi(server.GetClient(), server.GetConfigucation());
+
+            var result = client.GetSecurityPolicyStatistics(DomainId, SecurityPolicyId, ContainerClusterPath, EnforcementPointPath);
+            // Written as a single object without enumeration.
+            WriteObject(result);
+
+            return;
+        }
+    }
+}
+
+#pragma warning restore 1591

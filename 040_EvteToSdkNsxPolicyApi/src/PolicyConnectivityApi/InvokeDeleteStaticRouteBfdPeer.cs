@@ -1,0 +1,76 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
+{
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Management.Automation;
+    using System;
+
+/// <summary>
+/// Cmdlet that deletes one static route BFD peer under a tier-0 gateway on every resolved server.
+/// </summary>
+[System.Management.Automation.OutputTypeAttribute(typeof(void))]
+public class InvokeDeleteStaticRouteBfdPeer : PSCmdlet {
+
+    /// <summary>
+    /// Resolved once per invocation, not per pipeline record.
+    /// </summary>
+    private IServerConnection[] _resolvedServers;
+        
+    /// <summary>
+    /// <para type="description">The parameter tier0Id</para>
+    /// </summary>
+    [Parameter(Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+    public string Tier0Id { get; set; }
+    /// <summary>
+    /// <para type="description">The parameter bfdPeerId</para>
+    /// </summary>
+    [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
+    public string BfdPeerId { get; set; }
+    /// <summary>
+    /// <para type="description">Represents a remote Nsx server connection</para>
+    /// </summary>
+    [Parameter]
+    [ValidateNotNullOrEmpty]
+    public IServerConnection[] Server { get; set; }
+    
+    protected override void BeginProcessing()
+    {
+        if (this.Server != null)
+        {
+            this._resolvedServers = this.Server;
+        }
+        else
+        {
+            // Falls back to the global connection list when -Server is absent; a missing or
+            // wrong-typed value yields no servers.
+            this._resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+        }
+
+        if (!this._resolvedServers.Any())
+        {
+            // Fails before ProcessRecord, so no peer is deleted when no connection exists.
+            throw new System.ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+        }
+    }
+
+    protected override void ProcessRecord()
+    {
+        foreach (IServerConnection _server in this._resolvedServers)
+        {
+            // A failure on one server stops this record's loop, leaving later servers untouched.
+            this.ProcessSingleServer(_server);
+        }
+    }
+
+    private void ProcessSingleServer(IServerConnection server)
+    {
+        
+        var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(), server.GetConfigucation(), null);
+
+        // Only Tier0Id binds from a bare pipeline value; BfdPeerId must be given or come from a
+        // property name.
+        client.DeleteStaticRouteBfdPeer(this.Tier0Id, this.BfdPeerId);
+    }
+}
+}

@@ -1,0 +1,82 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
+{
+	using System;
+	using System.Linq;
+	using System.Net.Http;
+	using EvteTo.Bindings.Nsx.Policy.Api;
+	using EvteTo.Bindings.Nsx.Policy.Model;
+	using EvteTo.Sdk.Nsx.Policy;
+	using System.Management.Automation;
+	
+	
+	/// <summary>
+	/// Lists traceflow configs on every resolved server; with no parameters bound, every paging and
+	/// sort option is sent as null.
+	/// </summary>
+	[OutputType(typeof(TraceflowConfigListResult))]
+	public class InvokeListTraceflowConfig : PSCmdlet
+	{
+		// Fields
+		private IServerConnection[] _resolvedServers;
+		
+		// Properties
+		[Parameter(Mandatory=false,ValueFromPipeline=true,ValueFromPipelineByPropertyName=true)]
+		public string Cursor { get; set; }
+		
+		[Parameter(Mandatory=false,ValueFromPipelineByPropertyName=true)]
+		public Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+		
+		[Parameter(Mandatory=false,ValueFromPipelineByPropertyName=true)]
+		public string IncludedFields { get; set; }
+		
+		[Parameter(Mandatory=false,ValueFromPipelineByPropertyName=true)]
+		public Nullable<ulong> PageSize { get; set; }
+		
+		[Parameter(Mandatory=false,ValueFromPipelineByPropertyName=true)]
+		public Nullable<bool> SortAscending { get; set; }
+		
+		[Parameter(Mandatory=false,ValueFromPipelineByPropertyName=true)]
+		public string SortBy { get; set; }
+		
+		[Parameter]
+		[ValidateNotNullOrEmpty()]
+		public IServerConnection[] Server { get; set; }
+		
+		// Methods
+		protected override void BeginProcessing()
+		{
+			if ((this.Server != null))
+			{
+				this._resolvedServers = this.Server;
+			}
+			else
+			{
+				// The connection list is snapshotted once, so connections added during the
+				// pipeline are not used by this invocation.
+				this._resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as System.Collections.Generic.List<IServerConnection> ?? new System.Collections.Generic.List<IServerConnection>()).ToArray();
+			}
+			if ((System.Linq.Enumerable.Any(this._resolvedServers) == false))
+			{
+				throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Con" +
+					"nect cmdlet.");
+			}
+		}
+		
+		protected override void ProcessRecord()
+		{
+			foreach (var server in this._resolvedServers)
+			{
+				this.ProcessSingleServer(server);
+			}
+		}
+		
+		private void ProcessSingleServer(IServerConnection server)
+		{
+			var result = new PolicyConnectivityApi(server.GetClient(), server.GetConfigucation(), null).ListTraceflowConfig(this.Cursor, this.IncludeMarkForDeleteObjects, this.IncludedFields, this.PageSize, this.SortAscending, this.SortBy);
+			// The result is written as one object per server, not unrolled, so callers see one
+			// list result per connection.
+			WriteObject(result);
+		}
+	}
+
+}

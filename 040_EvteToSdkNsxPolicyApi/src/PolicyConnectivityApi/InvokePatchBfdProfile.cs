@@ -1,0 +1,75 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
+{
+	using System;
+	using System.Linq;
+	using System.Net.Http;
+	using EvteTo.Bindings.Nsx.Policy.Api;
+	using EvteTo.Bindings.Nsx.Policy.Model;
+	using EvteTo.Sdk.Nsx.Policy;
+	using System.Management.Automation;
+	
+	
+	/// <summary>
+	/// Patches one BFD profile on every resolved server and produces no output.
+	/// </summary>
+	[OutputType(typeof(void))]
+	public class InvokePatchBfdProfile : PSCmdlet
+	{
+		// Fields
+		private IServerConnection[] _resolvedServers;
+		
+		// Properties
+		[Parameter(Mandatory=true,ValueFromPipeline=true,ValueFromPipelineByPropertyName=true)]
+		public string BfdProfileId { get; set; }
+		
+		[Parameter(Mandatory=true,ValueFromPipelineByPropertyName=true)]
+		public BfdProfile BfdProfile { get; set; }
+		
+		/// <summary>
+		/// The leading underscore keeps the name distinct from the C# keyword; a null value is
+		/// passed through unchanged.
+		/// </summary>
+		[Parameter(Mandatory=false,ValueFromPipelineByPropertyName=true)]
+		public Nullable<bool> _override { get; set; }
+		
+		[Parameter]
+		[ValidateNotNullOrEmpty()]
+		public IServerConnection[] Server { get; set; }
+		
+		// Methods
+		protected override void BeginProcessing()
+		{
+			if ((this.Server != null))
+			{
+				this._resolvedServers = this.Server;
+			}
+			else
+			{
+				// An absent or mistyped global connection list leads to the not-connected error
+				// below.
+				this._resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as System.Collections.Generic.List<IServerConnection> ?? new System.Collections.Generic.List<IServerConnection>()).ToArray();
+			}
+			if ((System.Linq.Enumerable.Any(this._resolvedServers) == false))
+			{
+				throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Con" +
+					"nect cmdlet.");
+			}
+		}
+		
+		protected override void ProcessRecord()
+		{
+			foreach (var server in this._resolvedServers)
+			{
+				this.ProcessSingleServer(server);
+			}
+		}
+		
+		private void ProcessSingleServer(IServerConnection server)
+		{
+			// Servers are patched one after another, so an exception part-way leaves earlier
+			// servers already changed.
+			new PolicyConnectivityApi(server.GetClient(), server.GetConfigucation(), null).PatchBfdProfile(this.BfdProfileId, this.BfdProfile, this._override);
+		}
+	}
+
+}

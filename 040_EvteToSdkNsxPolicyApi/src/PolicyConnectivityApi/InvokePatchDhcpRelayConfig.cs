@@ -1,0 +1,67 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
+{
+	using System;
+	using System.Linq;
+	using System.Net.Http;
+	using EvteTo.Bindings.Nsx.Policy.Api;
+	using EvteTo.Bindings.Nsx.Policy.Model;
+	using EvteTo.Sdk.Nsx.Policy;
+	using System.Management.Automation;
+	
+	
+	/// <summary>
+	/// Patches one DHCP relay config on every resolved server and writes nothing.
+	/// </summary>
+	[OutputType(typeof(void))]
+	public class InvokePatchDhcpRelayConfig : PSCmdlet
+	{
+		// Fields
+		private IServerConnection[] _resolvedServers;
+		
+		// Properties
+		[Parameter(Mandatory=true,ValueFromPipeline=true,ValueFromPipelineByPropertyName=true)]
+		public string DhcpRelayConfigId { get; set; }
+		
+		[Parameter(Mandatory=true,ValueFromPipelineByPropertyName=true)]
+		public DhcpRelayConfig DhcpRelayConfig { get; set; }
+		
+		[Parameter]
+		[ValidateNotNullOrEmpty()]
+		public IServerConnection[] Server { get; set; }
+		
+		// Methods
+		protected override void BeginProcessing()
+		{
+			if ((this.Server != null))
+			{
+				this._resolvedServers = this.Server;
+			}
+			else
+			{
+				// An absent or mistyped global connection list leads to the not-connected error
+				// below.
+				this._resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as System.Collections.Generic.List<IServerConnection> ?? new System.Collections.Generic.List<IServerConnection>()).ToArray();
+			}
+			if ((System.Linq.Enumerable.Any(this._resolvedServers) == false))
+			{
+				throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Con" +
+					"nect cmdlet.");
+			}
+		}
+		
+		protected override void ProcessRecord()
+		{
+			foreach (var server in this._resolvedServers)
+			{
+				this.ProcessSingleServer(server);
+			}
+		}
+		
+		private void ProcessSingleServer(IServerConnection server)
+		{
+			// A failure on one server stops the remaining ones, and earlier patches stay applied.
+			new PolicyConnectivityApi(server.GetClient(), server.GetConfigucation(), null).PatchDhcpRelayConfig(this.DhcpRelayConfigId, this.DhcpRelayConfig);
+		}
+	}
+
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.PowerCLI.Scripting;
+using EvteTo.Sdk.Nsx.Policy;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets;
+using EvteTo.Sdk.Nsx.Policy.Runtime;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using System.ComponentModel.DataAnnotations;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
+{
+    /// <summary>
+    /// Deletes the site's enforcement point on each resolved server; no pipeline output.
+    /// </summary>
+    [OutputType(new Type[] { typeof(void) })]
+    public class InvokeDeleteEnforcementPointForSite : PSCmdlet
+    {
+        // Set once in BeginProcessing and kept for all piped records.
+        private IServerConnection[] _resolvedServers;
+        [Parameter(Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public string SiteId { get; set; }
+        [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
+        public string EnforcementpointId { get; set; }
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        protected override void BeginProcessing()
+        {
+            if (Server != null)
+            {
+                // Explicit servers win; ValidateNotNullOrEmpty blocks a null or empty array.
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // Falls back to the global session list; an absent or differently typed variable
+                // yields an empty array.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+
+            // Throwing here stops the command before the first record.
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord()
+        {
+            // Each record hits every server in order; an exception on one server skips the rest.
+            foreach (var server in _resolvedServers)
+            {
+                ProcessSingleServer(server);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var client = server.GetClient();
+            var configuration = server.GetConfigucation();
+            var restClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(client, configuration, default(System.Net.Http.HttpClientHandler)); 
+
+            restClient.DeleteEnforcementPointForSite(SiteId, EnforcementpointId);
+        }
+    }
+}

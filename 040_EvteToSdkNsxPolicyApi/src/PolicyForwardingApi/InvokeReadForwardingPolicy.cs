@@ -1,0 +1,88 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Management.Automation;
+    using System.Management.Automation.Runspaces;
+    using System.Net.Http;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Attributes;
+    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Metadata;
+    
+    /// <summary>
+    /// Cmdlet exposed as Invoke-ReadForwardingPolicy; it reads one forwarding policy in a domain
+    /// from each resolved server.
+    /// </summary>
+    [Cmdlet("Invoke", "ReadForwardingPolicy", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(ForwardingPolicy))]
+    public class InvokeReadForwardingPolicy : PSCmdlet
+    {
+        /// <summary>
+        /// Piped strings bind to DomainId; ForwardingPolicyId must come from a property or be
+        /// named.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public System.String DomainId
+        {
+            get; set;
+        }
+
+
+        [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
+        public System.String ForwardingPolicyId
+        {
+            get; set;
+        }
+
+
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Api.IServerConnection[] Server
+        {
+            get; set;
+        }
+
+        private IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// Explicit Server wins; otherwise the global default connections are used, and an empty
+        /// result ends the command before processing.
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>)?.ToArray() ?? new IServerConnection[] { };
+            }
+
+            if (!_resolvedServers.Any())
+            {
+                throw new System.ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+        
+        protected override void ProcessRecord()
+        {        
+            // Servers are called in order and an exception from one stops the remaining servers
+            // for that record.
+            foreach(IServerConnection server in _resolvedServers)
+            {
+    	        ProcessSingleServer(server);
+            }
+        }
+        
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var result = new PolicyForwardingApi(server.GetClient(), server.GetConfigucation()).ReadForwardingPolicy(DomainId, ForwardingPolicyId);
+            // One policy object is written per server, so output count equals the connection
+            // count.
+            WriteObject(result);
+        }
+    }
+}

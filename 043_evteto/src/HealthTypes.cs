@@ -1,0 +1,17 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.std;
+
+namespace evteto {
+    namespace appliance {
+        /// <summary>
+        /// The <see cref="HealthTypes"/> class defines the structures used in the
+        /// corresponding interface.
+        /// </summary>
+        public class HealthTypes {
+        }
+    }
+}

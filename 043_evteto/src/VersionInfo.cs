@@ -1,0 +1,1 @@
+[assembly: global::System.Reflection.AssemblyVersion("7.0.2.65")]

@@ -1,0 +1,7 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.std;
+
+namespace evteto.appliance.health
+{
+}

@@ -1,0 +1,6 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+
+namespace evteto.appliance.health
+{
+}

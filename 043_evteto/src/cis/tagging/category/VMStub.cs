@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.converter;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.server;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
+using evteto.vapi.lib;
+using evteto.vapi.lib.rest;
+using J = evteto.vapi.lib.json.constants.Constants;
+using C = evteto.vapi.lib.constants.Constants;
+using evteto.vapi.protocol.client.rpc.provider;
+using evteto.vapi.protocol.client;
+
+
+namespace evteto.cis.tagging.category {
+    /// <summary>
+    /// Client for the virtual machine category service. Each call sends an empty input and decodes
+    /// a list of VM category summaries.
+    /// </summary>
+    public class VMStub : evteto.vapi.bindings.Stub, VM {
+
+        /// <summary>
+        /// Method ids are built from this interface id, so it must match the service name.
+        /// </summary>
+        public VMStub(IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config):base(iApiProvider, typeConverter,
+               new InterfaceIdentifier("com.evteto.cis.tagging.category.VM"), config) {
+        }
+
+        /// <summary>
+        /// A null converter lets the base stub use its default.
+        /// </summary>
+        public VMStub(IApiProvider iApiProvider, IStubConfiguration config): this(iApiProvider, null, config) {
+        
+        }
+
+        
+        public 
+          List
+              
+                <evteto.cis.tagging.category.VMTypes.Summary>
+              
+           List() {
+            // Sends no progress callback and no per-call settings.
+            return List(null, null);
+        }
+
+        /// <summary>
+        /// Blocks until the reply arrives; progress updates go to the optional callback.
+        /// </summary>
+        public 
+          List
+              
+                <evteto.cis.tagging.category.VMTypes.Summary>
+              
+            List(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+            // The input type has no fields, so nothing is set before sending.
+            StructValueBuilder listInputValue = new StructValueBuilder(VMDefinitions.listInput.Value, converter);
+            return InvokeMethod<
+                List
+                    <evteto.cis.tagging.category.VMTypes.Summary>
+                >(
+                    new MethodIdentifier(interfaceId, "list"),
+                    listInputValue, VMDefinitions.listInput.Value, VMDefinitions.listOutput.Value,
+                    null, _invocationConfig, _progress);
+               
+    }
+        
+
+        /// <summary>
+        /// Non-blocking form of List that returns a task.
+        /// </summary>
+        public 
+                
+                        Task<
+                               List
+                    <evteto.cis.tagging.category.VMTypes.Summary>
+                >
+                       
+                     ListAsync() { 
+            return ListAsync(null, null);
+        }
+
+        /// <summary>
+        /// Uses the same types as the blocking List, so decoding is the same in both forms.
+        /// </summary>
+        public 
+                
+                        Task<
+                               List
+                    <evteto.cis.tagging.category.VMTypes.Summary>
+                >
+                       
+                    ListAsync(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) { 
+            StructValueBuilder listInputValue = new StructValueBuilder(VMDefinitions.listInput.Value, converter);
+            return InvokeMethodAsync<
+                    List
+                        <evteto.cis.tagging.category.VMTypes.Summary>
+                    >(
+                new MethodIdentifier(interfaceId, "list"),
+                listInputValue, VMDefinitions.listInput.Value, VMDefinitions.listOutput.Value,
+                null, _invocationConfig, _progress);
+                    
+        }
+    }
+}

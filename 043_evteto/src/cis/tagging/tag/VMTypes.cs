@@ -1,0 +1,178 @@
+using System;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.converter;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.server;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.lib;
+using evteto.vapi.lib.rest;
+using C = evteto.vapi.lib.constants.Constants;
+using evteto.vapi.protocol.client.rpc.provider;
+using evteto.vapi.protocol.client;
+
+
+
+namespace evteto.cis.tagging.tag {
+/// <summary>
+/// Holds the value types returned by the virtual machine tag listing; the resource type below is
+/// the identifier kind that tag ids here belong to.
+/// </summary>
+public class VMTypes {
+
+
+
+    /// <summary>
+    /// Must match the IdType declared for the "tag" field in VMDefinitions.summary.
+    /// </summary>
+    public static readonly string RESOURCE_TYPE =
+            "com.evteto.cis.tagging.Tag:VirtualMachine";
+
+    /// <summary>
+    /// One tag attached to a virtual machine. Fields are copied into the backing StructValue only
+    /// when _GetDataValue runs.
+    /// </summary>
+    public sealed class Summary : evteto.vapi.bindings.IStaticStructure {
+        private string tag;
+        private string name;
+        private string description;
+        private string categoryName;
+
+        /// <summary>
+        /// Backing wire value; fields the type does not model stay in it, so they show in ToString
+        /// and type-name checks.
+        /// </summary>
+        private readonly StructValue __origStructValue;
+        public Summary() : this(CreateEmptyStructValue()) {
+
+        }
+
+        /// <summary>
+        /// A null backing value is refused here, since every later read or write goes through it.
+        /// </summary>
+        private Summary(StructValue origStructValue) {
+            if (origStructValue == null) {
+                throw new NullReferenceException();
+            }
+            __origStructValue = origStructValue;
+        }
+        public string GetTag() {
+            return tag;
+        }
+        public void SetTag(string tag) {
+            this.tag = tag;
+        }
+
+        public string GetName() {
+            return name;
+        }
+        public void SetName(string name) {
+            this.name = name;
+        }
+
+        public string GetDescription() {
+            return description;
+        }
+        public void SetDescription(string description) {
+            this.description = description;
+        }
+
+        public string GetCategoryName() {
+            return categoryName;
+        }
+        public void SetCategoryName(string categoryName) {
+            this.categoryName = categoryName;
+        }
+
+        public evteto.vapi.bindings.type.StructType _GetType() {
+            return VMDefinitions.summary.Value;
+        }
+
+        /// <summary>
+        /// Overwrites the four fields in the same backing instance on each call and returns it;
+        /// categoryName is sent as "category_name".
+        /// </summary>
+        public evteto.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("tag",
+                    evteto.vapi.bindings.BindingsUtil.ToDataValue(tag, _GetType().GetField("tag")));
+            __origStructValue.SetField("name",
+                    evteto.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+            __origStructValue.SetField("description",
+                    evteto.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
+            __origStructValue.SetField("category_name",
+                    evteto.vapi.bindings.BindingsUtil.ToDataValue(categoryName, _GetType().GetField("category_name")));
+            return __origStructValue;
+        }
+
+        /// <summary>
+        /// Validation writes the current field values first, so it checks what would be sent now.
+        /// </summary>
+        public void _Validate() {
+            _GetType().Validate(_GetDataValue());
+        }
+
+        /// <summary>
+        /// Reads the type name stored on the backing value, not this class's own name.
+        /// </summary>
+        public Boolean _HasTypeNameOf<S>() where S : IStructure{
+            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<S>(__origStructValue);
+        }
+
+
+        public S _ConvertTo<S>() where S : IStructure {
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<S>(this);
+        }
+
+        public override bool Equals(Object obj) {
+            return BindingsUtil.AreEqual(this, obj);
+        }
+
+        public override int GetHashCode() {
+            return BindingsUtil.ComputeHashCode(this);
+        }
+
+        public override string ToString() {
+            return BindingsUtil.ConvertToString(this, __origStructValue);
+        }
+
+        /// <summary>
+        /// Named after the VM summary type so that an empty instance still carries the right type
+        /// name.
+        /// </summary>
+        private static StructValue CreateEmptyStructValue() {
+            return new StructValue(VMDefinitions.summary.Value.Name);
+        }
+
+        /// <summary>
+        /// Takes all four values at once; each Build call returns a separate Summary.
+        /// </summary>
+        public sealed class Builder {
+            private string tag ;
+            private string name ;
+            private string description ;
+            private string categoryName ;
+
+            public Builder(string tag, string name, string description, string categoryName) {
+                this.tag = tag;
+                this.name = name;
+                this.description = description;
+                this.categoryName = categoryName;
+            }
+
+            public Summary Build() {
+                Summary newStruct = new Summary();
+                newStruct.SetTag(tag);
+                newStruct.SetName(name);
+                newStruct.SetDescription(description);
+                newStruct.SetCategoryName(categoryName);
+                return newStruct;
+            }
+        }
+
+    }
+
+}
+}

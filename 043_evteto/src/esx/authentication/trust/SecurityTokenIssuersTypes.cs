@@ -1,0 +1,14 @@
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.structref;
+using evteto.vapi.bindings.util;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.protocol;
+using evteto.vapi.security;
+
+namespace evteto.esx.authentication.trust {
+}

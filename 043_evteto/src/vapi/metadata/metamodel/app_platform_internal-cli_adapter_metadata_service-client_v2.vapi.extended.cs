@@ -1,0 +1,3 @@
+namespace evteto.vapi.metadata.metamodel
+{
+}

@@ -1,0 +1,20 @@
+// Generated file. DO NOT MODIFY.
+
+
+
+using evteto.vapi.data;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.bindings.structref;
+
+namespace evteto.vapi.metadata.routing {
+    /// <summary>
+    /// Holds the resource type string that the package id type is bound to.
+    /// </summary>
+    public class PackageTypes {
+        
+
+        /// Resource type for package.
+        public static readonly string RESOURCE_TYPE = "com.evteto.vapi.package";
+	}
+}

@@ -1,0 +1,9 @@
+namespace evteto.vcenter.deployment.install.psc {
+
+    /// <summary>
+    /// Holds no nested types; the spec and result come from the namespace's struct definitions.
+    /// </summary>
+    public class ReplicatedTypes
+    {
+    }
+}

@@ -1,0 +1,2 @@
+namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.kms {
+}

@@ -1,0 +1,21 @@
+using EvteTo.Vim;
+using VsanDpApi = EvteTo.VsanDp.Bindings.VsanDp;
+using VsanDpView = EvteTo.VsanDp.Binding.VsanDpView;
+
+namespace EvteTo.VsanDp.Views
+{
+    /// <summary>
+    /// View over the service-instance object at MoRef; the shown class defines no operations.
+    /// </summary>
+    public class VsanDpdServiceInstance : VsanDpView
+    {
+        public DpdServiceInstanceContent Content
+        {
+            get;
+        }
+
+        public VsanDpdServiceInstance(VsanDpClient vsanDpClient, ManagedObjectReference moRef) : base(vsanDpClient, moRef)
+        {
+        }
+    }
+}

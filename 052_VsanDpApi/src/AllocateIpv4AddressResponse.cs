@@ -1,0 +1,23 @@
+namespace VsanDpApi {
+    using System.Xml.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:vsandp")]
+    public class AllocateIpv4AddressResponse {
+        
+        private string returnvalField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string returnval {
+            get {
+                return this.returnvalField;
+            }
+            set {
+                this.returnvalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace VsanApi {
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    
+    
+    [GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="urn:vsan")]
+    public class RetrieveVStorageObjectResponse {
+        
+        private VStorageObject returnvalField;
+        
+        [XmlElementAttribute(Order=0)]
+        public VStorageObject returnval {
+            get {
+                return this.returnvalField;
+            }
+            set {
+                this.returnvalField = value;
+            }
+        }
+    }
+}
