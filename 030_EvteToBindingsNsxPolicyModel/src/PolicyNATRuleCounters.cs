@@ -1,5 +1,5 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-    using static OpenAPIDateConverter;
+    using static EvteTo.Bindings.Nsx.Policy.Client.OpenAPIDateConverter;
 
     /// <summary>
     /// Used by: GatewayNatCountersService

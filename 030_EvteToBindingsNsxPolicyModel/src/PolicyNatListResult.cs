@@ -1,6 +1,6 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Linq;
-    using static OpenAPIDateConverter;
+    using static EvteTo.Bindings.Nsx.Policy.Client.OpenAPIDateConverter;
 
     /// <summary>
     /// Used by: GatewayNatService

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet adapter class for the
     /// <see cref="EvteTo.Bindings.Nsx.Policy.Model.CloudNativeDeploymentConfig" /> struct.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "CloudNativeDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CloudNativeDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CloudNativeDeploymentConfig))]
     public class InitializeCloudNativeDeploymentConfig : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet adapter class for the
     /// <see cref="EvteTo.Bindings.Nsx.Policy.Model.CloudNativeServiceInstance" /> struct.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "CloudNativeServiceInstance", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CloudNativeServiceInstance", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CloudNativeServiceInstance))]
     public class InitializeCloudNativeServiceInstance : PSCmdlet
     {

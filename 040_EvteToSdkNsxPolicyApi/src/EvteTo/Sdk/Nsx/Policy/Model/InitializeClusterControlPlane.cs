@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet adapter class for the
     /// <see cref="EvteTo.Bindings.Nsx.Policy.Model.ClusterControlPlane" /> struct.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ClusterControlPlane", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ClusterControlPlane", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterControlPlane))]
     public class InitializeClusterControlPlane : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet adapter class for the
     /// <see cref="EvteTo.Bindings.Nsx.Policy.Model.ColumnItem" /> struct.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ColumnItem", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ColumnItem", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ColumnItem))]
     public class InitializeColumnItem : PSCmdlet
     {

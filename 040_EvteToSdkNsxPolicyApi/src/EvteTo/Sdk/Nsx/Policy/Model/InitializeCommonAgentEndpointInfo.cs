@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet adapter class for the
     /// <see cref="EvteTo.Bindings.Nsx.Policy.Model.CommonAgentEndpointInfo" /> struct.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "CommonAgentEndpointInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CommonAgentEndpointInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommonAgentEndpointInfo))]
     public class InitializeCommonAgentEndpointInfo : PSCmdlet
     {

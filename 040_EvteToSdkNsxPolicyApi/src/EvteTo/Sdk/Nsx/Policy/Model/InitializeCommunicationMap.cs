@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize CommunicationMap
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "CommunicationMap", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "CommunicationMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(CommunicationMap))]
     public class InitializeCommunicationMap : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize CommunityList
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "CommunityList", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "CommunityList", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(CommunityList))]
     public class InitializeCommunityList : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize CommunityMatchCriteria
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "CommunityMatchCriteria", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "CommunityMatchCriteria", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(CommunityMatchCriteria))]
     public class InitializeCommunityMatchCriteria : PSCmdlet
     {

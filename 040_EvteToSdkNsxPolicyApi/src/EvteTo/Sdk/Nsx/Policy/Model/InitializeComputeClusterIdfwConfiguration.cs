@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize ComputeClusterIdfwConfiguration
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ComputeClusterIdfwConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ComputeClusterIdfwConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(ComputeClusterIdfwConfiguration))]
     public class InitializeComputeClusterIdfwConfiguration : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize ComputeCollection
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ComputeCollection", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ComputeCollection", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(ComputeCollection))]
     public class InitializeComputeCollection : PSCmdlet
     {

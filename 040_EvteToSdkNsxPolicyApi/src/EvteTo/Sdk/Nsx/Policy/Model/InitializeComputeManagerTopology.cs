@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize ComputeManagerTopology
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ComputeManagerTopology", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ComputeManagerTopology", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(ComputeManagerTopology))]
     public class InitializeComputeManagerTopology : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Exposed cmdlet to initialize a <see cref="ConstantFieldValue" /> object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConstantFieldValue", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConstantFieldValue", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ConstantFieldValue) })]
     public class InitializeConstantFieldValue : PSCmdlet
     {

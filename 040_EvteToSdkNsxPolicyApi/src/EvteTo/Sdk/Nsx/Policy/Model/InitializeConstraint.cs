@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Exposed cmdlet to initialize a <see cref="Constraint" /> object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Constraint", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Constraint", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Constraint) })]
     public class InitializeConstraint : PSCmdlet
     {

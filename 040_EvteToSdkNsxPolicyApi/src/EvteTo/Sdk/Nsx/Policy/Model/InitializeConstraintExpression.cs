@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Exposed cmdlet to initialize a <see cref="ConstraintExpression" /> object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConstraintExpression", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConstraintExpression", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ConstraintExpression) })]
     public class InitializeConstraintExpression : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Exposed cmdlet to initialize a <see cref="ConstraintTarget" /> object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConstraintTarget", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConstraintTarget", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ConstraintTarget) })]
     public class InitializeConstraintTarget : PSCmdlet
     {

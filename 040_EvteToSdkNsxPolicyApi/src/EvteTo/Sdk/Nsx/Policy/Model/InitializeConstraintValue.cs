@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Exposed cmdlet to initialize a <see cref="ConstraintValue" /> object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConstraintValue", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConstraintValue", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ConstraintValue) })]
     public class InitializeConstraintValue : PSCmdlet
     {

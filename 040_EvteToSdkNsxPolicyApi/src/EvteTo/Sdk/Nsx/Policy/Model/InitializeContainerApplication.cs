@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Exposed cmdlet to initialize a <see cref="ContainerApplication" /> object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContainerApplication", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContainerApplication", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ContainerApplication) })]
     public class InitializeContainerApplication : PSCmdlet
     {
@@ -137,14 +137,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             set { _NetworkStatus = value; _NetworkStatusSpecified = true;}
         }
         
-        private List<KeyValuePair> _OriginProperties;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.KeyValuePair> _OriginProperties;
         private bool _OriginPropertiesSpecified;
         
         /// <summary>
         /// Key value pairs of placement information
         /// </summary>
         [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
-        public List<KeyValuePair> OriginProperties
+        public List<EvteTo.Bindings.Nsx.Policy.Model.KeyValuePair> OriginProperties
         {
             get { return _OriginProperties;  }
             set { _OriginProperties = value; _OriginPropertiesSpecified = true;}

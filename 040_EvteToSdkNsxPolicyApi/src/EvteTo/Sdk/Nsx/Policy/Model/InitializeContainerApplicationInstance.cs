@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <outputs>
     /// <output type="EvteTo.Bindings.Nsx.Policy.Model.ContainerApplicationInstance">Container Application Instance to be used as input in other commands.</output>
     /// </outputs>
-    [Cmdlet(VerbsCommon.Initialize, "ContainerApplicationInstance", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContainerApplicationInstance", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ContainerApplicationInstance))]
     public class InitializeContainerApplicationInstance : PSCmdlet {
         /// <summary>

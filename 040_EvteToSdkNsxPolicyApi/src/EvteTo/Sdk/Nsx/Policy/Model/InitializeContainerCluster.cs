@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <outputs>
     /// <output type="EvteTo.Bindings.Nsx.Policy.Model.ContainerCluster">Container Cluster to be used as input in other commands.</output>
     /// </outputs>
-    [Cmdlet(VerbsCommon.Initialize, "ContainerCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContainerCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ContainerCluster))]
     public class InitializeContainerCluster : PSCmdlet {
         /// <summary>

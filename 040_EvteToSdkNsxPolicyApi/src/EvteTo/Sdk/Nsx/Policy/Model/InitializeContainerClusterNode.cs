@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <outputs>
     /// <output type="EvteTo.Bindings.Nsx.Policy.Model.ContainerClusterNode">Container Cluster Node to be used as input in other commands.</output>
     /// </outputs>
-    [Cmdlet(VerbsCommon.Initialize, "ContainerClusterNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContainerClusterNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ContainerClusterNode))]
     public class InitializeContainerClusterNode : PSCmdlet {
         /// <summary>

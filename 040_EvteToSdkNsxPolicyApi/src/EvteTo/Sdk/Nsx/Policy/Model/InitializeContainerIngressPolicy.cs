@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         /// </summary>
         private ContainerIngressPolicy.NetworkStatusEnum _NetworkStatus;
         private bool _NetworkStatusSpecified;
-        private List<KeyValuePair> _OriginProperties;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.KeyValuePair> _OriginProperties;
         private bool _OriginPropertiesSpecified;
         private string _Spec;
         private bool _SpecSpecified;
@@ -262,7 +262,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         [Parameter(
             ValueFromPipelineByPropertyName = true
         )]
-        public List<KeyValuePair> OriginProperties
+        public List<EvteTo.Bindings.Nsx.Policy.Model.KeyValuePair> OriginProperties
         {
             get
             {

@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// InterfaceNeighborPropertyListResult
+    /// </summary>
+    [DataContract(Name = "InterfaceNeighborPropertyListResult")]
+    public partial class InterfaceNeighborPropertyListResult : ListResult, IEquatable<InterfaceNeighborPropertyListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InterfaceNeighborPropertyListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public InterfaceNeighborPropertyListResult() { }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as InterfaceNeighborPropertyListResult);
+        }
+
+        public bool Equals(InterfaceNeighborPropertyListResult input)
+        {
+            if (input == null)
+                return false;
+
+            return base.Equals(input);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+            {
+                yield return x;
+            }
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// PolicyEdgeClusterInterSiteStatus
+    /// </summary>
+    [DataContract(Name = "PolicyEdgeClusterInterSiteStatus")]
+    public partial class PolicyEdgeClusterInterSiteStatus : IEquatable<PolicyEdgeClusterInterSiteStatus>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyEdgeClusterInterSiteStatus" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PolicyEdgeClusterInterSiteStatus() { }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyEdgeClusterInterSiteStatus);
+        }
+
+        public bool Equals(PolicyEdgeClusterInterSiteStatus input)
+        {
+            if (input == null)
+                return false;
+
+            return true;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                return hashCode;
+            }
+        }
+
+        public virtual IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

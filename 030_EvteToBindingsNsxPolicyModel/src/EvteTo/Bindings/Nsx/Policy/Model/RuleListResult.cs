@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// RuleListResult
+    /// </summary>
+    [DataContract(Name = "RuleListResult")]
+    public partial class RuleListResult : ListResult, IEquatable<RuleListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RuleListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public RuleListResult() { }
+
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        [DataMember(Name = "results", EmitDefaultValue = false)]
+        public List<Rule> Results { get; set; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as RuleListResult);
+        }
+
+        public bool Equals(RuleListResult input)
+        {
+            if (input == null)
+                return false;
+
+            return base.Equals(input) && 
+                (this.Results == input.Results || this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results));
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+            {
+                yield return x;
+            }
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Client;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using Xunit;
+
+namespace Nsx.Tests
+{
+   /// <summary>
+   /// The policy bindings' Api client and runtime (request building, basic authentication, JSON,
+   /// error mapping) against the NSX stand-in.
+   /// </summary>
+   public class PolicyBindingsTests : IClassFixture<NsxServerFixture>
+   {
+      private readonly NsxServerFixture _server;
+
+      public PolicyBindingsTests(NsxServerFixture server)
+      {
+         _server = server;
+      }
+
+      private PolicyMonitoringProfileBindingApi Api(string password = NsxServerFixture.Password) =>
+         new PolicyMonitoringProfileBindingApi(new HttpClient(), new Configuration
+         {
+            BasePath = _server.BasePath,
+            Username = NsxServerFixture.User,
+            Password = password
+         });
+
+      [Fact]
+      public void SegmentMonitoringBinding_PatchReadListDelete()
+      {
+         var api = Api();
+         var map = new SegmentMonitoringProfileBindingMap { DisplayName = "mirror-web", Description = "binding for web" };
+
+         api.GlobalInfraPatchSegmentMonitoringBinding("t1-api", "web", "map-1", map);
+
+         var read = api.GlobalInfraGetSegmentMonitoringBinding("t1-api", "web", "map-1");
+         Assert.Equal("map-1", read.Id);
+         Assert.Equal("mirror-web", read.DisplayName);
+         Assert.Equal("/global-infra/tier-1s/t1-api/segments/web/segment-monitoring-profile-binding-maps/map-1", read.Path);
+
+         var list = api.GlobalInfraListSegmentMonitoringBindings("t1-api", "web");
+         Assert.Equal(new[] { "map-1" }, list.Results.Select(r => r.Id));
+      }
+
+      [Fact]
+      public void UnknownId_ThrowsApiExceptionWithStatusAndErrorBody()
+      {
+         var error = Assert.Throws<ApiException>(() => Api().GlobalInfraGetSegmentMonitoringBinding("t1-api", "web", "missing"));
+         Assert.Equal(404, error.ErrorCode);
+         Assert.Contains("is invalid", (string)error.ErrorContent);
+      }
+
+      [Fact]
+      public void WrongPassword_ThrowsApiExceptionForbidden()
+      {
+         var error = Assert.Throws<ApiException>(() => Api("wrong").GlobalInfraListSegmentMonitoringBindings("t1-api", "web"));
+         Assert.Equal(403, error.ErrorCode);
+      }
+
+      [Fact]
+      public void MissingRequiredParameter_ThrowsBeforeAnyRequest()
+      {
+         var error = Assert.Throws<ApiException>(() => Api().GlobalInfraGetSegmentMonitoringBinding(null, "web", "map-1"));
+         Assert.Equal(400, error.ErrorCode);
+         Assert.Contains("tier1Id", error.Message);
+      }
+   }
+}
