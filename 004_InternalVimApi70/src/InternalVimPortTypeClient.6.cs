@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 
 namespace InternalVimApi_70
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class InternalVimPortTypeClient : System.ServiceModel.ClientBase<InternalVimPortType>, InternalVimPortType
     {
         public System.Threading.Tasks.Task<GetStorageIORMDeviceModelResponse1> GetStorageIORMDeviceModelAsync(GetStorageIORMDeviceModelRequest request)

@@ -6,6 +6,7 @@ namespace InternalVimApi_70 {
         public InternalVimPortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public InternalVimPortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -18,6 +19,7 @@ namespace InternalVimApi_70 {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public InternalVimPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -1,6 +1,7 @@
 namespace EvteTo.VimAutomation.ViCore.Types.V1
 {
     using System;
+    using EvteTo.VimAutomation.Sdk.Types.V1;
 
     /// <summary>
     /// A task running on the CIS services.

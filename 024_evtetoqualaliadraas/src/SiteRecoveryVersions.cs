@@ -10,11 +10,8 @@ using evteto.vapi.bindings.client;
 
 using evteto.vapi.bindings.error;
 
-using evteto.vapi.bindings.io;
 
-using evteto.vapi.bindings.method;
 
-using evteto.vapi.bindings.stub;
 
 using evteto.vapi.bindings.type;
 

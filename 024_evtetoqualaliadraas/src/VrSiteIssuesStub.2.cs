@@ -3,12 +3,10 @@ namespace evteto.qualalia.draas {
     using System.Collections.Generic;
     using vapi.bindings;
     using vapi.bindings.client;
-    using vapi.bindings.server;
     using vapi.bindings.type;
     using vapi.core;
     using vapi.data;
     using vapi.protocol;
-    using vapi.provider;
     using vapi.std;
     using vapi.std.errors;
     using System.Threading.Tasks;

@@ -1,12 +1,10 @@
 namespace evteto.qualalia.draas {
     using vapi.bindings;
     using vapi.bindings.client;
-    using vapi.bindings.server;
     using vapi.bindings.type;
     using vapi.core;
     using vapi.data;
     using vapi.protocol;
-    using vapi.provider;
     using vapi.std;
     using vapi.std.errors;
     using System.Net.Http;

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.method;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.task;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;

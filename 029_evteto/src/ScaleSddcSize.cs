@@ -2,10 +2,6 @@ using System;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.method;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.task;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;

@@ -99,6 +99,7 @@ namespace SpbmApi {
         public PbmPortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public PbmPortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -111,6 +112,7 @@ namespace SpbmApi {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public PbmPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

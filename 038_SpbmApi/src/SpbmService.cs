@@ -66,7 +66,6 @@ namespace SpbmApi
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="urn:pbm", ConfigurationName="SpbmApi.PbmPortType")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     public interface PbmPortType {
 
         [System.ServiceModel.OperationContractAttribute(Action="urn:pbm/7.0.1.0", ReplyAction="*")]

@@ -1,4 +1,5 @@
 using EvteTo.Hv;
+using System.Security;
 namespace EvteTo.Hv {
     public class ConnectionServerSecurityServerPairingData {
         

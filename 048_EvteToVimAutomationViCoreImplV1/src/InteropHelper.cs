@@ -1,6 +1,7 @@
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {

@@ -5,7 +5,7 @@ namespace EvteTo.VimAutomation.VROps.Views
    ///             contains enough information for user to understand the monitoring
    ///             status.
    /// </summary>
-   [EvteTo.VimAutomation.VROps.Schema.SerializationHelper.SchemaTypeAttribute(typeof(EvteTo.VimAutomation.VROps.Schema.adapterInstanceInfoDto))]
+   [SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.adapterInstanceInfoDto))]
    public class AdapterInstanceInfoDto : ViewBase {
       /// <summary>
       /// Creates a new instance of the AdapterInstanceInfoDto class.

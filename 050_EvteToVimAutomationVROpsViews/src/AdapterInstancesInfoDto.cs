@@ -4,7 +4,7 @@ namespace EvteTo.VimAutomation.VROps.Views
    /// Wraps a list of adapter instances; each element is a full AdapterInstanceInfoDto that can
    /// make its own calls.
    /// </summary>
-   [EvteTo.VimAutomation.VROps.Schema.SerializationHelper.SchemaTypeAttribute(typeof(EvteTo.VimAutomation.VROps.Schema.adapterInstancesInfoDto))]
+   [SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.adapterInstancesInfoDto))]
    public class AdapterInstancesInfoDto : ViewBase {
       /// <summary>
       /// Creates a new instance of the AdapterInstancesInfoDto class.

@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.VROps.Views
 
 
 
-    [S::SchemaTypeAttribute(typeof(S::alertSubType))]
+    [SchemaTypeAttribute(typeof(S::alertSubType))]
 	public partial class AlertSubType : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.VROps.Views
 
 
 
-    [S::SchemaTypeAttribute(typeof(S::alertType))]
+    [SchemaTypeAttribute(typeof(S::alertType))]
 	public partial class AlertType : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.VROps.Views
 
 
 
-    [S::SchemaTypeAttribute(typeof(S::alertTypeFilter))]
+    [SchemaTypeAttribute(typeof(S::alertTypeFilter))]
 	public partial class AlertTypeFilter : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.VROps.Views
     using S = global::EvteTo.VimAutomation.VROps.Schema;
 
 	
-    [S::SchemaTypeAttribute(typeof(S::alertTypeMapping))]
+    [SchemaTypeAttribute(typeof(S::alertTypeMapping))]
 	public partial class AlertTypeMapping : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.VROps.Views
     using S = global::EvteTo.VimAutomation.VROps.Schema;
 
 
-    [S::SchemaTypeAttribute(typeof(S::alertTypes))]
+    [SchemaTypeAttribute(typeof(S::alertTypes))]
 	public partial class AlertTypes : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.VROps.Views
     using S = global::EvteTo.VimAutomation.VROps.Schema;
 
 
-    [S::SchemaTypeAttribute(typeof(S::alerts))]
+    [SchemaTypeAttribute(typeof(S::alerts))]
 	public partial class Alerts : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.VROps.Views
     using S = global::EvteTo.VimAutomation.VROps.Schema;
 
 
-    [S::SchemaTypeAttribute(typeof(S::applicationVersion))]
+    [SchemaTypeAttribute(typeof(S::applicationVersion))]
 	public partial class ApplicationVersion : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

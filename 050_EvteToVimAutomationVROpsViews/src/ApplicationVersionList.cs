@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.VROps.Views
     using S = global::EvteTo.VimAutomation.VROps.Schema;
 
 
-    [S::SchemaTypeAttribute(typeof(S::applicationVersionList))]
+    [SchemaTypeAttribute(typeof(S::applicationVersionList))]
 	public partial class ApplicationVersionList : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

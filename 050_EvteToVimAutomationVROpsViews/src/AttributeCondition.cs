@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.VROps.Views
     using S = global::EvteTo.VimAutomation.VROps.Schema;
 
 
-    [S::SchemaTypeAttribute(typeof(S::attributeCondition))]
+    [SchemaTypeAttribute(typeof(S::attributeCondition))]
 	public abstract partial class AttributeCondition : global::EvteTo.VimAutomation.VROps.Views.ViewBase
 	{
 		/// <summary>

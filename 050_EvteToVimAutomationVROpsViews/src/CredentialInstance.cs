@@ -91,7 +91,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             // targets one credential.
             ViewBase.AddTemplateArgument(_params, "id", Id);
             // No response body is expected, so nothing is returned.
-            Exchange("./api/credentials/{id}", Method.Delete, body: null, _params);
+            Exchange("./api/credentials/{id}", Method.Delete, requestBody: null, _params);
         }
 
         ///<summary>
@@ -104,7 +104,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             var _params = new Params();
             // Same request as DeleteCredential. The token can cancel it while it is waiting.
             ViewBase.AddTemplateArgument(_params, "id", Id);
-            await ExchangeAsync("./api/credentials/{id}", Method.Delete, body: null, _params, cancellationToken);
+            await ExchangeAsync("./api/credentials/{id}", Method.Delete, requestBody: null, _params, cancellationToken);
         }
 
         ///<summary>
@@ -116,7 +116,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         {
             var _params = new Params();
             ViewBase.AddTemplateArgument(_params, "id", Id);
-            await ExchangeAsync("./api/credentials/{id}", Method.Delete, body: null, _params);
+            await ExchangeAsync("./api/credentials/{id}", Method.Delete, requestBody: null, _params);
         }
 
         ///<summary>
@@ -171,7 +171,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             // Returns the adapter instances that reference this credential by Id.
             ViewBase.AddTemplateArgument(_params, "id", Id);
 
-            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(Client, ExchangeForMessage<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, body: null, _params));
+            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(Client, ExchangeForMessage<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, _params));
         }
 
         ///<summary>
@@ -185,7 +185,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             ViewBase.AddTemplateArgument(_params, "id", Id);
             var client = Client;
 
-            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(client, await ExchangeForMessageAsync<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, body: null, _params, cancellationToken));
+            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(client, await ExchangeForMessageAsync<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, _params, cancellationToken));
         }
 
         ///<summary>
@@ -199,7 +199,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             ViewBase.AddTemplateArgument(_params, "id", Id);
             var client = Client;
 
-            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(client, await ExchangeForMessageAsync<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, body: null, _params));
+            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(client, await ExchangeForMessageAsync<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, _params));
         }
 
         ///<summary>
@@ -220,7 +220,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             // since they are named.
             AddTemplateArgument(_params, "id", Id);
 
-            return ViewBase.FromSchemaObject<ResourceDtoList>(Client, ExchangeForMessage<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, body: null, _params));
+            return ViewBase.FromSchemaObject<ResourceDtoList>(Client, ExchangeForMessage<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, _params));
         }
 
         ///<summary>
@@ -239,7 +239,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             var client = Client;
 
             // A single page of results is returned. Callers must step through page to see more.
-            return ViewBase.FromSchemaObject<ResourceDtoList>(client, await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, body: null, _params, cancellationToken));
+            return ViewBase.FromSchemaObject<ResourceDtoList>(client, await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, _params, cancellationToken));
         }
 
         ///<summary>
@@ -257,7 +257,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddTemplateArgument(_params, "id", Id);
             var client = Client;
 
-            return ViewBase.FromSchemaObject<ResourceDtoList>(client, await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, body: null, _params));
+            return ViewBase.FromSchemaObject<ResourceDtoList>(client, await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, _params));
         }
     }
 }

@@ -159,7 +159,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         // The id fills the {groupId} placeholder in the route below; the key must match the
         // placeholder name exactly.
         AddTemplateArgument(templateParameters, "groupId", groupId);
-        Exchange("./api/resources/groups/{groupId}", Http.Method.Delete, templateParameters: templateParameters);
+        Exchange("./api/resources/groups/{groupId}", Http.Method.Delete, null, templateParameters);
     }
     
     /// <summary>
@@ -208,7 +208,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             }
             var templateParameters = new Params();
             AddTemplateArgument(templateParameters, "groupId", groupId);
-            return FromSchemaObject<ResourceDtoList>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceDtoList>("./api/resources/groups/{groupId}/members", Http.Method.Get, templateParameters: templateParameters));
+            return FromSchemaObject<ResourceDtoList>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceDtoList>("./api/resources/groups/{groupId}/members", Http.Method.Get, null, templateParameters));
         }
         
         /// <summary>

@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.VROps.Schema;
 using EvteTo.VimAutomation.VROps.Views.Http;
 namespace EvteTo.VimAutomation.VROps.Views
 {
-    [global::EvteTo.VimAutomation.VROps.Common.SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.endpoints))]
+    [SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.endpoints))]
     public class Endpoints : ViewBase
     {
         /// <summary>

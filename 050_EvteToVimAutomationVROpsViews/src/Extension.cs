@@ -4,7 +4,7 @@ using EvteTo.VimAutomation.VROps.Views.Http;
 using System.Xml;
 namespace EvteTo.VimAutomation.VROps.Views
 {
-    [global::EvteTo.VimAutomation.VROps.Common.SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.@extension))]
+    [SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.@extension))]
     public class Extension : ViewBase
     {
         /// <summary>

@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.VROps.Schema;
 using EvteTo.VimAutomation.VROps.Views.Http;
 namespace EvteTo.VimAutomation.VROps.Views
 {
-    [global::EvteTo.VimAutomation.VROps.Common.SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.geoLocation))]
+    [SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.geoLocation))]
     public class GeoLocation : ViewBase
     {
         /// <summary>

@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.VROps.Schema;
 using EvteTo.VimAutomation.VROps.Views.Http;
 namespace EvteTo.VimAutomation.VROps.Views
 {
-    [global::EvteTo.VimAutomation.VROps.Common.SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.globalSettingProperties))]
+    [SchemaType(typeof(EvteTo.VimAutomation.VROps.Schema.globalSettingProperties))]
     public class GlobalSettingProperties : ViewBase
     {
         /// <summary>

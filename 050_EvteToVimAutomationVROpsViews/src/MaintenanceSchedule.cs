@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using EvteTo.VimAutomation.VROps.Schema;
 using EvteTo.VimAutomation.VROps.Views.Http;
-using EvteTo.VimAutomation.VROps.Views.SchemaProxies;
 
 namespace EvteTo.VimAutomation.VROps.Views
 {

@@ -2,7 +2,6 @@ namespace EvteTo.VimAutomation.VROps.Views
 {
    using System;
    using System.Linq;
-   using EvteTo.VimAutomation.VROps.Views.Helpers;
    using EvteTo.VimAutomation.VROps.Views.Http;
    using EvteTo.VimAutomation.VROps.Schema;
    

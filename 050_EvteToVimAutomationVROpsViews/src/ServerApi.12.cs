@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using System.Net.Http;
 using System.Threading;
 using EvteTo.VimAutomation.VROps.Schema;
-using EvteTo.VimAutomation.VROps.Schema.Metadata;
 using EvteTo.VimAutomation.VROps.Views.Http;
 
 namespace EvteTo.VimAutomation.VROps.Views

@@ -4,8 +4,6 @@ using System.Runtime.Serialization.Json;
 using System.Threading.Tasks;
 using EvteTo.VimAutomation.VROps.Schema;
 using EvteTo.VimAutomation.VROps.Views.Http;
-using EvteTo.VimAutomation.VROps.Authentication;
-using EvteTo.VimAutomation.VROps.Views.TypeDef;
 
 namespace EvteTo.VimAutomation.VROps.Views {
     public partial class ServerApi : ViewBase {

@@ -200,7 +200,7 @@ public class User : ViewBase
         ViewBase.AddTemplateArgument(parameters, "id", Id);
         Exchange("./api/auth/users/{id}",
                  EvteTo.VimAutomation.VROps.Views.Http.Method.Delete,
-                 parameters: parameters);
+                 requestBody: null, parameters: parameters);
     }
 
     [EmitterInfo("Href" , "/api/auth/users/{id}")]
@@ -213,7 +213,7 @@ public class User : ViewBase
         // delete.
         await ExchangeAsync("./api/auth/users/{id}",
                             EvteTo.VimAutomation.VROps.Views.Http.Method.Delete,
-                            parameters: parameters,
+                            requestBody: null, parameters: parameters,
                             cancellationToken: cancellationToken);
     }
 
@@ -226,7 +226,7 @@ public class User : ViewBase
         ViewBase.AddTemplateArgument(parameters, "id", Id);
         await ExchangeAsync("./api/auth/users/{id}",
                             EvteTo.VimAutomation.VROps.Views.Http.Method.Delete,
-                            parameters: parameters);
+                            requestBody: null, parameters: parameters);
     }
 
     /// <summary>
@@ -243,7 +243,7 @@ public class User : ViewBase
         // Returns a new RolePermissions view on each call. Nothing on this User is updated.
         return ViewBase.FromSchemaObject<RolePermissions>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.rolePermissions>("./api/auth/users/{userId}/permissions", 
                                            EvteTo.VimAutomation.VROps.Views.Http.Method.Get,
-                                           parameters: parameters));
+                                           requestBody: null, parameters: parameters));
     }
 
     /// <summary>
@@ -260,7 +260,7 @@ public class User : ViewBase
         var client = Client;
         var response = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.rolePermissions>("./api/auth/users/{userId}/permissions", 
                              EvteTo.VimAutomation.VROps.Views.Http.Method.Get,
-                             parameters: parameters,
+                             requestBody: null, parameters: parameters,
                              cancellationToken: cancellationToken);;
         return ViewBase.FromSchemaObject<RolePermissions>(client, response);
     }
@@ -277,7 +277,7 @@ public class User : ViewBase
         var client = Client;
         var response = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.rolePermissions>("./api/auth/users/{userId}/permissions", 
                              EvteTo.VimAutomation.VROps.Views.Http.Method.Get,
-                             parameters: parameters);;
+                             requestBody: null, parameters: parameters);;
         return ViewBase.FromSchemaObject<RolePermissions>(client, response);
     }
 
@@ -405,7 +405,7 @@ public class User : ViewBase
         ViewBase.AddTemplateArgument(parameters, "roleName", roleName);
         Exchange("./api/auth/users/{userId}/permissions/{roleName}",
                  EvteTo.VimAutomation.VROps.Views.Http.Method.Delete,
-                 parameters: parameters);
+                 requestBody: null, parameters: parameters);
     }
 
     /// <summary>
@@ -426,7 +426,7 @@ public class User : ViewBase
         ViewBase.AddTemplateArgument(parameters, "roleName", roleName);
         await ExchangeAsync("./api/auth/users/{userId}/permissions/{roleName}",
                             EvteTo.VimAutomation.VROps.Views.Http.Method.Delete,
-                            parameters: parameters,
+                            requestBody: null, parameters: parameters,
                             cancellationToken: cancellationToken);
     }
 
@@ -446,7 +446,7 @@ public class User : ViewBase
         ViewBase.AddTemplateArgument(parameters, "roleName", roleName);
         await ExchangeAsync("./api/auth/users/{userId}/permissions/{roleName}",
                             EvteTo.VimAutomation.VROps.Views.Http.Method.Delete,
-                            parameters: parameters);
+                            requestBody: null, parameters: parameters);
     }
 
     /// <summary>

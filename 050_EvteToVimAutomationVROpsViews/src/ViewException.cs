@@ -156,7 +156,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             // line.
             var regex = "<html[^>]*>.*<body[^>]*>(?<body>.*)<\\/body>.*<\\/html>";
             Match bodyMatch = Regex.Match((response ?? string.Empty), regex, RegexOptions.IgnoreCase);
-            Group bodyContent = bodyMatch.Groups["body"];
+            System.Text.RegularExpressions.Group bodyContent = bodyMatch.Groups["body"];
             if (bodyContent.Success)
             {
                 errorMessage = StripHtmlFormatting(bodyContent.Value ?? string.Empty);
@@ -182,8 +182,8 @@ namespace EvteTo.VimAutomation.VROps.Views
             // we want and pass them back to the caller instead of the whole cooking.
             var regex = "<p><b>Message</b>(?<message>((?!<\\/p>).)*)</p><p><b>Description</b>(?<description>((?!<\\/p>).)*)</p>";
             Match tomCatMatch = Regex.Match((response ?? string.Empty), regex, RegexOptions.IgnoreCase);
-            Group tomCatMessageContent = tomCatMatch.Groups["message"];
-            Group tomCatDescriptionContent = tomCatMatch.Groups["description"];
+            System.Text.RegularExpressions.Group tomCatMessageContent = tomCatMatch.Groups["message"];
+            System.Text.RegularExpressions.Group tomCatDescriptionContent = tomCatMatch.Groups["description"];
             if (tomCatMatch.Success && tomCatMessageContent.Success && tomCatDescriptionContent.Success)
             {
                 error = tomCatMessageContent.Value + Environment.NewLine + tomCatDescriptionContent.Value;

@@ -3,7 +3,6 @@ namespace EvteTo.VimAutomation.VROps.Views {
     using EvteTo.VimAutomation.VROps.Schema;
     using EvteTo.VimAutomation.VROps.Views;
     using EvteTo.VimAutomation.VROps.Views.Http;
-    using Routines = EvteTo.VimAutomation.VROps.Views.Internal.Routines;
 
     /// <summary>
     /// View over the server's badge record; copies Type, Color and Score to and from the schema

@@ -3,7 +3,6 @@ namespace EvteTo.VimAutomation.VROps.Views {
     using EvteTo.VimAutomation.VROps.Schema;
     using EvteTo.VimAutomation.VROps.Views;
     using EvteTo.VimAutomation.VROps.Views.Http;
-    using Routines = EvteTo.VimAutomation.VROps.Views.Internal.Routines;
 
     /// <summary>
     /// Abstract, so only subclasses are built from a baseSymptomSet record; it adds no fields of

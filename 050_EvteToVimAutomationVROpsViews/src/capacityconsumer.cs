@@ -3,7 +3,6 @@ namespace EvteTo.VimAutomation.VROps.Views {
     using EvteTo.VimAutomation.VROps.Schema;
     using EvteTo.VimAutomation.VROps.Views;
     using EvteTo.VimAutomation.VROps.Views.Http;
-    using Routines = EvteTo.VimAutomation.VROps.Views.Internal.Routines;
 
     /// <summary>
     /// View over a capacity consumer; unknown XML elements and attributes are kept in Any and

@@ -5,7 +5,6 @@ namespace EvteTo.VimAutomation.VROps.Views {
     using EvteTo.VimAutomation.VROps.Views.Http;
     using System.Threading.Tasks;
     using System.Threading;
-    using Routines = EvteTo.VimAutomation.VROps.Views.Internal.Routines;
 
     /// <summary>
     /// View over a collector group. Unlike the other views here, it can also change the group on

@@ -1,5 +1,4 @@
 using EvteTo.Vim;
-using VsanDpApi = EvteTo.VsanDp.Bindings.VsanDp;
 using VsanDpView = EvteTo.VsanDp.Binding.VsanDpView;
 
 namespace EvteTo.VsanDp.Views

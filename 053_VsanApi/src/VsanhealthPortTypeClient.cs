@@ -15,15 +15,15 @@ namespace VsanApi {
         }
         
         public VsanhealthPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base(EndpointFor(endpointConfigurationName, null)) {
         }
         
         public VsanhealthPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(EndpointFor(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress))) {
         }
         
         public VsanhealthPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(EndpointFor(endpointConfigurationName, remoteAddress)) {
         }
         
         public VsanhealthPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

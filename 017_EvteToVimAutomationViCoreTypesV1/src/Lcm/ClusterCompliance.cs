@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Lcm
         /// <summary>
         /// Sorts the hosts of one cluster into four arrays by their compliance status.
         /// </summary>
-        Cluster Cluster { get; }
+        Inventory.Cluster Cluster { get; }
 
         ClusterHostCompliance[] CompliantHosts { get; }
 

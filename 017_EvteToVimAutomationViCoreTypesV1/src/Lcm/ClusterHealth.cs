@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Lcm
         /// <summary>
         /// Result of one health run for a cluster. Info holds one entry per check.
         /// </summary>
-        Cluster Cluster { get; }
+        Inventory.Cluster Cluster { get; }
 
         ClusterHealthStatus Status { get; }
 

@@ -28,6 +28,6 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Lcm
         /// Gets the cluster of the desired state if it is a cluster desired state.
         /// In all other cases this is null.
         /// </summary>
-        Cluster Cluster { get; }
+        Inventory.Cluster Cluster { get; }
     }
 }

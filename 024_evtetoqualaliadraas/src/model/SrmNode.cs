@@ -1,12 +1,9 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.array;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 
 namespace evteto.qualalia.draas.model{

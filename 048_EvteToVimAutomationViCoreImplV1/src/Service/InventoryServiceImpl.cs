@@ -2,10 +2,8 @@ using System.Management.Automation;
 
 using Vim25Api = EvteTo.Vim;
 
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -13,9 +11,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Impl.Util;
-
-using TrustAuthority = EvteTo.VimAutomation.Cis.Core.Types.V1.TrustAuthority;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

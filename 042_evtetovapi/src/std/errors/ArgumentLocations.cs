@@ -3,26 +3,10 @@ namespace evteto.vapi.std.errors {
     using System.Collections.Generic;
     using evteto.vapi;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.enumerated;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structure;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
-    using evteto.vapi.data.serializers.cleanjson;
     using evteto.vapi.data;
-    using evteto.vapi.exception;
-    using evteto.vapi.generics;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.rest;
-    using evteto.vapi.lib.std;
-    using evteto.vapi.lib.std.introspection;
-    using evteto.vapi.lib.std.serializers.cleanjson;
-    using evteto.vapi.protocol.server.local;
     using evteto.vapi.std;
 
     /// <summary>

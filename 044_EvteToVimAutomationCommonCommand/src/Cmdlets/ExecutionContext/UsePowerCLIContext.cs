@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.Common.Commands.Cmdlets.ExecutionContext
    /// ConfirmImpact None with no ShouldProcess support: the context is applied without prompting
    /// and -WhatIf is not offered.
    /// </summary>
-   [Cmdlet(VerbsCommon.Use, "PowerCLIContext", ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = DEFAULT_PARAM_SET)]
+   [Cmdlet(VerbsOther.Use, "PowerCLIContext", ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = DEFAULT_PARAM_SET)]
    [OutputType(typeof(void))]
    public class UsePowerCLIContext : ErrorCallbackCmdletBase
    {

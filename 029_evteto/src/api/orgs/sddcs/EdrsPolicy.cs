@@ -6,22 +6,15 @@ namespace evteto.api.orgs.sddcs {
 using evteto.vapi.std;
 using evteto.vapi.data;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.core;
-using evteto.vapi.bindings.stream;
 using evteto.vapi.protocol;
-using evteto.vapi.provider;
-using evteto.vapi.lib;
 
 using vap=evteto.vapi.protocol;
 using vab=evteto.vapi.bindings;
 using vapis=evteto.vapi.std;
-using vadp = evteto.vapi.data.serializers.protlib;
-using vaspp = evteto.vapi.provider.protocol;
 
   /// <summary>
   /// Type and route metadata for the single read operation of the edrs policy interface.

@@ -1,0 +1,11 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
+{
+    using EvteTo.VimAutomation.Sdk.Types.V1;
+
+    /// <summary>
+    /// An object of the server's inventory tree.
+    /// </summary>
+    public interface InventoryItem : VIObject
+    {
+    }
+}

@@ -1,0 +1,5 @@
+using EvteTo.Hv;
+namespace EvteTo.Hv {
+    public class UnauthenticatedAccessConfig {
+    }
+}

@@ -1,0 +1,19 @@
+# Module manifest of EvteTo.VimAutomation.Common: the execution-context, OAuth and task cmdlets.
+# The component assemblies are nested modules, so they are loaded (and their components started)
+# with the module.
+@{
+    RootModule = 'EvteTo.VimAutomation.Common.Commands.dll'
+    NestedModules = @('EvteTo.VimAutomation.Common.Impl.V1.dll')
+    ModuleVersion = '1.0.0'
+    GUID = '7278f6d0-ac3d-45bf-8f42-01a78e04982d'
+    Author = 'EvteTo'
+    CompanyName = 'EvteTo'
+    Description = 'Common cmdlets of the EvteTo modules: PowerCLI context, OAuth security contexts and tasks.'
+    PowerShellVersion = '7.6'
+    CompatiblePSEditions = @('Core')
+    RequiredModules = @('EvteTo.VimAutomation.Sdk')
+    CmdletsToExport = @('Get-PowerCLIContext', 'Use-PowerCLIContext', 'New-OAuthSecurityContext', 'Get-Task', 'Wait-Task', 'Stop-Task')
+    FunctionsToExport = @()
+    VariablesToExport = @()
+    AliasesToExport = @()
+}

@@ -1,0 +1,42 @@
+using EvteTo.Vim;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
+{
+   /// <summary>
+   /// The Folder object of a VI server connection, read from the server's Folder view. It has the
+   /// name, id, parent and related ids the view was read with; its other properties are their
+   /// types' defaults until this client reads them.
+   /// </summary>
+   public class FolderImpl : InventoryObjectImpl, FolderInterop
+   {
+      internal static readonly string[] Properties = { "Name", "Parent" };
+
+      internal FolderImpl(string connectionId, ManagedEntity view) : base(connectionId, "Folder", view)
+      {
+      }
+
+      /// <summary>An object known only by its uid; it reads its view on first use.</summary>
+      internal FolderImpl(string uid) : base(uid)
+      {
+      }
+
+      protected override string[] ViewProperties => Properties;
+
+      [System.Obsolete]
+      public bool IsChildTypeComputeResource => default;
+
+      [System.Obsolete]
+      public bool IsChildTypeDatacenter => default;
+
+      [System.Obsolete]
+      public bool IsChildTypeDatastore => default;
+
+      [System.Obsolete]
+      public bool IsChildTypeVm => default;
+
+      public global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem Parent => default;
+
+      public global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType Type => default;
+   }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Diagnostics;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1
+{
+   /// <summary>
+   /// The client of one VI server connection: its session (ConnectivityService) and how many
+   /// connects share it. Its connection id is "/VIServer=user@server:port/".
+   /// </summary>
+   public class VimClient : VIAutomation
+   {
+      private readonly object _refCountLock = new object();
+      private readonly ConnectivityServiceImpl _connectivityService;
+      private readonly string _connectionId;
+      private int _refCount = 1;
+
+      internal VimClient(string serverAddress, int port, Uri serviceUri, EvteTo.Vim.VimClient vimClient, EvteTo.Vim.UserSession session,
+         ConnectionConfig config)
+      {
+         Config = config;
+         Port = port;
+         ServiceUri = serviceUri;
+         _connectivityService = new ConnectivityServiceImpl(vimClient, serverAddress, session.UserName);
+         _connectionId = BuildConnectionId(session.UserName, serverAddress, port);
+      }
+
+      /// <summary>The connection uid of a user's session on a server.</summary>
+      internal static string BuildConnectionId(string user, string server, int port)
+      {
+         return DistinguishedName.AppendRdn(DistinguishedName.RootDn, "VIServer", $"{user}@{server}:{port}");
+      }
+
+      public string ConnectionId
+      {
+         [DebuggerStepThrough]
+         get { return _connectionId; }
+      }
+
+      public ConnectivityService ConnectivityService
+      {
+         [DebuggerStepThrough]
+         get { return _connectivityService; }
+      }
+
+      internal ConnectivityServiceImpl ConnectivityServiceImpl => _connectivityService;
+
+      public ConnectionConfig Config { get; }
+
+      public int Port { get; }
+
+      public Uri ServiceUri { get; }
+
+      /// <summary>How many connects share this session; the last disconnect ends it.</summary>
+      public int RefCount
+      {
+         get { lock (_refCountLock) return _refCount; }
+      }
+
+      internal int AddRef()
+      {
+         lock (_refCountLock) return ++_refCount;
+      }
+
+      internal int Release()
+      {
+         lock (_refCountLock) return --_refCount;
+      }
+   }
+
+   /// <summary>
+   /// A user name and password login; the password is kept read-only for the life of the client.
+   /// </summary>
+   internal class ConnectionConfigImpl : ConnectionConfig
+   {
+      internal ConnectionConfigImpl(string username, System.Security.SecureString password)
+      {
+         Username = username;
+         SecurePassword = password?.Copy();
+         SecurePassword?.MakeReadOnly();
+      }
+
+      public AuthenticationType AuthenticationType => AuthenticationType.Basic;
+
+      public string Username { get; }
+
+      public System.Security.SecureString SecurePassword { get; }
+   }
+}

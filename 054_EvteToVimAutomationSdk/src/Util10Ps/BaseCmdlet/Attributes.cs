@@ -1,0 +1,118 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using System.Security;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Util10;
+
+namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
+{
+   /// <summary>
+   /// Marks a parameter that BaseCmdlet checks itself: a Mandatory one must have a value when a
+   /// record of its parameter set is processed.
+   /// </summary>
+   [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+   public class ViParameterAttribute : Attribute
+   {
+      public bool Mandatory { get; set; }
+   }
+
+   /// <summary>
+   /// Object by name (OBN): a string given to the parameter is looked up as the name of an object of
+   /// one of the types, on the open connections (wildcards allowed). A name that matches nothing
+   /// becomes the wrapper object registered for the type, if any; otherwise it is an error, one
+   /// that stops the binding when Critical.
+   /// </summary>
+   [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+   public class ObnArgumentTransformationAttribute : ArgumentTransformationAttribute
+   {
+      private readonly Type[] _types;
+
+      public ObnArgumentTransformationAttribute(Type type) : this(new[] { type })
+      {
+      }
+
+      public ObnArgumentTransformationAttribute(Type[] types)
+      {
+         _types = types ?? new Type[0];
+      }
+
+      public bool Critical { get; set; }
+
+      public override object Transform(EngineIntrinsics engineIntrinsics, object inputData)
+      {
+         var items = Flatten(inputData).ToList();
+         if (!items.Any(i => i is string))
+         {
+            return inputData;
+         }
+
+         var coreService = CoreServiceFactory.CoreService;
+         var result = new List<object>();
+         foreach (var item in items)
+         {
+            var name = item as string;
+            if (name == null)
+            {
+               result.Add(item);
+               continue;
+            }
+
+            var connectionIds = coreService.ConnectionService.ConnectionList.Select(c => c.Uid).ToList();
+            var found = coreService.GetObn(connectionIds, new[] { name }, _types, null, null);
+            if (found.Count > 0)
+            {
+               result.AddRange(found);
+               continue;
+            }
+
+            var wrapperType = _types.Select(coreService.GetWrapperType).FirstOrDefault(t => t != null);
+            if (wrapperType != null)
+            {
+               result.Add(Activator.CreateInstance(wrapperType, name));
+               continue;
+            }
+
+            var message = $"Could not find {string.Join(" or ", _types.Select(t => t.Name))} with name '{name}'.";
+            if (Critical)
+            {
+               throw new ArgumentTransformationMetadataException(message);
+            }
+            coreService.ErrorService.ProcessErrorEnsureNonTerminating(
+               new Types.V1.ErrorHandling.VimException.VimException("Core_ObnSelector_SelectObjectByNameCore_ObjectNotFound",
+                  Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound, message));
+         }
+         return result.ToArray();
+      }
+
+      private static IEnumerable<object> Flatten(object inputData)
+      {
+         var value = inputData is PSObject ps ? ps.BaseObject : inputData;
+         if (value is string || !(value is IEnumerable))
+         {
+            yield return value;
+            yield break;
+         }
+         foreach (var item in (IEnumerable)value)
+         {
+            yield return item is PSObject psItem ? psItem.BaseObject : item;
+         }
+      }
+   }
+
+   /// <summary>
+   /// Lets a SecureString parameter take a plain string.
+   /// </summary>
+   [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+   public class SecureStringArgumentTransformationAttribute : ArgumentTransformationAttribute
+   {
+      public override object Transform(EngineIntrinsics engineIntrinsics, object inputData)
+      {
+         var value = inputData is PSObject ps ? ps.BaseObject : inputData;
+         var text = value as string;
+         return text != null ? CommonUtil.ConvertStringToSecureString(text) : value;
+      }
+   }
+}

@@ -1,0 +1,332 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using System.Reflection;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.Sdk.Util10;
+using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+
+namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
+{
+   /// <summary>
+   /// A cmdlet that works on server connections. For each pipeline record it takes the objects of
+   /// its object parameter (GetMoListFromCmdletParameter) and groups them by the connection each
+   /// is on; without objects it works on the Server parameter's connections, else on the default
+   /// ones (TryGetDefaultConnectionList). DoWork runs once per connection (for a
+   /// ParallelConnectionExecutor, a worker per connection, all at once). The tasks DoWork returns
+   /// are written as they are when the cmdlet runs asynchronously, otherwise waited for, and their
+   /// results written.
+   /// </summary>
+   public abstract partial class BaseCmdlet : ErrorCallbackCmdletBase
+   {
+      protected MessageHelper _messageHelper;
+      protected ParameterBackupHelper _parameterBackupHelper;
+      protected UidDispatchHelper _uidDispatchHelper;
+
+      protected BaseCmdlet()
+      {
+         _parameterBackupHelper = new ParameterBackupHelper(this);
+         _messageHelper = new MessageHelper(this, _parameterBackupHelper);
+         _uidDispatchHelper = new UidDispatchHelper();
+      }
+
+      protected MessageHelper MessageHelper
+      {
+         get { return _messageHelper; }
+      }
+
+      /// <summary>
+      /// True when the cmdlet returns the tasks it starts instead of waiting for them.
+      /// </summary>
+      protected virtual bool ShouldRunAsync
+      {
+         get { return false; }
+      }
+
+      /// <summary>
+      /// The connections given by the Server parameter, or null when it was not given.
+      /// </summary>
+      public virtual List<VIConnection> ConnectionListFromParameter
+      {
+         get { return null; }
+      }
+
+      /// <summary>
+      /// The connections to work on when neither objects nor servers are given; null or empty when
+      /// there are none.
+      /// </summary>
+      protected virtual List<VIConnection> TryGetDefaultConnectionList()
+      {
+         return new List<VIConnection>(CoreServiceFactory.CoreService.ConnectionService.ConnectionList);
+      }
+
+      /// <summary>
+      /// The objects the cmdlet works on, the parameter they came from, and whether the Server
+      /// parameter only names the servers to look names up on (true) or also chooses which of the
+      /// objects are worked on (false).
+      /// </summary>
+      protected virtual void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList,
+         out string parameterName, out bool isServerParameterObnOnly)
+      {
+         moList = null;
+         parameterName = null;
+         isServerParameterObnOnly = false;
+      }
+
+      /// <summary>
+      /// The work on one connection; returns the tasks started (null for none).
+      /// </summary>
+      protected abstract List<TaskInterop> DoWork(VIConnection connection, List<VIObjectCoreInterop> moList);
+
+      /// <summary>
+      /// The types of objects the cmdlet changes, or null.
+      /// </summary>
+      protected virtual Type[] AffectedObjectTypes
+      {
+         get { return null; }
+      }
+
+      protected virtual void TryValidateParameterList_OnBeginProcessing()
+      {
+      }
+
+      /// <summary>
+      /// Checks the parameters of a record; false skips the record.
+      /// </summary>
+      protected virtual bool TryValidateParameterListEx_OnProcessRecord()
+      {
+         return true;
+      }
+
+      /// <summary>
+      /// Writes one object a worker produced (see ParallelConnectionExecutor).
+      /// </summary>
+      public virtual void WriteOutput(object obj)
+      {
+         WriteObject(obj);
+      }
+
+      protected override void WriteNonTerminatingEventToUi(VimException ex)
+      {
+         _messageHelper.WriteNonTerminatingEventToUi(ex);
+      }
+
+      protected override void BeginProcessingErrorHandled()
+      {
+         base.BeginProcessingErrorHandled();
+         TryValidateParameterList_OnBeginProcessing();
+         _parameterBackupHelper.BackupParameters();
+      }
+
+      protected override void ProcessRecordErrorHandled()
+      {
+         base.ProcessRecordErrorHandled();
+         try
+         {
+            if (!TryValidateParameterListEx_OnProcessRecord())
+            {
+               return;
+            }
+            CheckMandatoryViParameters();
+
+            IList<VIObjectCoreInterop> moList;
+            string parameterName;
+            bool isServerParameterObnOnly;
+            GetMoListFromCmdletParameter(out moList, out parameterName, out isServerParameterObnOnly);
+
+            foreach (var work in GetConnectionWork(moList, isServerParameterObnOnly))
+            {
+               if (Stopping)
+               {
+                  break;
+               }
+               RunWork(work.Key, work.Value);
+            }
+         }
+         finally
+         {
+            _parameterBackupHelper.RestoreParameters();
+         }
+      }
+
+      /// <summary>
+      /// The connections to work on, each with its objects.
+      /// </summary>
+      private List<KeyValuePair<VIConnection, List<VIObjectCoreInterop>>> GetConnectionWork(
+         IList<VIObjectCoreInterop> moList, bool isServerParameterObnOnly)
+      {
+         var result = new List<KeyValuePair<VIConnection, List<VIObjectCoreInterop>>>();
+         var serverList = ConnectionListFromParameter;
+
+         if (moList != null && moList.Count > 0)
+         {
+            var connectionService = CoreServiceFactory.CoreService.ConnectionService;
+            foreach (var group in moList.Where(o => o != null).GroupBy(o => DistinguishedName.GetConnectionDn(o.Uid), StringComparer.OrdinalIgnoreCase))
+            {
+               if (serverList != null && !isServerParameterObnOnly &&
+                   !serverList.Any(s => string.Equals(s.Uid, group.Key, StringComparison.OrdinalIgnoreCase)))
+               {
+                  continue;
+               }
+               var connection = connectionService.GetConnection(group.Key);
+               if (connection == null)
+               {
+                  _messageHelper.WriteNonTerminatingError(new VimException("Core_BaseCmdlet_ConnectionNotFound",
+                     ErrorCategory.ResourceUnavailable,
+                     $"The server '{group.Key}' of the given objects is not connected.",
+                     VimExceptionSeverity.Error, group.First(), null, null, group.Key));
+                  continue;
+               }
+               result.Add(new KeyValuePair<VIConnection, List<VIObjectCoreInterop>>(connection, group.ToList()));
+            }
+            return result;
+         }
+
+         var connections = serverList ?? TryGetDefaultConnectionList();
+         if (connections == null || connections.Count == 0)
+         {
+            if (moList == null)
+            {
+               _messageHelper.ThrowNotConnectedError();
+            }
+            return result;
+         }
+         foreach (var connection in connections.Where(c => c != null))
+         {
+            result.Add(new KeyValuePair<VIConnection, List<VIObjectCoreInterop>>(connection, null));
+         }
+         return result;
+      }
+
+      private void RunWork(VIConnection connection, List<VIObjectCoreInterop> moList)
+      {
+         List<TaskInterop> tasks;
+         try
+         {
+            var executor = this as ParallelConnectionExecutor;
+            tasks = executor != null
+               ? RunWorkers(executor, new[] { new KeyValuePair<VIConnection, List<VIObjectCoreInterop>>(connection, moList) })
+               : DoWork(connection, moList);
+         }
+         catch (VimException ex)
+         {
+            if (ex.IsTerminating)
+            {
+               throw;
+            }
+            _messageHelper.WriteNonTerminatingError(ex);
+            return;
+         }
+         HandleTasks(tasks);
+      }
+
+      /// <summary>
+      /// Runs one worker per connection on its own thread and writes their output on this thread
+      /// while they run.
+      /// </summary>
+      private List<TaskInterop> RunWorkers(ParallelConnectionExecutor executor,
+         IEnumerable<KeyValuePair<VIConnection, List<VIObjectCoreInterop>>> work)
+      {
+         var outputSink = new ThreadSafeList();
+         var running = work.Select(w =>
+         {
+            var worker = executor.CreateWorker(outputSink, w.Key.Uid, w.Value);
+            return System.Threading.Tasks.Task.Run(() => worker.Run());
+         }).ToArray();
+
+         bool done = false;
+         while (!done)
+         {
+            done = System.Threading.Tasks.Task.WaitAll(running, 50);
+            foreach (var obj in outputSink.TakeAll())
+            {
+               executor.WriteOutput(obj);
+            }
+            WritePendingErrors();
+         }
+
+         var tasks = new List<TaskInterop>();
+         foreach (var run in running)
+         {
+            if (run.Result != null)
+            {
+               tasks.AddRange(run.Result);
+            }
+         }
+         return tasks;
+      }
+
+      /// <summary>
+      /// Writes the tasks (asynchronous run) or waits for them and writes their results.
+      /// </summary>
+      private void HandleTasks(List<TaskInterop> tasks)
+      {
+         if (tasks == null || tasks.Count == 0)
+         {
+            return;
+         }
+         if (ShouldRunAsync)
+         {
+            foreach (var task in tasks)
+            {
+               WriteObject(task);
+            }
+            return;
+         }
+
+         var results = new Dictionary<TaskInterop, object>();
+         var progress = new ProgressRecord(0, "Waiting for tasks", "Running");
+         CoreServiceFactory.CoreService.TaskService.WaitForTasks(tasks, (task, result, completed) =>
+         {
+            if (completed)
+            {
+               results[task] = result;
+            }
+            if (IsOnCmdletThread)
+            {
+               progress.StatusDescription = task.Name ?? task.Id;
+               progress.PercentComplete = Math.Max(0, Math.Min(100, (int)task.PercentComplete));
+               WriteProgress(progress);
+            }
+         });
+         progress.RecordType = ProgressRecordType.Completed;
+         WriteProgress(progress);
+
+         foreach (var task in tasks)
+         {
+            object result;
+            if (results.TryGetValue(task, out result) && result != null)
+            {
+               WriteObject(result);
+            }
+         }
+      }
+
+      /// <summary>
+      /// A parameter marked ViParameter(Mandatory = true) in the record's parameter set must have a
+      /// value by the time the record is processed.
+      /// </summary>
+      private void CheckMandatoryViParameters()
+      {
+         foreach (var property in GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
+         {
+            var viParameter = property.GetCustomAttribute<ViParameterAttribute>(true);
+            if (viParameter == null || !viParameter.Mandatory)
+            {
+               continue;
+            }
+            var inSet = property.GetCustomAttributes<ParameterAttribute>(true).Any(p =>
+               p.ParameterSetName == ParameterAttribute.AllParameterSets || p.ParameterSetName == ParameterSetName);
+            if (inSet && CommonUtil.IsEmpty(property.GetValue(this)))
+            {
+               throw new VimException("Core_BaseCmdlet_MandatoryParameterMissing", ErrorCategory.InvalidArgument,
+                  $"Value cannot be found for the mandatory parameter {property.Name}.", VimExceptionSeverity.Terminating);
+            }
+         }
+      }
+   }
+}

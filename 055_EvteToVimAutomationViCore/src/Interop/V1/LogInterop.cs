@@ -1,0 +1,12 @@
+using EvteTo.VimAutomation.ViCore.Types.V1;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1
+{
+   public interface LogInterop : Log
+   {
+   }
+
+   public interface LogDescriptorInterop : LogDescriptor, VIObjectCoreInterop
+   {
+   }
+}

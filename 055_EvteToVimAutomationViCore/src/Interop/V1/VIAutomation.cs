@@ -1,0 +1,15 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1
+{
+   /// <summary>
+   /// The client of one VI server connection.
+   /// </summary>
+   public interface VIAutomation
+   {
+      /// <summary>The uid of the connection, e.g. "/VIServer=user@server:443/".</summary>
+      string ConnectionId { get; }
+
+      ConnectivityService ConnectivityService { get; }
+
+      ConnectionConfig Config { get; }
+   }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
+using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+
+namespace EvteTo.VimAutomation.Common.Util10.Certificate
+{
+   /// <summary>
+   /// Accepts a certificate that validates; one that does not is handed, with the invalid-certificate
+   /// action, to the mediator, which decides (and may prompt the user). Without a mediator that is
+   /// still available the certificate is refused.
+   /// </summary>
+   public class ServerCertificateValidationHandler : IServerCertificateValidationHandler
+   {
+      private readonly Uri _targetServerUrl;
+      private readonly BadCertificateAction _badCertificateAction;
+      private readonly ITransientInvalidCertificateMedaitor _mediator;
+
+      public ServerCertificateValidationHandler(BadCertificateAction badCertificateAction,
+         ITransientInvalidCertificateMedaitor mediator)
+         : this(null, badCertificateAction, mediator)
+      {
+      }
+
+      /// <summary>
+      /// The target server URL names the server when a request's own URI is not known.
+      /// </summary>
+      public ServerCertificateValidationHandler(Uri targetServerUrl, BadCertificateAction badCertificateAction,
+         ITransientInvalidCertificateMedaitor mediator)
+      {
+         _targetServerUrl = targetServerUrl;
+         _badCertificateAction = badCertificateAction;
+         _mediator = mediator;
+      }
+
+      public bool ValidateCertificate(Uri requestUri, X509Certificate2 certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
+      {
+         if (sslPolicyErrors == SslPolicyErrors.None)
+         {
+            return true;
+         }
+         var uri = requestUri ?? _targetServerUrl;
+         if (_mediator == null || !_mediator.IsAvailable || uri == null || certificate == null)
+         {
+            return false;
+         }
+         return _mediator.HandleCertificateValidation(uri, certificate, chain, sslPolicyErrors, _badCertificateAction);
+      }
+   }
+}

@@ -1,0 +1,319 @@
+// VI server stand-in, Vim SOAP part: the in-memory inventory (folders, datacenters, clusters,
+// hosts, VMs, tasks, sessions) that the urn:vim25 endpoint answers from. It is read at start from
+// a JSON file (--vim-inventory <file>) and changed by later calls (login, logout, views, task
+// cancel). Task states follow the clock: a running task ends after its duration.
+using System.Text.Json;
+
+namespace ViServer;
+
+public record VimRef(string Type, string Value)
+{
+    public string Key => Type + ":" + Value;
+}
+
+/// <summary>A data object: its API type name and its fields in order.</summary>
+public class VimData
+{
+    public VimData(string typeName) { TypeName = typeName; }
+    public string TypeName { get; }
+    public List<(string Name, object? Value)> Fields { get; } = new();
+    public VimData Add(string name, object? value) { Fields.Add((name, value)); return this; }
+    public object? Get(string name) => Fields.FirstOrDefault(f => f.Name == name).Value;
+}
+
+/// <summary>An array of data objects, written with its ArrayOfX type.</summary>
+public record VimDataArray(string TypeName, VimData[] Items);
+
+public class VimObject
+{
+    public VimObject(VimRef moRef) { MoRef = moRef; }
+    public VimRef MoRef { get; }
+    public Dictionary<string, Func<object?>> Props { get; } = new();
+}
+
+public class VimTask
+{
+    public VimRef MoRef = null!;
+    public string Name = "";
+    public VimRef? Entity;
+    public string? EntityName;
+    public string State = "queued";          // queued, running, success, error
+    public bool Cancelable;
+    public bool Cancelled;
+    public string? ErrorMessage;
+    public string? ErrorFault;
+    public DateTime QueueTime;
+    public DateTime? StartTime;
+    public DateTime? CompleteTime;
+    public double DurationSeconds;
+
+    /// <summary>A running task that has run for its duration ends with success.</summary>
+    public void Advance(DateTime now)
+    {
+        if (State == "running" && StartTime != null && now >= StartTime.Value.AddSeconds(DurationSeconds))
+        {
+            State = "success";
+            CompleteTime = StartTime.Value.AddSeconds(DurationSeconds);
+        }
+    }
+
+    public int? Progress(DateTime now)
+    {
+        if (State != "running" || StartTime == null || DurationSeconds <= 0) return null;
+        return (int)Math.Min(99, (now - StartTime.Value).TotalSeconds * 100 / DurationSeconds);
+    }
+}
+
+public class VimSession
+{
+    public string Key = "";
+    public string UserName = "";
+    public DateTime LoginTime;
+}
+
+public class VimInventory
+{
+    private int _next = 1;
+    private readonly object _lock = new();
+
+    public object Lock => _lock;
+    public Dictionary<string, VimObject> Objects { get; } = new();
+    public Dictionary<string, VimTask> Tasks { get; } = new();
+    public Dictionary<string, VimSession> Sessions { get; } = new();
+    public Dictionary<string, string> Users { get; } = new();
+    public Dictionary<string, List<VimRef>> ContainerViews { get; } = new();
+    public Dictionary<string, Queue<VimData>> Pages { get; } = new();
+    public VimRef RootFolder { get; }
+    public VimData About { get; }
+
+    public static readonly VimRef ServiceInstance = new("ServiceInstance", "ServiceInstance");
+    public static readonly VimRef PropertyCollector = new("PropertyCollector", "propertyCollector");
+    public static readonly VimRef ViewManager = new("ViewManager", "ViewManager");
+    public static readonly VimRef SessionManager = new("SessionManager", "SessionManager");
+    public static readonly VimRef TaskManager = new("TaskManager", "TaskManager");
+    public static readonly VimRef SearchIndex = new("SearchIndex", "SearchIndex");
+    public static readonly VimRef ExtensionManager = new("ExtensionManager", "ExtensionManager");
+
+    /// <summary>Types and the types they derive from, for property specs and container views.</summary>
+    public static readonly Dictionary<string, string> BaseType = new()
+    {
+        ["ClusterComputeResource"] = "ComputeResource",
+        ["ComputeResource"] = "ManagedEntity",
+        ["Folder"] = "ManagedEntity",
+        ["Datacenter"] = "ManagedEntity",
+        ["HostSystem"] = "ManagedEntity",
+        ["VirtualMachine"] = "ManagedEntity",
+        ["ManagedEntity"] = "ExtensibleManagedObject",
+        ["Task"] = "ExtensibleManagedObject",
+    };
+
+    public static bool IsOfType(string type, string wanted)
+    {
+        for (string? t = type; t != null; t = BaseType.GetValueOrDefault(t))
+            if (t == wanted) return true;
+        return false;
+    }
+
+    public VimInventory(string? inventoryFile)
+    {
+        JsonElement root = default;
+        if (inventoryFile != null)
+            root = JsonDocument.Parse(File.ReadAllText(inventoryFile)).RootElement;
+
+        var aboutJson = Prop(root, "about");
+        string version = Str(aboutJson, "version") ?? "8.0.2";
+        About = new VimData("AboutInfo")
+            .Add("name", Str(aboutJson, "name") ?? "VI server stand-in")
+            .Add("fullName", Str(aboutJson, "fullName") ?? $"VI server stand-in {version}")
+            .Add("vendor", Str(aboutJson, "vendor") ?? "stand-in")
+            .Add("version", version)
+            .Add("build", Str(aboutJson, "build") ?? "1")
+            .Add("osType", "linux-x64")
+            .Add("productLineId", Str(aboutJson, "productLineId") ?? "vpx")
+            .Add("apiType", Str(aboutJson, "apiType") ?? "VirtualCenter")
+            .Add("apiVersion", Str(aboutJson, "apiVersion") ?? "8.0.2.0")
+            .Add("instanceUuid", Str(aboutJson, "instanceUuid") ?? Guid.NewGuid().ToString());
+
+        foreach (var user in Items(root, "users"))
+            Users[Str(user, "userName")!] = Str(user, "password") ?? "";
+
+        RootFolder = new VimRef("Folder", "group-d1");
+        var rootChildren = new List<VimRef>();
+        AddEntity(RootFolder, "Datacenters", null, ("childEntity", () => rootChildren.ToArray()), ("childType", () => new[] { "Folder", "Datacenter" }));
+
+        var hostsByName = new Dictionary<string, VimRef>();
+        var vmsOfHost = new Dictionary<string, List<VimRef>>();
+        var allNames = new Dictionary<string, VimRef>(StringComparer.OrdinalIgnoreCase);
+
+        foreach (var dc in Items(root, "datacenters"))
+        {
+            var dcRef = NewRef("Datacenter", "datacenter-");
+            var hostFolder = NewRef("Folder", "group-h");
+            var vmFolder = NewRef("Folder", "group-v");
+            var hostChildren = new List<VimRef>();
+            var vmChildren = new List<VimRef>();
+            rootChildren.Add(dcRef);
+            AddEntity(dcRef, Str(dc, "name")!, RootFolder, ("hostFolder", () => hostFolder), ("vmFolder", () => vmFolder));
+            AddEntity(hostFolder, "host", dcRef, ("childEntity", () => hostChildren.ToArray()), ("childType", () => new[] { "Folder", "ComputeResource" }));
+            AddEntity(vmFolder, "vm", dcRef, ("childEntity", () => vmChildren.ToArray()), ("childType", () => new[] { "Folder", "VirtualMachine" }));
+
+            foreach (var cluster in Items(dc, "clusters"))
+            {
+                var clusterRef = NewRef("ClusterComputeResource", "domain-c");
+                var hosts = new List<VimRef>();
+                hostChildren.Add(clusterRef);
+                AddEntity(clusterRef, Str(cluster, "name")!, hostFolder, ("host", () => hosts.ToArray()));
+                foreach (var host in Items(cluster, "hosts"))
+                    hosts.Add(AddHost(host.GetString()!, clusterRef, hostsByName, vmsOfHost));
+            }
+
+            foreach (var host in Items(dc, "hosts"))
+            {
+                // A host outside a cluster sits in its own compute resource.
+                var computeRef = NewRef("ComputeResource", "domain-s");
+                var hosts = new List<VimRef>();
+                hostChildren.Add(computeRef);
+                AddEntity(computeRef, host.GetString()!, hostFolder, ("host", () => hosts.ToArray()));
+                hosts.Add(AddHost(host.GetString()!, computeRef, hostsByName, vmsOfHost));
+            }
+
+            foreach (var vm in Items(dc, "vms"))
+            {
+                var vmRef = NewRef("VirtualMachine", "vm-");
+                vmChildren.Add(vmRef);
+                var hostName = Str(vm, "host");
+                VimRef? hostRef = hostName != null ? hostsByName[hostName] : null;
+                AddEntity(vmRef, Str(vm, "name")!, vmFolder, ("runtime.host", () => hostRef));
+                if (hostRef != null) vmsOfHost[hostRef.Key].Add(vmRef);
+            }
+        }
+
+        var now = DateTime.UtcNow;
+        foreach (var t in Items(root, "tasks"))
+        {
+            var taskRef = NewRef("Task", "task-");
+            var entityName = Str(t, "entity");
+            VimRef? entity = entityName == null ? null : Objects.Values.Select(o => o.MoRef)
+                .FirstOrDefault(r => r.Type != "Folder" && Name(r) == entityName);
+            var task = new VimTask
+            {
+                MoRef = taskRef,
+                Name = Str(t, "name") ?? "Task",
+                Entity = entity,
+                EntityName = entityName,
+                State = Str(t, "state") ?? "running",
+                Cancelable = Prop(t, "cancelable").ValueKind == JsonValueKind.True,
+                DurationSeconds = Prop(t, "durationSeconds").ValueKind == JsonValueKind.Number ? Prop(t, "durationSeconds").GetDouble() : 0,
+                ErrorMessage = Str(t, "errorMessage"),
+                QueueTime = now,
+            };
+            if (task.State != "queued") task.StartTime = now;
+            if (task.State is "success" or "error") task.CompleteTime = now;
+            Tasks[taskRef.Key] = task;
+            AddObject(taskRef, ("info", () => TaskInfo(task)));
+        }
+
+        AddObject(TaskManager, ("recentTask", () => Tasks.Values.Select(t => t.MoRef).ToArray()));
+
+        // Extensions registered with the server: a key and the URLs of its servers.
+        var extensions = Items(root, "extensions").Select(e =>
+        {
+            var extension = new VimData("Extension").Add("key", Str(e, "key"));
+            foreach (var url in Items(e, "servers"))
+                extension.Add("server", new VimData("ExtensionServerInfo").Add("url", url.GetString()).Add("type", "HTTPS"));
+            return extension;
+        }).ToArray();
+        AddObject(ExtensionManager, ("extensionList", () => extensions.Length == 0 ? null : new VimDataArray("ArrayOfExtension", extensions)));
+    }
+
+    private VimRef AddHost(string name, VimRef parent, Dictionary<string, VimRef> hostsByName, Dictionary<string, List<VimRef>> vmsOfHost)
+    {
+        var hostRef = NewRef("HostSystem", "host-");
+        var vms = new List<VimRef>();
+        hostsByName[name] = hostRef;
+        vmsOfHost[hostRef.Key] = vms;
+        AddEntity(hostRef, name, parent, ("vm", () => vms.ToArray()));
+        return hostRef;
+    }
+
+    private VimRef NewRef(string type, string prefix) => new(type, prefix + _next++);
+
+    private void AddEntity(VimRef moRef, string name, VimRef? parent, params (string, Func<object?>)[] props)
+    {
+        var all = new List<(string, Func<object?>)> { ("name", () => name), ("parent", () => parent) };
+        all.AddRange(props);
+        AddObject(moRef, all.ToArray());
+    }
+
+    private void AddObject(VimRef moRef, params (string, Func<object?>)[] props)
+    {
+        var obj = new VimObject(moRef);
+        foreach (var (name, getter) in props) obj.Props[name] = getter;
+        Objects[moRef.Key] = obj;
+    }
+
+    public string? Name(VimRef moRef) =>
+        Objects.TryGetValue(moRef.Key, out var o) && o.Props.TryGetValue("name", out var n) ? n() as string : null;
+
+    public VimData TaskInfo(VimTask task)
+    {
+        var now = DateTime.UtcNow;
+        task.Advance(now);
+        var info = new VimData("TaskInfo")
+            .Add("key", task.MoRef.Value)
+            .Add("task", task.MoRef)
+            .Add("name", task.Name)
+            .Add("descriptionId", task.Name)
+            .Add("entity", task.Entity)
+            .Add("entityName", task.EntityName)
+            .Add("state", task.State)
+            .Add("cancelled", task.Cancelled)
+            .Add("cancelable", task.Cancelable && task.State is "queued" or "running");
+        if (task.State == "error")
+        {
+            var fault = new VimData(task.ErrorFault ?? (task.Cancelled ? "RequestCanceled" : "SystemError"));
+            info.Add("error", new VimData("LocalizedMethodFault")
+                .Add("fault", fault)
+                .Add("localizedMessage", task.ErrorMessage ?? "The task failed."));
+        }
+        info.Add("progress", task.Progress(now))
+            .Add("queueTime", task.QueueTime)
+            .Add("startTime", task.StartTime)
+            .Add("completeTime", task.CompleteTime)
+            .Add("eventChainId", int.Parse(task.MoRef.Value.Substring("task-".Length)));
+        return info;
+    }
+
+    /// <summary>All entities below the container, for a recursive container view.</summary>
+    public IEnumerable<VimRef> Descendants(VimRef container, bool recursive)
+    {
+        if (!Objects.TryGetValue(container.Key, out var obj)) yield break;
+        foreach (var childProp in new[] { "childEntity", "hostFolder", "vmFolder", "host" })
+        {
+            if (!obj.Props.TryGetValue(childProp, out var getter)) continue;
+            var value = getter();
+            var children = value switch { VimRef r => new[] { r }, VimRef[] rs => rs, _ => Array.Empty<VimRef>() };
+            foreach (var child in children)
+            {
+                yield return child;
+                if (recursive)
+                    foreach (var d in Descendants(child, true)) yield return d;
+            }
+        }
+    }
+
+    private static JsonElement Prop(JsonElement e, string name) =>
+        e.ValueKind == JsonValueKind.Object && e.TryGetProperty(name, out var v) ? v : default;
+
+    private static string? Str(JsonElement e, string name)
+    {
+        var v = Prop(e, name);
+        return v.ValueKind == JsonValueKind.String ? v.GetString() : null;
+    }
+
+    private static IEnumerable<JsonElement> Items(JsonElement e, string name)
+    {
+        var v = Prop(e, name);
+        return v.ValueKind == JsonValueKind.Array ? v.EnumerateArray().ToArray() : Array.Empty<JsonElement>();
+    }
+}
