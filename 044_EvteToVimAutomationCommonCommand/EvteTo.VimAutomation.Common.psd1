@@ -1,9 +1,18 @@
 # Module manifest of EvteTo.VimAutomation.Common: the execution-context, OAuth and task cmdlets.
 # The component assemblies are nested modules, so they are loaded (and their components started)
-# with the module.
+# with the module; the other assemblies this folder carries are loaded with it too, for the
+# modules that require this one.
 @{
     RootModule = 'EvteTo.VimAutomation.Common.Commands.dll'
     NestedModules = @('EvteTo.VimAutomation.Common.Impl.V1.dll')
+    RequiredAssemblies = @(
+        'EvteTo.Util.OAuth2.dll',
+        'EvteTo.Vim.dll',
+        'EvteTo.VimAutomation.ViCore.Types.V1.dll',
+        'EvteTo.VimAutomation.ViCore.dll',
+        'EvteTo.VimAutomation.Common.Types.V1.dll',
+        'EvteTo.VimAutomation.Common.dll',
+        'EvteTo.VimAutomation.Common.Util10Ps.dll')
     ModuleVersion = '1.0.0'
     GUID = '7278f6d0-ac3d-45bf-8f42-01a78e04982d'
     Author = 'EvteTo'

@@ -10,7 +10,7 @@
    Description = 'VI server connections, tasks and inventory objects.'
    PowerShellVersion = '7.6'
    CompatiblePSEditions = @('Core')
-   RequiredModules = @('EvteTo.VimAutomation.Common', 'EvteTo.VimAutomation.Sdk')
+   RequiredModules = @('EvteTo.VimAutomation.Sdk', 'EvteTo.VimAutomation.Common')
    CmdletsToExport = @('Connect-VIServer', 'Disconnect-VIServer')
    FunctionsToExport = @()
    AliasesToExport = @()

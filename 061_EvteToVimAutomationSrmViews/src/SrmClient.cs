@@ -18,8 +18,10 @@ namespace EvteTo.VimAutomation.Srm.Views
 
       /// <param name="serviceUri">Service URI of the Srm API endpoint.</param>
       /// <param name="useSystemProxy">Whether requests go through the system proxy.</param>
-      /// <param name="certificateCallback">Validates the server certificate; throws when it is refused.</param>
-      /// <param name="useCertificateCallback">Whether the callback replaces the default validation.</param>
+      /// <param name="certificateCallback">Checks the server certificate and throws to refuse it; null for
+      /// the default validation only.</param>
+      /// <param name="useCertificateCallback">True to consult the callback for every certificate; false to
+      /// consult it only for a certificate the default validation finds errors in.</param>
       /// <param name="cookieContainer">Holds the session cookie; null for a container of its own.</param>
       /// <param name="userAgent">User agent sent with every request.</param>
       /// <param name="timeoutMs">Timeout of one request in milliseconds.</param>
@@ -29,7 +31,7 @@ namespace EvteTo.VimAutomation.Srm.Views
          _serviceUri = serviceUri;
          _cookieContainer = cookieContainer ?? new CookieContainer();
          _transport = new SrmSoapTransport(serviceUri, useSystemProxy,
-            useCertificateCallback ? certificateCallback : null, _cookieContainer, userAgent, timeoutMs);
+            certificateCallback, useCertificateCallback, _cookieContainer, userAgent, timeoutMs);
       }
 
       public Uri ServiceUri

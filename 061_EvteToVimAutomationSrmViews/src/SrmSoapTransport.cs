@@ -25,8 +25,12 @@ namespace EvteTo.VimAutomation.Srm.Views
       private readonly Uri _serviceUri;
       private readonly HttpClient _httpClient;
 
+      /// <param name="certificateCallback">Checks the server certificate and throws to refuse it; null
+      /// for the default validation only.</param>
+      /// <param name="useCertificateCallback">True to consult the callback for every certificate; false
+      /// to consult it only for a certificate the default validation finds errors in.</param>
       internal SrmSoapTransport(Uri serviceUri, bool useSystemProxy, Action<X509Certificate2> certificateCallback,
-         CookieContainer cookieContainer, string userAgent, int timeoutMs)
+         bool useCertificateCallback, CookieContainer cookieContainer, string userAgent, int timeoutMs)
       {
          _serviceUri = serviceUri;
          var handler = new HttpClientHandler
@@ -39,6 +43,10 @@ namespace EvteTo.VimAutomation.Srm.Views
          {
             handler.ServerCertificateCustomValidationCallback = (message, certificate, chain, errors) =>
             {
+               if (!useCertificateCallback && errors == System.Net.Security.SslPolicyErrors.None)
+               {
+                  return true;
+               }
                try
                {
                   certificateCallback(certificate);

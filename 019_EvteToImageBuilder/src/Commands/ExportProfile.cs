@@ -110,7 +110,7 @@ namespace EvteTo.ImageBuilder.Commands {
       /// The Specified flags are always set, so force and noacceptancecheck are sent even when they
       /// are false.
       /// </summary>
-      private void IsoExport(ImageBuilder ib) {
+      private void IsoExport(Impl.ImageBuilder ib) {
          var custspec =
             new ImagefactoryApi.ImageBuilderIsoCustomisationSpec();
          custspec.force = force;
@@ -148,7 +148,7 @@ namespace EvteTo.ImageBuilder.Commands {
 
       protected override void ProcessRecord() {
          ImageProfileEngine ipe = IfServer.Instance.ImageProfileEngine;
-         ImageBuilder ib = IfServer.Instance.ImageBuilder;
+         Impl.ImageBuilder ib = IfServer.Instance.ImageBuilder;
          ConfigManager configMgr = IfServer.Instance.ConfigManager;
 
          SessionVariables.SetConfigFromPSVars(SessionState.PSVariable, configMgr);

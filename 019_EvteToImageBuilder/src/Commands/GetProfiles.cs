@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.ImageBuilder.Types;
 using EvteTo.ImageBuilder.Impl;
-using Vmbu = EvteTo.ImageBuilder.Utils;
 
 namespace EvteTo.ImageBuilder.Commands {
    /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using EvteTo.ImageBuilder.Types;
 using EvteTo.ImageBuilder.Impl;
-using Vmbu = EvteTo.ImageBuilder.Utils;
 
 namespace EvteTo.ImageBuilder.Commands {
    /// <summary>

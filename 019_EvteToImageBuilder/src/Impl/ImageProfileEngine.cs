@@ -22,7 +22,7 @@ namespace EvteTo.ImageBuilder.Impl
       { return _webservice.DiffImageFactoryProfile(_moref, refProfile, compProfile); }
 
       public ImagefactoryApi.ImageFactoryProfileEngineProblem[] Validate(ImagefactoryApi.ImagefactoryPkgImageProfile profile, ImagefactoryApi.ImageFactoryValidationOptions options)
-      { return _webservice.ValidateImageFactoryProfile(_moref, profile, options); }
+      { return _webservice.ValidateImageFactoryProfile(_moref, profile, options) ?? new ImagefactoryApi.ImageFactoryProfileEngineProblem[0]; }
 
       /// <summary>
       /// The export runs on the service side; the returned Task only tracks it, so callers must

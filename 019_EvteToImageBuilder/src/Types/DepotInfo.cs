@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.ImageBuilder.ImagefactoryApi;
+using ImagefactoryApi;
 
 namespace EvteTo.ImageBuilder.Types
 {   

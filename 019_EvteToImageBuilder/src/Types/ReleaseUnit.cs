@@ -1,5 +1,5 @@
 using System;
-using EvteTo.ImageBuilder.ImagefactoryApi;
+using ImagefactoryApi;
 
 namespace EvteTo.ImageBuilder.Types
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ImagefactoryApi;
 using EvteTo.ImageBuilder.Impl;
-using Vmbu = EvteTo.ImageBuilder.Utils;
 
 namespace EvteTo.ImageBuilder.Types {
    /**

@@ -23,7 +23,7 @@ namespace EvteTo.ImageBuilder.Types
       }
 
       // create a .NET SoftwarePackage from the wsdl version
-      public SoftwarePackage(EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgVibPackageSpec vibPkgSpec)
+      public SoftwarePackage(ImagefactoryApi.ImagefactoryPkgVibPackageSpec vibPkgSpec)
       {
          fromComponentSpec(vibPkgSpec);
          this.description = vibPkgSpec.description;
@@ -49,7 +49,7 @@ namespace EvteTo.ImageBuilder.Types
       /// A null URL list yields an empty array; otherwise the result keeps the input's length and
       /// order.
       /// </summary>
-      SupportReference[] fromTaggedUrls(EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgVibPackageSpecTaggedUrl[] taggedUrls)
+      SupportReference[] fromTaggedUrls(ImagefactoryApi.ImagefactoryPkgVibPackageSpecTaggedUrl[] taggedUrls)
       {
          if (taggedUrls == null) return new SupportReference[0];
          SupportReference[] referenceUrls = new SupportReference[taggedUrls.Length];
@@ -61,7 +61,7 @@ namespace EvteTo.ImageBuilder.Types
       }
 
       // create a .NET SoftwarePackage from the wsdl version
-      public SoftwarePackage(EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgComponentSpec compSpec)
+      public SoftwarePackage(ImagefactoryApi.ImagefactoryPkgComponentSpec compSpec)
       {
          fromComponentSpec(compSpec);
       }
@@ -70,7 +70,7 @@ namespace EvteTo.ImageBuilder.Types
       /// Always returns an array, empty when the input is null, so the properties never hold null
       /// after the full constructor.
       /// </summary>
-      static SoftwareConstraint[] fromComponentRelationList(EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgComponentRelation[] relations)
+      static SoftwareConstraint[] fromComponentRelationList(ImagefactoryApi.ImagefactoryPkgComponentRelation[] relations)
       {
          List<SoftwareConstraint> constraints = new List<SoftwareConstraint>();
          if (relations!=null)
@@ -83,7 +83,7 @@ namespace EvteTo.ImageBuilder.Types
          return constraints.ToArray();
       }
 
-      static SoftwareProvide[] fromComponentSpecList(EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgComponentSpec[] specs)
+      static SoftwareProvide[] fromComponentSpecList(ImagefactoryApi.ImagefactoryPkgComponentSpec[] specs)
       {
          List<SoftwareProvide> provides = new List<SoftwareProvide>();
          if (specs!=null)
@@ -102,8 +102,8 @@ namespace EvteTo.ImageBuilder.Types
       /// </summary>
       private void fromComponentSpec(object component)
       {
-         EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgComponentSpec absSpec =
-            (EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgComponentSpec)component;
+         ImagefactoryApi.ImagefactoryPkgComponentSpec absSpec =
+            (ImagefactoryApi.ImagefactoryPkgComponentSpec)component;
 
          this.name = absSpec.name;
          this.version = absSpec.versionStr;
@@ -118,9 +118,9 @@ namespace EvteTo.ImageBuilder.Types
       /// Only the identity fields go out; summary, description, relations, acceptance level and
       /// flags are dropped, so a round trip loses them.
       /// </summary>
-      public EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgComponentSpec ToComponentSpec()
+      public ImagefactoryApi.ImagefactoryPkgComponentSpec ToComponentSpec()
       {
-         EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgComponentSpec spec = new EvteTo.ImageBuilder.ImagefactoryApi.ImagefactoryPkgComponentSpec();
+         ImagefactoryApi.ImagefactoryPkgComponentSpec spec = new ImagefactoryApi.ImagefactoryPkgComponentSpec();
          spec.name = this.name;
          spec.versionStr = this.version;
          spec.Guid = this.guid;

@@ -234,7 +234,7 @@ namespace EvteTo.ImageBuilder.Types {
       this.acceptanceLevel = origProfile.acceptanceLevel;
       this.viblist = new System.Collections.Generic.List <SoftwarePackage>(origProfile.viblist).ToArray();
       this.serialno = origProfile.serialno;
-      this.profileId = Guid.NewGuid().ToString();
+      this.profileId = System.Guid.NewGuid().ToString();
       this.rules = origProfile.rules;
       this.statelessReady = origProfile.statelessReady;
     }
@@ -509,10 +509,9 @@ namespace EvteTo.ImageBuilder.Types {
   } // class ImageProfile
 
   /// <summary>
-  /// Holds the result of comparing a reference profile with another; nothing shown sets the fields,
-  /// so all values are defaults.
+  /// Holds the result of comparing a reference profile with another.
   /// </summary>
-  public class ImageProfileDiff {
+  public partial class ImageProfileDiff {
 
     #region constructors
 

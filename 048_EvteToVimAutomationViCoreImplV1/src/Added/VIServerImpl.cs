@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    /// The VI server connection as users see it ($global:DefaultVIServer); its uid and id are the
    /// connection id of its client.
    /// </summary>
-   public class VIServerImpl : VersionedObjectImpl, VIServer, NamedObjectInterop
+   public class VIServerImpl : VersionedObjectImpl, VIServer, VIServerInterop, NamedObjectInterop
    {
       private readonly VimClient _client;
       private readonly string _name;

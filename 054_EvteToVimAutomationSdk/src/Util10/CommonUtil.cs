@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
    /// <summary>
    /// Small helpers the parts share: emptiness checks, list casts, name matching and secure strings.
    /// </summary>
-   public static class CommonUtil
+   public static partial class CommonUtil
    {
       public static bool IsEmpty(string value)
       {
@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// <summary>
       /// Null or without elements.
       /// </summary>
-      public static bool IsEmpty(IEnumerable values)
+      public static bool IsEmpty(this IEnumerable values)
       {
          if (values == null)
          {

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
    /// <summary>
    /// Converts the toolkit's objects between the versions of their interfaces.
    /// </summary>
-   public static class MoHelper
+   public static partial class MoHelper
    {
       /// <summary>
       /// The object as T: a versioned object converts itself, any other object is cast. Null stays

@@ -19,6 +19,8 @@ namespace evteto.api {
 
         evteto.model.UserOrganizationInvitationResponse GetUserInvitationUsingGET(string orgId, string invitationId, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
 
+        void InviteUsersUsingPOST(string orgId, evteto.model.UsersOrganizationInvitationRequest usersOrganizationInvitationRequest);
+
         void InviteUsersUsingPOST(string orgId, evteto.model.UsersOrganizationInvitationRequest usersOrganizationInvitationRequest, string action);
 
         void InviteUsersUsingPOST(string orgId, evteto.model.UsersOrganizationInvitationRequest usersOrganizationInvitationRequest, string action, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);

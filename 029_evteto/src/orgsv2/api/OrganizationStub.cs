@@ -70,6 +70,10 @@ namespace evteto.api {
                 _invocationConfig, _progress);
         }
 
+        public void InviteUsersUsingPOST(string orgId, evteto.model.UsersOrganizationInvitationRequest usersOrganizationInvitationRequest) {
+            this.InviteUsersUsingPOST(orgId, usersOrganizationInvitationRequest, null, null, null);
+        }
+
         public void InviteUsersUsingPOST(string orgId, evteto.model.UsersOrganizationInvitationRequest usersOrganizationInvitationRequest, string action) {
             this.InviteUsersUsingPOST(orgId, usersOrganizationInvitationRequest, action, null, null);
         }

@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    /// </summary>
    public class FolderImpl : InventoryObjectImpl, FolderInterop
    {
-      internal static readonly string[] Properties = { "Name", "Parent" };
+      internal static readonly string[] Properties = { "Name", "Parent", "ChildType" };
 
       internal FolderImpl(string connectionId, ManagedEntity view) : base(connectionId, "Folder", view)
       {
@@ -37,6 +37,27 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 
       public global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem Parent => default;
 
-      public global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType Type => default;
+      /// <summary>The kinds of children the server lets the folder hold, as flags.</summary>
+      public global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType Type
+      {
+         get
+         {
+            int flags = 0;
+            foreach (var childType in ((EvteTo.Vim.Folder) View).ChildType ?? new string[0])
+            {
+               switch (childType)
+               {
+                  case "Folder": flags |= 1; break;
+                  case "VirtualMachine": flags |= 2; break;
+                  case "VirtualApp": flags |= 4; break;
+                  case "ComputeResource": flags |= 8; break;
+                  case "Datacenter": flags |= 16; break;
+                  case "Datastore": flags |= 32; break;
+                  case "Network": flags |= 64; break;
+               }
+            }
+            return (global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType) flags;
+         }
+      }
    }
 }

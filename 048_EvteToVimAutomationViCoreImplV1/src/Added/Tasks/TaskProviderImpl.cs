@@ -161,14 +161,30 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Tasks
       }
 
       /// <summary>
-      /// The result of an ended task: a failed task gives its fault as an error; a converter that
-      /// handles the task gives the result, else the server's result as it is.
+      /// The result of an ended task: the first converter that handles the task gives it; else a
+      /// failed task gives its fault as an error and a succeeded one the server's result as it is.
       /// </summary>
       public object ConvertResult(TaskInterop task, object taskInfo)
       {
          var info = taskInfo as VimTaskInfo ?? (task as ViTaskImpl)?.Info;
          if (info == null)
             return null;
+
+         var viTask = task as ViTaskInterop;
+         if (viTask != null)
+         {
+            List<TaskResultConverter> converters;
+            lock (_converters)
+               converters = _converters.ToList();
+
+            var sdkInfo = new EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInfo(info.Name, ToTaskState(info.State), info.Error, info.Result);
+            foreach (var converter in converters)
+            {
+               object converted;
+               if (converter(viTask, sdkInfo, out converted))
+                  return converted;
+            }
+         }
 
          if (info.State == TaskInfoState.error)
          {
@@ -177,6 +193,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Tasks
          }
 
          return info.Result;
+      }
+
+      private static TaskState ToTaskState(TaskInfoState state)
+      {
+         switch (state)
+         {
+            case TaskInfoState.queued: return TaskState.Queued;
+            case TaskInfoState.running: return TaskState.Running;
+            case TaskInfoState.success: return TaskState.Success;
+            default: return TaskState.Error;
+         }
       }
 
       private IEnumerable<string> ViConnections(IEnumerable<string> connectionUidList)

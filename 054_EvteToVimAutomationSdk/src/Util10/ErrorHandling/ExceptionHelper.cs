@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
    /// <summary>
    /// Builds the errors the toolkit reports for faults found on the client side.
    /// </summary>
-   public static class ExceptionHelper
+   public static partial class ExceptionHelper
    {
       /// <summary>
       /// An exception of exceptionType (VimException or a subclass) whose message is the resource

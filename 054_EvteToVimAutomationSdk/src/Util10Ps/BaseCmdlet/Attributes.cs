@@ -34,7 +34,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       {
       }
 
-      public ObnArgumentTransformationAttribute(Type[] types)
+      public ObnArgumentTransformationAttribute(params Type[] types)
       {
          _types = types ?? new Type[0];
       }
@@ -112,7 +112,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       {
          var value = inputData is PSObject ps ? ps.BaseObject : inputData;
          var text = value as string;
-         return text != null ? CommonUtil.ConvertStringToSecureString(text) : value;
+         return text != null ? EvteTo.VimAutomation.Sdk.Util10.CommonUtil.ConvertStringToSecureString(text) : value;
       }
    }
 }

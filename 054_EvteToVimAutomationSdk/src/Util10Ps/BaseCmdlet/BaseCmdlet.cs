@@ -26,18 +26,54 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       protected MessageHelper _messageHelper;
       protected ParameterBackupHelper _parameterBackupHelper;
       protected UidDispatchHelper _uidDispatchHelper;
+      protected OutputHelper _outputHelper;
 
       protected BaseCmdlet()
       {
          _parameterBackupHelper = new ParameterBackupHelper(this);
          _messageHelper = new MessageHelper(this, _parameterBackupHelper);
          _uidDispatchHelper = new UidDispatchHelper();
+         _outputHelper = new OutputHelper(this);
+      }
+
+      /// <summary>
+      /// Writes an object to the pipeline and keeps it in the output cache (see OutputHelper).
+      /// </summary>
+      protected new void WriteObject(object sendToPipeline)
+      {
+         _outputHelper.TrackOutput(sendToPipeline);
+         base.WriteObject(sendToPipeline);
+      }
+
+      protected new void WriteObject(object sendToPipeline, bool enumerateCollection)
+      {
+         if (enumerateCollection && sendToPipeline is System.Collections.IEnumerable items && !(sendToPipeline is string))
+         {
+            foreach (var item in items)
+            {
+               _outputHelper.TrackOutput(item);
+            }
+         }
+         else
+         {
+            _outputHelper.TrackOutput(sendToPipeline);
+         }
+         base.WriteObject(sendToPipeline, enumerateCollection);
+      }
+
+      /// <summary>
+      /// Runs on the cmdlet's thread just before the work on a connection starts.
+      /// </summary>
+      protected virtual void BeforeDoWork(VIConnection connection, List<VIObjectCoreInterop> moList)
+      {
       }
 
       protected MessageHelper MessageHelper
       {
          get { return _messageHelper; }
       }
+
+      internal MessageHelper MessageHelperInternal => _messageHelper;
 
       /// <summary>
       /// True when the cmdlet returns the tasks it starts instead of waiting for them.
@@ -138,7 +174,18 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             bool isServerParameterObnOnly;
             GetMoListFromCmdletParameter(out moList, out parameterName, out isServerParameterObnOnly);
 
-            foreach (var work in GetConnectionWork(moList, isServerParameterObnOnly))
+            var connectionWork = GetConnectionWork(moList, isServerParameterObnOnly);
+            var executor = this as ParallelConnectionExecutor;
+            if (executor != null)
+            {
+               foreach (var work in connectionWork)
+               {
+                  BeforeDoWork(work.Key, work.Value);
+               }
+               HandleTasks(RunWorkers(executor, connectionWork));
+               return;
+            }
+            foreach (var work in connectionWork)
             {
                if (Stopping)
                {
@@ -207,10 +254,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          List<TaskInterop> tasks;
          try
          {
-            var executor = this as ParallelConnectionExecutor;
-            tasks = executor != null
-               ? RunWorkers(executor, new[] { new KeyValuePair<VIConnection, List<VIObjectCoreInterop>>(connection, moList) })
-               : DoWork(connection, moList);
+            BeforeDoWork(connection, moList);
+            tasks = DoWork(connection, moList);
          }
          catch (VimException ex)
          {
@@ -225,8 +270,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
-      /// Runs one worker per connection on its own thread and writes their output on this thread
-      /// while they run.
+      /// Runs one worker per connection, all at once on their own threads, and writes their output
+      /// on this thread while they run.
       /// </summary>
       private List<TaskInterop> RunWorkers(ParallelConnectionExecutor executor,
          IEnumerable<KeyValuePair<VIConnection, List<VIObjectCoreInterop>>> work)
@@ -235,7 +280,20 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          var running = work.Select(w =>
          {
             var worker = executor.CreateWorker(outputSink, w.Key.Uid, w.Value);
-            return System.Threading.Tasks.Task.Run(() => worker.Run());
+            var connectionId = w.Key.Uid;
+            return System.Threading.Tasks.Task.Run(() =>
+            {
+               // A failure on one connection is reported for it; the other connections go on.
+               try
+               {
+                  return worker.Run();
+               }
+               catch (Exception e)
+               {
+                  _messageHelper.WriteNonTerminatingError(e, connectionId);
+                  return null;
+               }
+            });
          }).ToArray();
 
          bool done = false;
@@ -321,7 +379,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             }
             var inSet = property.GetCustomAttributes<ParameterAttribute>(true).Any(p =>
                p.ParameterSetName == ParameterAttribute.AllParameterSets || p.ParameterSetName == ParameterSetName);
-            if (inSet && CommonUtil.IsEmpty(property.GetValue(this)))
+            if (inSet && EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty(property.GetValue(this)))
             {
                throw new VimException("Core_BaseCmdlet_MandatoryParameterMissing", ErrorCategory.InvalidArgument,
                   $"Value cannot be found for the mandatory parameter {property.Name}.", VimExceptionSeverity.Terminating);

@@ -42,7 +42,17 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          ErrorCallbackCmdletBase.WriteVimEvent(_cmdlet, exception);
       }
 
-      public void WriteWarning(string message)
+      /// <summary>
+      /// Writes a warning of the cmdlet running on the current call path (through the core error
+      /// service, so it may be called from any code the cmdlet runs).
+      /// </summary>
+      public static void WriteWarning(string message)
+      {
+         Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(
+            new VimException("Core_MessageHelper_Warning", ErrorCategory.NotSpecified, message, VimExceptionSeverity.Warning));
+      }
+
+      public void WriteWarningMessage(string message)
       {
          if (_cmdlet.IsOnCmdletThread)
          {

@@ -34,6 +34,14 @@ namespace EvteTo.VimAutomation.Common.Util10.Certificate
          _mediator = mediator;
       }
 
+      /// <summary>
+      /// The action for certificates that do not validate.
+      /// </summary>
+      public BadCertificateAction BadCertificateAction
+      {
+         get { return _badCertificateAction; }
+      }
+
       public bool ValidateCertificate(Uri requestUri, X509Certificate2 certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
       {
          if (sslPolicyErrors == SslPolicyErrors.None)
