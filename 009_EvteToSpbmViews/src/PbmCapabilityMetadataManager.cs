@@ -5,7 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EvteTo.Vim;
-   using SpbmApi = global::EvteTo.Spbm.Binding.WCF.SpbmApi;
+   using SpbmApi = global::SpbmApi;
 /// <summary>
 /// This view adds no operations of its own; it only passes the client and managed object reference
 /// to SpbmView, which later calls made through this object rely on.

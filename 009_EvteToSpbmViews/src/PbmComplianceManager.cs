@@ -5,7 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EvteTo.Vim;
-   using SpbmApi = global::EvteTo.Spbm.Binding.WCF.SpbmApi;
+   using SpbmApi = global::SpbmApi;
 /// <summary>
 /// Every method here follows one shape: convert the arguments to binding types, address the request
 /// to this view's MoRef, call the port, and convert the reply back to view types. Only
@@ -60,17 +60,17 @@ public PbmComplianceResult[] PbmCheckCompliance(PbmServerObjectRef[] entities, P
       SpbmApi.PbmCheckComplianceRequestType requestMsg = new SpbmApi.PbmCheckComplianceRequestType();
       // The server runs the operation against the object named by _this, so this must be the
       // compliance manager's own reference, not one of the entities.
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
       // The converter's result is cast to the binding array type. If it returns anything else, the
       // cast fails at run time before any request is sent.
-      requestMsg.entities = (SpbmApi.PbmServerObjectRef[]) EvteTo.Vim.Convert.ToBindingType(entities);
-      requestMsg.profile = (SpbmApi.PbmProfileId) EvteTo.Vim.Convert.ToBindingType(profile);
+      requestMsg.entities = (SpbmApi.PbmServerObjectRef[]) Convert.ToBindingType(entities);
+      requestMsg.profile = (SpbmApi.PbmProfileId) Convert.ToBindingType(profile);
       // ServiceProxy is cast to the generated port type on each call. A proxy that does not
       // implement PbmPortType fails here with an InvalidCastException.
       SpbmApi.PbmCheckComplianceResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmCheckCompliance(new SpbmApi.PbmCheckComplianceRequest(requestMsg));
       // The returned array is a subset of the entities, so a result's position does not identify
       // its entity. Do not pair results with inputs by index.
-      result = (PbmComplianceResult[]) EvteTo.Vim.Convert.ToViewType(response.PbmCheckComplianceResponse1);
+      result = (PbmComplianceResult[]) Convert.ToViewType(response.PbmCheckComplianceResponse1);
    }
    catch (FaultException Ex) {
       // The caller sees the exception HandleFault returns, so the mapping from WCF fault to
@@ -114,13 +114,13 @@ public PbmComplianceResult[] PbmFetchComplianceResult(PbmServerObjectRef[] entit
    PbmComplianceResult[] result;
    try {
       SpbmApi.PbmFetchComplianceResultRequestType requestMsg = new SpbmApi.PbmFetchComplianceResultRequestType();
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
-      requestMsg.entities = (SpbmApi.PbmServerObjectRef[]) EvteTo.Vim.Convert.ToBindingType(entities);
-      requestMsg.profile = (SpbmApi.PbmProfileId) EvteTo.Vim.Convert.ToBindingType(profile);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
+      requestMsg.entities = (SpbmApi.PbmServerObjectRef[]) Convert.ToBindingType(entities);
+      requestMsg.profile = (SpbmApi.PbmProfileId) Convert.ToBindingType(profile);
       SpbmApi.PbmFetchComplianceResultResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmFetchComplianceResult(new SpbmApi.PbmFetchComplianceResultRequest(requestMsg));
       // The reply is sparse. Entities without a result are absent, so its length can be smaller
       // than the input.
-      result = (PbmComplianceResult[]) EvteTo.Vim.Convert.ToViewType(response.PbmFetchComplianceResultResponse1);
+      result = (PbmComplianceResult[]) Convert.ToViewType(response.PbmFetchComplianceResultResponse1);
    }
    catch (FaultException Ex) {
       throw EvteTo.Vim.FaultUtility.HandleFault(Ex);
@@ -161,14 +161,14 @@ public PbmRollupComplianceResult[] PbmCheckRollupCompliance(PbmServerObjectRef[]
    PbmRollupComplianceResult[] result;
    try {
       SpbmApi.PbmCheckRollupComplianceRequestType requestMsg = new SpbmApi.PbmCheckRollupComplianceRequestType();
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
       // The contract expects a one-element array, but nothing here checks its length; the array
       // goes to the server as given.
-      requestMsg.entity = (SpbmApi.PbmServerObjectRef[]) EvteTo.Vim.Convert.ToBindingType(entity);
+      requestMsg.entity = (SpbmApi.PbmServerObjectRef[]) Convert.ToBindingType(entity);
       SpbmApi.PbmCheckRollupComplianceResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmCheckRollupCompliance(new SpbmApi.PbmCheckRollupComplianceRequest(requestMsg));
       // Results come from a background computation. Read CheckTime on each result to tell whether
       // it is current.
-      result = (PbmRollupComplianceResult[]) EvteTo.Vim.Convert.ToViewType(response.PbmCheckRollupComplianceResponse1);
+      result = (PbmRollupComplianceResult[]) Convert.ToViewType(response.PbmCheckRollupComplianceResponse1);
    }
    catch (FaultException Ex) {
       throw EvteTo.Vim.FaultUtility.HandleFault(Ex);
@@ -205,12 +205,12 @@ public PbmRollupComplianceResult[] PbmFetchRollupComplianceResult(PbmServerObjec
    PbmRollupComplianceResult[] result;
    try {
       SpbmApi.PbmFetchRollupComplianceResultRequestType requestMsg = new SpbmApi.PbmFetchRollupComplianceResultRequestType();
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
       // Returns what the last PbmCheckRollupCompliance computed and recomputes nothing. Call that
       // method first when fresh data is needed.
-      requestMsg.entity = (SpbmApi.PbmServerObjectRef[]) EvteTo.Vim.Convert.ToBindingType(entity);
+      requestMsg.entity = (SpbmApi.PbmServerObjectRef[]) Convert.ToBindingType(entity);
       SpbmApi.PbmFetchRollupComplianceResultResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmFetchRollupComplianceResult(new SpbmApi.PbmFetchRollupComplianceResultRequest(requestMsg));
-      result = (PbmRollupComplianceResult[]) EvteTo.Vim.Convert.ToViewType(response.PbmFetchRollupComplianceResultResponse1);
+      result = (PbmRollupComplianceResult[]) Convert.ToViewType(response.PbmFetchRollupComplianceResultResponse1);
    }
    catch (FaultException Ex) {
       throw EvteTo.Vim.FaultUtility.HandleFault(Ex);
@@ -248,14 +248,14 @@ public PbmServerObjectRef[] PbmQueryByRollupComplianceStatus(string status)
    PbmServerObjectRef[] result;
    try {
       SpbmApi.PbmQueryByRollupComplianceStatusRequestType requestMsg = new SpbmApi.PbmQueryByRollupComplianceStatusRequestType();
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
       // Sent as a plain string with no conversion or client-side check. It is expected to name a
       // PbmComplianceStatus value; any other text reaches the server unchanged.
       requestMsg.status = status;
       SpbmApi.PbmQueryByRollupComplianceStatusResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmQueryByRollupComplianceStatus(new SpbmApi.PbmQueryByRollupComplianceStatusRequest(requestMsg));
       // Lists only backing stores whose rollup status was determined by PbmCheckRollupCompliance.
       // Stores never checked that way are not in it.
-      result = (PbmServerObjectRef[]) EvteTo.Vim.Convert.ToViewType(response.PbmQueryByRollupComplianceStatusResponse1);
+      result = (PbmServerObjectRef[]) Convert.ToViewType(response.PbmQueryByRollupComplianceStatusResponse1);
    }
    catch (FaultException Ex) {
       throw EvteTo.Vim.FaultUtility.HandleFault(Ex);

@@ -6,7 +6,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using EvteTo.Vim;
-   using SpbmApi = global::EvteTo.Spbm.Binding.WCF.SpbmApi;
+   using SpbmApi = global::SpbmApi;
 /// <summary>
 /// Operations here take a list of candidate hubs and a policy, given either as a profile id or as a
 /// create spec, and report which hubs fit. Faults are translated as in the other views; other
@@ -54,16 +54,16 @@ public PbmPlacementHub[] PbmQueryMatchingHub(PbmPlacementHub[] hubsToSearch, Pbm
       SpbmApi.PbmQueryMatchingHubRequestType requestMsg = new SpbmApi.PbmQueryMatchingHubRequestType();
       // Addresses the request to the placement solver itself; the hubs travel separately in
       // hubsToSearch.
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
       // Converted before the call, so a conversion or cast failure happens before anything is
       // sent. Such a failure is not a FaultException and is not translated below.
-      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) EvteTo.Vim.Convert.ToBindingType(hubsToSearch);
-      requestMsg.profile = (SpbmApi.PbmProfileId) EvteTo.Vim.Convert.ToBindingType(profile);
+      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) Convert.ToBindingType(hubsToSearch);
+      requestMsg.profile = (SpbmApi.PbmProfileId) Convert.ToBindingType(profile);
       // The call blocks until the reply arrives. ServiceProxy must implement the generated
       // PbmPortType or this cast throws.
       SpbmApi.PbmQueryMatchingHubResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmQueryMatchingHub(new SpbmApi.PbmQueryMatchingHubRequest(requestMsg));
       // Only matching hubs come back. An empty or shorter array means some inputs did not match.
-      result = (PbmPlacementHub[]) EvteTo.Vim.Convert.ToViewType(response.PbmQueryMatchingHubResponse1);
+      result = (PbmPlacementHub[]) Convert.ToViewType(response.PbmQueryMatchingHubResponse1);
    }
    catch (FaultException Ex) {
       // Only WCF faults are mapped. Transport errors and timeouts that are not FaultException
@@ -103,14 +103,14 @@ public PbmPlacementHub[] PbmQueryMatchingHubWithSpec(PbmPlacementHub[] hubsToSea
    PbmPlacementHub[] result;
    try {
       SpbmApi.PbmQueryMatchingHubWithSpecRequestType requestMsg = new SpbmApi.PbmQueryMatchingHubWithSpecRequestType();
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
-      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) EvteTo.Vim.Convert.ToBindingType(hubsToSearch);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
+      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) Convert.ToBindingType(hubsToSearch);
       // The spec is not checked for applicability. If its rule-set resource types fit none of the
       // hubs, the call can return no hubs rather than fail.
-      requestMsg.createSpec = (SpbmApi.PbmCapabilityProfileCreateSpec) EvteTo.Vim.Convert.ToBindingType(createSpec);
+      requestMsg.createSpec = (SpbmApi.PbmCapabilityProfileCreateSpec) Convert.ToBindingType(createSpec);
       SpbmApi.PbmQueryMatchingHubWithSpecResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmQueryMatchingHubWithSpec(new SpbmApi.PbmQueryMatchingHubWithSpecRequest(requestMsg));
       // As with PbmQueryMatchingHub, an empty result is a valid answer, not an error.
-      result = (PbmPlacementHub[]) EvteTo.Vim.Convert.ToViewType(response.PbmQueryMatchingHubWithSpecResponse1);
+      result = (PbmPlacementHub[]) Convert.ToViewType(response.PbmQueryMatchingHubWithSpecResponse1);
    }
    catch (FaultException Ex) {
       throw EvteTo.Vim.FaultUtility.HandleFault(Ex);
@@ -145,13 +145,13 @@ public PbmPlacementCompatibilityResult[] PbmCheckCompatibility(PbmPlacementHub[]
    PbmPlacementCompatibilityResult[] result;
    try {
       SpbmApi.PbmCheckCompatibilityRequestType requestMsg = new SpbmApi.PbmCheckCompatibilityRequestType();
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
       // Takes the same inputs as PbmQueryMatchingHub but returns compatibility results instead of
       // a filtered hub list.
-      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) EvteTo.Vim.Convert.ToBindingType(hubsToSearch);
-      requestMsg.profile = (SpbmApi.PbmProfileId) EvteTo.Vim.Convert.ToBindingType(profile);
+      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) Convert.ToBindingType(hubsToSearch);
+      requestMsg.profile = (SpbmApi.PbmProfileId) Convert.ToBindingType(profile);
       SpbmApi.PbmCheckCompatibilityResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmCheckCompatibility(new SpbmApi.PbmCheckCompatibilityRequest(requestMsg));
-      result = (PbmPlacementCompatibilityResult[]) EvteTo.Vim.Convert.ToViewType(response.PbmCheckCompatibilityResponse1);
+      result = (PbmPlacementCompatibilityResult[]) Convert.ToViewType(response.PbmCheckCompatibilityResponse1);
    }
    catch (FaultException Ex) {
       throw EvteTo.Vim.FaultUtility.HandleFault(Ex);
@@ -186,14 +186,14 @@ public PbmPlacementCompatibilityResult[] PbmCheckCompatibilityWithSpec(PbmPlacem
    PbmPlacementCompatibilityResult[] result;
    try {
       SpbmApi.PbmCheckCompatibilityWithSpecRequestType requestMsg = new SpbmApi.PbmCheckCompatibilityWithSpecRequestType();
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
-      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) EvteTo.Vim.Convert.ToBindingType(hubsToSearch);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
+      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) Convert.ToBindingType(hubsToSearch);
       // The binding field is profileSpec here but createSpec in PbmQueryMatchingHubWithSpec,
       // though both carry a PbmCapabilityProfileCreateSpec. Each name must match its generated
       // request type.
-      requestMsg.profileSpec = (SpbmApi.PbmCapabilityProfileCreateSpec) EvteTo.Vim.Convert.ToBindingType(profileSpec);
+      requestMsg.profileSpec = (SpbmApi.PbmCapabilityProfileCreateSpec) Convert.ToBindingType(profileSpec);
       SpbmApi.PbmCheckCompatibilityWithSpecResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmCheckCompatibilityWithSpec(new SpbmApi.PbmCheckCompatibilityWithSpecRequest(requestMsg));
-      result = (PbmPlacementCompatibilityResult[]) EvteTo.Vim.Convert.ToViewType(response.PbmCheckCompatibilityWithSpecResponse1);
+      result = (PbmPlacementCompatibilityResult[]) Convert.ToViewType(response.PbmCheckCompatibilityWithSpecResponse1);
    }
    catch (FaultException Ex) {
       throw EvteTo.Vim.FaultUtility.HandleFault(Ex);
@@ -231,16 +231,16 @@ public PbmPlacementCompatibilityResult[] PbmCheckRequirements(PbmPlacementHub[] 
    PbmPlacementCompatibilityResult[] result;
    try {
       SpbmApi.PbmCheckRequirementsRequestType requestMsg = new SpbmApi.PbmCheckRequirementsRequestType();
-      requestMsg._this = (SpbmApi.ManagedObjectReference) EvteTo.Vim.Convert.ToBindingType(this.MoRef);
-      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) EvteTo.Vim.Convert.ToBindingType(hubsToSearch);
+      requestMsg._this = (SpbmApi.ManagedObjectReference) Convert.ToBindingType(this.MoRef);
+      requestMsg.hubsToSearch = (SpbmApi.PbmPlacementHub[]) Convert.ToBindingType(hubsToSearch);
       // Unlike the other checks, the subject is a single object reference, a virtual machine or
       // disk, not an array.
-      requestMsg.placementSubjectRef = (SpbmApi.PbmServerObjectRef) EvteTo.Vim.Convert.ToBindingType(placementSubjectRef);
+      requestMsg.placementSubjectRef = (SpbmApi.PbmServerObjectRef) Convert.ToBindingType(placementSubjectRef);
       // Names the profile and profile generation the subject should use.
-      requestMsg.placementSubjectRequirement = (SpbmApi.PbmPlacementRequirement[]) EvteTo.Vim.Convert.ToBindingType(placementSubjectRequirement);
+      requestMsg.placementSubjectRequirement = (SpbmApi.PbmPlacementRequirement[]) Convert.ToBindingType(placementSubjectRequirement);
       SpbmApi.PbmCheckRequirementsResponse response = ((SpbmApi.PbmPortType) this.ServiceProxy).PbmCheckRequirements(new SpbmApi.PbmCheckRequirementsRequest(requestMsg));
       // Same result type as the compatibility checks, so callers can read it with the same code.
-      result = (PbmPlacementCompatibilityResult[]) EvteTo.Vim.Convert.ToViewType(response.PbmCheckRequirementsResponse1);
+      result = (PbmPlacementCompatibilityResult[]) Convert.ToViewType(response.PbmCheckRequirementsResponse1);
    }
    catch (FaultException Ex) {
       // The server raises InvalidArgument when no hub or backing is given. It arrives as whatever

@@ -7,7 +7,7 @@ using EvteTo.Binding.Wcf;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.Vim;
 using EvteToVim = EvteTo.Vim;
-using SpbmService;
+using SpbmApi;
 
 namespace EvteTo.Spbm.Views
 {

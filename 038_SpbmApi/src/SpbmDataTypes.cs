@@ -43,7 +43,30 @@ namespace SpbmApi {
     public class ComputeResourceHostSPBMLicenseInfo : DynamicData {
     }
     
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DeviceGroupId : DynamicData {
+        
+        private string idField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComputeResourceHostSPBMLicenseInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeviceGroupId))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FaultDomainId))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(KeyAnyValue))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseSource))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocalizedMethodFault))]
@@ -108,6 +131,27 @@ namespace SpbmApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DynamicData {
+    }
+    
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class FaultDomainId : DynamicData {
+        
+        private string idField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
     }
     
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InvalidType))]
@@ -3178,6 +3222,32 @@ namespace SpbmApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class ReplicationGroupId : DynamicData {
+        
+        private FaultDomainId faultDomainIdField;
+        
+        private DeviceGroupId deviceGroupIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public FaultDomainId faultDomainId {
+            get {
+                return this.faultDomainIdField;
+            }
+            set {
+                this.faultDomainIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DeviceGroupId deviceGroupId {
+            get {
+                return this.deviceGroupIdField;
+            }
+            set {
+                this.deviceGroupIdField = value;
+            }
+        }
     }
     
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InvalidArgument))]

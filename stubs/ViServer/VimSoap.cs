@@ -1,7 +1,9 @@
 // VI server stand-in, Vim SOAP part: the urn:vim25 endpoint at POST /sdk. It answers service
 // content, login/logout, container views, property collection (RetrievePropertiesEx with
 // traversal specs, paged) and task cancel from the in-memory inventory of VimSoapInventory.cs.
-// Start option: --vim-inventory <file.json> (datacenters, clusters, hosts, VMs, users, tasks).
+// Start option: --vim-inventory <file.json>: users [{userName,password}], datacenters [{name,
+// clusters [{name,hosts [name]}], hosts [name], vms [{name,host}], vmFolders [{name,vms}]}],
+// tasks [{name,entity,state,durationSeconds,cancelable,errorMessage}], extensions [{key,servers [url]}].
 using System.Xml;
 using System.Xml.Linq;
 

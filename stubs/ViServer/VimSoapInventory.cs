@@ -155,7 +155,7 @@ public class VimInventory
             rootChildren.Add(dcRef);
             AddEntity(dcRef, Str(dc, "name")!, RootFolder, ("hostFolder", () => hostFolder), ("vmFolder", () => vmFolder));
             AddEntity(hostFolder, "host", dcRef, ("childEntity", () => hostChildren.ToArray()), ("childType", () => new[] { "Folder", "ComputeResource" }));
-            AddEntity(vmFolder, "vm", dcRef, ("childEntity", () => vmChildren.ToArray()), ("childType", () => new[] { "Folder", "VirtualMachine" }));
+            AddEntity(vmFolder, "vm", dcRef, ("childEntity", () => vmChildren.ToArray()), ("childType", () => new[] { "Folder", "VirtualMachine", "VirtualApp" }));
 
             foreach (var cluster in Items(dc, "clusters"))
             {
@@ -177,14 +177,15 @@ public class VimInventory
                 hosts.Add(AddHost(host.GetString()!, computeRef, hostsByName, vmsOfHost));
             }
 
-            foreach (var vm in Items(dc, "vms"))
+            AddVms(dc, vmFolder, vmChildren, hostsByName, vmsOfHost);
+            foreach (var folder in Items(dc, "vmFolders"))
             {
-                var vmRef = NewRef("VirtualMachine", "vm-");
-                vmChildren.Add(vmRef);
-                var hostName = Str(vm, "host");
-                VimRef? hostRef = hostName != null ? hostsByName[hostName] : null;
-                AddEntity(vmRef, Str(vm, "name")!, vmFolder, ("runtime.host", () => hostRef));
-                if (hostRef != null) vmsOfHost[hostRef.Key].Add(vmRef);
+                // A folder of virtual machines below the datacenter's vm folder.
+                var folderRef = NewRef("Folder", "group-v");
+                var folderChildren = new List<VimRef>();
+                vmChildren.Add(folderRef);
+                AddEntity(folderRef, Str(folder, "name")!, vmFolder, ("childEntity", () => folderChildren.ToArray()), ("childType", () => new[] { "Folder", "VirtualMachine", "VirtualApp" }));
+                AddVms(folder, folderRef, folderChildren, hostsByName, vmsOfHost);
             }
         }
 
@@ -224,6 +225,19 @@ public class VimInventory
             return extension;
         }).ToArray();
         AddObject(ExtensionManager, ("extensionList", () => extensions.Length == 0 ? null : new VimDataArray("ArrayOfExtension", extensions)));
+    }
+
+    private void AddVms(JsonElement parent, VimRef folder, List<VimRef> children, Dictionary<string, VimRef> hostsByName, Dictionary<string, List<VimRef>> vmsOfHost)
+    {
+        foreach (var vm in Items(parent, "vms"))
+        {
+            var vmRef = NewRef("VirtualMachine", "vm-");
+            children.Add(vmRef);
+            var hostName = Str(vm, "host");
+            VimRef? hostRef = hostName != null ? hostsByName[hostName] : null;
+            AddEntity(vmRef, Str(vm, "name")!, folder, ("runtime.host", () => hostRef));
+            if (hostRef != null) vmsOfHost[hostRef.Key].Add(vmRef);
+        }
     }
 
     private VimRef AddHost(string name, VimRef parent, Dictionary<string, VimRef> hostsByName, Dictionary<string, List<VimRef>> vmsOfHost)

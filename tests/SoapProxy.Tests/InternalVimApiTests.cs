@@ -5,7 +5,10 @@ using Xunit;
 
 namespace SoapProxy.Tests.SoapA
 {
-   /// <summary>The internal Vim 7.0 proxy (InternalVimApi70) against the VI server stand-in's urn:internalvim25 endpoint.</summary>
+   /// <summary>
+   /// The internal Vim 7.0 proxy (InternalVimApi70), made as the Security implementation makes it
+   /// (EvteTo.Binding.Wcf.ClientFactory), against the VI server stand-in's urn:internalvim25 endpoint.
+   /// </summary>
    public class InternalVimApiTests : IClassFixture<ViServerStandIn>
    {
       private readonly ViServerStandIn _server;
@@ -16,7 +19,8 @@ namespace SoapProxy.Tests.SoapA
       }
 
       private InternalVimPortTypeClient NewClient() =>
-         new InternalVimPortTypeClient(new BasicHttpBinding(), new EndpointAddress(_server.Url("/sdk")));
+         new EvteTo.Binding.Wcf.ClientFactory { Url = _server.Url("/sdk"), Timeout = 60000 }
+            .CreateClient<InternalVimPortTypeClient, InternalVimPortType>((b, e) => new InternalVimPortTypeClient(b, e));
 
       [Fact]
       public void InternalContentLeadsToTheTpmManagerWhoseEndorsementKeyComesBackAsTheProxysType()

@@ -5,7 +5,7 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using NsxPolicyCmdlets = EvteTo.Sdk.Nsx.Policy.Cmdlets;
+using NsxPolicyCmdlets = EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Returns downlink ports arp proxies for infra segment.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"GetDownlinkPortArpProxiesForInfraSegment")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetDownlinkPortArpProxiesForInfraSegment")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
     public class InvokeGetDownlinkPortArpProxiesForInfraSegment : PSCmdlet
     {
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -131,7 +131,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// A separate client per server keeps the endpoint and credentials of each connection
         /// apart.
         /// </summary>
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
 
@@ -163,7 +163,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Returns downlink ports arp proxies for infra segment in csv format.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"GetDownlinkPortArpProxiesForInfraSegmentInCsv")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetDownlinkPortArpProxiesForInfraSegmentInCsv")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableCsvListResult))]
     public class InvokeGetDownlinkPortArpProxiesForInfraSegmentInCsv : PSCmdlet
     {
@@ -203,7 +203,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -241,7 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
 
@@ -266,7 +266,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Returns downlink ports arp proxies for tier1 segment. This segment can be l2vpn over vpn too.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"GetDownlinkPortArpProxiesForTier1Segment")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetDownlinkPortArpProxiesForTier1Segment")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
     public class InvokeGetDownlinkPortArpProxiesForTier1Segment : PSCmdlet
     {
@@ -342,7 +342,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -382,7 +382,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
 
@@ -413,7 +413,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Returns downlink ports arp proxies for tier1 segment in csv format. This segment can be l2vpn over vpn too.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"GetDownlinkPortArpProxiesForTier1SegmentInCsv")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetDownlinkPortArpProxiesForTier1SegmentInCsv")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableCsvListResult))]
     public class InvokeGetDownlinkPortArpProxiesForTier1SegmentInCsv : PSCmdlet
     {
@@ -459,7 +459,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -496,7 +496,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
 
@@ -522,7 +522,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Returns downlink port connected arp proxy tables of the downlinks attached to given segment.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"GetDownlinkPortArpTableForInfraSegment")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GetDownlinkPortArpTableForInfraSegment")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTable))]
     public class InvokeGetDownlinkPortArpTableForInfraSegment : PSCmdlet
     {
@@ -592,7 +592,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -631,7 +631,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
 

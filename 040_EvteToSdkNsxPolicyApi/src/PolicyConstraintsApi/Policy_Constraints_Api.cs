@@ -5,7 +5,7 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using NsxPolicyCmdlets = EvteTo.Sdk.Nsx.Policy.Cmdlets;
+using NsxPolicyCmdlets = EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
 {
@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
     /// <summary>
     /// Returns information about all existing and expected constraints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"GlobalInfraListTenantConstraints")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GlobalInfraListTenantConstraints")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ConstraintListResult))]
     public class InvokeGlobalInfraListTenantConstraints : PSCmdlet
     {
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -118,7 +118,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
         /// A new API client is built on each call from the connection's own client and
         /// configuration, so each server uses its own endpoint and credentials.
         /// </summary>
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi(server.GetClient(), server.GetConfigucation());
 
@@ -146,7 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
     /// <summary>
     /// Updates all existing and expected constraints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"GlobalInfraPatchTenantConstraint")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GlobalInfraPatchTenantConstraint")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTenantConstraint : PSCmdlet
     {
@@ -174,7 +174,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -220,7 +220,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
         /// Writes nothing to the pipeline, which matches OutputType void. Success shows only as the
         /// absence of an error.
         /// </summary>
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi(server.GetClient(), server.GetConfigucation());
 
@@ -240,7 +240,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
     /// <summary>
     /// Returns information about all existing and expected constraints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"GlobalInfraReadTenantConstraint")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"GlobalInfraReadTenantConstraint")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Constraint))]
     public class InvokeGlobalInfraReadTenantConstraint : PSCmdlet
     {
@@ -262,7 +262,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -302,7 +302,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             // The client is built fresh for each server so that no connection state is shared
             // between servers.
@@ -324,7 +324,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
     /// <summary>
     /// Returns information about all existing and expected constraints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"ListTenantConstraints")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"ListTenantConstraints")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ConstraintListResult))]
     public class InvokeListTenantConstraints : PSCmdlet
     {
@@ -377,7 +377,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -416,7 +416,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi(server.GetClient(), server.GetConfigucation());
 
@@ -444,7 +444,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
     /// <summary>
     /// Updates all existing and expected constraints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"PatchTenantConstraint")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"PatchTenantConstraint")]
     [OutputType(typeof(void))]
     public class InvokePatchTenantConstraint : PSCmdlet
     {
@@ -472,7 +472,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -510,7 +510,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             // There is no return value to forward. Errors from the binding propagate and stop the
             // remaining servers.
@@ -530,7 +530,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
     /// <summary>
     /// Returns information about all existing and expected constraints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"ReadTenantConstraint")]
+    [Cmdlet(VerbsLifecycle.Invoke, @"ReadTenantConstraint")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Constraint))]
     public class InvokeReadTenantConstraint : PSCmdlet
     {
@@ -552,7 +552,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server { get; set; }
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server { get; set; }
 
         #endregion
 
@@ -589,7 +589,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server)
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.IServerConnection server)
         {
             EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConstraintsApi(server.GetClient(), server.GetConfigucation());
 

@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Api.IServerConnection[] Server
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server
         {
             get; set;
         }

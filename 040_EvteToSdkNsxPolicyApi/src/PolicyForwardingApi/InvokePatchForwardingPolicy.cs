@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
 
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Api.IServerConnection[] Server
+        public EvteTo.Sdk.Nsx.Policy.IServerConnection[] Server
         {
             get; set;
         }

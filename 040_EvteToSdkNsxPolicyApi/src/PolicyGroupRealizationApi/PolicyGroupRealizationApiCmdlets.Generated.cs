@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     ///  </pre>
     /// 
     /// /// <returns> com.evteto.nsx_policy.model.PolicyResourceReferenceForEPListResult</returns>
-    [Cmdlet(VerbsCommon.Invoke, "GetGroupsForObject", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupsForObject", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult)
     )]
@@ -176,7 +176,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     ///  </pre>
     /// 
     /// /// <returns> com.evteto.nsx_policy.model.PolicyResourceReferenceForEPListResult</returns>
-    [Cmdlet(VerbsCommon.Invoke, "GetGroupsForVIF", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupsForVIF", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult)
     )]
@@ -297,7 +297,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     ///  </pre>
     /// 
     /// /// <returns> com.evteto.nsx_policy.model.PolicyResourceReferenceForEPListResult</returns>
-    [Cmdlet(VerbsCommon.Invoke, "GetGroupsForVM", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupsForVM", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult)
     )]
@@ -394,7 +394,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// </p>
     /// 
     /// /// <returns> com.evteto.nsx_policy.model.PolicyResourceReferenceListResult</returns>
-    [Cmdlet(VerbsCommon.Invoke, "GetPolicyGroupServiceAssociations", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyGroupServiceAssociations", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReferenceListResult)
     )]
@@ -492,7 +492,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// </p>
     /// 
     /// /// <returns> com.evteto.nsx_policy.model.PolicyGroupIPMembersListResult</returns>
-    [Cmdlet(VerbsCommon.Invoke, "GetProviderGroupIPMembers", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetProviderGroupIPMembers", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyGroupIPMembersListResult)
     )]
@@ -602,7 +602,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// </p>
     /// 
     /// /// <returns> com.evteto.nsx_policy.model.RealizedVirtualMachineListResult</returns>
-    [Cmdlet(VerbsCommon.Invoke, "GetProviderGroupVMMembers", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetProviderGroupVMMembers", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.RealizedVirtualMachineListResult)
     )]
@@ -715,7 +715,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// </p>
     /// 
     /// /// <returns> com.evteto.nsx_policy.model.ConsolidatedEffectiveIPAddressMemberListResult</returns>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetConsolidatedEffectiveIPMembers", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetConsolidatedEffectiveIPMembers", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.ConsolidatedEffectiveIPAddressMemberListResult)
     )]
@@ -832,7 +832,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// </p>
     /// 
     /// /// <returns> com.evteto.nsx_policy.model.PolicyGroupMembersListResult</returns>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetGroupDVPGMembers", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetGroupDVPGMembers", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyGroupMembersListResult)
     )]

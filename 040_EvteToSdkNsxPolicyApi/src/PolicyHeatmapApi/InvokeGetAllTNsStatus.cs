@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <p>Retrieve the cumulative heatmap for all transport nodes.</p>
     /// <p><strong>Note: Consider </strong><code><a href="#/PolicyHeatmap/GetTNReport">GetTNReport</a></code><strong> API instead.</strong></p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetAllTNsStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetAllTNsStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(HeatMapTransportZoneStatus))]
     public class InvokeGetAllTNsStatus : PSCmdlet
     {

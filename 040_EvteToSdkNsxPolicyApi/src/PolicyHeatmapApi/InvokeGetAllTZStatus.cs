@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <p>Retrieve cumulative heatmap for all transport zones in this enforcement point.</p>
     /// <p><strong>Note: Consider </strong><code><a href="#/PolicyHeatmap/GetTNReport">GetTNReport</a></code><strong> API instead.</strong></p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetAllTZStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetAllTZStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(HeatMapTransportNodesAggregateStatus))]
     public class InvokeGetAllTZStatus : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Retrieve container cluster health status.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetContainerClusterStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetContainerClusterStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ContainerClusterSummary))]
     public class InvokeGetContainerClusterStatus : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Retrieve list of container clusters along with health status.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetContainerClusterStatusList", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetContainerClusterStatusList", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ContainerClusterStatusList))]
     public class InvokeGetContainerClusterStatusList : PSCmdlet
     {

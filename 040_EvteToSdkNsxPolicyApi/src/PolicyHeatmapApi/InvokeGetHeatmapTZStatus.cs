@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Retrieve the heatmap for transport zone. <strong>Note: Consider </strong><code><a href='#/PolicyHeatmap/GetTNReportForATZ'>GetTNReportForATZ</a></code> <strong>API instead.</strong></p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHeatmapTZStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHeatmapTZStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(HeatMapTransportZoneStatus))]
     public class InvokeGetHeatmapTZStatus : PSCmdlet
     {

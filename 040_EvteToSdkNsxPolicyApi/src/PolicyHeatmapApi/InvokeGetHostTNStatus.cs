@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Retrieve heatmap for host transport node.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHostTNStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHostTNStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TransportNodeStatus))]
     public class InvokeGetHostTNStatus : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>To get LACP and physical status of NICs.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetPnicStatusesForTN", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPnicStatusesForTN", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PnicBondStatusListResult))]
     public class InvokeGetPnicStatusesForTN : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Download the csv file containing information regarding all transport nodes, such as transport node names, IDs, and network interface counters.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTNReport", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTNReport", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGetTNReport : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Download the csv file containing information of transport nodes that are associated with the specified ATZ.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTNReportForATZ", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTNReportForATZ", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGetTNReportForATZ : PSCmdlet
     {

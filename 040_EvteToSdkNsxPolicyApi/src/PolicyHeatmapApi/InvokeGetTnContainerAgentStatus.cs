@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Retrieve container agent status like agent ID, node ID, cluster name, cluster ID, status etc.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTnContainerAgentStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTnContainerAgentStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TnNodeAgentStatusListResult))]
     public class InvokeGetTnContainerAgentStatus : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Retrieve Hyperbus status.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTnHyperbusStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTnHyperbusStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TnHyperbusStatus))]
     public class InvokeGetTnHyperbusStatus : PSCmdlet
     {

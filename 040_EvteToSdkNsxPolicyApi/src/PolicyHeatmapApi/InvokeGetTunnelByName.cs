@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// <summary>
     /// <p>Retrieve heatmap for tunnel by name. <strong>Note: Consider </strong><code><a href='#/PolicyHeatmap/GetTNReport'>GetTNReport</a></code> <strong>API instead.</strong></p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTunnelByName", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTunnelByName", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TunnelProperties))]
     public class InvokeGetTunnelByName : PSCmdlet
     {

@@ -69,7 +69,7 @@ public class InvokeGlobalInfraReadPolicyLabelForInfra : PSCmdlet
     {
         // A new API object is built per server and per record, so each call uses that server's own
         // client and configuration.
-        var sdkResult = new PolicyLabelApi(server.GetClient(), server.GetConfigucation()).GlobalInfraReadPolicyLabelForInfra(LabelId);
+        var sdkResult = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLabelApi(server.GetClient(), server.GetConfigucation()).GlobalInfraReadPolicyLabelForInfra(LabelId);
         WriteObject(sdkResult);
     }
 }

@@ -69,7 +69,7 @@ public class InvokeGlobalInfraUpdatePolicyLabelForInfra : PSCmdlet
     {
         // Nothing is written to the pipeline, matching the void output type; success shows only as
         // the absence of an exception.
-        new PolicyLabelApi(server.GetClient(), server.GetConfigucation()).GlobalInfraUpdatePolicyLabelForInfra(LabelId, PolicyLabel);
+        new EvteTo.Bindings.Nsx.Policy.Api.PolicyLabelApi(server.GetClient(), server.GetConfigucation()).GlobalInfraUpdatePolicyLabelForInfra(LabelId, PolicyLabel);
     }
 }
 }

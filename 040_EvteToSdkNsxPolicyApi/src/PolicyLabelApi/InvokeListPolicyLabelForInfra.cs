@@ -85,7 +85,7 @@ public class InvokeListPolicyLabelForInfra : PSCmdlet
     {
         // Optional filters left unset pass through as null and are handed to the list call
         // unchanged; PageSize is unsigned, so negative sizes are rejected at binding.
-        var sdkResult = new PolicyLabelApi(server.GetClient(), server.GetConfigucation()).ListPolicyLabelForInfra(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+        var sdkResult = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLabelApi(server.GetClient(), server.GetConfigucation()).ListPolicyLabelForInfra(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
         WriteObject(sdkResult);
     }
 }

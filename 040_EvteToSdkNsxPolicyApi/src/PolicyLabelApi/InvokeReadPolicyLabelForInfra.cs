@@ -65,7 +65,7 @@ public class InvokeReadPolicyLabelForInfra : PSCmdlet
     private void  ProcessSingleServer(IServerConnection server)
     {
         // A new API object per call binds the request to this server's client and configuration.
-        var sdkResult = new PolicyLabelApi(server.GetClient(), server.GetConfigucation()).ReadPolicyLabelForInfra(LabelId);
+        var sdkResult = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLabelApi(server.GetClient(), server.GetConfigucation()).ReadPolicyLabelForInfra(LabelId);
         WriteObject(sdkResult);
     }
 }

@@ -68,7 +68,7 @@ public class InvokeUpdatePolicyLabelForInfra : PSCmdlet
     {
         // Returns nothing to the pipeline, so callers cannot see the server's stored copy after
         // the update.
-        new PolicyLabelApi(server.GetClient(), server.GetConfigucation()).UpdatePolicyLabelForInfra(LabelId, PolicyLabel);
+        new EvteTo.Bindings.Nsx.Policy.Api.PolicyLabelApi(server.GetClient(), server.GetConfigucation()).UpdatePolicyLabelForInfra(LabelId, PolicyLabel);
     }
 }
 }

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads the mirror stack status of one group monitoring profile binding on every
     /// resolved connection and writes one result per connection.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetGroupMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetGroupMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(MirrorStackStatusListResult) })]
     public class InvokeGlobalInfraGetGroupMonitoringBindingMirrorStackStatus : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads one port monitoring profile binding on an infra segment from every
     /// resolved connection.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetInfraPortMonitoringBinding", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetInfraPortMonitoringBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(PortMonitoringProfileBindingMap) })]
     public class InvokeGlobalInfraGetInfraPortMonitoringBinding : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads the mirror stack status of a port monitoring binding on an infra segment,
     /// optionally paged and sorted.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetInfraPortMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetInfraPortMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(MirrorStackStatusListResult) })]
     public class InvokeGlobalInfraGetInfraPortMonitoringBindingMirrorStackStatus : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads one segment monitoring profile binding on an infra segment from every
     /// resolved connection.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(SegmentMonitoringProfileBindingMap) })]
     public class InvokeGlobalInfraGetInfraSegmentMonitoringBinding : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads the mirror stack status of a segment monitoring binding on an infra
     /// segment, with optional paging and sorting.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetInfraSegmentMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(MirrorStackStatusListResult) })]
     public class InvokeGlobalInfraGetInfraSegmentMonitoringBindingMirrorStackStatus : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads one port monitoring profile binding under a Tier1 segment from every
     /// resolved connection.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetPortMonitoringBinding", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetPortMonitoringBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(PortMonitoringProfileBindingMap) })]
     public class InvokeGlobalInfraGetPortMonitoringBinding : PSCmdlet
     {

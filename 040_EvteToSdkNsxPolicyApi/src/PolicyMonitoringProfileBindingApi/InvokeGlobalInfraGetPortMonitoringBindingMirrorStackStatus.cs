@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads the mirror stack status of a port monitoring binding under a Tier1
     /// segment, optionally paged and sorted.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetPortMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetPortMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(MirrorStackStatusListResult) })]
     public class InvokeGlobalInfraGetPortMonitoringBindingMirrorStackStatus : PSCmdlet
     {

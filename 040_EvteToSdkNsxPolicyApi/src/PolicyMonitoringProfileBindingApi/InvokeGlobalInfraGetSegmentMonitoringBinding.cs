@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads one segment monitoring profile binding under a Tier1 segment from every
     /// resolved connection.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(SegmentMonitoringProfileBindingMap) })]
     public class InvokeGlobalInfraGetSegmentMonitoringBinding : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
     /// Cmdlet that reads the mirror stack status of a segment monitoring binding under a Tier1
     /// segment, with optional paging and sorting.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraGetSegmentMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentMonitoringBindingMirrorStackStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new System.Type[] { typeof(MirrorStackStatusListResult) })]
     public class InvokeGlobalInfraGetSegmentMonitoringBindingMirrorStackStatus : PSCmdlet
     {

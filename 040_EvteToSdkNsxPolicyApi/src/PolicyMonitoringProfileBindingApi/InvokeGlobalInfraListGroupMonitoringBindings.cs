@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Lists the group monitoring profile bindings under one domain and group. One result object is
 /// written per resolved server, so two connections give two results for one input record.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraListGroupMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraListGroupMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.GroupMonitoringProfileBindingMapListResult))]
 public class InvokeGlobalInfraListGroupMonitoringBindings : PSCmdlet {
     private IServerConnection[] _resolvedServers;

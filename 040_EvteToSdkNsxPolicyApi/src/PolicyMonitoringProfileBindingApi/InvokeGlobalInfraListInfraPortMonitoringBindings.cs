@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Lists the port monitoring profile bindings of one infra port on one infra segment, writing one
 /// result per resolved server.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraListInfraPortMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraListInfraPortMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMapListResult))]
 public class InvokeGlobalInfraListInfraPortMonitoringBindings : PSCmdlet {
     private IServerConnection[] _resolvedServers;

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Lists the segment monitoring profile bindings of one infra segment. With three connected
 /// servers, one input record gives three results.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraListInfraSegmentMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraListInfraSegmentMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMapListResult))]
 public class InvokeGlobalInfraListInfraSegmentMonitoringBindings : PSCmdlet {
     private IServerConnection[] _resolvedServers;

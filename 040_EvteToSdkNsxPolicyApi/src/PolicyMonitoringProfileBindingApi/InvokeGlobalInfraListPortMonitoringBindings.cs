@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Lists the port monitoring profile bindings of one port, addressed by Tier1Id, SegmentId and
 /// PortId, with one result per resolved server.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraListPortMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraListPortMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMapListResult))]
 public class InvokeGlobalInfraListPortMonitoringBindings : PSCmdlet {
     private IServerConnection[] _resolvedServers;

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Lists the segment monitoring profile bindings of one segment under a Tier1Id. Two servers give
 /// two result objects for each input.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraListSegmentMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraListSegmentMonitoringBindings", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMapListResult))]
 public class InvokeGlobalInfraListSegmentMonitoringBindings : PSCmdlet {
     private IServerConnection[] _resolvedServers;

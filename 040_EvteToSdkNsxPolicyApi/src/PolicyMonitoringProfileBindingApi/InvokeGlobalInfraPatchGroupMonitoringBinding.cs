@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Partially updates a group monitoring profile binding on every resolved server and writes nothing
 /// to the pipeline.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraPatchGroupMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraPatchGroupMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(void))]
 public class InvokeGlobalInfraPatchGroupMonitoringBinding : PSCmdlet {
     private IServerConnection[] _resolvedServers;

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Partially updates a port binding on an infra port, on every resolved server, and produces no
 /// output.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraPatchInfraPortMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraPatchInfraPortMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(void))]
 public class InvokeGlobalInfraPatchInfraPortMonitoringBinding : PSCmdlet {
     /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Partially updates a segment binding on an infra segment, on all resolved servers, and produces
 /// no output.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraPatchInfraSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraPatchInfraSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(void))]
 public class InvokeGlobalInfraPatchInfraSegmentMonitoringBinding : PSCmdlet {
     private IServerConnection[] _resolvedServers;

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Partially updates a port binding addressed by Tier1Id, SegmentId and PortId, on every resolved
 /// server, and produces no output.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraPatchPortMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraPatchPortMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(void))]
 public class InvokeGlobalInfraPatchPortMonitoringBinding : PSCmdlet {
     private IServerConnection[] _resolvedServers;

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
 /// Partially updates a segment binding under a Tier1Id on all resolved servers, and produces no
 /// output.
 /// </summary>
-[CmdletAttribute(VerbsCommon.Invoke, "GlobalInfraPatchSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
+[CmdletAttribute(VerbsLifecycle.Invoke, "GlobalInfraPatchSegmentMonitoringBinding", ConfirmImpact = ConfirmImpact.Medium)]
 [OutputTypeAttribute(typeof(void))]
 public class InvokeGlobalInfraPatchSegmentMonitoringBinding : PSCmdlet {
     private IServerConnection[] _resolvedServers;

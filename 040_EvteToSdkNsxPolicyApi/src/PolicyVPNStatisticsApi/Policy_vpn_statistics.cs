@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
 {
     /// <summary>Get L2VPN session statistics<para>L2vpn statistics with specified session id on tier-0 with service id.L2vpn statistics with specified session id on tier-0's locale service with service id.</para></summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetL2VpnSessionStatistics", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetL2VpnSessionStatistics", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateL2VPNSessionStatistics))]
     public class InvokeGetL2VpnSessionStatistics : PSCmdlet
     {
@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
     }
     /// <summary>Get L2VPN session status<para>L2vpn statistics with specified session id on tier-0 with service id.L2vpn statistics with specified session id on tier-0's locale service with service id.</para></summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetL2VpnSessionStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetL2VpnSessionStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateL2VPNSessionStatus))]
     public class InvokeGetL2VpnSessionStatus : PSCmdlet
     {
@@ -139,7 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
     }
     /// <summary>Get overall l2vpn statistics<para>l2vpn overall statistics of this tier-0's locale service with specified l2vpn id.l2vpn overall statistics of this tier-0's locale service with specified l2vpn id.</para></summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetL2VpnStatistics", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetL2VpnStatistics", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateL2VpnStatistics))]
     public class InvokeGetL2VpnStatistics : PSCmdlet
     {
@@ -197,7 +197,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
     }
     /// <summary>Get overall l3vpn statistics<para>l3vpn overall statistics of this tier-0's locale service with specified l3vpn id.l3vpn overall statistics of this tier-0's locale service with specified l3vpn id.</para></summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetL3VpnStatistics", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetL3VpnStatistics", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateL3VpnStatistics))]
     public class InvokeGetL3VpnStatistics : PSCmdlet
     {
@@ -255,7 +255,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
     }
     /// <summary>Get IKE-SA and Child-SA (IPsec SAs) session statistics<para>IPSec VPN statistics on specified tier-0's locale service.If service_id is specified, statistics will be filtered only for specified IPSec VPN service. If session_id is specified, statistics will be filtered only for specified IPSec VPN service and only for specified session.If service_id is specified, statistics will be filtered only for specified IPSec VPN service. If session_id is specified, statistics will be filtered only for specified IPSec VPN service and only for specified session. the statistics filtered by enforcement_point_path</para></summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetTier0IPSecVpnSessionStatistics", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0IPSecVpnSessionStatistics", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateIPSecVpnSessionStatistics))]
     public class InvokeGetTier0IPSecVpnSessionStatistics : PSCmdlet
     {
@@ -315,7 +315,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
     }
     /// <summary>Get IKE-SA and Child-SA(IPsec SAs) session status<para>IPSec VPN statistics on specified tier-0's locale service.IPSec VPN statistics on specified tier-0's locale service.</para></summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetTier0IPSecVpnSessionStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0IPSecVpnSessionStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateIPSecVpnSessionStatus))]
     public class InvokeGetTier0IPSecVpnSessionStatus : PSCmdlet
     {
@@ -370,7 +370,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
     }
     /// <summary>Get IPsec VPN service's summary</summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetTier0IpsecVpnSessionSummary", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0IpsecVpnSessionSummary", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyIpsecVpnIkeServiceSummary))]
     public class InvokeGetTier0IpsecVpnSessionSummary : PSCmdlet
     {
@@ -425,7 +425,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
     }
     /// <summary>Get l2vpn session remote mac on specified l2vpn service.</summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetTier0L2VpnSessionRemoteMacsForLS", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0L2VpnSessionRemoteMacsForLS", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateL2VpnSessionRemoteMac))]
     public class InvokeGetTier0L2VpnSessionRemoteMacsForLS : PSCmdlet
     {
@@ -484,7 +484,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
     }
     /// <summary>Get IKE-SA and Child-SA (IPsec SAs) session statistics<para>IPSec VPN statistics on specified locale service.If service_id is specified, statistics will be filtered only for specified VPN service. If session_id is specified, statistics will be filtered only for specified VPN service and only for specified session.If service_id is specified, statistics will be filtered only for specified VPN service. If session_id is specified, statistics will be filtered only for specified VPN service and only for specified session. the statistics filtered by enforcement_point_path</para></summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.vpn.statistics.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetTier0VpnIPSecVpnSessionStatistics", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0VpnIPSecVpnSessionStatistics", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AggregateIPSecVpnSessionStatistics))]
     public class InvokeGetTier0VpnIPSecVpnSessionStatistics : PSCmdlet
     {

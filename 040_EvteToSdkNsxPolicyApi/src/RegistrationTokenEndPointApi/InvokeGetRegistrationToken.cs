@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.RegistrationTokenEndPointApi
 {
     /// <summary>Retrieve a registration token instance by its ID<para>Retrieves the information for a registration token with the specified ID.</para></summary>
     /// <remarks><para>Required privileges:</para><para>- nsx.api.registration-tokens.read</para></remarks>
-    [Cmdlet(VerbsData.Invoke, "GetRegistrationToken", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetRegistrationToken", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RegistrationToken))]
     public class InvokeGetRegistrationToken : PSCmdlet
     {

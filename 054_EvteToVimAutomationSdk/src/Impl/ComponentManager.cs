@@ -13,7 +13,8 @@ namespace EvteTo.VimAutomation.Sdk.Impl
    /// ProvidedServices are gathered by Name and OnComponentsInitialized is called with that map.
    /// A component that fails there (a service it requires is not yet provided) is tried again
    /// after the others, and again whenever more assemblies have been loaded; the services a
-   /// component provides after its OnComponentsInitialized join the map at once.
+   /// component provides after its OnComponentsInitialized join the map at once. A component that
+   /// cannot be created or initialized is left out; its failure is kept by type (GetStartFailures).
    /// </summary>
    internal static class ComponentManager
    {
@@ -21,7 +22,7 @@ namespace EvteTo.VimAutomation.Sdk.Impl
       private static readonly HashSet<Assembly> _scannedAssemblies = new HashSet<Assembly>();
       private static readonly List<ComponentInterop> _components = new List<ComponentInterop>();
       private static readonly List<ComponentInterop> _pending = new List<ComponentInterop>();
-      private static readonly Dictionary<ComponentInterop, Exception> _failures = new Dictionary<ComponentInterop, Exception>();
+      private static readonly Dictionary<Type, Exception> _failures = new Dictionary<Type, Exception>();
       private static int _loadedAssemblyVersion = 1;
       private static int _scannedVersion;
       private static Thread _startingThread;
@@ -79,7 +80,7 @@ namespace EvteTo.VimAutomation.Sdk.Impl
       {
          lock (_lock)
          {
-            return _failures.ToDictionary(f => f.Key.GetType(), f => f.Value);
+            return new Dictionary<Type, Exception>(_failures);
          }
       }
 
@@ -109,17 +110,34 @@ namespace EvteTo.VimAutomation.Sdk.Impl
                    typeof(ComponentInterop).IsAssignableFrom(type) &&
                    type.GetConstructor(Type.EmptyTypes) != null)
                {
-                  created.Add((ComponentInterop)Activator.CreateInstance(type));
+                  try
+                  {
+                     created.Add((ComponentInterop)Activator.CreateInstance(type));
+                  }
+                  catch (Exception e)
+                  {
+                     _failures[type] = e is System.Reflection.TargetInvocationException && e.InnerException != null ? e.InnerException : e;
+                  }
                }
             }
          }
 
+         // A component that fails to initialize is left out (its failure is kept for its module's
+         // import to report); the others start without it.
          foreach (var component in created)
          {
-            component.Initialize();
+            try
+            {
+               component.Initialize();
+               coreService.AddComponentServices(component.ProvidedServices);
+            }
+            catch (Exception e)
+            {
+               _failures[component.GetType()] = e;
+               continue;
+            }
             _components.Add(component);
             _pending.Add(component);
-            coreService.AddComponentServices(component.ProvidedServices);
          }
 
          // Components whose required services are not there yet are tried again after the
@@ -134,13 +152,13 @@ namespace EvteTo.VimAutomation.Sdk.Impl
                {
                   component.OnComponentsInitialized(coreService.ComponentServices);
                   _pending.Remove(component);
-                  _failures.Remove(component);
+                  _failures.Remove(component.GetType());
                   coreService.AddComponentServices(component.ProvidedServices);
                   progress = true;
                }
                catch (Exception e)
                {
-                  _failures[component] = e;
+                  _failures[component.GetType()] = e;
                }
             }
          }
@@ -150,7 +168,7 @@ namespace EvteTo.VimAutomation.Sdk.Impl
       {
          try
          {
-            return assembly.GetExportedTypes();
+            return assembly.GetTypes();
          }
          catch (ReflectionTypeLoadException e)
          {

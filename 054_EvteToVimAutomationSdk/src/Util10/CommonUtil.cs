@@ -119,7 +119,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          return result;
       }
 
-      public static string ConvertSecureStringToString(SecureString value)
+      public static string ConvertSecureStringToString(this SecureString value)
       {
          if (value == null)
          {

@@ -114,6 +114,25 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
+      /// The objects the cmdlet works on, by parameter; by default those that the other form
+      /// gives.
+      /// </summary>
+      protected virtual MoListParameters GetMoListFromCmdletParameter()
+      {
+         IList<VIObjectCoreInterop> moList;
+         string parameterName;
+         bool isServerParameterObnOnly;
+         GetMoListFromCmdletParameter(out moList, out parameterName, out isServerParameterObnOnly);
+
+         var parameters = new MoListParameters(isServerParameterObnOnly);
+         if (moList != null)
+         {
+            parameters.Add(parameterName, moList.Cast<object>().ToArray());
+         }
+         return parameters;
+      }
+
+      /// <summary>
       /// The work on one connection; returns the tasks started (null for none).
       /// </summary>
       protected abstract List<TaskInterop> DoWork(VIConnection connection, List<VIObjectCoreInterop> moList);
@@ -169,12 +188,9 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             }
             CheckMandatoryViParameters();
 
-            IList<VIObjectCoreInterop> moList;
-            string parameterName;
-            bool isServerParameterObnOnly;
-            GetMoListFromCmdletParameter(out moList, out parameterName, out isServerParameterObnOnly);
-
-            var connectionWork = GetConnectionWork(moList, isServerParameterObnOnly);
+            var moListParameters = GetMoListFromCmdletParameter();
+            var connectionWork = GetConnectionWork(moListParameters?.GetMoList(),
+               moListParameters?.IsServerParameterObnOnly ?? false);
             var executor = this as ParallelConnectionExecutor;
             if (executor != null)
             {
