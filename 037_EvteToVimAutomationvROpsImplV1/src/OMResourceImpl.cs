@@ -3,7 +3,6 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1 {
    using EvteTo.VimAutomation.vROps.Interop.V1;
    using VimAutomation.vROps.Types;
    using VimAutomation.vROps.Types.V1;
-   using UnderlyingType = EvteTo.VimAutomation.VROps.Views.Resource;
 
    /// <summary>
    /// Wraps a resource whose values come either from a lazily loaded resource or from values fixed

@@ -4,7 +4,6 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1 {
    using EvteTo.VimAutomation.vROps.Interop.V1;
    using EvteTo.VimAutomation.vROps.Impl.V1.Service;
    using VimAutomation.vROps.Types.V1;
-   using UnderlyingType = EvteTo.VimAutomation.VROps.Views.Server;
 
    /// <summary>
    /// Wraps a live client connection. Most properties read the connection service on every access

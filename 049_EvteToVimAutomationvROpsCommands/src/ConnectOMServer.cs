@@ -26,6 +26,7 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
    using EvteTo.VimAutomation.ViCore.Types.V1;
    using EvteTo.VimAutomation.ViCore.Util10Ps;
    using EvteTo.VimAutomation.ViCore.Util10Ps.Certificate;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
    /// <summary>
    /// Establishes a connection to the specified OM servers.

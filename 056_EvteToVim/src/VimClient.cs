@@ -29,6 +29,9 @@ namespace EvteTo.Vim
       /// <summary>Timeout of each call, in milliseconds.</summary>
       int OperationTimeout { get; set; }
 
+      /// <summary>The timeout of one call to the service, in milliseconds (the operation timeout).</summary>
+      int ServiceTimeout { get; }
+
       ServiceContent Connect(string serviceUrl);
 
       ServiceContent Connect(string serviceUrl,

@@ -43,6 +43,8 @@ namespace EvteTo.Vim
 
       public int OperationTimeout { get; set; }
 
+      public int ServiceTimeout => OperationTimeout;
+
       public ServiceContent Connect(string serviceUrl)
       {
          return Connect(serviceUrl, null);

@@ -14,5 +14,6 @@ ViServer.VimSoap.MapVimSoap(app, args);
 ViServer.InternalVimSoap.MapInternalVimSoap(app);
 ViServer.SpbmSoap.MapSpbmSoap(app);
 ViServer.VsanSoap.MapVsanSoap(app);
+ViServer.VapiRest.MapVapiRest(app, args);
 
 app.Run();

@@ -21,23 +21,20 @@ namespace Nsx.Tests
          _server = server;
       }
 
+      /// <summary>The module as the build lays it out for users (out/Modules).</summary>
       private static string ModulePath =>
-         Path.Combine(NsxServerFixture.RepoRoot, "040_EvteToSdkNsxPolicyApi", "bin", NsxServerFixture.Configuration, "net10.0", "EvteTo.Sdk.Nsx.Policy.Api.psd1");
+         Path.Combine(NsxServerFixture.RepoRoot, "out", "Modules", "EvteTo.Sdk.Nsx.Policy.Api", "EvteTo.Sdk.Nsx.Policy.Api.psd1");
 
       /// <summary>
-      /// Imports the module. The Invoke cmdlet classes without a Cmdlet attribute are named by the
-      /// operation registry ("Invoke-" + operation); that registry's loading half is not in the
-      /// build yet, so they are added to the session under those names here.
+      /// A runspace that imports the built module as a user does; the Invoke operation cmdlets
+      /// come from the module itself.
       /// </summary>
       private static PowerShell NewShell()
       {
-         var state = InitialSessionState.CreateDefault2();
-         var assembly = typeof(EvteTo.Sdk.Nsx.Policy.IServerConnection).Assembly;
-         foreach (var type in assembly.GetTypes().Where(t => typeof(PSCmdlet).IsAssignableFrom(t) && !t.IsAbstract
-                     && t.Name.StartsWith("Invoke") && t.GetCustomAttributes(typeof(CmdletAttribute), false).Length == 0))
-            state.Commands.Add(new SessionStateCmdletEntry("Invoke-" + type.Name.Substring("Invoke".Length), type, null));
-         var shell = PowerShell.Create(state);
+         var shell = PowerShell.Create(InitialSessionState.CreateDefault2());
          shell.AddCommand("Import-Module").AddParameter("Name", ModulePath).Invoke();
+         if (shell.Streams.Error.Count > 0)
+            throw new InvalidOperationException(string.Join("; ", shell.Streams.Error.Select(e => e.ToString())));
          shell.Commands.Clear();
          return shell;
       }
@@ -178,6 +175,45 @@ namespace Nsx.Tests
          Run(shell, "Invoke-DeletView -ViewId view-1");
          var error = Assert.ThrowsAny<Exception>(() => Run(shell, "Invoke-GetView -ViewId view-1"));
          Assert.Contains("is invalid", error.Message);
+      }
+      [Fact]
+      public void Group_PatchReadListDelete_ThroughTheOperationCommands()
+      {
+         using var shell = NewShell();
+         Connect(shell);
+         // Invoke-*GroupForDomain carry no Cmdlet attribute: the module exposes them as functions
+         // that run the operation cmdlet, pipeline input included.
+         var got = Run(shell,
+            "$g = New-Object EvteTo.Bindings.Nsx.Policy.Model.Group; $g.DisplayName = 'web-vms'; " +
+            "Invoke-PatchGroupForDomain -DomainId default -GroupId grp-web -Group $g; " +
+            "(Get-Command Invoke-PatchGroupForDomain).CommandType.ToString(); " +
+            "[pscustomobject]@{ DomainId = 'default'; GroupId = 'grp-web' } | Invoke-ReadGroupForDomain | ForEach-Object DisplayName; " +
+            "('default' | Invoke-ListGroupForDomain).Results | ForEach-Object Id");
+         Assert.Equal(new object[] { "Function", "web-vms", "grp-web" }, got.Select(o => o.BaseObject));
+
+         Run(shell, "Invoke-DeleteGroup -DomainId default -GroupId grp-web");
+         var error = Assert.ThrowsAny<Exception>(() => Run(shell, "Invoke-ReadGroupForDomain -DomainId default -GroupId grp-web"));
+         Assert.Contains("is invalid", error.Message);
+      }
+
+      [Fact]
+      public void OperationRegistry_FiltersAndSuggestsTogether()
+      {
+         using var shell = NewShell();
+         var got = Run(shell,
+            "$registry = [EvteTo.Sdk.Nsx.Policy.OperationRegistry]::new(); " +
+            "($registry.GetOperations('get', '*IPFIXDFWProfile*', '/global-infra/*', 'Firewall IPFIX Profiles', $null) | ForEach-Object Name) -join ','; " +
+            "($registry.GetOperations($null, $null, $null, 'Monitoring Profile Binding', 'Invoke-Delete*Port*') | ForEach-Object Name) -join ','; " +
+            "($registry.GetOperationTagCandidates('Firewall IPFIX*')) -join ','; " +
+            "$registry.GetOperationPathCandidates('/infra/ipfix-dfw-profiles*').Count; " +
+            "$op = @($registry.GetOperations('PATCH', 'PatchIPFIXDFWProfile', $null, $null, $null))[0]; $op.HelperCommands[0].Name; $op.ApiAccessor.Invoke([System.Net.Http.HttpClient]::new(), 'http://127.0.0.1:1/policy/api/v1').GetBasePath()");
+         Assert.Equal(new object[] {
+            "GlobalInfraListIPFIXDFWProfiles,GlobalInfraReadIPFIXDFWProfile",
+            "DeleteInfraPortMonitoringBinding,DeletePortMonitoringBinding,GlobalInfraDeleteInfraPortMonitoringBinding,GlobalInfraDeletePortMonitoringBinding",
+            "Firewall IPFIX Collectors,Firewall IPFIX Profiles",
+            2,
+            "Initialize-IPFIXDFWProfile",
+            "http://127.0.0.1:1/policy/api/v1" }, got.Select(o => o.BaseObject));
       }
    }
 }

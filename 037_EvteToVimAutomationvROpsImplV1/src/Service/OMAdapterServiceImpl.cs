@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
    using EvteToViews = EvteTo.VimAutomation.VROps.Views;
    using EvteTo.VimAutomation.vROps.Impl.V1.Util;
    using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
    /// <summary>
    /// Represents adapter service implementation. 

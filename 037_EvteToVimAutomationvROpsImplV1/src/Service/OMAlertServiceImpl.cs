@@ -7,8 +7,8 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
    using System.Diagnostics.CodeAnalysis;
    using System.Linq;
    using System.Threading.Tasks;
-   using Interop.V1;
-   using Interop.V1.Service;
+   using vROps.Interop.V1;
+   using vROps.Interop.V1.Service;
    using Types.V1;
    using Util;
    using Util.Cache;
@@ -173,13 +173,13 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       public IEnumerable<OMAlertInterop> GetOMAlerts(string[] name, string resourceId)
       {
          IDictionary<string, Lazy<OMAlertDefinition>> alertDefinitionList;
-         IDictionary<string, Lazy<OMResource>> resourceList;
+         IDictionary<string, Lazy<Types.V1.OMResource>> resourceList;
          IDictionary<string, Lazy<OMAlertType>> typeList;
          IDictionary<string, Lazy<OMAlertSubtype>> subtypeList;
          IDictionary<string, Lazy<OMUser>> userList;
 
          ReadThroughCache<OMAlertDefinition> alertDefinitionCache;
-         ReadThroughCache<OMResource> resourceCache;
+         ReadThroughCache<Types.V1.OMResource> resourceCache;
          ReadThroughCache<OMAlertType> typeCache;
          ReadThroughCache<OMAlertSubtype> subtypeCache;
          ReadThroughCache<OMUser> userCache;
@@ -492,10 +492,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       /// <param name="alertList">List of OM_Alert to find reference items.</param>
       private void InitializeRelatedObjectList(IEnumerable<Alert> alertList,
             ReadThroughCache<OMAlertDefinition> alertDefinitionCache,
-            ReadThroughCache<OMResource> resourceCache, ReadThroughCache<OMAlertType> typeCache,
+            ReadThroughCache<Types.V1.OMResource> resourceCache, ReadThroughCache<OMAlertType> typeCache,
             ReadThroughCache<OMAlertSubtype> subtypeCache, ReadThroughCache<OMUser> userCache,
             out IDictionary<string, Lazy<OMAlertDefinition>> alertDefinitionList,
-            out IDictionary<string, Lazy<OMResource>> resourceList,
+            out IDictionary<string, Lazy<Types.V1.OMResource>> resourceList,
             out IDictionary<string, Lazy<OMAlertType>> typeList,
             out IDictionary<string, Lazy<OMAlertSubtype>> subtypeList,
             out IDictionary<string, Lazy<OMUser>> userList)
@@ -555,7 +555,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       /// Creates the read-through caches for the objects referenced by OM_Alert items.
       /// </summary>
       private void InitializeCacheServices(out ReadThroughCache<OMAlertDefinition> alertDefinitionCache,
-            out ReadThroughCache<OMResource> resourceCache, out ReadThroughCache<OMAlertType> typeCache,
+            out ReadThroughCache<Types.V1.OMResource> resourceCache, out ReadThroughCache<OMAlertType> typeCache,
             out ReadThroughCache<OMAlertSubtype> subtypeCache, out ReadThroughCache<OMUser> userCache)
       {
          // Hint:
@@ -576,7 +576,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                    .GetClientByConnectionId(connectionId)).OmAlertService
                    .GetOMAlertDefinitionByIdAsync(alertDefinitionIdList));
 
-         resourceCache = new ReadThroughCache<OMResource>(async resourceIdList =>
+         resourceCache = new ReadThroughCache<Types.V1.OMResource>(async resourceIdList =>
              await ((OMClientImpl)OMServiceFactory.OmCoreComponentService.ClientManager
                    .GetClientByConnectionId(connectionId)).OmResourceService
                   .GetOMResourceByIdAsync(resourceIdList));
@@ -674,7 +674,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       /// <returns>The converted OM_AlertImpl object.</returns>
       private OMAlertInterop OMAlertFromApiObject(Alert alert,
             IDictionary<string, Lazy<OMAlertDefinition>> alertDefinitionList,
-            IDictionary<string, Lazy<OMResource>> resourceList,
+            IDictionary<string, Lazy<Types.V1.OMResource>> resourceList,
             IDictionary<string, Lazy<OMAlertType>> typeList,
             IDictionary<string, Lazy<OMAlertSubtype>> subtypeList,
             IDictionary<string, Lazy<OMUser>> userList)
@@ -706,7 +706,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 
          var resource = new OMResourceImpl(connectionId, alert.ResourceId,
                resourceList != null ? resourceList[alert.ResourceId] :
-               new Lazy<OMResource>(() =>
+               new Lazy<Types.V1.OMResource>(() =>
                      OMServiceFactory.OmCoreComponentService.ClientManager
                      .GetClientByConnectionId(connectionId).OmResourceService
                      .GetOMResource(new[] { alert.ResourceId }).Single()));

@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.vROps.Impl.V1.Util;
 using EvteTo.VimAutomation.vROps.Interop.V1.Service;
 using EvteTo.VimAutomation.vROps.Types.V1;
 using EvteTo.VimAutomation.VROps.Views;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 {
@@ -148,7 +149,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                     "OM_ConnectivityServiceImpl_ServerSessionError",
                     Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation,
                     null, null, typeof(OMException),
-                    ResourceHelper.ResourceService);
+                    ResourceHelper.ResourceService, null);
             }
         }
 

@@ -2,7 +2,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.vROps.Interop.V1.Service;
 using EvteTo.VimAutomation.vROps.Types.V1;
 using System;
-using EvteTo.VimAutomation.Sdk.Util10.Logging;
 using EvteTo.VimAutomation.VROps;
 
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
@@ -18,11 +17,11 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 
         public OMException ConvertException(string errorId, Exception ex)
         {
-            return ConvertException(errorId, VimException.ErrorCategory.NotSpecified, ex);
+            return ConvertException(errorId, Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotSpecified, ex);
         }
 
         public OMException ConvertException(string errorId,
-            VimException.ErrorCategory errorCategory, Exception ex)
+            Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, Exception ex)
         {
             return ConvertException(errorId, errorCategory, ex, null, null);
         }
@@ -33,7 +32,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
         /// category; errorId, category, target and message are ignored for them.
         /// </summary>
         internal OMException ConvertException(string errorId,
-            VimException.ErrorCategory errorCategory, Exception ex,
+            Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, Exception ex,
             object targetObject, string message = null, params string[] formatParams)
         {
             if (ex == null)
@@ -54,7 +53,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                 // The current ConnectionId is attached, which is null if the client has never
                 // connected.
                 result = new OMException(errorId, errorCategory, msg,
-                    VimException.VimExceptionSeverity.Critical, targetObject, ex, connectionId: _client.ConnectionService.ConnectionId);
+                    Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Critical, targetObject, ex, connectionId: _client.ConnectionService.ConnectionId);
             }
             return result;
         }

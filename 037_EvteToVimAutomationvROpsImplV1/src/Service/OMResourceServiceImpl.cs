@@ -73,11 +73,8 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          {
             // The name is always sent as a one-element array, so a null name becomes an array
             // holding null rather than a null filter.
-            var resource = ServerApi.GetResources(new string[]{ name }, parentName: null,
-               adapterKind: adapterKindKey, resourceKind: resourceKindKey, parent: null,
-               relationship: null, adapterKindKeyLabel: null, resourceKindKeyLabel: null, id: adapterInstaceId,
-               resourceId: null, buildNumber: null, resourceHealth: null, resourceStatus: null, resourceState: null,
-               elementId: null, identifier: null, primaryMetric: null, currentBuildCount: null, currentHealthValue: null, dtEnabled: null,
+            var resource = ServerApi.GetResources(new string[]{ name },
+               adapterKind: adapterKindKey, resourceKind: resourceKindKey, adapterInstanceId: adapterInstaceId,
                page: page, pageSize: pageSize);
             // A null response or a missing page yields a null page with a total count of zero,
             // which ends the paging.
@@ -109,8 +106,8 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          ResourceDtoList omResourcesView = null;
          try
          {
-            omResourcesView = ServerApi.GetResources(name: null, parentName: null, adapterKind: null, resourceKind: null, parent: null, relationship: null
-                                                    , resourceKindKeyLabel: null, adapterKindKeyLabel: null, id: null, resourceId: null, buildNumber: null, resourceHealth: null, resourceStatus: null, resourceState: null, elementId: null, identifier: id, primaryMetric: null, currentBuildCount: null, currentHealthValue: null, dtEnabled: null, page: null, pageSize: null);
+            omResourcesView = ServerApi.GetResources(name: null, adapterKind: null, resourceKind: null
+                                                    , resourceId: id, page: null, pageSize: null);
 
          }
          catch (Exception e)
@@ -134,7 +131,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          // Unlike the paged lookups, this sends a single request with a page size of 1000, so any
          // ids beyond the first page are not returned. A null response is not guarded against
          // here.
-         ResourceDtoList omResourcesView = await serverApi.GetResourcesAsync(identifier: idList, pageSize: 1000);
+         ResourceDtoList omResourcesView = await serverApi.GetResourcesAsync(resourceId: idList, pageSize: 1000);
 
          return omResourcesView.Resource.Where(r => r!= null).Select(resource =>
          {

@@ -134,10 +134,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                throw new VCTypes.OMException(
                   // propertyName = 'ErrorId'
                   "ResourceStatsFactory.CreateStats.UnknownStatReceived",
-                  VCTypes.OMException.ErrorCategory.ProviderError,
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ProviderError,
                   // propertyName = 'Message'
                   "Unknown statistic data received.",
-                  VCTypes.OMException.VimExceptionSeverity.UnexpectedError,
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.UnexpectedError,
                   stat,
                   // Inner Exception
                   null,

@@ -7,10 +7,8 @@ using EvteTo.VimAutomation.vROps.Impl.V1.Util;
 using EvteToTypes = EvteTo.VimAutomation.vROps.Types.V1;
 using EvteTo.VimAutomation.vROps.Interop.V1.Service;
 using EvteTo.VimAutomation.vROps.Interop.V1;
-using EvteTo.VimAutomation.vROps.Impl.V1.ConnectivityService;
 using EvteTo.VimAutomation.VROps.Views;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
-using EvteTo.VimAutomation.vROps.Impl.V1.Common;
 
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 {
@@ -51,7 +49,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                // ProcessError receives the failure instead of a throw, so enumeration carries on.
                Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(_client.OmErrorService
                   .ConvertException("EvteTo.VimAutomation.vROps.Impl.V1.UserService.GetOMUser",
-                     EvteToTypes.OMException.ErrorCategory.ObjectNotFound, ex));
+                     Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound, ex));
             }
 
             if (OMUser != null)
@@ -68,7 +66,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       /// <returns></returns>
       public async Task<IEnumerable<OMUserInterop>> GetOMUserByIdAsync(string[] idList)
       {
-         UsersResults res = await _client.ConnectionService.ViewClient.ServerApi.GetUsersAsync(idList, null, null);
+         Userlist res = await _client.ConnectionService.ViewClient.ServerApi.GetUsersAsync(idList, null, null);
          // The query is deferred: the wrapping objects are created only when the result is
          // enumerated.
          return from u in res.User
@@ -104,7 +102,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
             // of a list.
             Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(_client.OmErrorService
                 .ConvertException("EvteTo.VimAutomation.vROps.Impl.V1.UserService.GetOMUserByName",
-                   EvteToTypes.OMException.ErrorCategory.ObjectNotFound, ex));
+                   Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound, ex));
          }
 
          return users;

@@ -6,7 +6,6 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util {
    using System.Linq;
    using System.Security;
    using VimAutomation.vROps.Types.V1;
-   using VimAutomation.vROps.Types.V1.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Util10;
 
    public static class CommonUtil {

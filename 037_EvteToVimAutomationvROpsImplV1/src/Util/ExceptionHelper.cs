@@ -2,7 +2,6 @@ using System;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.vROps.Impl.Resources;
 using EvteTo.VimAutomation.vROps.Types.V1;
-using EvteTo.VimAutomation.vROps.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.VROps.Views;
 using EvteTo.VimAutomation.VROps.Views.Http;
 
@@ -28,7 +27,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util {
          } else {
             message = ex.Message;
          }
-         return new OMException(errorId, VimException.ErrorCategory.NotSpecified, message, VimException.VimExceptionSeverity.Error, null, ex, null, connectionId, body);
+         return new OMException(errorId, Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotSpecified, message, Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, null, ex, null, connectionId, body);
       }
    }
 }

@@ -1,7 +1,6 @@
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Util {
 
 	using System;
-	using VimAutomation.vROps.Types.V1.ErrorHandling;
 	using EvteTo.VimAutomation.vROps.Impl.Resources;
 	using Exception = System.Exception;
 

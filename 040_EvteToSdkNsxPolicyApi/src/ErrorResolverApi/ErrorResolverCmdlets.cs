@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ErrorResolverApi
     /// Get list of error resolver information corresponding to all supported error catalog Uses no named parameters
     /// </summary>
     /// <include file='cmdlet-help.xml' path='docs/type[@name="InvokeListErrorResolverInfo"]/*' />
-    [Cmdlet(VerbsCommon.Get, "ErrorResolverInfo", DefaultParameterSetName = NsxPolicyConstants.ALLPARAMETERS)]
+    [Cmdlet(VerbsCommon.Get, "ErrorResolverInfoList", DefaultParameterSetName = NsxPolicyConstants.ALLPARAMETERS)]
     [OutputType(typeof(ErrorResolverInfoList))]
     public class InvokeListErrorResolverInfo : PSCmdlet
     {

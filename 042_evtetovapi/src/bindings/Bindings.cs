@@ -133,10 +133,10 @@ namespace evteto.vapi.bindings
       /// <summary>
       /// True when the struct value carries the wire name of structure T.
       /// </summary>
-      public static bool HasTypeNameOf<T>(StructValue structValue) where T : IStructure
+      public static bool HasTypeNameOf<T>(StructValue dataStruct) where T : IStructure
       {
-         string name = GetStructType(typeof(T)) == null ? null : GetStructType(typeof(T)).Name;
-         return structValue != null && name != null && name == structValue.Name;
+         StructType type = GetStructType(typeof(T));
+         return dataStruct != null && type != null && type.Name == dataStruct.Name;
       }
 
       /// <summary>
@@ -162,10 +162,10 @@ namespace evteto.vapi.bindings
          return (T)defaultConverter.ConvertToCSharp(structure._GetDataValue(), type, typeof(T));
       }
 
-      public static bool AreEqual(IStructure structure, object obj)
+      public static bool AreEqual(IStructure structure, object o)
       {
-         if (ReferenceEquals(structure, obj)) return true;
-         IStructure other = obj as IStructure;
+         if (ReferenceEquals(structure, o)) return true;
+         IStructure other = o as IStructure;
          if (structure == null || other == null || other.GetType() != structure.GetType()) return false;
          return DataValueUtil.ValuesEqual(structure._GetDataValue(), other._GetDataValue());
       }
@@ -175,10 +175,10 @@ namespace evteto.vapi.bindings
          return structure == null ? 0 : DataValueUtil.Hash(structure._GetDataValue());
       }
 
-      public static string ConvertToString(IStructure structure, StructValue origStructValue)
+      public static string ConvertToString(IStructure structure, StructValue dataValue)
       {
          if (structure == null) return "null";
-         StructValue value = structure._GetDataValue() ?? origStructValue;
+         StructValue value = structure._GetDataValue() ?? dataValue;
          return value == null ? structure.GetType().Name : value.ToString();
       }
 

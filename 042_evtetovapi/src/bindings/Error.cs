@@ -126,6 +126,8 @@ namespace evteto.vapi.bindings
       private IStructure data;
       private Type errorType;
 
+      protected Error() : this(null, Type.ERROR) { }
+
       protected Error(StructValue origStructValue, Type errorType)
       {
          this.errorType = errorType;

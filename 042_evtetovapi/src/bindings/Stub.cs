@@ -30,18 +30,23 @@ namespace evteto.vapi.bindings
          structValue = new StructValue(structType.Name);
       }
 
-      public StructValueBuilder AddStructField(string fieldName, object value)
+      public StructValueBuilder AddStructField(string fieldName, object fieldValue)
       {
          IType fieldType = structType.GetField(fieldName);
          if (fieldType == null)
          {
             throw new ConverterException(string.Format("Structure {0} has no field {1}", structType.Name, fieldName));
          }
-         structValue.SetField(fieldName, converter.ConvertToVapi(value, fieldType));
+         structValue.SetField(fieldName, converter.ConvertToVapi(fieldValue, fieldType));
          return this;
       }
 
       public StructValue GetStructValue()
+      {
+         return structValue;
+      }
+
+      public StructValue Build()
       {
          return structValue;
       }
@@ -103,16 +108,29 @@ namespace evteto.vapi.bindings
       }
 
       protected T InvokeMethod<T>(MethodIdentifier methodId, StructValueBuilder input, StructType inputType, IType outputType,
-                                  IEnumerable<IType> errorTypes, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
+                                  IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
       {
-         return Task.Run(() => InvokeMethodAsync<T>(methodId, input, inputType, outputType, errorTypes, invocationConfig, progress))
+         return Task.Run(() => InvokeMethodAsync<T>(methodId, input, inputType, outputType, errors, invocationConfig, progress))
                     .GetAwaiter().GetResult();
       }
 
       protected async Task<T> InvokeMethodAsync<T>(MethodIdentifier methodId, StructValueBuilder input, StructType inputType, IType outputType,
-                                                   IEnumerable<IType> errorTypes, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
+                                                   IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
       {
-         StructValue inputValue = input.GetStructValue();
+         return await InvokeMethodAsync<T>(methodId, input.GetStructValue(), inputType, outputType, errors, invocationConfig, progress).ConfigureAwait(false);
+      }
+
+      protected T InvokeMethod<T>(MethodIdentifier methodId, StructValue input, StructType inputType, IType outputType,
+                                  IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
+      {
+         return Task.Run(() => InvokeMethodAsync<T>(methodId, input, inputType, outputType, errors, invocationConfig, progress))
+                    .GetAwaiter().GetResult();
+      }
+
+      protected async Task<T> InvokeMethodAsync<T>(MethodIdentifier methodId, StructValue input, StructType inputType, IType outputType,
+                                                   IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
+      {
+         StructValue inputValue = input;
          inputType.Validate(inputValue);
 
          MethodResult result = await apiProvider.InvokeAsync(methodId.GetInterfaceIdentifier().GetName(),
@@ -124,19 +142,19 @@ namespace evteto.vapi.bindings
          {
             return (T)converter.ConvertToCSharp(result.Output, outputType, typeof(T));
          }
-         throw ToError(result.Error, errorTypes);
+         throw ToError(result.Error, errors);
       }
 
       protected T InvokeMethod<T>(InterfaceIdentifier interfaceIdentifier, string methodName, StructValueBuilder input, StructType inputType, IType outputType,
-                                  IEnumerable<IType> errorTypes, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
+                                  IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
       {
-         return InvokeMethod<T>(new MethodIdentifier(interfaceIdentifier, methodName), input, inputType, outputType, errorTypes, invocationConfig, progress);
+         return InvokeMethod<T>(new MethodIdentifier(interfaceIdentifier, methodName), input, inputType, outputType, errors, invocationConfig, progress);
       }
 
       protected Task<T> InvokeMethodAsync<T>(InterfaceIdentifier interfaceIdentifier, string methodName, StructValueBuilder input, StructType inputType, IType outputType,
-                                             IEnumerable<IType> errorTypes, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
+                                             IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
       {
-         return InvokeMethodAsync<T>(new MethodIdentifier(interfaceIdentifier, methodName), input, inputType, outputType, errorTypes, invocationConfig, progress);
+         return InvokeMethodAsync<T>(new MethodIdentifier(interfaceIdentifier, methodName), input, inputType, outputType, errors, invocationConfig, progress);
       }
 
       private ExecutionContext CreateExecutionContext(InvocationConfig invocationConfig)

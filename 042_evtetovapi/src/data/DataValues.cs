@@ -215,13 +215,13 @@ namespace evteto.vapi.data
 
       public override DataType GetDataType() { return DataType.STRUCTURE; }
 
-      public void SetField(string field, IDataValue value)
+      public void SetField(string fieldName, IDataValue fieldValue)
       {
-         if (!fields.ContainsKey(field))
+         if (!fields.ContainsKey(fieldName))
          {
-            order.Add(field);
+            order.Add(fieldName);
          }
-         fields[field] = value;
+         fields[fieldName] = fieldValue;
       }
 
       public void SetField(string field, string value) { SetField(field, new StringValue(value)); }

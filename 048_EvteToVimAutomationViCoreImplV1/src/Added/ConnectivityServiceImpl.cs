@@ -37,6 +37,115 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
 
       internal string SessionKey => _vimClient.Session?.Key;
 
+      public string SslThumbPrint { get; internal set; }
+
+      /// <summary>The service URI of the connection (https://server:port/sdk).</summary>
+      internal Uri ServiceUri { get; set; }
+
+      public ApiInfo GetApiInfo()
+      {
+         var about = _vimClient.ServiceContent?.About;
+         ApiType apiType;
+         if (about?.ApiType == null || !Enum.TryParse(about.ApiType, true, out apiType))
+            apiType = ApiType.Unknown;
+         return new ApiInfo(apiType, ParseVersion(about?.ApiVersion, 2));
+      }
+
+      public bool IsApiVersionSupported(int major, int minor)
+      {
+         return CompareApiVersion(major, minor, 0) >= 0;
+      }
+
+      public void TryValidateApiVersionSupported(int major, int minor)
+      {
+         if (!IsApiVersionSupported(major, minor))
+            throw UnsupportedVersion($"{major}.{minor}", "API version");
+      }
+
+      public void TryValidateApiVersionSupported(int major, int minor, int revision, string versionName)
+      {
+         if (CompareApiVersion(major, minor, revision) < 0)
+            throw UnsupportedVersion($"{major}.{minor}.{revision}", versionName);
+      }
+
+      public void TryValidateVCConnection()
+      {
+         TryVerifyIsConnected();
+         if (GetApiInfo().ApiType != ApiType.VirtualCenter)
+         {
+            throw new VimException("ViCore_ConnectivityServiceImpl_TryValidateVCConnection_NotVC",
+               ErrorCategory.InvalidOperation,
+               $"This operation is supported only on vCenter Server; '{_serverAddress}' is not a vCenter Server.");
+         }
+      }
+
+      public void TryValidateEsxConnection()
+      {
+         TryVerifyIsConnected();
+         if (GetApiInfo().ApiType != ApiType.HostAgent)
+         {
+            throw new VimException("ViCore_ConnectivityServiceImpl_TryValidateEsxConnection_NotEsx",
+               ErrorCategory.InvalidOperation,
+               $"This operation is supported only on an ESXi host; '{_serverAddress}' is not an ESXi host.");
+         }
+      }
+
+      public EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler GetValidationHandlerForCurrentServer()
+      {
+         return new CurrentServerCertificateValidationHandler(ServiceUri, SslThumbPrint);
+      }
+
+      public T GetCisService<T>() where T : evteto.vapi.bindings.IService
+      {
+         TryVerifyIsConnected();
+         throw new NotSupportedException(
+            $"The vAPI REST session over the connection to '{_serverAddress}' is not available yet.");
+      }
+
+      public System.Xml.XmlElement GetSamlBearerToken()
+      {
+         TryVerifyIsConnected();
+         throw new NotSupportedException($"The server '{_serverAddress}' offers no token service.");
+      }
+
+      /// <summary>
+      /// Compares the server's API version ("8.0.2.0") with major.minor.revision: below gives a
+      /// negative number.
+      /// </summary>
+      private int CompareApiVersion(int major, int minor, int revision)
+      {
+         var parts = (_vimClient.ServiceContent?.About?.ApiVersion ?? string.Empty).Split('.');
+         var wanted = new[] { major, minor, revision };
+         for (var i = 0; i < wanted.Length; i++)
+         {
+            int part;
+            if (i >= parts.Length || !int.TryParse(parts[i], out part))
+               part = 0;
+            if (part != wanted[i])
+               return part.CompareTo(wanted[i]);
+         }
+         return 0;
+      }
+
+      /// <summary>The first count parts of a dotted version as a number, e.g. "8.0.2.0" -> 8.0.</summary>
+      private static double ParseVersion(string version, int count)
+      {
+         if (string.IsNullOrEmpty(version))
+            return 0;
+         var text = string.Join(".", version.Split('.').Take(count));
+         double value;
+         return double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value)
+            ? value
+            : 0;
+      }
+
+      private VimException UnsupportedVersion(string required, string versionName)
+      {
+         return new VimException("ViCore_ConnectivityServiceImpl_TryValidateApiVersionSupported_Unsupported",
+            ErrorCategory.NotImplemented,
+            $"This operation requires {versionName} {required} or later; the server '{_serverAddress}' has {_vimClient.ServiceContent?.About?.ApiVersion}.");
+      }
+
       public void TryVerifyIsConnected()
       {
          if (!_isConnected)

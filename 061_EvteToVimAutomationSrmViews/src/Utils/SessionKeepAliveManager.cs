@@ -12,6 +12,7 @@ namespace EvteTo.VimAutomation.Srm.Views.Utils
       private readonly Action _keepAliveAction;
       private readonly int _intervalMs;
       private readonly object _lock = new object();
+      private readonly object _tickLock = new object();
       private Timer _timer;
 
       public SessionKeepAliveManager(Action keepAliveAction, int intervalMs)
@@ -46,7 +47,7 @@ namespace EvteTo.VimAutomation.Srm.Views.Utils
       private void OnTick(object state)
       {
          // Ticks do not overlap: a slow call delays the next one instead of running beside it.
-         if (!Monitor.TryEnter(_keepAliveAction))
+         if (!Monitor.TryEnter(_tickLock))
          {
             return;
          }
@@ -61,9 +62,15 @@ namespace EvteTo.VimAutomation.Srm.Views.Utils
             }
             _keepAliveAction();
          }
+         catch (Exception)
+         {
+            // A failure the action does not handle itself ends the keep-alive; on a timer thread it
+            // would otherwise end the process.
+            Stop();
+         }
          finally
          {
-            Monitor.Exit(_keepAliveAction);
+            Monitor.Exit(_tickLock);
          }
       }
    }

@@ -185,9 +185,9 @@ namespace evteto.vapi.bindings.type
    {
       private readonly Lazy<IType> target;
 
-      public TypeReferenceImpl(Lazy<IType> target)
+      public TypeReferenceImpl(Lazy<IType> lazyType)
       {
-         this.target = target;
+         this.target = lazyType;
       }
 
       public IType GetResolvedType()
@@ -222,6 +222,10 @@ namespace evteto.vapi.bindings.type
       public StructType(string name, IDictionary<string, IType> fields, Type bindingClass,
                         List<ConstraintValidator> validators)
          : this(name, fields, bindingClass, validators, false, null) { }
+
+      public StructType(string name, IDictionary<string, IType> fields, Type bindingClass,
+                        List<ConstraintValidator> validators, bool hasAnyUnresolvedType)
+         : this(name, fields, bindingClass, validators, hasAnyUnresolvedType, null) { }
 
       public StructType(string name, IDictionary<string, IType> fields, Type bindingClass,
                         List<ConstraintValidator> validators, bool isModel, List<string> modelKeyFields)

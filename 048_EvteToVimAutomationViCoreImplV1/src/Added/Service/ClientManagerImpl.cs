@@ -76,9 +76,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var serviceUri = new UriBuilder(protocol, server, port, "/sdk").Uri;
          var vimClient = new EvteTo.Vim.VimClientImpl { OperationTimeout = SettingsManager.WebOperationTimeoutMs };
          EvteTo.Vim.UserSession session;
+         string acceptedThumbprint = null;
          try
          {
-            vimClient.Connect(serviceUri.ToString(), certificateValidation);
+            vimClient.Connect(serviceUri.ToString(), certificateValidation == null
+               ? null
+               : (request, certificate, chain, errors) =>
+               {
+                  var accepted = certificateValidation(request, certificate, chain, errors);
+                  if (accepted && certificate != null)
+                     acceptedThumbprint = certificate.Thumbprint;
+                  return accepted;
+               });
             session = vimClient.Login(user, new NetworkCredential(string.Empty, password).Password);
          }
          catch (VimFault fault)
@@ -102,6 +111,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          var client = new VimClient(server, port, serviceUri, vimClient, session, new ConnectionConfigImpl(user, password));
+         client.ConnectivityServiceImpl.ServiceUri = serviceUri;
+         client.ConnectivityServiceImpl.SslThumbPrint = acceptedThumbprint;
          var viServer = new VIServerImpl(server, client);
          lock (_lock)
          {

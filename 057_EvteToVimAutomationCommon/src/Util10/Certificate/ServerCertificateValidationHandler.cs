@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
@@ -8,14 +9,17 @@ namespace EvteTo.VimAutomation.Common.Util10.Certificate
 {
    /// <summary>
    /// Accepts a certificate that validates; one that does not is handed, with the invalid-certificate
-   /// action, to the mediator, which decides (and may prompt the user). Without a mediator that is
-   /// still available the certificate is refused.
+   /// action, to the mediator, which decides (and may prompt the user). A certificate the mediator
+   /// accepted is accepted again for the same host without asking, also after the mediator is no
+   /// longer available (later connections of a client that lives on). Otherwise, without a mediator
+   /// that is still available, the certificate is refused.
    /// </summary>
    public class ServerCertificateValidationHandler : IServerCertificateValidationHandler
    {
       private readonly Uri _targetServerUrl;
       private readonly BadCertificateAction _badCertificateAction;
       private readonly ITransientInvalidCertificateMedaitor _mediator;
+      private readonly ConcurrentDictionary<string, bool> _accepted = new ConcurrentDictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
 
       public ServerCertificateValidationHandler(BadCertificateAction badCertificateAction,
          ITransientInvalidCertificateMedaitor mediator)
@@ -49,11 +53,25 @@ namespace EvteTo.VimAutomation.Common.Util10.Certificate
             return true;
          }
          var uri = requestUri ?? _targetServerUrl;
-         if (_mediator == null || !_mediator.IsAvailable || uri == null || certificate == null)
+         if (uri == null || certificate == null)
          {
             return false;
          }
-         return _mediator.HandleCertificateValidation(uri, certificate, chain, sslPolicyErrors, _badCertificateAction);
+         var key = uri.Host + "|" + certificate.Thumbprint;
+         if (_accepted.ContainsKey(key))
+         {
+            return true;
+         }
+         if (_mediator == null || !_mediator.IsAvailable)
+         {
+            return false;
+         }
+         var accepted = _mediator.HandleCertificateValidation(uri, certificate, chain, sslPolicyErrors, _badCertificateAction);
+         if (accepted)
+         {
+            _accepted[key] = true;
+         }
+         return accepted;
       }
    }
 }

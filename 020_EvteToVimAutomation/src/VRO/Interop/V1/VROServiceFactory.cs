@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.VRO.Interop.V1
       /// Assembly that contains the implementation of the interop interfaces.
       /// </summary>
       private const string ImplAssemblyName =
-         "EvteTo.VimAutomation.VRO.Impl";
+         "EvteTo.VimAutomation.vROps.Impl.V1";
 
       #endregion
 

@@ -2,7 +2,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
 
 namespace EvteTo.VimAutomation.vROps.Impl.V1.Service.OMResource.EntityHelpers
 {
@@ -20,7 +19,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service.OMResource.EntityHelpers
          string entityId;
          // The UID's relative distinguished name value holds the managed object type and id; the
          // type becomes the resource kind.
-         EvteTo.VimAutomation.ViCore.Util10.MoHelper.GetTypeAndValueById(DistinguishedName.GetRdnValue(entityCore.Uid), out resourceKind, out entityId);
+         EvteTo.VimAutomation.Sdk.Util10.MoHelper.GetTypeAndValueById(DistinguishedName.GetRdnValue(entityCore.Uid), out resourceKind, out entityId);
          ResourceKind = resourceKind;
          EntityId = entityId;
          this.Entity = entity;

@@ -12,8 +12,8 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service.OMResource.EntityHelpers
    {
       private readonly Dictionary<FolderTypes.FolderType, string> folderTypeToResourceKindExceptions = new Dictionary<FolderTypes.FolderType, string>()
       {
-         {FolderTypes.FolderType.HostFolder   , "HostFolder"},
-         {FolderTypes.FolderType.Folder       , "Folder"}
+         {FolderTypes.FolderType.HostAndCluster, "HostFolder"},
+         {FolderTypes.FolderType.Datacenter   , "Folder"}
       };
 
       public VCenterFolderEntityFilter(Folder.FolderInterop entity)

@@ -29,6 +29,6 @@ namespace EvteTo.VimAutomation.vROps.Interop.V1.Service
       /// <param name="ex">Inner exception.</param>
       /// <returns>A new exception representing the inner exception.</returns>
       OMException ConvertException(string errorId,
-         VimException.ErrorCategory errorCategory, Exception ex);
+         Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, Exception ex);
    }
 }

@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.vROps.Interop.V1.Service
       /// Assembly that contains the implementation of the interop interfaces.
       /// </summary>
       private const string ImplAssemblyName =
-         "EvteTo.VimAutomation.vROps.Impl";
+         "EvteTo.VimAutomation.vROps.Impl.V1";
 
       /// <summary>
       /// Fully-qualified type name that represents the implementation
