@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.Srm.Interop.V1;
 using EvteTo.VimAutomation.Srm.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Srm.Interop.V1
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ApiAccess;
 
 using EvteTo.VimAutomation.HorizonView.Types.V1;
 using EvteTo.VimAutomation.HorizonView.Interop.V1;

@@ -7,8 +7,6 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ApiAccess;
-using EvteTo.VimAutomation.Sdk.Util10.Server;
 
 using EvteTo.VimAutomation.HorizonView.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;

@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Srm.Interop.V1;
 using EvteTo.VimAutomation.Srm.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.Srm.Impl.V1
 {

@@ -3,7 +3,6 @@ extern alias Views;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics;
-using EvteTo.VimAutomation.Srm.Impl.V1.Interop;
 using EvteTo.VimAutomation.Srm.Interop.V1;
 using EvteTo.VimAutomation.Srm.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
@@ -21,7 +20,7 @@ namespace EvteTo.VimAutomation.Srm.Impl.V1
     /// One live session with a server, registered with the connection service and reference counted
     /// by its users.
     /// </summary>
-    internal class SrmServerImpl : VersionedObjectImpl,
+    internal partial class SrmServerImpl : VersionedObjectImpl,
         SrmServerInterop,
         SrmServer,
         EvteTo.VimAutomation.ViCore.Interop.V1.NamedObjectInterop,

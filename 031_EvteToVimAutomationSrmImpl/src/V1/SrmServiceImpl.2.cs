@@ -8,6 +8,7 @@ using System.Security;
 using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Srm.Interop.V1;
 using EvteTo.VimAutomation.Srm.Views;

@@ -233,7 +233,7 @@ namespace EvteTo.VimAutomation.HorizonView.Commands.Cmdlets
                      // case-sensitive comparison.
                      if (Domain != null && !splitUsreName[0].Equals(Domain))
                      {
-                        throw new Exception(Resources.Strings.ConnectHVServer_DomainInUsername_NotMatchedWith_ParameterDomainValue);
+                        throw new Exception(string.Format(Resources.Strings.ConnectHVServer_DomainInUsername_NotMatchedWith_ParameterDomainValue, splitUsreName[0], Domain));
                      }
                      hvServer = ViewServerServiceFactory.HorizonViewService.ClientManager.ConnectViewServer(Server, splitUsreName[1], Credential.Password, splitUsreName[0], certificateHandler);
                   }
@@ -314,7 +314,7 @@ namespace EvteTo.VimAutomation.HorizonView.Commands.Cmdlets
             // domain "a" and user "b".
             if (Domain != null && !splitUsername[0].Equals(Domain))
             {
-               throw new Exception(Resources.Strings.ConnectHVServer_DomainInUsername_NotMatchedWith_ParameterDomainValue);
+               throw new Exception(string.Format(Resources.Strings.ConnectHVServer_DomainInUsername_NotMatchedWith_ParameterDomainValue, splitUsername[0], Domain));
             }
             User = splitUsername[1];
             Domain = splitUsername[0];

@@ -11,7 +11,6 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.HorizonView.Impl.V1;
 using EvteTo.VimAutomation.HorizonView.Interop.V1;
-using EvteTo.VimAutomation.HorizonView.Supporting.V1;
 using EvteTo.VimAutomation.HorizonView.Types.V1;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using Strings = EvteTo.VimAutomation.HorizonView.Commands.Resources.Strings;

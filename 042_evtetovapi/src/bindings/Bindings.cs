@@ -12,6 +12,8 @@ namespace evteto.vapi.bindings
    /// </summary>
    public interface IStructure
    {
+      StructType _GetType();
+
       StructValue _GetDataValue();
 
       void _Validate();
@@ -26,7 +28,6 @@ namespace evteto.vapi.bindings
    /// </summary>
    public interface IStaticStructure : IStructure
    {
-      StructType _GetType();
    }
 
    /// <summary>
@@ -89,6 +90,11 @@ namespace evteto.vapi.bindings
          }
          this.structValue = structValue;
       }
+
+      /// <summary>
+      /// A dynamic structure's type is known by its name only.
+      /// </summary>
+      public StructType _GetType() { return new StructType(structValue.Name, new Dictionary<string, IType>(), typeof(StructValue)); }
 
       public StructValue _GetDataValue() { return structValue; }
 

@@ -14,6 +14,8 @@ namespace evteto.vapi.bindings
 
       protected ApiError(string message) : base(message) { }
 
+      public abstract StructType _GetType();
+
       public abstract StructValue _GetDataValue();
 
       public abstract void _Validate();
@@ -144,8 +146,6 @@ namespace evteto.vapi.bindings
       public Type GetErrorType() { return errorType; }
 
       public void SetErrorType(Type errorType) { this.errorType = errorType; }
-
-      public abstract StructType _GetType();
 
       /// <summary>
       /// A new value holding the three common fields; subclasses merge it into their own.

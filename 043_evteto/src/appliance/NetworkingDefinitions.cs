@@ -1,36 +1,14 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.provider;
 using System.Collections.Generic;
-using evteto.vapi._struct;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.runtime;
-using evteto.vapi.runtime.authn;
 
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rpc.provider;
 using evteto.vapi.bindings.type;
-using evteto.vapi.data.validator;
-using evteto.vapi.bindings.server;
-using evteto.vapi.message;
-using evteto.vapi.core.method;
 using evteto.vapi.metadata.metamodel;
-using evteto.vapi.data.serializers.jsonrpc;
-using evteto.vapi.bindings.util;
-using evteto.vapi.data.value;
 using evteto.vapi.metadata;
-using evteto.vapi.lib.load;
-using evteto.vapi.data.serializers.introspection;
 using evteto.vapi.inner.bindings;
 
 namespace evteto.appliance {

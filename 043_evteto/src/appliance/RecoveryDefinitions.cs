@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.description;
 using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis.task;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.ldata;
-using evteto.vapi.lib.introspection;
-using evteto.vapi.lib.metadata;
-using evteto.vapi.security.user;
 using evteto.vapi.std.errors;
 
 namespace evteto.appliance

@@ -1,7 +1,6 @@
 using System;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.std;

@@ -2,23 +2,9 @@ using System.Reflection;
 
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.@enum;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.serializers;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.rest;
-using evteto.vapi.stdlib.client.factories;
-using evteto.vapi.lib.io;
-using evteto.vapi.lib.load;
 using System.Collections.Generic;
 
 

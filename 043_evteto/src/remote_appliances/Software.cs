@@ -6,7 +6,6 @@ namespace evteto.remote_appliances {
     using evteto.vapi.bindings.client;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * Software has APi to list available software version , schema and auther details. Actions are intended to be invoked by driver software on connected Remote Appliances.
 */

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.core;
-using evteto.vapi.data.value;
-using evteto.vapi.lib.util;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using evteto.vapi.stdlib.client.protocol;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;

@@ -6,7 +6,6 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
 using evteto.vapi.protocol;
-using evteto.vapi.lib;
 using System;
 
 

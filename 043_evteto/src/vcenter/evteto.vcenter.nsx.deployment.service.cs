@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.l10n;
-using evteto.vapi.lib;
-using evteto.vapi.message;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib.constants;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 namespace evteto.vstats {

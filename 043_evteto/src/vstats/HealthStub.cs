@@ -6,14 +6,10 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.server.data;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 
 namespace evteto.vstats {

@@ -2,13 +2,9 @@ using evteto.vapi.std;
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.server.data;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 
 namespace evteto.vstats {

@@ -3,7 +3,6 @@ using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
 namespace evteto.vstats
 {
     /// <summary>

@@ -18,6 +18,11 @@ namespace EvteTo.VimAutomation.Storage.Interop.V1.Service
 
       private class StorageCoreServiceImpl : StorageCoreService
       {
+         public string Name
+         {
+            get { return "StorageCoreService"; }
+         }
+
          private readonly StorageClientManagerImpl _clientManager = new StorageClientManagerImpl();
 
          public StorageClientManager ClientManager
@@ -76,6 +81,14 @@ namespace EvteTo.VimAutomation.Storage.Interop.V1.Service
          public EvteTo.Vim.VimClient StorageVimClient
          {
             get { return _viClient.ConnectivityService.ViNetClient; }
+         }
+
+         /// <summary>
+         /// No storage policy (SPBM) client is made for a connection yet.
+         /// </summary>
+         public EvteTo.VimAutomation.Storage.Interop.V1.Service.Spbm.SpbmProfileService SpbmProfileService
+         {
+            get { return null; }
          }
       }
    }

@@ -45,6 +45,11 @@ namespace EvteTo.VimAutomation.Storage.Interop.V1
       /// The Vim SOAP client of the connection.
       /// </summary>
       EvteTo.Vim.VimClient StorageVimClient { get; }
+
+      /// <summary>
+      /// The storage policy service of the connection; null while the connection has none.
+      /// </summary>
+      EvteTo.VimAutomation.Storage.Interop.V1.Service.Spbm.SpbmProfileService SpbmProfileService { get; }
    }
 
    /// <summary>
@@ -74,7 +79,10 @@ namespace EvteTo.VimAutomation.Storage.Interop.V1.Service
       StorageClient GetClientByConnectionId(string connectionId);
    }
 
-   public interface StorageCoreService
+   /// <summary>
+   /// The storage core service; the component of this assembly provides it as "StorageCoreService".
+   /// </summary>
+   public interface StorageCoreService : EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement.ComponentServiceInterop
    {
       StorageClientManager ClientManager { get; }
    }

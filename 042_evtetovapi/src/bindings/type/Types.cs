@@ -227,13 +227,13 @@ namespace evteto.vapi.bindings.type
                         List<ConstraintValidator> validators, bool hasAnyUnresolvedType)
          : this(name, fields, bindingClass, validators, hasAnyUnresolvedType, null) { }
 
-      public StructType(string name, IDictionary<string, IType> fields, Type bindingClass,
-                        List<ConstraintValidator> validators, bool isModel, List<string> modelKeyFields)
+      public StructType(string _typeId, IDictionary<string, IType> _fieldNameMap, Type _binding,
+                        List<ConstraintValidator> _validators, bool isModel, List<string> modelKeyFields)
       {
-         Name = name;
-         this.fields = fields ?? new Dictionary<string, IType>();
-         BindingClass = bindingClass;
-         Validators = validators ?? new List<ConstraintValidator>();
+         Name = _typeId;
+         this.fields = _fieldNameMap ?? new Dictionary<string, IType>();
+         BindingClass = _binding;
+         Validators = _validators ?? new List<ConstraintValidator>();
          IsModel = isModel;
          ModelKeyFields = modelKeyFields;
       }

@@ -4,14 +4,10 @@ using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.task;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.bindings.mime;
 namespace evteto.appliance.health{
     /// <summary>
     /// Holds the types used by the storage health check; its only member is the HealthLevel

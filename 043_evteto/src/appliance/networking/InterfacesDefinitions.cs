@@ -3,8 +3,6 @@ namespace evteto.appliance.networking {
     using System.Collections.Generic;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.task;
     using evteto.vapi.data;
     using evteto.vapi.protocol.client;
     using evteto.vapi.bindings.type;

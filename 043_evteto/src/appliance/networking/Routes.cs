@@ -6,7 +6,6 @@ namespace evteto.appliance.networking {
     using evteto.vapi.bindings.client;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * The =Routes= interface provides methods to configure and view available routes on the appliance. The configured routes are mentioned within the operating system configuration files and takes effect after the next reboot of the appliance.  Interfaces can be configured to retrieve DHCP managed routes using {RoutesTypes.Mode#AUTO}. This can be used in conjunction with static routes, however DHCP can be completely disabled using the vmws:@{struct=System.Config; member=hostname} structure and passing a hostname. Not passing a name would default to DHCP configured hostname.
 */

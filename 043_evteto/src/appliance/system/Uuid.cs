@@ -5,7 +5,6 @@ namespace evteto.appliance.system {
     using evteto.vapi.std;
     using evteto.vapi.bindings.client;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * The =Uuid= interface provides methods to work with appliance system UUID.
 */

@@ -6,7 +6,6 @@ namespace evteto.appliance.update {
     using evteto.vapi.bindings.client;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * The =History= interface provides methods to get information about the update history.
 */

@@ -4,11 +4,7 @@ using evteto.vapi.core;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.task;
 using evteto.vapi.bindings.type;
-using evteto.vapi.exception;
-using evteto.vapi.protocol.client.rpc.provider;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
  

@@ -2,13 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
 using evteto.vapi.std;
 
 namespace evteto.appliance.update {

@@ -4,13 +4,8 @@ using System.Threading.Tasks;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.local;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.server.metadata;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.data;
 using evteto.vapi.metadata;
-using evteto.vapi.runtime;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

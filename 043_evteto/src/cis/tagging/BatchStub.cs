@@ -2,12 +2,9 @@ using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 
 namespace evteto.cis.tagging
 {

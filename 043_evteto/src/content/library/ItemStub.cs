@@ -1,14 +1,11 @@
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.common;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using evteto.vapi.version;
 using System;
 using System.Collections.Generic;
 
@@ -16,7 +13,6 @@ using System.Collections.Generic;
 namespace evteto.content.library {
     using System.Threading.Tasks;
 
-using evteto.vapi.settings;
     /// <summary>
     /// Stub for the "com.evteto.content.library.item" interface. Every operation comes in four
     /// forms: blocking and asynchronous, each with a short overload that passes null for both the

@@ -1,15 +1,9 @@
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rpc.provider;
-using evteto.vapi.protocol.server.api_provider;
-using evteto.vapi.protocol.server.rpc.provider;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using System;

@@ -1,12 +1,9 @@
 using System;
 using System.Reflection;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.protocol.server.rpc;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

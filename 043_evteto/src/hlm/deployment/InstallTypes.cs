@@ -1,10 +1,5 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.helpers;
-using evteto.vapi.bindings.responses;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.streams;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;

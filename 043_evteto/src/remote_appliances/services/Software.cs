@@ -6,7 +6,6 @@ namespace evteto.remote_appliances.services {
     using evteto.vapi.bindings.client;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * Software Service has API to list available software version , schema and author details.
 */

@@ -3,10 +3,7 @@
 using evteto.vcenter.activedirectory;
 using System;
 using System.Collections.Generic;
-using evteto.vapi.stdlib.client.security;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.common;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;

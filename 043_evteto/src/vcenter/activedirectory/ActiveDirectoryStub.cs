@@ -10,7 +10,6 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.bindings.client;
 using errors = evteto.vapi.std.errors;

@@ -5,7 +5,6 @@ namespace evteto.vcenter.certificate_authority {
     using evteto.vapi.std;
     using evteto.vapi.bindings.client;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * =SignCert= interface is to sign Certificate Signing Request(Web) using Root Certificate Authority.
 */

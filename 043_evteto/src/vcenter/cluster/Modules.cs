@@ -6,7 +6,6 @@ namespace evteto.vcenter.cluster {
     using evteto.vapi.bindings.client;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * The <tt>Cluster.Modules</tt> is an interface that provides us with methods to manage Solution Modules which belong to a cluster. A solution module could be a VM or vApp which corresponds to a solution requiring high availability and should be considered while performing actions such as maintenance mode operation on the host the solution is deployed on.
 */

@@ -3,13 +3,9 @@ using System.Linq;
 using System.Reflection;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.provider;
 using evteto.vapi.bindings.type;
 
 namespace evteto.vcenter.deployment {

@@ -1,25 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using com.evteto.cis.data_model_2_0_0;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.introspection;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.provider;
-using evteto.vapi.core.method;
-using evteto.vapi.lib.constants;
-using evteto.vapi.data.definition;
-using evteto.vapi.data.validator;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.rest;
-using evteto.vapi.data.serializers.rest;
 using evteto.vapi.inner.bindings;
 
-using evteto.vapi.stdlib.client.factories;
 using System.Security.Cryptography.X509Certificates;
 
 namespace evteto.vcenter.deployment {

@@ -3,17 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.load;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
 
 namespace evteto.vcenter.host {

@@ -1,30 +1,19 @@
 namespace evteto.vcenter.hvc
 {
-    using com.evteto.cis.data_service_client;
-    using com.evteto.cis.data_service_client_client;
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.exception;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.rest;
     using evteto.vapi.protocol;
     using evteto.vapi.protocol.client;
     using evteto.vapi.std;
     using evteto.vapi.std.errors;
 
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 
 
     /// <summary>

@@ -4,31 +4,12 @@ using evteto.vapi;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.rest;
-using evteto.vapi.lib.connect;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.bindings.server.rest;
-using evteto.vapi.bindings.server.rest.protocol;
-using evteto.vapi.bindings.server.provider;
-using evteto.vapi.data.value;
-using evteto.vapi.core.engines;
 using evteto.vapi.metadata.metamodel;
-using evteto.vapi.protocol.client.msg;
 using evteto.vapi.security;
-using evteto.vapi.stdlib.client.security;
 using evteto.vapi.inner.bindings;
-using MethodNotFoundException = evteto.vapi.bindings.error.MethodNotFoundException;
-using UnsupportedException = evteto.vapi.bindings.error.UnsupportedException;
 
 namespace evteto.vcenter.network {
 public class DistributedSwitchesDefinitions {

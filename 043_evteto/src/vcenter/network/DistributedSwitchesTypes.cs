@@ -3,15 +3,7 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.rest;
 using evteto.vapi.metadata.metamodel;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.introspection;
 
 namespace evteto.vcenter.network {
     /// <summary>

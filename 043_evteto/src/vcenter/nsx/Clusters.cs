@@ -1,9 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.@internal;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;

@@ -1,11 +1,9 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 namespace evteto.vcenter.nsx {
     public class ClustersTypes {

@@ -8,7 +8,6 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using IDeploymentType = evteto.vcenter.system_config.DeploymentType;
 
 namespace evteto.vcenter.system_config {
 /**

@@ -8,7 +8,6 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using IFeatureState = evteto.vcenter.system_config.FeatureState;
 
 namespace evteto.vcenter.system_config {
 /**

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.converter;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 namespace evteto.vcenter.topology {
 

@@ -3,18 +3,9 @@ using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.bindings.type;
-using evteto.vapi.lib;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.std;
 using evteto.vapi.bindings.error;
-using evteto.vapi.data.validator;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.protocol.client.rest.provider;
-using evteto.vapi.bindings.enumerated;
-using evteto.vapi.exception;
-using evteto.vapi.protocol.client.msg;
 
 using evteto.vapi.inner.bindings;
 

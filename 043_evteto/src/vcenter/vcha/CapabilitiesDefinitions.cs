@@ -20,9 +20,7 @@ using evteto.vapi.bindings.client;
 
 using evteto.vapi.bindings.error;
 
-using evteto.vapi.bindings.structure;
 
-using evteto.vapi.bindings.stub;
 
 using evteto.vapi.bindings.type;
 
@@ -34,14 +32,12 @@ using evteto.vapi.inner.bindings;
 
 using evteto.vapi.protocol.client;
 
-using evteto.vapi.security.session;
 
 using evteto.vapi.std;
 
 using evteto.vapi.std.errors;
 
 
-using evteto.vapi.lib.connect;
 
 namespace evteto.vcenter.vcha {
     public class CapabilitiesDefinitions {

@@ -5,13 +5,11 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client; 
 using evteto.vapi.bindings.error; 
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type; 
 using evteto.vapi.core; 
 using evteto.vapi.data;
 using evteto.vapi.protocol.client; 
 using evteto.vapi.std;
-using evteto.vapi.bindings.stub; 
 using evteto.vapi.std.errors; 
 using System.Threading.Tasks;
 

@@ -6,16 +6,12 @@ using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client; 
 using evteto.vapi.bindings.error; 
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.stub; 
 using evteto.vapi.bindings.type; 
 using evteto.vapi.core; 
 using evteto.vapi.data;
 using evteto.vapi.protocol.client; 
-using evteto.vapi.security.session; 
 using evteto.vapi.std;
 using evteto.vapi.std.errors; 
-using evteto.vapi.lib.connect;
 
 namespace evteto.vcenter.vcha {
   // The com.evteto.vcenter.vcha.Certificate.Info class defines the information 

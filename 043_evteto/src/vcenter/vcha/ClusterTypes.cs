@@ -1,14 +1,9 @@
 using System;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.@protected;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.security.sso;
 using evteto.vapi.std;
 
 namespace evteto.vcenter.vcha {

@@ -5,12 +5,8 @@ namespace evteto.vcenter.vm {
 
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
-    using evteto.vapi.data.validator;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.constants;
     using evteto.vapi.security;
 
     public class IdentityDefinitions {

@@ -4,11 +4,8 @@ namespace evteto.vcenter.vm {
 
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.constants;
 
 
 

@@ -6,8 +6,6 @@ namespace evteto.vcenter.vm {
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
     using evteto.vapi.core;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.constants;
     using evteto.vapi.security;
 
 

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 
 namespace evteto.vcenter.vm {

@@ -7,15 +7,11 @@ using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
 using evteto.vapi.protocol;
-using evteto.vapi.provider;
-using evteto.vapi.lib.rest;
 
 using remote_tasks = evteto.vcenter.vm.TagsTypes;
 

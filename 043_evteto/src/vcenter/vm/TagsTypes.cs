@@ -5,12 +5,9 @@ using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.provider;
 
 namespace evteto.vcenter.vm {
         /// <summary>

@@ -14,6 +14,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private readonly ClientManagerImpl _clientManager = new ClientManagerImpl();
       private readonly TaskProviderImpl _taskProvider;
       private readonly ViCoreObjectInteropCoreServiceProviderImpl _objectProvider;
+      private readonly System.Runtime.CompilerServices.ConditionalWeakTable<VIAutomation, System.Collections.Concurrent.ConcurrentDictionary<Type, object>> _clientServices =
+         new System.Runtime.CompilerServices.ConditionalWeakTable<VIAutomation, System.Collections.Concurrent.ConcurrentDictionary<Type, object>>();
 
       public ViCoreServiceImpl()
       {
@@ -33,6 +35,26 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// The informational version of the assembly when it has one (without any "+build" suffix),
       /// else its assembly version.
       /// </summary>
+      /// <summary>
+      /// Client services live as long as their client: a new client (reconnect) starts without any.
+      /// </summary>
+      public object GetClientService(VIAutomation client, Type serviceType)
+      {
+         if (client == null)
+            throw new ArgumentNullException(nameof(client));
+         object service;
+         if (!_clientServices.GetOrCreateValue(client).TryGetValue(serviceType, out service))
+            throw new IndexOutOfRangeException($"No service of type '{serviceType}' is registered for connection '{client.ConnectionId}'.");
+         return service;
+      }
+
+      public void RegisterClientService(VIAutomation client, Type serviceType, object service)
+      {
+         if (client == null)
+            throw new ArgumentNullException(nameof(client));
+         _clientServices.GetOrCreateValue(client)[serviceType] = service;
+      }
+
       public Version GetViToolkitVersion(Assembly assembly)
       {
          if (assembly == null)

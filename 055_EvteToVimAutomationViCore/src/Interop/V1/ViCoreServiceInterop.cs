@@ -22,5 +22,14 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       /// The product version of the toolkit the given assembly belongs to.
       /// </summary>
       Version GetViToolkitVersion(Assembly assembly);
+
+      /// <summary>
+      /// The service object another module registered for the client under the type (e.g. its
+      /// own client of the same connection); IndexOutOfRangeException when there is none.
+      /// </summary>
+      object GetClientService(VIAutomation client, Type serviceType);
+
+      /// <summary>Registers a module's service object for the client under the type.</summary>
+      void RegisterClientService(VIAutomation client, Type serviceType, object service);
    }
 }

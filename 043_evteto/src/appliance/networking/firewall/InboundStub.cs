@@ -6,10 +6,7 @@ namespace evteto.appliance.networking.firewall {
     using evteto.vapi.bindings;
     using evteto.vapi.std;
     using evteto.vapi.data;
-    using evteto.vapi.bindings.description;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.bindings.client;

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 namespace evteto.appliance.networking.firewall {
 
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
 

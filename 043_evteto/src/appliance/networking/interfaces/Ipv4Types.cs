@@ -7,7 +7,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.runtime;
 
 
 namespace evteto.appliance.networking.interfaces {

@@ -5,7 +5,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings.error;
-using evteto.vapi.runtime;
 
 namespace evteto.appliance.networking.interfaces {
     /// <summary>

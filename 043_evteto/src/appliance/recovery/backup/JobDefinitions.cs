@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using vapi = evteto.vapi.bindings;
 using VapiStruct = evteto.vapi.data.StructValue;
 using VapiType = evteto.vapi.bindings.type;
-using VapiStdTypes = evteto.vapi.std.types;
 using VapiErrors = evteto.vapi.std.errors;
-using VapiStdRuntime = evteto.vapi.core.internalapi.std;
-using VapiStdClient = evteto.vapi.std.client;
 namespace evteto.appliance.recovery.backup {
 /// <summary>
 /// Static type and operation definitions for the backup job API. The Lazy wrappers build each type

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
@@ -25,13 +24,10 @@ using static evteto.vapi.bindings.type.SecretType;
 using static evteto.vapi.bindings.type.OpaqueType;
 using static evteto.vapi.bindings.type.ErrorType;
 using static evteto.vapi.bindings.type.VoidType;
-using static evteto.vapi.bindings.type.ReferenceType;
 using static evteto.vapi.bindings.type.SetType;
 using static evteto.vapi.bindings.type.EnumType;
-using static evteto.vapi.bindings.type.CustomType;
 using static evteto.vapi.bindings.type.DateTimeType;
 using static evteto.vapi.bindings.type.MapType;
-using static evteto.vapi.bindings.type.PrincipalType;
 /// <summary>
 /// Holds the wire type descriptions for the parts interface; the stub and the struct classes read
 /// their schemas from here.

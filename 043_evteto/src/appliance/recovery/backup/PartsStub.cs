@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.protocol.client;
@@ -29,13 +28,10 @@ using static evteto.vapi.bindings.type.SecretType;
 using static evteto.vapi.bindings.type.OpaqueType;
 using static evteto.vapi.bindings.type.ErrorType;
 using static evteto.vapi.bindings.type.VoidType;
-using static evteto.vapi.bindings.type.ReferenceType;
 using static evteto.vapi.bindings.type.SetType;
 using static evteto.vapi.bindings.type.EnumType;
-using static evteto.vapi.bindings.type.CustomType;
 using static evteto.vapi.bindings.type.DateTimeType;
 using static evteto.vapi.bindings.type.MapType;
-using static evteto.vapi.bindings.type.PrincipalType;
 /// <summary>
 /// Client stub that turns each call into a request on the parts interface through the API provider.
 /// </summary>

@@ -23,13 +23,10 @@ using static evteto.vapi.bindings.type.SecretType;
 using static evteto.vapi.bindings.type.OpaqueType;
 using static evteto.vapi.bindings.type.ErrorType;
 using static evteto.vapi.bindings.type.VoidType;
-using static evteto.vapi.bindings.type.ReferenceType;
 using static evteto.vapi.bindings.type.SetType;
 using static evteto.vapi.bindings.type.EnumType;
-using static evteto.vapi.bindings.type.CustomType;
 using static evteto.vapi.bindings.type.DateTimeType;
 using static evteto.vapi.bindings.type.MapType;
-using static evteto.vapi.bindings.type.PrincipalType;
 /// <summary>
 /// Struct classes for the parts interface, each stored in a StructValue that is named after its
 /// schema type.

@@ -3,18 +3,12 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.helper;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
-using evteto.vapi.provider;
 using evteto.vapi.std;
 
 

@@ -4,10 +4,7 @@ using System.Linq;
 using vapi = evteto.vapi.bindings;
 using VapiStruct = evteto.vapi.data.StructValue;
 using VapiType = evteto.vapi.bindings.type;
-using VapiStdTypes = evteto.vapi.std.types;
 using VapiErrors = evteto.vapi.std.errors;
-using VapiStdRuntime = evteto.vapi.core.internalapi.std;
-using VapiStdClient = evteto.vapi.std.client;
 namespace evteto.appliance.recovery.reconciliation {
 /**
  * Provides information associated with a task running in the vAPI runtime.<p>

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
 using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
 
 namespace evteto.appliance.techpreview.monitoring {
 /// <summary>

@@ -5,7 +5,6 @@ using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.bindings.stub;
 using System.Linq;
 namespace evteto.appliance.techpreview.system {
     public class UpdateTypes {

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Security.Principal;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.server;
 
 namespace evteto.cis.data.provider
 {

@@ -6,7 +6,6 @@ namespace evteto.cis.tagging.category {
     using evteto.vapi.bindings.client;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * The =Host= interface provides methods to query the categories which may be attached to a host object type. Only category IDs that pass through any category-based restrictions on the supported entity types let a category be attached to a host object type.
 */

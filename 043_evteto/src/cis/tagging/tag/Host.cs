@@ -6,7 +6,6 @@ namespace evteto.cis.tagging.tag {
     using evteto.vapi.bindings.client;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using evteto.vapi.bindings.task;
 /**
  * The =Host= interface provides methods to query the tags which may be attached to a host object type. Only tags that pass through category-based restrictions on the supported entity types and their associated category let a tag be attached to a host object type.
 */

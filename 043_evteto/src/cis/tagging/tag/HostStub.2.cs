@@ -3,20 +3,12 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using evteto.vapi.lib;
-using evteto.vapi.lib.rest;
-using J = evteto.vapi.lib.json.constants.Constants;
-using C = evteto.vapi.lib.constants.Constants;
-using evteto.vapi.protocol.client.rpc.provider;
 using evteto.vapi.protocol.client;
 
 

@@ -1,17 +1,10 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.rest;
-using C = evteto.vapi.lib.constants.Constants;
-using evteto.vapi.protocol.client.rpc.provider;
 using evteto.vapi.protocol.client;
 
 

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.core;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 using evteto.vapi.inner.bindings;
-using C = evteto.vapi.lib.constants.Constants;
-using J = evteto.vapi.lib.json.constants.Constants;
 
-using evteto.vapi.protocol.client.msg;
 
 namespace evteto.cis.tagging.tag {
     /// <summary>

@@ -5,7 +5,6 @@ using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-using evteto.content.type.ovf.policy;
 
 namespace evteto.content.type.ovf {
     /**

@@ -1,20 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using d = evteto.vapi.bindings.description;
 using vapiStd = evteto.vapi.std;
 using vapiStdErrors = evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.data.serializers.jsonrpc;
-using evteto.vapi.data.serializers.rest;
-using evteto.vapi.protocol.client.msg;
-using evteto.vapi.lib;
 namespace evteto.esx.attestation.tpm2{
     /// <summary>
     /// The <code>com.evteto.esx.attestation.tpm2.ca_certificates.Stub</code>

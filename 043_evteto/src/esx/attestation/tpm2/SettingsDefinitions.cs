@@ -5,15 +5,11 @@ using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.provider;
 using evteto.vapi.security;
-using evteto.vapi.settings;
 
 
 namespace evteto.esx.attestation.tpm2 {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.serializers;
 using evteto.vapi.bindings.type;
-using evteto.vapi.common;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers;
 
 namespace evteto.esx.health.clusters {
 

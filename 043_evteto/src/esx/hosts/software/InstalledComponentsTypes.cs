@@ -1,8 +1,6 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.struct_;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
 
 namespace evteto.esx.hosts.software {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.common;
 using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;

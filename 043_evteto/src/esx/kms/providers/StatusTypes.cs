@@ -11,11 +11,7 @@
 
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.builtin;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.data.serializers;
-using evteto.vapi.bindings.method;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 

@@ -6,7 +6,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using System.Reflection;
-using evteto.vapi.lib;
 
 namespace evteto.esx.settings.depot_content{
 public class BaseImagesTypes {

@@ -6,9 +6,7 @@ using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
-using evteto.vapi.lib;
 using evteto.vapi.std;
 
 namespace evteto.esx.settings.hardware_support {

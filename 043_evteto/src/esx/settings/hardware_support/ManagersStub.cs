@@ -8,10 +8,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
 
 namespace evteto.esx.settings.hardware_support {
     /// <summary>The ``Managers`` interface provides operation for querying hardware

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
-using evteto.vapi.bindings.Type;
-using evteto.vapi.bindings.form;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
-using evteto.vapi.data.definition;
 
 
 namespace evteto.vapi.metadata.authentication {

@@ -1,6 +1,4 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.enumeration;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;

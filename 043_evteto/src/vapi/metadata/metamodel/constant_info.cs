@@ -1,8 +1,6 @@
 using System;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.enumeration;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;

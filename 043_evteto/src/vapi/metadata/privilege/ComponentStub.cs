@@ -8,11 +8,9 @@ namespace evteto.vapi.metadata.privilege
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib.annotation;
     using evteto.vapi.protocol.client;
     using evteto.vapi.std;
 

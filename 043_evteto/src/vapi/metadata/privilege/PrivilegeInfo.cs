@@ -7,8 +7,6 @@ namespace evteto.vapi.metadata.privilege
     using evteto.vapi.bindings.error;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.annotation;
 
     /// <summary>
     /// Information about a privilege with its property path.

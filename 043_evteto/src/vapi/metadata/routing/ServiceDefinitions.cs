@@ -6,8 +6,6 @@ using evteto.vapi.std;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.protocol.client;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structref;
 
 namespace evteto.vapi.metadata.routing {
 

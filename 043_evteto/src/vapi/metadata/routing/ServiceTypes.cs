@@ -5,7 +5,6 @@
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structref;
 
 namespace evteto.vapi.metadata.routing {
     /// <summary>

@@ -3,12 +3,9 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using System.IO.Compression;
 using static evteto.vapi.bindings.type.OptionalType;
 

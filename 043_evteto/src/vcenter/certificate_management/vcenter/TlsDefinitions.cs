@@ -6,7 +6,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.inner.bindings;
 
 using static evteto.vapi.bindings.type.OptionalType;

@@ -3,7 +3,6 @@ namespace evteto.vcenter.certificate_management.vcenter {
     using System.Collections.Generic;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.error;
     using System.Threading.Tasks;

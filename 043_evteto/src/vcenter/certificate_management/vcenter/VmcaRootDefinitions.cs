@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.description;
 using evteto.vapi.bindings.type;
 using evteto.vapi.bindings;
 using evteto.vapi.data;

@@ -7,7 +7,6 @@ using evteto.vapi.core;
 using evteto.vapi.std;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol;

@@ -1,11 +1,7 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.activation;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.data;
 
 namespace evteto.vcenter.compute.policies {

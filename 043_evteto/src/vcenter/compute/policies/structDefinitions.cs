@@ -1,8 +1,5 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.data;
 using System.Collections.Generic;
 

@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.provider;
-using evteto.vapi.lib;
 using System;
 
 namespace evteto.vcenter.content.registries {

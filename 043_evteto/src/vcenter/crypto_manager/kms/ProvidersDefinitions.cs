@@ -6,14 +6,9 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.validator;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
 using evteto.vapi.protocol;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.data.validator;
-using evteto.vapi.lib;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

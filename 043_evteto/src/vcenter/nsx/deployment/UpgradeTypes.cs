@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.converter;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.task;
 using evteto.vapi.bindings.type;
 
 

@@ -4,21 +4,12 @@ using System.IO;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.data.definition;
-using evteto.vapi.data.value;
-using evteto.vapi.lib.rest;
-using evteto.vapi.protocol.client.local;
-using evteto.vapi.protocol.client.rpc.core;
-using evteto.vapi.protocol.client.rpc.http;
 using evteto.vapi.security;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using Error = evteto.vapi.std.errors.Error;
-using DynamicID = evteto.vapi.bindings.DynamicID;
 
 namespace evteto.vcenter.trusted_infrastructure.attestation {
 /// <summary>

@@ -8,7 +8,6 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using static evteto.vcenter.vm.guest.IdentityTypes;
 
 namespace evteto.vcenter.vm.guest {
 /// <summary>

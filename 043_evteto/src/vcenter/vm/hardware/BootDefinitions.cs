@@ -3,13 +3,10 @@ namespace evteto.vcenter.vm.hardware {
 	using System.Collections.Generic;
 	
 	
-	using evteto.vapi.bindings.definition;
 	using evteto.vapi.bindings.type;
 	using evteto.vapi.core;
 	using evteto.vapi.data;
 	using evteto.vapi.bindings;
-	using evteto.vapi.bindings.stub;
-	using evteto.vapi.internalapi.bindings;
 	using evteto.vapi.protocol.client;
 	
 	

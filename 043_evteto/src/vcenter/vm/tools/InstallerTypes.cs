@@ -4,7 +4,6 @@ using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 
 /// <summary>
 /// Container for the structures that the installer service sends and receives.

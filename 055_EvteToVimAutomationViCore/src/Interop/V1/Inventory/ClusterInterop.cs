@@ -2,23 +2,23 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
 {
-   public interface ClusterInterop : Cluster, NamedObjectInterop
+   public interface ClusterInterop : Cluster, NamedObjectInterop, VIObjectInterop
    {
    }
 
-   public interface VMHostInterop : VMHost, NamedObjectInterop
+   public interface VMHostInterop : VMHost, NamedObjectInterop, VIObjectInterop
    {
    }
 
-   public interface VirtualMachineInterop : VirtualMachine, NamedObjectInterop
+   public interface VirtualMachineInterop : VirtualMachine, NamedObjectInterop, VIObjectInterop
    {
    }
 
-   public interface DatacenterInterop : Datacenter, NamedObjectInterop
+   public interface DatacenterInterop : Datacenter, NamedObjectInterop, VIObjectInterop
    {
    }
 
-   public interface FolderInterop : Folder, NamedObjectInterop
+   public interface FolderInterop : Folder, NamedObjectInterop, VIObjectInterop
    {
    }
 }

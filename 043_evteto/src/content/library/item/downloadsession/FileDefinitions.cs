@@ -2,10 +2,8 @@ namespace evteto.content.library.item.downloadsession {
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.data;
     using evteto.vapi.core;
-    using evteto.vapi.security.session;
     using evteto.vapi.protocol;
     using evteto.vapi.bindings.type;
 

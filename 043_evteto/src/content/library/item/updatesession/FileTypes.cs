@@ -6,7 +6,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using ChecksumInfo = evteto.content.library.item.FileTypes.ChecksumInfo;
 namespace evteto.content.library.item.updatesession{
     /// <summary>
     /// Groups the data types used when files are added to a library item update session. Each

@@ -1,11 +1,9 @@
 namespace evteto.content.library.item.updatesession {
     using System;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
     using evteto.vapi.core;
-    using evteto.vapi.security.session;
     using evteto.vapi.protocol;
 
     /// <summary>

@@ -1,19 +1,12 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 using evteto.vapi.core;
 using System.Threading.Tasks;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.util;
 using evteto.vapi.bindings.client;
-using evteto.vapi.cis.authn;
-using evteto.vapi.security.sso;
-using evteto.vapi.settings;
 
 namespace evteto.esx.health.perspectives.checks {
     /// <summary>

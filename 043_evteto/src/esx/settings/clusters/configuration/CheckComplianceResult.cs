@@ -3,18 +3,11 @@ namespace evteto.esx.settings.clusters.configuration {
     using System;
     using System.Collections.Generic;
 
-    using com.evteto.vapi.std;
-    using com.evteto.vapi.std.errors;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bundle;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.connect;
     using evteto.vapi.protocol.client;
-    using evteto.vapi.security.sso;
 
     /**
      * <p>It is strongly recommended adding any &#64;since tag as it is not yet possible to add the "optional" attribute to this documentation tag.</p>

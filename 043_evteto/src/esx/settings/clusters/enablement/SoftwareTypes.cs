@@ -3,18 +3,11 @@ namespace evteto.esx.settings.clusters.enablement {
     using System;
     using System.Collections.Generic;
 
-    using com.evteto.vapi.std;
-    using com.evteto.vapi.std.errors;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bundle;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.connect;
     using evteto.vapi.protocol.client;
-    using evteto.vapi.security.sso;
 
     /// <summary>
     /// Container class that only groups the enablement data types; it holds no state of its own, so

@@ -7,16 +7,11 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.data.monitor;
 using evteto.vapi.protocol;
 using evteto.vapi.protocol.client;
 using evteto.vapi.data;
-using evteto.vapi.l10n;
-using evteto.vapi.exception;
 
 
 namespace evteto.esx.settings.clusters.software

@@ -5,23 +5,12 @@ using System.Threading.Tasks;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.evaluator;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.server.provider;
-using evteto.vapi.bindings.skeleton;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.provider;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.data.value;
-using evteto.vapi.lib.connect;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rpc.provider;
-using CoreConstants = evteto.vapi.core.Constants;
 
 
 namespace evteto.esx.settings.clusters.software {

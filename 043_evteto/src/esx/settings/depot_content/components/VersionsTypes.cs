@@ -1,7 +1,6 @@
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 
 namespace evteto.esx.settings.depot_content.components
 {

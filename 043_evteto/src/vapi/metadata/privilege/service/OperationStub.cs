@@ -1,7 +1,6 @@
 namespace evteto.vapi.metadata.privilege.service {
     using System;
     using System.Collections.Generic;
-    using evteto.vapi.bindings.data;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

@@ -10,20 +10,15 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation
     using BooleanType = evteto.vapi.bindings.type.BooleanType;
     using StringType = evteto.vapi.bindings.type.StringType;
     using SecretType = evteto.vapi.bindings.type.SecretType;
-    using BlobType = evteto.vapi.bindings.type.BlobType;
     using DateTimeType = evteto.vapi.bindings.type.DateTimeType;
     using OptionalType = evteto.vapi.bindings.type.OptionalType;
     using ListType = evteto.vapi.bindings.type.ListType;
     using SetType = evteto.vapi.bindings.type.SetType;
     using MapType = evteto.vapi.bindings.type.MapType;
     using DynamicStructType = evteto.vapi.bindings.type.DynamicStructType;
-    using ReferenceType = evteto.vapi.bindings.type.ReferenceType;
     using OpaqueType = evteto.vapi.bindings.type.OpaqueType;
-    using SecurityContext = evteto.vapi.core.SecurityContext;
-    using UnresolvedReferenceType = evteto.vapi.bindings.type.UnresolvedReferenceType;
     using IdType = evteto.vapi.bindings.type.IdType;
     using VoidType = evteto.vapi.bindings.type.VoidType;
-    using MethodDefinition = evteto.vapi.core.MethodDefinition;
 
 
     /// <summary>

@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.enumerated;
-using evteto.vapi.bindings.structured;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.rest;
-using evteto.vapi.data.validator;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
 using evteto.vapi.std;
 using System.Reflection;
 using evteto.vapi.bindings;

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.lib;
 using System.Threading.Tasks;
 
 namespace evteto.esx.settings.clusters.software.drafts.software {

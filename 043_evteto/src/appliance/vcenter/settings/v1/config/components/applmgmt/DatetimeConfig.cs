@@ -1,11 +1,7 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.provider.local;
-using evteto.vapi.runtime;
 using System;
 
 namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt

@@ -4,18 +4,13 @@
 using System;
 using System.Collections.Generic;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 
 using evteto.vapi.bindings.type;
-using evteto.vapi.schema;
 
 
 namespace evteto.appliance.vcenter.settings.v1.config.components.authmanagement{

@@ -1,12 +1,9 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
-using com.evteto.vapi.std.errors_client;
 using System.Linq;
 
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs {

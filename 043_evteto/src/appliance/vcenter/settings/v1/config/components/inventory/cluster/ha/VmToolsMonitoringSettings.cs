@@ -2,15 +2,11 @@ using System;
 
 using Newtonsoft.Json.Linq;
 
-using evteto.vapi.assert_framework;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.rest;
 
 
 

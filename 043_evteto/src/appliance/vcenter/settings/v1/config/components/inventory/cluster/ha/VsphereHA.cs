@@ -3,15 +3,11 @@ using System.Collections.Generic;
 
 using Newtonsoft.Json.Linq;
 
-using evteto.vapi.assert_framework;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.rest;
 
 
 using evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster;
