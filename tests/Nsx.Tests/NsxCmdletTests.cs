@@ -209,7 +209,7 @@ namespace Nsx.Tests
             "$op = @($registry.GetOperations('PATCH', 'PatchIPFIXDFWProfile', $null, $null, $null))[0]; $op.HelperCommands[0].Name; $op.ApiAccessor.Invoke([System.Net.Http.HttpClient]::new(), 'http://127.0.0.1:1/policy/api/v1').GetBasePath()");
          Assert.Equal(new object[] {
             "GlobalInfraListIPFIXDFWProfiles,GlobalInfraReadIPFIXDFWProfile",
-            "DeleteInfraPortMonitoringBinding,DeletePortMonitoringBinding,GlobalInfraDeleteInfraPortMonitoringBinding,GlobalInfraDeletePortMonitoringBinding",
+            "DeleteInfraPortMonitoringBinding,DeletePortMonitoringBinding",
             "Firewall IPFIX Collectors,Firewall IPFIX Profiles",
             2,
             "Initialize-IPFIXDFWProfile",

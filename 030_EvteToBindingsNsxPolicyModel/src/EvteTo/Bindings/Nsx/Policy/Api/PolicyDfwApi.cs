@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// DELETE /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void DeleteCommunicationMapForDomain(string domainId, string communicationMapId)
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// DELETE /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// DELETE /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// DELETE /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -803,7 +803,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// PATCH /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void PatchCommunicationMapForDomain(string domainId, string communicationMapId, CommunicationMap communicationMap)
@@ -812,7 +812,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// PATCH /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -863,7 +863,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -875,7 +875,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// PATCH /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -885,7 +885,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// PATCH /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -936,7 +936,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1094,7 +1094,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// GET /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>CommunicationMap</returns>
@@ -1105,7 +1105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// GET /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of CommunicationMap</returns>
@@ -1150,7 +1150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<CommunicationMap>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<CommunicationMap>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1162,7 +1162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// GET /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of CommunicationMap</returns>
@@ -1173,7 +1173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// GET /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (CommunicationMap)</returns>
@@ -1218,7 +1218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<CommunicationMap>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<CommunicationMap>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1726,7 +1726,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// PUT /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>CommunicationMap</returns>
@@ -1737,7 +1737,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// PUT /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of CommunicationMap</returns>
@@ -1788,7 +1788,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<CommunicationMap>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<CommunicationMap>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1800,7 +1800,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// PUT /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of CommunicationMap</returns>
@@ -1811,7 +1811,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain
+        /// PUT /infra/domains/{domain-id}/communication-maps/{communication-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (CommunicationMap)</returns>
@@ -1862,7 +1862,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<CommunicationMap>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}/for-domain", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<CommunicationMap>("/infra/domains/{domain-id}/communication-maps/{communication-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyDnsForwarderApi
     {
         /// <summary>
-        /// DELETE /infra/tier-0s/{tier-0-id}
+        /// DELETE /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void DeletePolicyDnsForwarderOnTier0(string tier0Id)
@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/tier-0s/{tier-0-id}
+        /// DELETE /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/tier-0s/{tier-0-id}
+        /// DELETE /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/tier-0s/{tier-0-id}
+        /// DELETE /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/tier-1s/{tier-1-id}
+        /// DELETE /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void DeletePolicyDnsForwarderOnTier1(string tier1Id)
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/tier-1s/{tier-1-id}
+        /// DELETE /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/tier-1s/{tier-1-id}
+        /// DELETE /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/tier-1s/{tier-1-id}
+        /// DELETE /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/tier-0s/{tier-0-id}
+        /// DELETE /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void GlobalInfraDeletePolicyDnsForwarderOnTier0(string tier0Id)
@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/tier-0s/{tier-0-id}
+        /// DELETE /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -432,7 +432,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/global-infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -444,7 +444,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/tier-0s/{tier-0-id}
+        /// DELETE /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -454,7 +454,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/tier-0s/{tier-0-id}
+        /// DELETE /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/global-infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -506,7 +506,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/tier-1s/{tier-1-id}
+        /// DELETE /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void GlobalInfraDeletePolicyDnsForwarderOnTier1(string tier1Id)
@@ -515,7 +515,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/tier-1s/{tier-1-id}
+        /// DELETE /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -555,7 +555,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/global-infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -567,7 +567,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/tier-1s/{tier-1-id}
+        /// DELETE /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -577,7 +577,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/tier-1s/{tier-1-id}
+        /// DELETE /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -617,7 +617,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/global-infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1200,7 +1200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/tier-0s/{tier-0-id}
+        /// PATCH /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void GlobalInfraPatchPolicyDnsForwarderOnTier0(string tier0Id, PolicyDnsForwarder policyDnsForwarder)
@@ -1209,7 +1209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/tier-0s/{tier-0-id}
+        /// PATCH /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -1255,7 +1255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/global-infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1267,7 +1267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/tier-0s/{tier-0-id}
+        /// PATCH /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -1277,7 +1277,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/tier-0s/{tier-0-id}
+        /// PATCH /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -1323,7 +1323,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1335,7 +1335,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/tier-1s/{tier-1-id}
+        /// PATCH /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void GlobalInfraPatchPolicyDnsForwarderOnTier1(string tier1Id, PolicyDnsForwarder policyDnsForwarder)
@@ -1344,7 +1344,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/tier-1s/{tier-1-id}
+        /// PATCH /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -1390,7 +1390,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/global-infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1402,7 +1402,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/tier-1s/{tier-1-id}
+        /// PATCH /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -1412,7 +1412,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/tier-1s/{tier-1-id}
+        /// PATCH /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -1458,7 +1458,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1883,7 +1883,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}
+        /// GET /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyDnsForwarder</returns>
@@ -1894,7 +1894,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}
+        /// GET /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyDnsForwarder</returns>
@@ -1934,7 +1934,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyDnsForwarder>("/global-infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyDnsForwarder>("/global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1946,7 +1946,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}
+        /// GET /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyDnsForwarder</returns>
@@ -1957,7 +1957,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}
+        /// GET /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyDnsForwarder)</returns>
@@ -1997,7 +1997,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyDnsForwarder>("/global-infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyDnsForwarder>("/global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -2009,7 +2009,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}
+        /// GET /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyDnsForwarder</returns>
@@ -2020,7 +2020,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}
+        /// GET /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyDnsForwarder</returns>
@@ -2060,7 +2060,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyDnsForwarder>("/global-infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyDnsForwarder>("/global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -2072,7 +2072,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}
+        /// GET /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyDnsForwarder</returns>
@@ -2083,7 +2083,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}
+        /// GET /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyDnsForwarder)</returns>
@@ -2123,7 +2123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyDnsForwarder>("/global-infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyDnsForwarder>("/global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -2261,7 +2261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/tier-0s/{tier-0-id}
+        /// PUT /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyDnsForwarder</returns>
@@ -2272,7 +2272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/tier-0s/{tier-0-id}
+        /// PUT /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyDnsForwarder</returns>
@@ -2318,7 +2318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<PolicyDnsForwarder>("/global-infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<PolicyDnsForwarder>("/global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -2330,7 +2330,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/tier-0s/{tier-0-id}
+        /// PUT /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyDnsForwarder</returns>
@@ -2341,7 +2341,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/tier-0s/{tier-0-id}
+        /// PUT /global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyDnsForwarder)</returns>
@@ -2387,7 +2387,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyDnsForwarder>("/global-infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyDnsForwarder>("/global-infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -2399,7 +2399,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/tier-1s/{tier-1-id}
+        /// PUT /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyDnsForwarder</returns>
@@ -2410,7 +2410,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/tier-1s/{tier-1-id}
+        /// PUT /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyDnsForwarder</returns>
@@ -2456,7 +2456,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<PolicyDnsForwarder>("/global-infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<PolicyDnsForwarder>("/global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -2468,7 +2468,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/tier-1s/{tier-1-id}
+        /// PUT /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyDnsForwarder</returns>
@@ -2479,7 +2479,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/tier-1s/{tier-1-id}
+        /// PUT /global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyDnsForwarder)</returns>
@@ -2525,7 +2525,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyDnsForwarder>("/global-infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyDnsForwarder>("/global-infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3123,7 +3123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/tier-0s/{tier-0-id}
+        /// PATCH /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void PatchPolicyDnsForwarderOnTier0(string tier0Id, PolicyDnsForwarder policyDnsForwarder)
@@ -3132,7 +3132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/tier-0s/{tier-0-id}
+        /// PATCH /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -3178,7 +3178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3190,7 +3190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/tier-0s/{tier-0-id}
+        /// PATCH /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -3200,7 +3200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/tier-0s/{tier-0-id}
+        /// PATCH /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -3246,7 +3246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3258,7 +3258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/tier-1s/{tier-1-id}
+        /// PATCH /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void PatchPolicyDnsForwarderOnTier1(string tier1Id, PolicyDnsForwarder policyDnsForwarder)
@@ -3267,7 +3267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/tier-1s/{tier-1-id}
+        /// PATCH /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -3313,7 +3313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3325,7 +3325,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/tier-1s/{tier-1-id}
+        /// PATCH /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -3335,7 +3335,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/tier-1s/{tier-1-id}
+        /// PATCH /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -3381,7 +3381,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3806,7 +3806,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}
+        /// GET /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyDnsForwarder</returns>
@@ -3817,7 +3817,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}
+        /// GET /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyDnsForwarder</returns>
@@ -3857,7 +3857,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyDnsForwarder>("/infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyDnsForwarder>("/infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3869,7 +3869,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}
+        /// GET /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyDnsForwarder</returns>
@@ -3880,7 +3880,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}
+        /// GET /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyDnsForwarder)</returns>
@@ -3920,7 +3920,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyDnsForwarder>("/infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyDnsForwarder>("/infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3932,7 +3932,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}
+        /// GET /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyDnsForwarder</returns>
@@ -3943,7 +3943,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}
+        /// GET /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyDnsForwarder</returns>
@@ -3983,7 +3983,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyDnsForwarder>("/infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyDnsForwarder>("/infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3995,7 +3995,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}
+        /// GET /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyDnsForwarder</returns>
@@ -4006,7 +4006,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}
+        /// GET /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyDnsForwarder)</returns>
@@ -4046,7 +4046,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyDnsForwarder>("/infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyDnsForwarder>("/infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4184,7 +4184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/tier-0s/{tier-0-id}
+        /// PUT /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyDnsForwarder</returns>
@@ -4195,7 +4195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/tier-0s/{tier-0-id}
+        /// PUT /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyDnsForwarder</returns>
@@ -4241,7 +4241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<PolicyDnsForwarder>("/infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<PolicyDnsForwarder>("/infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -4253,7 +4253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/tier-0s/{tier-0-id}
+        /// PUT /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyDnsForwarder</returns>
@@ -4264,7 +4264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/tier-0s/{tier-0-id}
+        /// PUT /infra/tier-0s/{tier-0-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyDnsForwarder)</returns>
@@ -4310,7 +4310,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyDnsForwarder>("/infra/tier-0s/{tier-0-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyDnsForwarder>("/infra/tier-0s/{tier-0-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4322,7 +4322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/tier-1s/{tier-1-id}
+        /// PUT /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyDnsForwarder</returns>
@@ -4333,7 +4333,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/tier-1s/{tier-1-id}
+        /// PUT /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyDnsForwarder</returns>
@@ -4379,7 +4379,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<PolicyDnsForwarder>("/infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<PolicyDnsForwarder>("/infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -4391,7 +4391,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/tier-1s/{tier-1-id}
+        /// PUT /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyDnsForwarder</returns>
@@ -4402,7 +4402,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/tier-1s/{tier-1-id}
+        /// PUT /infra/tier-1s/{tier-1-id}/policy-dns-forwarder
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyDnsForwarder)</returns>
@@ -4448,7 +4448,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyDnsForwarder>("/infra/tier-1s/{tier-1-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyDnsForwarder>("/infra/tier-1s/{tier-1-id}/policy-dns-forwarder", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

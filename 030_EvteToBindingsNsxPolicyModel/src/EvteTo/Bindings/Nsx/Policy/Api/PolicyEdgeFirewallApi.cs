@@ -876,7 +876,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// PATCH /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void GlobalInfraPatchGatewayPolicyForDomain(string domainId, string gatewayPolicyId, GatewayPolicy gatewayPolicy)
@@ -885,7 +885,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// PATCH /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -936,7 +936,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -948,7 +948,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// PATCH /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -958,7 +958,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// PATCH /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -1009,7 +1009,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1176,7 +1176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// GET /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>GatewayPolicy</returns>
@@ -1187,7 +1187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// GET /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of GatewayPolicy</returns>
@@ -1232,7 +1232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<GatewayPolicy>("/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<GatewayPolicy>("/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1244,7 +1244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// GET /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of GatewayPolicy</returns>
@@ -1255,7 +1255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// GET /global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (GatewayPolicy)</returns>
@@ -1300,7 +1300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayPolicy>("/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayPolicy>("/global-infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3004,7 +3004,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// PATCH /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void PatchGatewayPolicyForDomain(string domainId, string gatewayPolicyId, GatewayPolicy gatewayPolicy)
@@ -3013,7 +3013,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// PATCH /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -3064,7 +3064,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3076,7 +3076,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// PATCH /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -3086,7 +3086,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// PATCH /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -3137,7 +3137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3449,7 +3449,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// GET /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>GatewayPolicy</returns>
@@ -3460,7 +3460,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// GET /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of GatewayPolicy</returns>
@@ -3505,7 +3505,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<GatewayPolicy>("/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<GatewayPolicy>("/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3517,7 +3517,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// GET /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of GatewayPolicy</returns>
@@ -3528,7 +3528,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain
+        /// GET /infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (GatewayPolicy)</returns>
@@ -3573,7 +3573,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayPolicy>("/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/for-domain", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayPolicy>("/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyEnforcementPointManagementApi
     {
         /// <summary>
-        /// PUT /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PUT /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PUT /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PUT /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PUT /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// PUT /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// PUT /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// PUT /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// PUT /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1291,7 +1291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PUT /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -1302,7 +1302,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PUT /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -1353,7 +1353,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<Object>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Object>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1365,7 +1365,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PUT /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -1376,7 +1376,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PUT /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -1427,7 +1427,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -2287,7 +2287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/deployment-maps-for-infra
+        /// GET /global-infra/domains/{domain-id}/deployment-maps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -2298,7 +2298,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/deployment-maps-for-infra
+        /// GET /global-infra/domains/{domain-id}/deployment-maps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -2362,7 +2362,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/global-infra/domains/{domain-id}/deployment-maps-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/global-infra/domains/{domain-id}/deployment-maps", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -2374,7 +2374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/deployment-maps-for-infra
+        /// GET /global-infra/domains/{domain-id}/deployment-maps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -2385,7 +2385,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/deployment-maps-for-infra
+        /// GET /global-infra/domains/{domain-id}/deployment-maps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -2449,7 +2449,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/domains/{domain-id}/deployment-maps-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/domains/{domain-id}/deployment-maps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3361,7 +3361,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PATCH /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void GlobalInfraPatchDomainDeploymentMapForInfra(string domainId, string domainDeploymentMapId, DomainDeploymentMap domainDeploymentMap)
@@ -3370,7 +3370,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PATCH /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -3421,7 +3421,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3433,7 +3433,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PATCH /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -3443,7 +3443,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PATCH /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -3494,7 +3494,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3809,7 +3809,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// GET /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>DomainDeploymentMap</returns>
@@ -3820,7 +3820,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// GET /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of DomainDeploymentMap</returns>
@@ -3865,7 +3865,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<DomainDeploymentMap>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<DomainDeploymentMap>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3877,7 +3877,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// GET /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of DomainDeploymentMap</returns>
@@ -3888,7 +3888,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// GET /global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (DomainDeploymentMap)</returns>
@@ -3933,7 +3933,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<DomainDeploymentMap>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<DomainDeploymentMap>("/global-infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3945,7 +3945,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point
+        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyEdgeCluster</returns>
@@ -3956,7 +3956,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point
+        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyEdgeCluster</returns>
@@ -4006,7 +4006,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyEdgeCluster>("/global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyEdgeCluster>("/global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -4018,7 +4018,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point
+        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyEdgeCluster</returns>
@@ -4029,7 +4029,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point
+        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyEdgeCluster)</returns>
@@ -4079,7 +4079,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyEdgeCluster>("/global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyEdgeCluster>("/global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4091,7 +4091,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point
+        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyEdgeNode</returns>
@@ -4102,7 +4102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point
+        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyEdgeNode</returns>
@@ -4157,7 +4157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyEdgeNode>("/global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyEdgeNode>("/global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -4169,7 +4169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point
+        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyEdgeNode</returns>
@@ -4180,7 +4180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point
+        /// GET /global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyEdgeNode)</returns>
@@ -4235,7 +4235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyEdgeNode>("/global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyEdgeNode>("/global-infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -6203,7 +6203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PATCH /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void PatchDomainDeploymentMapForInfra(string domainId, string domainDeploymentMapId, DomainDeploymentMap domainDeploymentMap)
@@ -6212,7 +6212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PATCH /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -6263,7 +6263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -6275,7 +6275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PATCH /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -6285,7 +6285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// PATCH /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -6336,7 +6336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -6348,7 +6348,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// PATCH /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void PatchEnforcementPointForInfra(string deploymentZoneId, string enforcementpointId, EnforcementPoint enforcementPoint)
@@ -6357,7 +6357,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// PATCH /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -6408,7 +6408,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -6420,7 +6420,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// PATCH /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -6430,7 +6430,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// PATCH /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -6481,7 +6481,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -6922,7 +6922,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// GET /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -6933,7 +6933,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// GET /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -6978,7 +6978,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -6990,7 +6990,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// GET /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -7001,7 +7001,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra
+        /// GET /infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -7046,7 +7046,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -7058,7 +7058,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -7069,7 +7069,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -7119,7 +7119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -7131,7 +7131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -7142,7 +7142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -7192,7 +7192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/for-enforcement-point", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -7204,7 +7204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -7215,7 +7215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -7270,7 +7270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -7282,7 +7282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -7293,7 +7293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -7348,7 +7348,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster-for-enforcement-point", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/edge-clusters/{edge-cluster-id}/edge-nodes/{edge-node-id}/under-edge-cluster", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -7360,7 +7360,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// GET /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -7371,7 +7371,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// GET /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -7416,7 +7416,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -7428,7 +7428,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// GET /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -7439,7 +7439,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra
+        /// GET /infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -7484,7 +7484,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}/for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/deployment-zones/{deployment-zone-id}/enforcementpoints/{enforcementpoint-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyLabelApi
     {
         /// <summary>
-        /// PUT /infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyLabel</returns>
@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyLabel</returns>
@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<PolicyLabel>("/infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<PolicyLabel>("/infra/labels/{label-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyLabel</returns>
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyLabel)</returns>
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyLabel>("/infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyLabel>("/infra/labels/{label-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/labels/{label-id}/policy-label-for-infra
+        /// DELETE /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void DeletePolicyLabelForInfra(string labelId)
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/labels/{label-id}/policy-label-for-infra
+        /// DELETE /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/infra/labels/{label-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/labels/{label-id}/policy-label-for-infra
+        /// DELETE /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/labels/{label-id}/policy-label-for-infra
+        /// DELETE /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/labels/{label-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyLabel</returns>
@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyLabel</returns>
@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<PolicyLabel>("/global-infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<PolicyLabel>("/global-infra/labels/{label-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyLabel</returns>
@@ -355,7 +355,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyLabel)</returns>
@@ -401,7 +401,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyLabel>("/global-infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<PolicyLabel>("/global-infra/labels/{label-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -413,7 +413,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/labels/{label-id}/policy-label-for-infra
+        /// DELETE /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void GlobalInfraDeletePolicyLabelForInfra(string labelId)
@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/labels/{label-id}/policy-label-for-infra
+        /// DELETE /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -462,7 +462,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/global-infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/labels/{label-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -474,7 +474,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/labels/{label-id}/policy-label-for-infra
+        /// DELETE /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -484,7 +484,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /global-infra/labels/{label-id}/policy-label-for-infra
+        /// DELETE /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -524,7 +524,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/global-infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/global-infra/labels/{label-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -700,7 +700,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/labels/{label-id}/policy-label-for-infra
+        /// GET /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyLabel</returns>
@@ -711,7 +711,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/labels/{label-id}/policy-label-for-infra
+        /// GET /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyLabel</returns>
@@ -751,7 +751,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyLabel>("/global-infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyLabel>("/global-infra/labels/{label-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -763,7 +763,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/labels/{label-id}/policy-label-for-infra
+        /// GET /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyLabel</returns>
@@ -774,7 +774,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/labels/{label-id}/policy-label-for-infra
+        /// GET /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyLabel)</returns>
@@ -814,7 +814,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyLabel>("/global-infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyLabel>("/global-infra/labels/{label-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -826,7 +826,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void GlobalInfraUpdatePolicyLabelForInfra(string labelId, PolicyLabel policyLabel)
@@ -835,7 +835,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -881,7 +881,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<Object>("/global-infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Object>("/global-infra/labels/{label-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -893,7 +893,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -903,7 +903,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /global-infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /global-infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -949,7 +949,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/global-infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/global-infra/labels/{label-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1125,7 +1125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/labels/{label-id}/policy-label-for-infra
+        /// GET /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyLabel</returns>
@@ -1136,7 +1136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/labels/{label-id}/policy-label-for-infra
+        /// GET /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyLabel</returns>
@@ -1176,7 +1176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyLabel>("/infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyLabel>("/infra/labels/{label-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1188,7 +1188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/labels/{label-id}/policy-label-for-infra
+        /// GET /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyLabel</returns>
@@ -1199,7 +1199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/labels/{label-id}/policy-label-for-infra
+        /// GET /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyLabel)</returns>
@@ -1239,7 +1239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyLabel>("/infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyLabel>("/infra/labels/{label-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1251,7 +1251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void UpdatePolicyLabelForInfra(string labelId, PolicyLabel policyLabel)
@@ -1260,7 +1260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -1306,7 +1306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<Object>("/infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Object>("/infra/labels/{label-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1318,7 +1318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -1328,7 +1328,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PUT /infra/labels/{label-id}/policy-label-for-infra
+        /// PUT /infra/labels/{label-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -1374,7 +1374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/infra/labels/{label-id}/policy-label-for-infra", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/infra/labels/{label-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -966,7 +966,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/lport-attachments/{lport-attachment-id}/virtual-network-interfaces
+        /// GET /infra/lport-attachments/{lport-attachment-id}/vifs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>VirtualNetworkInterfaceListResult</returns>
@@ -977,7 +977,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/lport-attachments/{lport-attachment-id}/virtual-network-interfaces
+        /// GET /infra/lport-attachments/{lport-attachment-id}/vifs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of VirtualNetworkInterfaceListResult</returns>
@@ -1041,7 +1041,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<VirtualNetworkInterfaceListResult>("/infra/lport-attachments/{lport-attachment-id}/virtual-network-interfaces", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<VirtualNetworkInterfaceListResult>("/infra/lport-attachments/{lport-attachment-id}/vifs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1053,7 +1053,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/lport-attachments/{lport-attachment-id}/virtual-network-interfaces
+        /// GET /infra/lport-attachments/{lport-attachment-id}/vifs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of VirtualNetworkInterfaceListResult</returns>
@@ -1064,7 +1064,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/lport-attachments/{lport-attachment-id}/virtual-network-interfaces
+        /// GET /infra/lport-attachments/{lport-attachment-id}/vifs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (VirtualNetworkInterfaceListResult)</returns>
@@ -1128,7 +1128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<VirtualNetworkInterfaceListResult>("/infra/lport-attachments/{lport-attachment-id}/virtual-network-interfaces", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<VirtualNetworkInterfaceListResult>("/infra/lport-attachments/{lport-attachment-id}/vifs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1140,7 +1140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/virtual-machines-on-enforcement-point
+        /// GET /infra/virtual-machines
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SearchResponse</returns>
@@ -1151,7 +1151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/virtual-machines-on-enforcement-point
+        /// GET /infra/virtual-machines
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SearchResponse</returns>
@@ -1218,7 +1218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SearchResponse>("/infra/virtual-machines-on-enforcement-point", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SearchResponse>("/infra/virtual-machines", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1230,7 +1230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/virtual-machines-on-enforcement-point
+        /// GET /infra/virtual-machines
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SearchResponse</returns>
@@ -1241,7 +1241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/virtual-machines-on-enforcement-point
+        /// GET /infra/virtual-machines
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SearchResponse)</returns>
@@ -1308,7 +1308,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SearchResponse>("/infra/virtual-machines-on-enforcement-point", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SearchResponse>("/infra/virtual-machines", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
