@@ -14,6 +14,7 @@ namespace EvteTo.CloudServices.Types.V1
       ApiToken    = 0
       , WebBrowser = 1
       , Service    = 2
+      , Internal   = 3
    }
 
    /// <summary>

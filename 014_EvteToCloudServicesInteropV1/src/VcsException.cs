@@ -21,22 +21,22 @@ namespace EvteTo.CloudServices.Interop.V1
             string message,
             VimExceptionSeverity severity  = VimExceptionSeverity.CriticalError, 
             object targetObject = null, 
-            Exception innerException = null, 
+            Exception inner = null, 
             string recommendedAction = null,
             string connectionId = null, 
-            string details = null)
+            string errorDetails = null)
             : base(
                 errorId, 
                 errorCategory, 
                 message, 
                 severity, 
                 targetObject, 
-                innerException, 
+                inner, 
                 recommendedAction,
                 connectionId)
         {
             // Details is passed in here alone and is not given to the base constructor.
-            Details = details;
+            Details = errorDetails;
         }
 
         public string Details { get; }

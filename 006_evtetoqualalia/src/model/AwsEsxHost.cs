@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.lib;
 
 
 namespace evteto.qualalia.model {

@@ -1,5 +1,4 @@
 using System;
-using evteto.vapi.lib;
 
 
 namespace evteto.qualalia.model {

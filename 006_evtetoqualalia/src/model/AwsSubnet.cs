@@ -2,7 +2,6 @@ using System;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 
 namespace evteto.qualalia.model {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 
 namespace evteto.qualalia.model {
     /// <summary>

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.echo;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.converter;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.std;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using vapiData = evteto.vapi.data;
 using vapiStdErrors = evteto.vapi.std.errors;

@@ -1,7 +1,6 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using vapiData = evteto.vapi.data;
 using vapiStdErrors = evteto.vapi.std.errors;

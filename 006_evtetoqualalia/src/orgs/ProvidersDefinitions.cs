@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.invocation;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;

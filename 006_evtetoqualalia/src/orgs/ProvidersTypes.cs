@@ -7,7 +7,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.stdlib.client.constants;
 
 using evteto.qualalia.model;
 

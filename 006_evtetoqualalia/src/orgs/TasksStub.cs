@@ -3,21 +3,9 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.introspect;
-using evteto.vapi.lib.invocation;
-using evteto.vapi.lib.lookup;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.rest;
-using evteto.vapi.lib.serverruntime;
 using Task = System.Threading.Tasks.Task;
 
 namespace evteto.qualalia.orgs {

@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.bindings.error;
 using evteto.vapi.core;

@@ -8,7 +8,7 @@ namespace EvteTo.CloudServices.Interop.V1.CmdletService
     /// </summary>
     public class CmdletServiceFactory
     {
-        private const string ImplAssemblyName = "EvteTo.CloudServices.Impl";
+        private const string ImplAssemblyName = "EvteTo.CloudServices.Impl.V1";
         private const string ImplTypeName = "EvteTo.CloudServices.Impl.V1.CmdletService.CmdletServiceImpl";
 
         /// <summary>

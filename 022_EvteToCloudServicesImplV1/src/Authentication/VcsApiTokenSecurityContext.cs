@@ -8,7 +8,7 @@ using EvteTo.CloudServices.Interop.V1;
 using EvteTo.VimAutomation.Cis.Core.Util10;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.CloudServices.Impl.V1.Authentication

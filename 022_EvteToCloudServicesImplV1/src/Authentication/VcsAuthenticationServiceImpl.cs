@@ -10,7 +10,7 @@ using EvteTo.CloudServices.Types.V1;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Interop.V1.Service;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.CloudServices.Impl.V1.Authentication
 {
@@ -101,7 +101,7 @@ namespace EvteTo.CloudServices.Impl.V1.Authentication
 
 
             var oauthContext = CreateVcsOAuthSecurityContext(oauth2SecurityContext, cspApiEndpoint,
-               VcsOAuthSecurityContextType.ApiApplication, appId: appId);
+               VcsOAuthSecurityContextType.Service, appId: appId);
             return oauthContext;
         }
 

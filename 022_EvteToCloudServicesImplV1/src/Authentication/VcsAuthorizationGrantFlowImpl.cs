@@ -48,7 +48,7 @@ namespace EvteTo.CloudServices.Impl.V1.Authentication
          }
 
          return VcsAuthenticationServiceImpl.CreateVcsOAuthSecurityContext(
-            context, _cspApiEndpoint, VcsOAuthSecurityContextType.Ots, null, _clientId);
+            context, _cspApiEndpoint, VcsOAuthSecurityContextType.WebBrowser, null, _clientId);
       }
    }
 }

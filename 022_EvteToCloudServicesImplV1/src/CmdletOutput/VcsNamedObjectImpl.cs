@@ -1,6 +1,5 @@
 using EvteTo.CloudServices.Interop.V1.CmdletOutput;
 using EvteTo.CloudServices.Interop.V1.CmdletService;
-using EvteTo.VimAutomation.Common.Interop.V1.CmdletOutput;
 
 namespace EvteTo.CloudServices.Impl.V1.CmdletOutput
 {

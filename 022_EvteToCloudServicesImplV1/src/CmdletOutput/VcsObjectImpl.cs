@@ -2,9 +2,7 @@ using System;
 using EvteTo.CloudServices.Interop.V1.CmdletOutput;
 using EvteTo.CloudServices.Interop.V1.CmdletService;
 using EvteTo.CloudServices.Types.V1.CmdletOutput;
-using EvteTo.VimAutomation.Common.Interop.V1.CmdletOutput;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.CmdletOutput;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 namespace EvteTo.CloudServices.Impl.V1.CmdletOutput

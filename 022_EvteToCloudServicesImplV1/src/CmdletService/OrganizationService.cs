@@ -13,7 +13,6 @@ using evteto.model;
 using EvteTo.CloudServices.Interop.V1.CmdletService;
 using EvteTo.CloudServices.Impl.V1.CmdletOutput;
 using EvteTo.CloudServices.Interop.V1.CmdletOutput;
-using ErrorService = EvteTo.CloudServices.Impl.V1.ErrorHandling.ErrorService;
 
 namespace EvteTo.CloudServices.Impl.V1.CmdletService
 {

@@ -4,9 +4,8 @@ namespace EvteTo.CloudServices.Impl.V1.ErrorHandling
 
     using EvteTo.VimAutomation.Cis.Core.Types.V1;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+    using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
-    using VapiRuntimeExceptions = evteto.vapi.core.exception;
 
     public static class ExceptionExtensions
     {

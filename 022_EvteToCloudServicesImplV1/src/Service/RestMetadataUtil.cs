@@ -138,7 +138,7 @@ namespace EvteTo.CloudServices.Impl.V1.Service
                     case "headers":
                         switch (metadata.Value.Get_Type().GetEnumValue())
                         {
-                            case ElementValue.Type.Values.StringValue:
+                            case ElementValue.Type.Values.STRING:
                                 // Fixed headers come in the form "Name=Value". For example,
                                 // "X-A=1" maps X-A to ["1"]. A string without '=' throws
                                 // IndexOutOfRangeException. Anything after a second '=' is
@@ -148,7 +148,7 @@ namespace EvteTo.CloudServices.Impl.V1.Service
                                 fixedHeaders[parts[0]]
                                     = new List<string>() { parts[1] };
                                 break;
-                            case ElementValue.Type.Values.ListValue:
+                            case ElementValue.Type.Values.STRING_LIST:
                                 foreach (var header in metadata.Value.GetListValue())
                                 {
                                     var headerParts = header.Split('=');

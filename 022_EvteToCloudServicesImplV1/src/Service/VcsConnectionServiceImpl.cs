@@ -6,11 +6,8 @@ namespace EvteTo.CloudServices.Impl.V1.Service
     using System.Net.Http.Headers;
     using System.Security;
 
-    using EvteTo.CloudServices.Impl.V1.Util;
     using EvteTo.CloudServices.Interop.V1;
     using EvteTo.CloudServices.Interop.V1.Service;
-    using EvteTo.CloudServices.Types.V1.Service;
-    using EvteTo.CloudServices.Types.V1.Util;
     using EvteTo.Util.OAuth2.Enums;
     using EvteTo.Util.OAuth2.Util;
     using EvteTo.VimAutomation.Cis.Core.Interop.V1;
@@ -179,10 +176,10 @@ namespace EvteTo.CloudServices.Impl.V1.Service
                 RenewAccessToken();
 
                 var accesstokenClaims = AccessTokenUtil.ExtractClaimsFromAccessToken(AccessToken);
-                // A token without a project claim leaves OrganizationId null, and
+                // A token without an organization (context_name) claim leaves OrganizationId null, and
                 // CreateConnectionId will then throw.
-                OrganizationId = accesstokenClaims.ContainsKey(AccessTokenPropertyEnum.ProjectId)
-                        ? accesstokenClaims[AccessTokenPropertyEnum.ProjectId]
+                OrganizationId = accesstokenClaims.ContainsKey(AccessTokenPropertyEnum.OrganizationId)
+                        ? accesstokenClaims[AccessTokenPropertyEnum.OrganizationId]
                         : null;
                 User = GetUserName(accesstokenClaims);
                 ApiProvider = CreateRestClientApiProvider(HttpClient);

@@ -2,7 +2,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-using evteto.hcx.interconnectappliance.model;
 
 
 

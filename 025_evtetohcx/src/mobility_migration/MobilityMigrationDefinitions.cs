@@ -2,13 +2,11 @@ namespace evteto.hcx.mobility_migration {
     using model = evteto.hcx.mobility_migration.model;
     using System;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.inner.bindings;
     using evteto.vapi.protocol;
-    using evteto.vapi.provider;
 
 
     /// <summary>

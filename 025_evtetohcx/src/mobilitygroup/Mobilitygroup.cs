@@ -7,12 +7,8 @@ using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.std;
 using evteto.vapi.protocol.client;
-using evteto.vapi.lib.connect;
 namespace evteto.hcx.mobilitygroup
 {
 public interface Mobilitygroup : evteto.vapi.bindings.IService

@@ -123,9 +123,23 @@ namespace EvteTo.VimAutomation.Sdk.Impl
             return connection;
          }
 
-         foreach (var provider in GetProviders().OfType<ObjectInteropCoreServiceProvider2>())
+         // A provider that tells which ids it supports is asked only for those.
+         foreach (var provider in GetProviders())
          {
-            var result = provider.GetObjectById(id);
+            var bulkProvider = provider as ObjectInteropCoreServiceProvider3;
+            if (bulkProvider != null)
+            {
+               if (bulkProvider.IsIdForSupportedObjectType(id))
+               {
+                  var found = bulkProvider.GetObjectStreamById(new[] { id })?.FirstOrDefault();
+                  if (found != null)
+                  {
+                     return found;
+                  }
+               }
+               continue;
+            }
+            var result = (provider as ObjectInteropCoreServiceProvider2)?.GetObjectById(id);
             if (result != null)
             {
                return result;

@@ -22,6 +22,6 @@ namespace EvteTo.VimAutomation.Sdk.Util10
 
       public string Name { get; }
 
-      public string Uid { get; }
+      public virtual string Uid { get; }
    }
 }

@@ -4,7 +4,6 @@ namespace evteto.qualalia.orgs.account_link {
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

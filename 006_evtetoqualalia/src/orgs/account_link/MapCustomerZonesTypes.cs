@@ -1,9 +1,6 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.server;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
 
 namespace evteto.qualalia.orgs.account_link {
 	/// <summary>

@@ -5,13 +5,9 @@ using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.task;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
 using evteto.vapi.protocol.client;
 
 namespace evteto.qualalia.orgs.account_link {

@@ -6,20 +6,12 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
-using evteto.vapi.savon.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using evteto.vapi.stdlib.client.constants;
 
 using evteto.qualalia.model;
 

@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.vapi.cis;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.enumConverter;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structConverter;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.provider;
 using evteto.vapi.protocol;
 
 

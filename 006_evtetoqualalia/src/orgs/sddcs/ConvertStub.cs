@@ -2,7 +2,6 @@ using evteto.qualalia.model;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using enumerations = evteto.vapi.bindings.type.enumerations;
 using types = evteto.vapi.bindings.type;
 using errors = evteto.vapi.std.errors;
 

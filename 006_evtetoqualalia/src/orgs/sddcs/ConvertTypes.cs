@@ -1,5 +1,4 @@
 using evteto.qualalia.model;
-using enumerations = evteto.vapi.bindings.type.enumerations;
 using types = evteto.vapi.bindings.type;
 using errors = evteto.vapi.std.errors;
 

@@ -5,7 +5,6 @@ using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
@@ -16,7 +15,6 @@ using evteto.qualalia.model;
 namespace evteto.qualalia.orgs.sddcs {
 
     using StructDefinitions = evteto.vapi.std.errors.StructDefinitions;
-    using Cluster = evteto.qualalia.model.Cluster;
     
 
 /// <summary>

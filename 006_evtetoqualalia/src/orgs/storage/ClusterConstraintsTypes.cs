@@ -1,7 +1,5 @@
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.data.value;
-using evteto.vapi.lib;
 
 namespace evteto.qualalia.orgs.storage {
     /// <summary>

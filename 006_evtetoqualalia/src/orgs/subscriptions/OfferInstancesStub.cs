@@ -5,12 +5,7 @@ namespace evteto.qualalia.orgs.subscriptions {
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stream;
-    using evteto.vapi.bindings.structCompanion;
     using evteto.vapi.core;
-    using evteto.vapi.lib.converter;
-    using evteto.vapi.lib.invoke;
-    using evteto.vapi.data.ExecutionContext;
     using evteto.vapi.protocol.client;
     using evteto.vapi.std;
     using evteto.vapi.std.errors;

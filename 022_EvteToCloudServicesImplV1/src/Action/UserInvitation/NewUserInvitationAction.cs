@@ -9,7 +9,7 @@ using EvteTo.CloudServices.Types.V1.CmdletOutput;
 using EvteTo.VimAutomation.Common.Util10.Action;
 using EvteTo.VimAutomation.Common.Util10.Util;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using evteto.model;
 
 namespace EvteTo.CloudServices.Impl.V1.Action.UserInvitation

@@ -8,15 +8,11 @@ namespace evteto.hcx.appliance.model {
     using IntegerValue = evteto.vapi.data.IntegerValue;
     using SecretValue = evteto.vapi.data.SecretValue;
     using BooleanValue = evteto.vapi.data.BooleanValue;
-    using BinaryValue = evteto.vapi.data.BinaryValue;
-    using DateTimeValue = evteto.vapi.data.DateTimeValue;
     using StructValue = evteto.vapi.data.StructValue;
     using ListValue = evteto.vapi.data.ListValue;
     using OptionalValue = evteto.vapi.data.OptionalValue;
     using DataValue = evteto.vapi.data.DataValue;
     using ErrorValue = evteto.vapi.data.ErrorValue;
-    using AnyErrorException = evteto.vapi.data.AnyErrorException;
-    using Type = evteto.vapi.bindings.type.Type;
     using StringType = evteto.vapi.bindings.type.StringType;
     using DoubleType = evteto.vapi.bindings.type.DoubleType;
     using IntegerType = evteto.vapi.bindings.type.IntegerType;

@@ -1,14 +1,9 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.provider;
-using evteto.vapi.lib.constants;
-using com.evteto.vapi.std;
 
 
 namespace evteto.hcx.computeprofile.model {

@@ -6,8 +6,6 @@ using evteto.vapi.core;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.util;
-using BC = evteto.vapi.bindings.complex;
 namespace evteto.hcx.computeprofile.model {
 	/// <summary>
 	/// Binding record for the reply to creating a compute profile, carrying the created data

@@ -5,8 +5,6 @@ using evteto.vapi.core;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.util;
-using BC = evteto.vapi.bindings.complex;
 namespace evteto.hcx.computeprofile.model {
 	/// <summary>
 	/// Binding record for one error entry with a code and a message, used inside both the create

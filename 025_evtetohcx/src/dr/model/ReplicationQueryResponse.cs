@@ -3,15 +3,8 @@
 #pragma warning disable 1591
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.builtin;
-using evteto.vapi.bindings.byteconverterjson;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.events;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
-using evteto.vapi.common;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;

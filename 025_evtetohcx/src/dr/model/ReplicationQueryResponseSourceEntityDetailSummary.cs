@@ -2,19 +2,11 @@
 namespace evteto.hcx.dr.model {
     using System;
     using System.Linq;
-    using com.evteto.vapi.dynamicID;
-    using com.evteto.vapi.std;
-    using com.evteto.vapi.std.errors;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
     using evteto.vapi.protocol;
-    using evteto.vapi.provider;
     using evteto.vapi.security;
 
 

@@ -1,16 +1,10 @@
 using System;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 
 namespace evteto.hcx.interconnecttask.model {

@@ -1,8 +1,6 @@
 namespace evteto.hcx.interconnecttask.model {
     using System;
     using System.Linq;
-    using com.evteto.vapi.std;
-    using com.evteto.vapi.std.errors;
     using evteto.vapi.data;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.type;

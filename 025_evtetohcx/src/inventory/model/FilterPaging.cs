@@ -1,8 +1,6 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;

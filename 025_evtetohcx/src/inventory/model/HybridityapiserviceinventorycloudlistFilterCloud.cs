@@ -2,7 +2,6 @@ using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.runtime;
 
 namespace evteto.hcx.inventory.model {
     /**

@@ -4,13 +4,8 @@ namespace evteto.hcx.inventory.model
 
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structref;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
-    using evteto.vapi.exception;
-    using evteto.vapi.provider;
-    using evteto.vapi.runtime;
     using evteto.vapi.core;
 
     /// <summary>

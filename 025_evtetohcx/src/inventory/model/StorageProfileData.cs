@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using VapiStructure = evteto.vapi.bindings.Structure;
 
 namespace evteto.hcx.inventory.model {
     /**

@@ -1,28 +1,12 @@
-using com.evteto.vapi.std.errors;
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.input;
-using evteto.vapi.bindings.output;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.definition;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.data.serializers.jsonrpc;
-using evteto.vapi.data.value;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.jsonrpc;
 using evteto.vapi.protocol.client;
 using evteto.vapi.protocol.client.http;
-using evteto.vapi.protocol.client.local;
-using evteto.vapi.protocol.client.msg;
 
 
 namespace evteto.hcx.inventory.model {

@@ -1,6 +1,5 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using System.Collections.Generic;

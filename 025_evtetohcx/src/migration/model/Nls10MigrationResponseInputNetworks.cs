@@ -5,8 +5,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.bindings.error;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
 namespace evteto.hcx.migration.model {
 /// <summary>
 /// Network section of a migration request: whether the source MAC is kept and the list of

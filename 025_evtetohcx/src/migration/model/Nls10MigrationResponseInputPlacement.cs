@@ -4,8 +4,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.bindings.error;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
 namespace evteto.hcx.migration.model {
 /// <summary>
 /// Target placement for the migrated workload, naming a container by id and its kind.

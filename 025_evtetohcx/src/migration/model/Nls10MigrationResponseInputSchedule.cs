@@ -4,8 +4,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.bindings.error;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
 namespace evteto.hcx.migration.model {
 /// <summary>
 /// Optional switchover window for a scheduled migration. Start and end are split into separate

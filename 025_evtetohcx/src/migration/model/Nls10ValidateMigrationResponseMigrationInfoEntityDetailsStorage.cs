@@ -3,7 +3,6 @@ namespace evteto.hcx.migration.model {
     using System.Reflection;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

@@ -1,8 +1,6 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.helpers;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 using System;
 
 

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using evteto.hcx.mobilitygroup.model;
 using System.Reflection;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.context;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cloneable;
-using evteto.vapi.lib;
 using evteto.vapi.core;
 namespace evteto.hcx.mobilitygroup.model
 {

@@ -1,26 +1,13 @@
 namespace evteto.hcx.mobilitygroup.model {
     using System;
     using System.Reflection;
-    using com.evteto.vapi.std;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.helpers;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.task;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.converter;
-    using evteto.vapi.lib.invoke;
-    using evteto.vapi.lib.provider;
     using evteto.vapi.protocol;
     using evteto.vapi.protocol.client;
     using evteto.vapi.security;
-    using evteto.vapi.stdlib.client.constants;
-    using evteto.vapi.stdlib.client.introspection.impl;
-    using evteto.vapi.stdlib.client.security.impl;
 
 
     

@@ -1,15 +1,9 @@
 using System;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 using evteto.vapi;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 using evteto.vapi.core;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
 
 namespace evteto.hcx.sentinel.model {

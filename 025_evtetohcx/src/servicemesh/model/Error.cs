@@ -3,7 +3,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.exception;
 
 namespace evteto.hcx.servicemesh.model {
     /// <summary>

@@ -113,4 +113,14 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
 
       VIObjectCore GetObjectById(string id);
    }
+
+   /// <summary>
+   /// A provider that answers object ids in bulk, for the ids of the types it supports.
+   /// </summary>
+   public interface ObjectInteropCoreServiceProvider3
+   {
+      IEnumerable<VIObjectCore> GetObjectStreamById(string[] uid);
+
+      bool IsIdForSupportedObjectType(string uid);
+   }
 }

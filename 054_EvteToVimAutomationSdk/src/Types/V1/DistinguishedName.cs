@@ -71,6 +71,14 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
       }
 
       /// <summary>
+      /// True when id is a dn on a connection of the given kind.
+      /// </summary>
+      public static bool IsOnConnection(string id, string connectionKey)
+      {
+         return IsOnConnection(id, connectionKey, null);
+      }
+
+      /// <summary>
       /// True when id is a dn on a connection of the given kind (and, when connectionId is given,
       /// on that connection).
       /// </summary>

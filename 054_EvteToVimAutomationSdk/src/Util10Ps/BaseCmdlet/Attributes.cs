@@ -11,12 +11,15 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
 {
    /// <summary>
    /// Marks a parameter that BaseCmdlet checks itself: a Mandatory one must have a value when a
-   /// record of its parameter set is processed.
+   /// record is processed, in the named parameter set only when ParameterSetName is given (else in
+   /// each parameter set of the parameter).
    /// </summary>
-   [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+   [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
    public class ViParameterAttribute : Attribute
    {
       public bool Mandatory { get; set; }
+
+      public string ParameterSetName { get; set; }
    }
 
    /// <summary>
@@ -40,6 +43,18 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       public bool Critical { get; set; }
+
+      /// <summary>
+      /// The name of the cmdlet's parameter whose objects the names belong to (e.g. the cluster of a
+      /// key provider). That parameter's objects are not known yet while arguments are transformed,
+      /// so the names are looked up without a context, among the objects of all contexts.
+      /// </summary>
+      public string ContextPrincipalName { get; set; }
+
+      /// <summary>
+      /// Whether the lookup may go on without the context parameter's objects (as it does here).
+      /// </summary>
+      public bool ContextOptional { get; set; }
 
       public override object Transform(EngineIntrinsics engineIntrinsics, object inputData)
       {

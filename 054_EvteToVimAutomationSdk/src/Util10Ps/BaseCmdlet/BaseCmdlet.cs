@@ -381,15 +381,16 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
-      /// A parameter marked ViParameter(Mandatory = true) in the record's parameter set must have a
-      /// value by the time the record is processed.
+      /// A parameter marked ViParameter(Mandatory = true) (for the record's parameter set, or for
+      /// any when the attribute names none) must have a value by the time the record is processed.
       /// </summary>
       private void CheckMandatoryViParameters()
       {
          foreach (var property in GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
          {
-            var viParameter = property.GetCustomAttribute<ViParameterAttribute>(true);
-            if (viParameter == null || !viParameter.Mandatory)
+            var mandatory = property.GetCustomAttributes<ViParameterAttribute>(true).Any(v => v.Mandatory &&
+               (v.ParameterSetName == null || v.ParameterSetName == ParameterSetName));
+            if (!mandatory)
             {
                continue;
             }

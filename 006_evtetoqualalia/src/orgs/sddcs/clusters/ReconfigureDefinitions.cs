@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using com.evteto.vapi.std.errors_client;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using com.evteto.vapi.std;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings.type;

@@ -7,7 +7,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.std;
 using evteto.qualalia.model;
-using Task = evteto.qualalia.model.Task;
 using StructDefinitions = evteto.vapi.std.errors.StructDefinitions;
 
 

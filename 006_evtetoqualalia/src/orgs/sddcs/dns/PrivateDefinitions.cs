@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.protocol.client.rpc.provider;
 
 using evteto.vapi.std;
 using evteto.vapi.inner.bindings;

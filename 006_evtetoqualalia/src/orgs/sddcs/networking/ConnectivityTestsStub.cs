@@ -1,10 +1,8 @@
 using evteto.vapi.std;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
-using evteto.vapi.data.validator;
 using evteto.qualalia.model;
 namespace evteto.qualalia.orgs.sddcs.networking {
     /// <summary>

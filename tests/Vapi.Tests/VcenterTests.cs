@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using evteto.cis;
+using evteto.vapi.bindings;
+using evteto.vapi.inner.bindings;
+using evteto.vapi.security;
+using evteto.vcenter;
+using Xunit;
+
+namespace Vapi.Tests
+{
+   /// <summary>
+   /// The vAPI REST job against the VI server stand-in: a caller builds a stub factory over an
+   /// HTTP connection and calls the cis session and vcenter resource-pool bindings.
+   /// </summary>
+   public class VcenterTests : IClassFixture<ViServerStandIn>, IDisposable
+   {
+      private readonly VapiClient _client;
+
+      public VcenterTests(ViServerStandIn server)
+      {
+         _client = new VapiClient(server.BaseUrl + "/api", new Dictionary<string, List<OperationDef>>
+         {
+            { "com.evteto.cis.session", SessionDefinitions.__operationDefs },
+            { "com.evteto.vcenter.resource_pool", ResourcePoolDefinitions.__operationDefs },
+         });
+      }
+
+      public void Dispose()
+      {
+         _client.Dispose();
+      }
+
+      private StubConfiguration LoggedIn()
+      {
+         var login = new StubConfiguration(new UserPassSecurityContext(ViServerStandIn.User, ViServerStandIn.Password.ToCharArray()));
+         char[] sessionId = _client.StubFactory.CreateStub<Session>(login).Create();
+         return new StubConfiguration(new SessionSecurityContext(sessionId));
+      }
+
+      [Fact]
+      public void SessionCreatedWithUserAndPasswordIdentifiesTheUser()
+      {
+         var session = LoggedIn();
+
+         SessionTypes.Info info = _client.StubFactory.CreateStub<Session>(session).Get();
+
+         Assert.Equal(ViServerStandIn.User, info.GetUser());
+         Assert.True(info.GetCreatedTime() <= info.GetLastAccessedTime());
+      }
+
+      [Fact]
+      public void ResourcePoolsCreatedAreListedAndReadBack()
+      {
+         var pools = _client.StubFactory.CreateStub<ResourcePool>(LoggedIn());
+         var spec = new ResourcePoolTypes.CreateSpec();
+         spec.SetName("web-tier");
+         spec.SetParent("resgroup-1");
+
+         string id = pools.Create(spec);
+         List<ResourcePoolTypes.Summary> all = pools.List(null);
+         ResourcePoolTypes.Info created = pools.Get(id);
+         ResourcePoolTypes.Info root = pools.Get("resgroup-1");
+
+         Assert.Contains(all, s => s.GetResourcePool() == id && s.GetName() == "web-tier");
+         Assert.Equal("web-tier", created.GetName());
+         Assert.Contains(id, root.GetResourcePools());
+      }
+
+      [Fact]
+      public void UnknownResourcePoolSurfacesAsNotFound()
+      {
+         var pools = _client.StubFactory.CreateStub<ResourcePool>(LoggedIn());
+
+         var error = Assert.Throws<evteto.vapi.std.errors.NotFound>(() => pools.Get("resgroup-404"));
+
+         Assert.Equal(Error.Type.NOT_FOUND, error.GetErrorType());
+         Assert.Equal("Resource pool resgroup-404 was not found.", error.GetMessages().Single().GetDefaultMessage());
+         Assert.Equal(new List<string> { "resgroup-404" }, error.GetMessages().Single().GetArgs());
+      }
+
+      [Fact]
+      public void CallsWithoutSessionAreRefused()
+      {
+         var anonymous = _client.StubFactory.CreateStub<ResourcePool>(new StubConfiguration());
+
+         Assert.Throws<evteto.vapi.std.errors.Unauthenticated>(() => anonymous.List(null));
+      }
+
+      [Fact]
+      public void LoginWithWrongPasswordIsRefused()
+      {
+         var login = new StubConfiguration(new UserPassSecurityContext(ViServerStandIn.User, "wrong".ToCharArray()));
+
+         Assert.Throws<evteto.vapi.std.errors.Unauthenticated>(() => _client.StubFactory.CreateStub<Session>(login).Create());
+      }
+
+      [Fact]
+      public void DeletedSessionNoLongerAuthenticates()
+      {
+         var session = LoggedIn();
+         var sessions = _client.StubFactory.CreateStub<Session>(session);
+
+         sessions.Delete();
+
+         Assert.Throws<evteto.vapi.std.errors.Unauthenticated>(() => sessions.Get());
+      }
+   }
+}
