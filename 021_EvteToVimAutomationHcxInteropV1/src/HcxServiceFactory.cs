@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Hcx.Interop.V1
             // through the normal probing path.
             var assemblyResolvePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 
-            var assemblyName = $"EvteTo.VimAutomation.Hcx.Impl.dll";
+            var assemblyName = $"EvteTo.VimAutomation.Hcx.Impl.V1.dll";
             // A missing file, missing type or failed cast here throws inside the static
             // constructor, leaving the type unusable for the rest of the process.
             var assembly = Assembly.LoadFile(Path.Combine(assemblyResolvePath, assemblyName));

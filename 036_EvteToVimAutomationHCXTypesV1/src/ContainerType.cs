@@ -43,6 +43,16 @@ namespace EvteTo.VimAutomation.Hcx.Types.V1
       /// <summary>
       /// vSphere compute resource.
       /// </summary>
-      ComputeResource = 7
+      ComputeResource = 7,
+
+      /// <summary>
+      /// vSphere vApp (holds vms like a folder).
+      /// </summary>
+      VApp = 8,
+
+      /// <summary>
+      /// Any compute container: clusters, hosts and resource pools.
+      /// </summary>
+      All = 9
    }
 }

@@ -118,8 +118,8 @@ namespace EvteTo.VimAutomation.Hcx.Types.V1
 
     public enum HCXValidationResultType
     {
-        Error,
-        Warning,
-        Success,
+        ERROR,
+        WARNING,
+        SUCCESS,
     }
 }

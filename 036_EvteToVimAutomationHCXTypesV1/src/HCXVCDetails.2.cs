@@ -2,7 +2,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.VimAutomation.Hcx.Types.V1
 {
-    public interface HCXVCDetails
+    public partial interface HCXVCDetails
     {
         string Id { get; }
         string Name { get; }

@@ -1,6 +1,5 @@
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Provisioning;
 
 namespace EvteTo.VimAutomation.Hcx.Types.V1
 {

@@ -17,7 +17,8 @@
 //    serviceMesh, DELETE .../{id}; each create runs an interconnect task (GET
 //    /hybridity/api/interconnect/tasks/{id}, POST /hybridity/api/interconnect/tasks/query);
 //    POST /hybridity/api/service/hcx/list (appliances), /deploy, /remove.
-//  - Network extensions: GET/POST /hybridity/api/l2Extensions, GET/DELETE .../{extensionId}.
+//  - Network extensions: GET/POST /hybridity/api/l2Extensions, GET/DELETE .../{extensionId}
+//    (create and delete answer {"id": <job id>}).
 //  - Migrations: POST /hybridity/api/migrations?action=validate|create|start|query|cancel;
 //    mobility groups: POST/PUT /hybridity/api/mobility/groups, POST .../groups/query|validate|
 //    start|cancel. A started migration moves on one step (0, 50, 100 percent) at each query and
@@ -321,7 +322,7 @@ app.MapPost("/hybridity/api/l2Extensions", async (HttpContext context) =>
     body["stretchId"] = id;
     body["operationStatus"] = new JsonObject { ["state"] = "SUCCESS" };
     state.Objects("l2Extensions").Add(body);
-    return Results.Json(new JsonObject { ["id"] = id, ["jobId"] = state.AddJob("NetworkExtension", true).Id });
+    return Results.Json(new JsonObject { ["id"] = state.AddJob("NetworkExtension", true).Id });
 });
 
 app.MapDelete("/hybridity/api/l2Extensions/{extensionId}", (string extensionId) =>
@@ -336,7 +337,7 @@ app.MapDelete("/hybridity/api/l2Extensions/{extensionId}", (string extensionId) 
         }
         list.Remove(found);
     }
-    return Results.Json(new JsonObject { ["jobId"] = state.AddJob("RemoveNetworkExtension", true).Id });
+    return Results.Json(new JsonObject { ["id"] = state.AddJob("RemoveNetworkExtension", true).Id });
 });
 
 // Migrations and mobility groups

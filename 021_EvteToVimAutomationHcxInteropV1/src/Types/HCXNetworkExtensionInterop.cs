@@ -1,0 +1,12 @@
+namespace EvteTo.VimAutomation.Hcx.Interop.V1
+{
+    using EvteTo.VimAutomation.Sdk.Interop.V1;
+    using EvteTo.VimAutomation.Hcx.Types.V1;
+
+    /// <summary>
+    /// Interop side of the HCXNetworkExtension object the implementation hands out.
+    /// </summary>
+    public interface HCXNetworkExtensionInterop : HCXNetworkExtension, VIObjectCoreInterop
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace EvteTo.VimAutomation.Hcx.Interop.V1
+{
+    using EvteTo.VimAutomation.Hcx.Types.V1;
+
+    /// <summary>
+    /// Interop side of the VmNetwork object the implementation hands out.
+    /// </summary>
+    public interface VMNetworkInterop : VmNetwork
+    {
+    }
+}
