@@ -15,10 +15,10 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
       /// The items whose property named mapping matches one of the input values: as PowerShell
       /// wildcard patterns when supportWildcards, else as exact text; case is ignored when
       /// ignoreCase. A null or empty input keeps every item. Items whose property is null match
-      /// nothing.
+      /// nothing. With inclusive false the matching items are left out instead (the others kept).
       /// </summary>
       public static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, string mapping, IList<string> input,
-         bool ignoreCase = false, bool supportWildcards = true)
+         bool ignoreCase = false, bool supportWildcards = true, bool inclusive = true)
       {
          if (stream == null)
             throw new ArgumentNullException(nameof(stream));
@@ -38,7 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
          return stream.Where(item =>
          {
             var value = PropertyText(item, mapping);
-            return value != null && patterns.Any(p => p(value));
+            return (value != null && patterns.Any(p => p(value))) == inclusive;
          }).ToList();
       }
 

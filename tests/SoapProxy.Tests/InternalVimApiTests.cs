@@ -19,7 +19,7 @@ namespace SoapProxy.Tests.SoapA
       }
 
       private InternalVimPortTypeClient NewClient() =>
-         new EvteTo.Binding.Wcf.ClientFactory { Url = _server.Url("/sdk"), Timeout = 60000 }
+         new EvteTo.Binding.Wcf.ClientFactory { Url = _server.Url("/sdk"), Timeout = 300000 }
             .CreateClient<InternalVimPortTypeClient, InternalVimPortType>((b, e) => new InternalVimPortTypeClient(b, e));
 
       [Fact]

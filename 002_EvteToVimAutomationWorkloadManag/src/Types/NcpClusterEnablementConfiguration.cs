@@ -2,7 +2,6 @@ using System.Security.Cryptography.X509Certificates;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
 using EvteTo.VimAutomation.Storage.Types.V1.Spbm;
 using EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary;
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VDSwitch;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types
 {

@@ -4,7 +4,6 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectTypes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.WorkloadManagement.Commands.Utilities;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
@@ -16,7 +15,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
    /// </summary>
    [Cmdlet(VerbsLifecycle.Disable, "WMCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High,
       DefaultParameterSetName = ParamSetDefault)]
-   public class DisableWMCluster : WMBaseCmdlet
+   public partial class DisableWMCluster : WMBaseCmdlet
    {
       #region Cmdlet parameters
 

@@ -22,7 +22,6 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.ViCore.Util10.VersionAgnostic;
     using EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>
@@ -377,7 +376,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
                                 VimException.ErrorCategory.InvalidArgument,
                                 string.Format(Strings.WM_EnableWMCluster_MissingParameterFromGroup, "ManagementNetworkGateway", "ManagementNetworkMode", "StaticRange"));
                     break;
-                case WMNetworkMode.DHCPForNodes:
+                case WMNetworkMode.Dhcp:
                     // no additional arguments
                     break;
                 default:

@@ -35,7 +35,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
 
         protected override List<TaskInterop> DoWork(
             WMClient client,
-            List<VIObjectCoreInterop> moList)
+            List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
         {
             // The base-class overload is never the working path here; each connection gets a
             // GetWMClusterWorker from CreateWorker, so logic added to this method would not run.
@@ -92,7 +92,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
 
             #region Overriden methods
 
-            protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override List<Sdk.Interop.V1.Task.TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
             {
                 // With no -Cluster the null-conditional chain passes null, not an empty array, so
                 // the lookup receives no id filter at all.

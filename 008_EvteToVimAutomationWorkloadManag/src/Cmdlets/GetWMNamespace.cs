@@ -52,7 +52,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
 
         protected override List<TaskInterop> DoWork(
             WMClient client,
-            List<VIObjectCoreInterop> moList)
+            List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
         {
             // Never the working path; the per-connection GetWMNamespaceWorker built in
             // CreateWorker carries the logic.
@@ -102,7 +102,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
 
             #region Overriden methods
 
-            protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override List<Sdk.Interop.V1.Task.TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
             {
                 // The parameter set name decides the lookup because Id and Name are in separate
                 // sets and never both bound.

@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
 
         protected override List<TaskInterop> DoWork(
             WMClient client,
-            List<VIObjectCoreInterop> moList)
+            List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
         {
             // Never the working path; GetWMNamespaceLimitsWorker, created in CreateWorker, does
             // the work.
@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
         /// Runs once per connection with only the namespaces that belong to that connection in
         /// moList.
         /// </summary>
-        protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+        protected override List<Sdk.Interop.V1.Task.TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
         {
             // OfType drops any list entries that are not WMNamespace, so the service only sees
             // namespace ids.

@@ -48,7 +48,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
         #region Parallelization
         protected override List<TaskInterop> DoWork(
             WMClient client,
-            List<VIObjectCoreInterop> moList)
+            List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
         {
             // Never the working path; the per-connection GetWMNamespacePermissionWorker holds the
             // logic.
@@ -104,7 +104,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
 
         #region Overriden methods
 
-        protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+        protected override List<Sdk.Interop.V1.Task.TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
         {
             // Ids are gathered per connection so that one permission query covers every namespace
             // on that server.

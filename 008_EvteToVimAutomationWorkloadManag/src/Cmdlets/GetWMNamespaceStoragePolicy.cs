@@ -35,7 +35,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
         #region Overriden methods
         protected override List<TaskInterop> DoWork(
             WMClient client,
-            List<VIObjectCoreInterop> moList)
+            List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
         {
             // Never the working path; GetWMNamespaceStoragePolicyWorker, created in CreateWorker,
             // does the work.
@@ -83,7 +83,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
 
             #region Overriden methods
 
-            protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override List<Sdk.Interop.V1.Task.TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
             {
                 // Only WMNamespace entries are kept, so any other object type in the list is
                 // ignored.

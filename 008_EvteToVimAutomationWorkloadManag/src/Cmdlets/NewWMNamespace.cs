@@ -59,7 +59,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
 
         protected override List<TaskInterop> DoWork(
             WMClient client,
-            List<VIObjectCoreInterop> moList)
+            List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
         {
             var activity = Strings.WM_NewWMNamespace_DoWork_Caption;
             // Single throws unless the list holds exactly one Cluster, which holds because only

@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using VimArgumentTransformation = EvteTo.VimAutomation.ViCore.Types.V1.ArgumentTransformation;
 using VimCommands = EvteTo.VimAutomation.WorkloadManagement.Commands;
 using VimCmdlets = EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets;
 using VimInterop = EvteTo.VimAutomation.WorkloadManagement.Interop.V1;

@@ -48,6 +48,61 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
 
       public ConnectionConfig Config { get; }
 
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Service.InventoryService InventoryService
+      {
+         get
+         {
+            lock (_refCountLock)
+               return _inventoryService ?? (_inventoryService = new Service.InventoryServiceImpl(this));
+         }
+      }
+
+      private EvteTo.VimAutomation.ViCore.Interop.V1.Service.InventoryService _inventoryService;
+
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Service.ErrorService ErrorService
+      {
+         get
+         {
+            lock (_refCountLock)
+               return _errorService ?? (_errorService = new Service.ErrorServiceImpl(this));
+         }
+      }
+
+      private EvteTo.VimAutomation.ViCore.Interop.V1.Service.ErrorService _errorService;
+
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Service.MoService MoService
+      {
+         get
+         {
+            lock (_refCountLock)
+               return _moService ?? (_moService = new Service.MoServiceImpl(this));
+         }
+      }
+
+      private EvteTo.VimAutomation.ViCore.Interop.V1.Service.MoService _moService;
+
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Service.MoCacheService MoCacheService
+      {
+         get
+         {
+            lock (_refCountLock)
+               return _moCacheService ?? (_moCacheService = new Service.MoCacheServiceImpl(this));
+         }
+      }
+
+      private EvteTo.VimAutomation.ViCore.Interop.V1.Service.MoCacheService _moCacheService;
+
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Service.TaskService TaskService
+      {
+         get
+         {
+            lock (_refCountLock)
+               return _taskService ?? (_taskService = new Service.TaskServiceImpl(this));
+         }
+      }
+
+      private EvteTo.VimAutomation.ViCore.Interop.V1.Service.TaskService _taskService;
+
       public int Port { get; }
 
       public Uri ServiceUri { get; }

@@ -58,12 +58,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          return !string.IsNullOrEmpty(value);
       }
 
-      public static List<T> NullToDefault<T>(List<T> list)
+      public static List<T> NullToDefault<T>(this List<T> list)
       {
          return list ?? new List<T>();
       }
 
-      public static List<T> CreateSingleElementList<T>(T element)
+      public static List<T> CreateSingleElementList<T>(this T element)
       {
          return new List<T> { element };
       }
@@ -74,6 +74,22 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       public static List<TTo> DowncastList<TFrom, TTo>(this IEnumerable<TFrom> list) where TTo : TFrom
       {
          return list?.Select(e => (TTo)(object)e).ToList();
+      }
+
+      /// <summary>
+      /// Each element cast to TTo; null gives null.
+      /// </summary>
+      public static List<TTo> DowncastList<TTo>(this IEnumerable list)
+      {
+         return list?.Cast<object>().Select(e => (TTo)e).ToList();
+      }
+
+      /// <summary>
+      /// The elements as a list; null gives null.
+      /// </summary>
+      public static List<T> ConvertToList<T>(this T[] array)
+      {
+         return array?.ToList();
       }
 
       /// <summary>

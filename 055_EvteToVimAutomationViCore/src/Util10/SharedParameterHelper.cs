@@ -58,5 +58,43 @@ namespace EvteTo.VimAutomation.ViCore.Util10
             password = credential.Password;
          }
       }
+         /// <summary>
+      /// The client of the connection, or null when there is no such connection.
+      /// </summary>
+      public static EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation TryGetClient(string connectionId)
+      {
+         return connectionId == null
+            ? null
+            : EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
+      }
+
+      /// <summary>
+      /// Throws an InvalidArgument error when the object comes from another connection than the
+      /// client's (objects of one server cannot be used in an operation on another); null passes.
+      /// </summary>
+      public static void AssertSameClient(EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop obj,
+         EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client)
+      {
+         AssertSameClient(obj, obj?.Name, client);
+      }
+
+      /// <summary>
+      /// As AssertSameClient(obj, client), for any object of a connection; name names it in the error.
+      /// </summary>
+      public static void AssertSameClient(EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore obj, string name,
+         EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client)
+      {
+         if (obj == null || client == null)
+            return;
+         var objectConnection = EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.GetConnectionDn(obj.Uid);
+         if (!string.Equals(objectConnection, client.ConnectionId, StringComparison.OrdinalIgnoreCase))
+         {
+            throw new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException(
+               "ViCore_SharedParameterHelper_AssertSameClient_DifferentServer",
+               EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
+               $"The object '{name}' is on the connection '{objectConnection}', not on '{client.ConnectionId}' where the operation runs.",
+               EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, obj, null);
+         }
+      }
    }
 }

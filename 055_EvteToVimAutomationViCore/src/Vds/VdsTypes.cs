@@ -9,6 +9,8 @@ namespace EvteTo.VimAutomation.Vds.Types.V1
    /// </summary>
    public interface VDSwitch : VIObject
    {
+      /// <summary>The switch's UUID on the server.</summary>
+      string Key { get; }
    }
 
    /// <summary>

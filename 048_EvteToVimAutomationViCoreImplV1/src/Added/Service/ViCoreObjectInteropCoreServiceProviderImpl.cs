@@ -59,6 +59,24 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             _cache = null;
       }
 
+      /// <summary>
+      /// Drops the kept objects of the connection whose interface is one of types (all kinds when
+      /// types is null), so the next lookup reads them from the server again.
+      /// </summary>
+      internal void InvalidateCache(string connectionId, Type[] types)
+      {
+         lock (this)
+         {
+            if (_cache == null)
+               return;
+            foreach (var kind in InventoryKind.All)
+            {
+               if (types == null || types.Any(t => t != null && (t.IsAssignableFrom(kind.InterfaceType) || kind.InterfaceType.IsAssignableFrom(t))))
+                  _cache.Remove(connectionId + "|" + kind.RdnKey);
+            }
+         }
+      }
+
       public List<SdkNamedObjectInterop> GetObn(IList<string> connectionIdList, IList<string> objectNameList,
          IList<Type> objectInterfaceTypeList, IList<object> contextList)
       {

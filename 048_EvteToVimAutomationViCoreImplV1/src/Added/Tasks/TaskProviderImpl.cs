@@ -229,7 +229,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Tasks
          return GetTaskViews(client, refs).Where(v => v.Info != null).Select(v => new ViTaskImpl(client.ConnectionId, v.Info)).ToList();
       }
 
-      private static List<VimTask> GetTaskViews(VimClient client, IList<ManagedObjectReference> refs)
+      internal static List<VimTask> GetTaskViews(VimClient client, IList<ManagedObjectReference> refs)
       {
          if (refs.Count == 0)
             return new List<VimTask>();

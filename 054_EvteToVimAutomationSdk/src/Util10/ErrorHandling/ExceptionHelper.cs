@@ -51,6 +51,15 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
             VimExceptionSeverity.Error, values, null);
       }
 
+      /// <summary>
+      /// The error made terminating, so that throwing it ends the cmdlet for all the connections it
+      /// works on instead of being written for one of them.
+      /// </summary>
+      public static VimException MakeDistributedTerminatingError(VimException exception)
+      {
+         return MakeDistributedTerminatingError<VimException>(exception);
+      }
+
       private static bool Fits(ConstructorInfo constructor, object[] args)
       {
          var parameters = constructor.GetParameters();

@@ -28,6 +28,11 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       protected UidDispatchHelper _uidDispatchHelper;
       protected OutputHelper _outputHelper;
 
+      /// <summary>
+      /// The core error service, for errors the cmdlet hands on (terminating ones end it).
+      /// </summary>
+      protected ErrorService _errorHandlingService = CoreServiceFactory.CoreService.ErrorService;
+
       protected BaseCmdlet()
       {
          _parameterBackupHelper = new ParameterBackupHelper(this);
@@ -60,6 +65,26 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          }
          base.WriteObject(sendToPipeline, enumerateCollection);
       }
+
+      /// <summary>
+      /// Warns that something the user gave is obsolete, when DisplayObsoleteWarnings is on: at once,
+      /// or, with waitUntilSessionEnds, once only in this session (process).
+      /// </summary>
+      protected void RegisterObsoleteWarning(string message, bool waitUntilSessionEnds)
+      {
+         if (!DisplayObsoleteWarnings || string.IsNullOrEmpty(message))
+         {
+            return;
+         }
+         if (waitUntilSessionEnds && !_shownObsoleteWarnings.TryAdd(message, true))
+         {
+            return;
+         }
+         _messageHelper.WriteWarningMessage(message);
+      }
+
+      private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, bool> _shownObsoleteWarnings =
+         new System.Collections.Concurrent.ConcurrentDictionary<string, bool>();
 
       /// <summary>
       /// Runs on the cmdlet's thread just before the work on a connection starts.

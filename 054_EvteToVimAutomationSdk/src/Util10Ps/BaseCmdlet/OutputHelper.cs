@@ -78,6 +78,47 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          }
       }
 
+      /// <summary>
+      /// Gives the string a written object is matched by.
+      /// </summary>
+      public delegate string OutputItemToStringConverter(object item);
+
+      /// <summary>
+      /// Reports each value (without wildcards) that no written object gives through itemToString;
+      /// the description names what the values are (e.g. "&lt;Name@Domain&gt;").
+      /// </summary>
+      public void ReportErrorIfNotFound(string[] values, string description, OutputItemToStringConverter itemToString)
+      {
+         if (values == null)
+         {
+            return;
+         }
+         List<object> output;
+         lock (_output)
+         {
+            output = new List<object>(_output);
+         }
+         foreach (var value in values.Where(v => v != null && !WildcardPattern.ContainsWildcardCharacters(v)))
+         {
+            if (!output.Any(o => string.Equals(itemToString(o), value, StringComparison.OrdinalIgnoreCase)))
+            {
+               WriteNotFoundError(description, value);
+            }
+         }
+      }
+
+      /// <summary>
+      /// The same for values of any type (e.g. enum values), compared by their text.
+      /// </summary>
+      public void ReportErrorIfNotFound(System.Collections.IEnumerable values, PropertyInfo property)
+      {
+         if (values == null)
+         {
+            return;
+         }
+         ReportErrorIfNotFound(values.Cast<object>().Where(v => v != null).Select(v => v.ToString()).ToArray(), property);
+      }
+
       public void WriteNotFoundError(string propertyName, string value)
       {
          _cmdlet.MessageHelperInternal.WriteNonTerminatingError(new VimException("Core_OutputHelper_WriteNotFoundError",

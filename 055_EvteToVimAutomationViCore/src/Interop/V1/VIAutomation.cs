@@ -11,5 +11,16 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       ConnectivityService ConnectivityService { get; }
 
       ConnectionConfig Config { get; }
+
+      /// <summary>The inventory objects (clusters ...) of the connection's server.</summary>
+      Service.InventoryService InventoryService { get; }
+
+      Service.ErrorService ErrorService { get; }
+
+      Service.MoService MoService { get; }
+
+      Service.MoCacheService MoCacheService { get; }
+
+      Service.TaskService TaskService { get; }
    }
 }

@@ -89,28 +89,31 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
    /// </summary>
    public class VimException : Exception
    {
-      public VimException(string errorId, ErrorCategory category, string message)
-         : this(errorId, category, message, VimExceptionSeverity.Error)
+      public VimException(string errorId, ErrorCategory errorCategory, string errorMessage)
+         : this(errorId, errorCategory, errorMessage, VimExceptionSeverity.Error)
       {
       }
 
-      public VimException(string errorId, ErrorCategory category, string message, VimExceptionSeverity severity)
-         : this(errorId, category, message, severity, null, null)
+      public VimException(string errorId, ErrorCategory errorCategory, string errorMessage, VimExceptionSeverity severity)
+         : this(errorId, errorCategory, errorMessage, severity, null, null)
       {
       }
 
-      public VimException(string errorId, ErrorCategory category, string message, VimExceptionSeverity severity,
-         object targetObject, Exception innerException)
-         : this(errorId, category, message, severity, targetObject, innerException, null, null)
+      public VimException(string errorId, ErrorCategory errorCategory, string errorMessage, VimExceptionSeverity severity,
+         object targetObject, Exception exception = null)
+         : this(errorId, errorCategory, errorMessage, severity, targetObject, exception, null, null)
       {
       }
 
-      public VimException(string errorId, ErrorCategory category, string message, VimExceptionSeverity severity,
-         object targetObject, Exception innerException, string recommendedAction, string connectionId)
-         : base(message ?? innerException?.Message ?? errorId, innerException)
+      /// <summary>
+      /// Without a message the inner exception's message (or else the error id) is used.
+      /// </summary>
+      public VimException(string errorId, ErrorCategory errorCategory, string errorMessage, VimExceptionSeverity severity,
+         object targetObject, Exception exception, string recommendedAction, string connectionId)
+         : base(errorMessage ?? exception?.Message ?? errorId, exception)
       {
          ErrorId = errorId;
-         ErrorCategory = category;
+         ErrorCategory = errorCategory;
          Severity = severity;
          TargetObject = targetObject;
          RecommendedAction = recommendedAction;
@@ -166,6 +169,18 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
             record.ErrorDetails = new ErrorDetails(Message) { RecommendedAction = RecommendedAction };
          }
          return record;
+      }
+   }
+
+   /// <summary>
+   /// An error that a VI server reported.
+   /// </summary>
+   public class ViError : VimException
+   {
+      public ViError(string errorId, ErrorCategory errorCategory, string errorMessage, VimExceptionSeverity severity,
+         object targetObject, Exception exception = null, string recommendedAction = null, string connectionId = null)
+         : base(errorId, errorCategory, errorMessage, severity, targetObject, exception, recommendedAction, connectionId)
+      {
       }
    }
 }
