@@ -72,6 +72,18 @@ namespace EvteTo.Vim
       }
 
       public VirtualMachineRuntimeInfo Runtime { get; set; }
+
+      /// <summary>Starts reconfiguring the VM with the spec; returns the server task.</summary>
+      public ManagedObjectReference ReconfigVM_Task(VirtualMachineConfigSpec spec)
+      {
+         return (ManagedObjectReference) Client.InvokeMethod("ReconfigVM_Task", MoRef, typeof(ManagedObjectReference), ("spec", spec));
+      }
+
+      /// <summary>Reconfigures the VM and waits for the task; a failed task throws its fault.</summary>
+      public void ReconfigVM(VirtualMachineConfigSpec spec)
+      {
+         Client.WaitForTask(ReconfigVM_Task(spec));
+      }
    }
 
    public class ContainerView : ViewBase

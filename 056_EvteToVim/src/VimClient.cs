@@ -45,7 +45,7 @@ namespace EvteTo.Vim
 
       void Disconnect();
 
-      ViewBase GetView(ManagedObjectReference moRef, string[] properties);
+      ViewBase GetView(ManagedObjectReference moRef, string[] properties = null);
 
       IList<ViewBase> GetViews(IList<ManagedObjectReference> moRefs, string[] properties);
 

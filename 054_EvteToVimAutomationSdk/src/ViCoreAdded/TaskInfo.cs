@@ -22,5 +22,8 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
       public object Error { get; }
 
       public object Result { get; }
+
+      /// <summary>The server's reference of the object the task worked on, when it names one.</summary>
+      public object Entity { get; set; }
    }
 }

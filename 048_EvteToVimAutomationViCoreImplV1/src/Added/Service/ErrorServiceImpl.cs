@@ -21,17 +21,21 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       public VimException ConvertRawServerException(string errorId, Exception exception)
       {
+         return ConvertRawServerException(errorId, ErrorCategory.NotSpecified, exception);
+      }
+
+      public VimException ConvertRawServerException(string errorId, ErrorCategory category, Exception exception)
+      {
          if (exception == null)
             throw new ArgumentNullException(nameof(exception));
          if (exception is VimException vimException)
             return vimException;
 
          if (exception is VimFault fault)
-            return ConvertMethodFault(fault.MethodFault, errorId, ErrorCategory.NotSpecified, fault.Message, null, null, fault);
+            return ConvertMethodFault(fault.MethodFault, errorId, category, fault.Message, null, null, fault);
 
-         var category = exception is System.Net.Http.HttpRequestException || exception is TimeoutException
-            ? ErrorCategory.ConnectionError
-            : ErrorCategory.NotSpecified;
+         if (category == ErrorCategory.NotSpecified && (exception is System.Net.Http.HttpRequestException || exception is TimeoutException))
+            category = ErrorCategory.ConnectionError;
          return new ViError(errorId, category, exception.Message, VimExceptionSeverity.Error, null, exception, null, _client.ConnectionId);
       }
 

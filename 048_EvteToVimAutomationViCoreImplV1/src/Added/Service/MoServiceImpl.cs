@@ -52,10 +52,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>Only inventory objects (VMs, hosts, clusters, datacenters, folders) are known.</summary>
-      public VIObjectCoreInterop GetMoById(ManagedObjectReference moRef)
+      public VIObjectCoreInterop GetMoById(object reference)
       {
-         if (moRef == null)
-            throw new ArgumentNullException(nameof(moRef));
+         if (reference == null)
+            throw new ArgumentNullException(nameof(reference));
+         var moRef = reference as ManagedObjectReference ?? InteropHelper.ConvertToMoRef(reference.ToString());
          var kind = InventoryKind.All.FirstOrDefault(k => k.ViewType.Name == moRef.Type);
          if (kind == null || _client == null)
             return null;

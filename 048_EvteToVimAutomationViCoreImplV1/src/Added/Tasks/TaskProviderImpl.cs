@@ -177,7 +177,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Tasks
             lock (_converters)
                converters = _converters.ToList();
 
-            var sdkInfo = new EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInfo(info.Name, ToTaskState(info.State), info.Error, info.Result);
+            var sdkInfo = new EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInfo(info.Name, ToTaskState(info.State), info.Error, info.Result) { Entity = info.Entity };
             foreach (var converter in converters)
             {
                object converted;

@@ -14,6 +14,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// </summary>
       VimException ConvertRawServerException(string errorId, Exception exception);
 
+      /// <summary>As above, with the category to report when the exception is not a VimException.</summary>
+      VimException ConvertRawServerException(string errorId, ErrorCategory category, Exception exception);
+
       /// <summary>
       /// The error for a server fault object (of any API's fault classes), with the given id,
       /// category and message; connectionId defaults to the client's.

@@ -14,8 +14,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// </summary>
       T GetMoById<T>(string id, bool refresh) where T : class, VIObjectCoreInterop;
 
-      /// <summary>The object of the reference, read from the server; null when the server has no such object.</summary>
-      VIObjectCoreInterop GetMoById(ManagedObjectReference moRef);
+      /// <summary>
+      /// The object of the reference (an EvteTo.Vim.ManagedObjectReference, or its id string), read
+      /// from the server; null when the server has no such object.
+      /// </summary>
+      VIObjectCoreInterop GetMoById(object moRef);
 
       /// <summary>The given properties of the object, read as an object of typeName.</summary>
       ObjectContent[] GetMoPropertyList(ManagedObjectReference moRef, string typeName, string[] properties);

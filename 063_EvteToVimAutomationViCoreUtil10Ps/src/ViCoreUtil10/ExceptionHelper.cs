@@ -8,7 +8,8 @@ using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimExceptio
 namespace EvteTo.VimAutomation.ViCore.Util10
 {
    /// <summary>
-   /// The errors ViCore and its modules raise on the client side.
+   /// The errors ViCore modules raise on the client side (kept out of the ViCore assembly: files that
+   /// import both ViCore.Util10 and Sdk.Util10.ErrorHandling there would find two ExceptionHelpers).
    /// </summary>
    public static class ExceptionHelper
    {
