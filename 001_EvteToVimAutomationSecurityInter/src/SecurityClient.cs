@@ -3,6 +3,7 @@ using EvteTo.VimAutomation.Security.Interop.V1.Service.TrustedInfrastructure;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.Storage.Interop.V1;
+using EvteTo.VimAutomation.Cis.Core.Interop.V1;
 using Vim = EvteTo.Vim;
 
 namespace EvteTo.VimAutomation.Security.Interop.V1
@@ -10,7 +11,7 @@ namespace EvteTo.VimAutomation.Security.Interop.V1
    /// <summary>
    /// One client per server connection; each property exposes a service scoped to that connection.
    /// </summary>
-   public interface SecurityClient
+   public partial interface SecurityClient
    {
       //**************************************************************************
       // Properties:

@@ -1,7 +1,6 @@
 using System.IO;
 using System.Security;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
-using EvteTo.VimAutomation.ViCore.Types.V1.Utils;
 
 namespace EvteTo.VimAutomation.Security.Interop.V1.Service
 {

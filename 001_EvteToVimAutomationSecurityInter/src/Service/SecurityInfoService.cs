@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
-using EvteTo.VimAutomation.ViCore.Types.V1.Utils;
 
 namespace EvteTo.VimAutomation.Security.Interop.V1.Service
 {

@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Security.Interop.V1.Service
       /// GetType method.
       /// </remarks>
       private const string ImplAssemblyName =
-                                          "EvteTo.VimAutomation.Security.Impl";
+                                          "EvteTo.VimAutomation.Security.Impl.V1";
 
       /// <summary>
       /// Both names must match the Impl assembly and the full type name exactly; a mismatch makes

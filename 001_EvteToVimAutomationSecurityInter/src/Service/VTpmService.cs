@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Types.V1.Utils;
 using EvteTo.VimAutomation.Security.Types.V1.Entity;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.VimAutomation.Security.Interop.V1.Entity;

@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
     /// <summary>
     /// Represents a Cluster.
     /// </summary>
-    public interface Cluster : VIContainer, DatastoreRelatedObjectBase
+    public partial interface Cluster : VIContainer, DatastoreRelatedObjectBase
     {
         /// <summary>
         /// Parent is given both as an id and as a folder object.

@@ -10,7 +10,6 @@ using X509Certificate2Collection = System.Security.Cryptography.X509Certificates
 using System.Security;
 using System.IO;
 using EvteTo.VimAutomation.Security.Interop.V1.Entity;
-using EvteTo.VimAutomation.ViCore.Types.V1.Utils;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.Entity;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
