@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using System.Security;
-using EvteTo.Hcx.Client.Bindings;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using EvteTo.VimAutomation.Cis.Core.Util10Ps;
@@ -11,7 +10,6 @@ using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 
-using EvteTo.VimAutomation.Hcx.Commands.Helpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using Errors = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;

@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using UIDict = System.Collections.Generic.IEnumerable<
     EvteTo.VimAutomation.Hcx.Types.V1.UIDictionaryEntry<
     EvteTo.VimAutomation.Hcx.Types.V1.HCXSite, EvteTo.VimAutomation.Hcx.Commands.Cmdlets.EquatableDispatchableUid>>;

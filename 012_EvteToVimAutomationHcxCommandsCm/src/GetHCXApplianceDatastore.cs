@@ -1,7 +1,6 @@
 using System.Management.Automation;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
-using EvteTo.VimAutomation.Hcx.Commands.Helpers;
 using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo
-    .VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using UIDict = System.Collections.Generic.IEnumerable<
     EvteTo.VimAutomation.Hcx.Types.V1.UIDictionaryEntry<
     EvteTo.VimAutomation.Hcx.Types.V1.HCXSite, EvteTo.VimAutomation.Hcx.Commands.Cmdlets.EquatableDispatchableUid>>;

@@ -1,12 +1,10 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
-using EvteTo.VimAutomation.Hcx.Commands.Helpers;
 using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 
 namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 {

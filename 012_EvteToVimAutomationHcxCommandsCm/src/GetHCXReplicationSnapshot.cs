@@ -3,7 +3,6 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 
 namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 {

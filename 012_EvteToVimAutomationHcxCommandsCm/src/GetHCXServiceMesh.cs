@@ -1,14 +1,11 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
-using EvteTo.VimAutomation.Hcx.Interop.V1.Enum;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.HCX.Types.V1;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Common.Logging;
 using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Hcx.Impl.V1.Services;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Hcx.Commands.Resources;
 

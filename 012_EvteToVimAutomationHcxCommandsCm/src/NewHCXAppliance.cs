@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
@@ -207,16 +206,16 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 
       protected override List<TaskInterop> DoWork(DoWorkExecutionContext context)
       {
-         // The default is cloud and covers Interconnect, Redeploy and Upgrade. The type is used
-         // only in the confirmation message, so for redeploy and upgrade the message shows cloud.
-         var applianceType = ApplianceType.cloud;
+         // The default is Interconnect and covers Interconnect, Redeploy and Upgrade. The type is used
+         // only in the confirmation message, so for redeploy and upgrade the message shows Interconnect.
+         var applianceType = ApplianceType.Interconnect;
          if (WANOptimization)
          {
-            applianceType = ApplianceType.wan_opt;
+            applianceType = ApplianceType.WANOptimization;
          }
          if (L2Concentrator)
          {
-            applianceType = ApplianceType.extension;
+            applianceType = ApplianceType.L2Concentrator;
          }
          // Name can be null, for example on redeploy or upgrade, and then the message has an empty
          // name in its place.

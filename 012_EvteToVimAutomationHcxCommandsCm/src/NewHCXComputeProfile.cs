@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Hcx.Commands.Resources;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Common;
 using Task = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
@@ -152,7 +150,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 
             // Choosing network extension without a distributed switch writes a non-terminating
             // error and does not stop the cmdlet. The profile is still submitted below.
-            if(Service.Contains(InterconnectServiceType.NETWORK_EXTENSION) && DistributedSwitch == null)
+            if(Service.Contains(InterconnectServiceType.NetworkExtension) && DistributedSwitch == null)
             {
                 MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Strings.NewHCXComputeProfile_DistributedSwitchRequired)), context.ConnectionId);
             }

@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using EvteTo.VimAutomation.Hcx.Impl.V1;
 
@@ -171,7 +170,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
       protected override List<TaskInterop> DoWork(DoWorkExecutionContext context)
       {
          // A powered-on VM cannot be cold migrated; the check is skipped when no type was given.
-         if (VM.PowerState == PowerState.On){
+         if (VM.PowerState == PowerState.PoweredOn){
             if (_isMigrationTypeSpecified) {
                if (MigrationType.Equals(MigrationType.Cold)) {
                   MessageHelper.WriteNonTerminatingError(new Exception(string.Format(EvteTo.VimAutomation.Hcx.Commands.Resources.Strings.NewHCXMigration_CannotPerformPoweredOnColdMigration, VM.Name)), context.ConnectionId);
@@ -182,9 +181,9 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 
          // A powered-off VM is rejected for VMotion, Bulk, OsAssistedMigration and RAV; Cold is
          // the remaining choice for it.
-         if (VM.PowerState == PowerState.Off) {
+         if (VM.PowerState == PowerState.PoweredOff) {
             if (_isMigrationTypeSpecified) {
-               if (MigrationType.Equals(MigrationType.VMotion) || MigrationType.Equals(MigrationType.Bulk) || MigrationType.Equals(MigrationType.OsAssistedMigration) || MigrationType.Equals(MigrationType.RAV)) {
+               if (MigrationType.Equals(MigrationType.vMotion) || MigrationType.Equals(MigrationType.Bulk) || MigrationType.Equals(MigrationType.OsAssistedMigration) || MigrationType.Equals(MigrationType.RAV)) {
                   MessageHelper.WriteNonTerminatingError(new Exception(string.Format(EvteTo.VimAutomation.Hcx.Commands.Resources.Strings.NewHCXMigration_CannotPerformPoweredOffVrBulkOrVmotionMigration, VM.Name, MigrationType)), context.ConnectionId);
                   return null;
                }
@@ -194,7 +193,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
          // Cold and VMotion migrations take no schedule; only the start time is tested here
          // because the next check forces both ends together.
          if ((ScheduleStartTime != null) && _isMigrationTypeSpecified) {
-            if (MigrationType.Equals(MigrationType.Cold) || MigrationType.Equals(MigrationType.VMotion)) {
+            if (MigrationType.Equals(MigrationType.Cold) || MigrationType.Equals(MigrationType.vMotion)) {
                MessageHelper.WriteNonTerminatingError(new Exception(string.Format(EvteTo.VimAutomation.Hcx.Commands.Resources.Strings.NewHCXMigration_NoScheduleForColdOrVmotion, MigrationType)), context.ConnectionId);
                return null;
             }

@@ -1,4 +1,5 @@
 using System;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Util10;
@@ -9,7 +10,6 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using EvteTo.VimAutomation.Hcx.Commands.Resources;
 using System.Linq;

@@ -60,12 +60,12 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 
       #region Explicit parameters
 
-      protected override Sdk.Util10Ps.BaseCmdlet.Parameters.IParameterCollector CreateParameterCollector()
+      protected override IParameterCollector CreateParameterCollector()
       {
          // Each pipeline-capable parameter is registered against the parameter sets where it is
          // valid, so DoWork can read it back through the context.
          var perParameterSetComposite =
-               Sdk.Util10Ps.BaseCmdlet.Parameters.ExplicitParameterCollector.GetDecoratingExplicitCollector(base.CreateParameterCollector());
+               ExplicitParameterCollector.GetDecoratingExplicitCollector(base.CreateParameterCollector());
          // Destination is the one parameter shared by the Default and UpgradeFromFleet sets, so it
          // is registered under both.
          perParameterSetComposite.AddParameter(nameof(Destination), Destination, DEFAULT_PARAMETER_SET, UPGRADEFROMFLEET_PARAMETER_SET);

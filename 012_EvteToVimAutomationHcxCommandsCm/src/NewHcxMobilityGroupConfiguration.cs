@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using EvteTo.VimAutomation.Hcx.Impl.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Hcx.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using EvteTo.VimAutomation.ViCore.Util10;
 using Strings = EvteTo.VimAutomation.Hcx.Commands.Resources.Strings;
 
@@ -107,7 +106,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
          // a default profile passes with any datastore.
          if (this.TargetStorageProfile != null && !this.TargetStorageProfile.CompatibleDatastoreIds.Contains(this.TargetDatastore.Id) && !this.TargetStorageProfile.Type.Equals("default"))
          {
-            this.MessageHelper.WriteNonTerminatingError(new CisException(nameof(Strings.NewHCXMobilityGroupConfiguration_TargetDatastore_NotMatching),
+            this.MessageHelper.WriteNonTerminatingError(new CisException("NewHCXMobilityGroupConfiguration_TargetDatastore_NotMatching",
                Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, string.Format(Strings.TargetDatastore_NotMatching, this.MigrationType), Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, null, null,
                null, null),
                context.ConnectionId);

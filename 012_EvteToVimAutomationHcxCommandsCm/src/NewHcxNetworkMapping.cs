@@ -6,7 +6,6 @@ using EvteTo.VimAutomation.Hcx.Impl.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 
 namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 {

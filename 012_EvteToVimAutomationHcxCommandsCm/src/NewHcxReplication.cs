@@ -3,7 +3,6 @@ using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 
 namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 {
@@ -13,7 +12,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
    /// </summary>
    [Cmdlet(VerbsCommon.New, "HCXReplication", DefaultParameterSetName = DEFAULT_PARAMETER_SET, SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
    [OutputType(typeof(HCXReplication))]
-   public class NewHCXReplication : EnumerableResultingHcxCmdlet
+   public partial class NewHCXReplication : EnumerableResultingHcxCmdlet
    {
       private const string DEFAULT_PARAMETER_SET = "Default";
       /// <summary>

@@ -1,26 +1,14 @@
 using System.Collections;
 using System.Management.Automation;
-using VimAutomation.HCX.Types.Loader;
 using evteto.hcx.appliance.model;
-using EvteTo.Hcx.Client.Services;
-using EvteTo.VimAutomation.Cis.Core.Util.Ps;
-using EvteTo.VimAutomation.Hcx.Commands.Mapping;
 using EvteTo.VimAutomation.Hcx.Commands.Resources;
-using EvteTo.VimAutomation.Hcx.Impl.V1.Traversal;
-using EvteTo.VimAutomation.Hcx.Interop.V1.Model;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
-using EvteTo.VimAutomation.Hcx.Validators;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Arguments;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
-using EvteTo.Hcx.Impl.V1.Services.Appliance;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Common;
 
 namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 {

@@ -36,10 +36,10 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 
       #endregion
 
-      protected override Sdk.Util10Ps.BaseCmdlet.Parameters.IParameterCollector CreateParameterCollector()
+      protected override IParameterCollector CreateParameterCollector()
       {
          var perParameterSetComposite =
-               Sdk.Util10Ps.BaseCmdlet.Parameters.ExplicitParameterCollector.GetDecoratingExplicitCollector(base.CreateParameterCollector());
+               ExplicitParameterCollector.GetDecoratingExplicitCollector(base.CreateParameterCollector());
          perParameterSetComposite.AddParameter(nameof(HCXNetworkExtension), HCXNetworkExtension, DEFAULT_PARAMETER_SET);
 
          return perParameterSetComposite;

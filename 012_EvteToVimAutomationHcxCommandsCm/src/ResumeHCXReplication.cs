@@ -1,15 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Hcx.Commands.Mapping;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
-using EvteTo.VimAutomation.Hcx.Impl.V1.Traversal;
-using EvteTo.VimAutomation.Hcx.Validators;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Arguments;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;

@@ -1,24 +1,15 @@
 using System.Security;
 using System.Management.Automation;
-using EvteTo.Hcx.Client.Services;
-using EvteTo.VimAutomation.Hcx.Commands.Mapping;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Hcx.Commands.Resources;
-using EvteTo.VimAutomation.Hcx.Validators;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Arguments;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using VimAutomation.Hcx.Commands.Validators;
-using EvteTo.Hcx.Impl.V1.Services.Appliance;
-using EvteTo.VimAutomation.Hcx.Impl.V1.Traversal;
 
 namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 {

@@ -3,8 +3,6 @@ using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using EvteTo.VimAutomation.Hcx.Impl.V1;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10.Logging;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using System;
 using System.Management.Automation;
 
@@ -167,7 +165,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             WriteObject(serviceOperationResult.Result);
          }
          else if (migration.MigrationType.Equals(MigrationType.Cold.ToString()) ||
-                  migration.MigrationType.Equals(MigrationType.Vmotion.ToString()))
+                  migration.MigrationType.Equals(MigrationType.vMotion.ToString()))
          {
             // Cold and vMotion migrations cannot be rescheduled, aborted or have their switchover
             // removed through this cmdlet; a non-terminating error lets the rest of the pipeline
@@ -238,19 +236,19 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
          // The checks below only report non-terminating errors; the updated object is still built
          // and returned, so the caller submits it whatever they found. Only the first matching
          // condition is reported.
-         if (vm.PowerState is PowerState.On && !string.IsNullOrEmpty(migrationType) && migrationType.Equals(MigrationType.Cold))
+         if (vm.PowerState is PowerState.PoweredOn && !string.IsNullOrEmpty(migrationType) && migrationType.Equals(MigrationType.Cold))
          {
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.NewHCXMigration_CannotPerformPoweredOnColdMigration, vm.Name)), context.ConnectionId);
          }
-         else if (vm.PowerState is PowerState.Off && !string.IsNullOrEmpty(migrationType) &&
-                  (migrationType.Equals(MigrationType.Bulk) || migrationType.Equals(MigrationType.Replicated) ||
-                  migrationType.Equals(MigrationType.Offline) || migrationType.Equals(MigrationType.Vmotion)))
+         else if (vm.PowerState is PowerState.PoweredOff && !string.IsNullOrEmpty(migrationType) &&
+                  (migrationType.Equals(MigrationType.Bulk) || migrationType.Equals(MigrationType.RAV) ||
+                  migrationType.Equals(MigrationType.Cold) || migrationType.Equals(MigrationType.vMotion)))
          {
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.NewHCXMigration_CannotPerformPoweredOffVrBulkOrVmotionMigration,
                                                                                                                                          vm.Name, migrationType)), context.ConnectionId);
          }
          else if (!string.IsNullOrEmpty(migrationType) &&
-                  (migrationType.Equals(MigrationType.Vmotion) || migrationType.Equals(MigrationType.Cold)))
+                  (migrationType.Equals(MigrationType.vMotion) || migrationType.Equals(MigrationType.Cold)))
          {
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.NewHCXMigration_NoScheduleForColdOrVmotion, migrationType)),
                                                                                                                 context.ConnectionId);
@@ -264,7 +262,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.NewHCXMigration_ScheduleEndTimeIsEarlierThanStartTime,
                                                                                                            migrationType)), context.ConnectionId);
          }
-         else if (Folder == null && !string.IsNullOrEmpty(migrationType) && migrationType.Equals(MigrationType.Replicated))
+         else if (Folder == null && !string.IsNullOrEmpty(migrationType) && migrationType.Equals(MigrationType.RAV))
          {
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.Datacenter_Mandatory, vm.Name)), context.ConnectionId);
          }

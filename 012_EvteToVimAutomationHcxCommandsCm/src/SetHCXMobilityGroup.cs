@@ -2,7 +2,6 @@ using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using System.Collections.Generic;
 using System.Management.Automation;
 
@@ -66,11 +65,11 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
          {
             // The operation is sent as the enum name, e.g. "Add", and applies to every migration
             // in the array.
-            serviceOperationResult = context.Client.MobilityGroupService.UpdateMobilityGroup(mobilityGroup, Migration, null, OperationType.Add.ToString());
+            serviceOperationResult = context.Client.MobilityGroupService.UpdateMobilityGroup(mobilityGroup, Migration, null, OperationType.ADD.ToString());
          }
          else if (ParameterSetName == REMOVEMIGRATION_PARAMETER_SET)
          {
-            serviceOperationResult = context.Client.MobilityGroupService.UpdateMobilityGroup(mobilityGroup, Migration, null, OperationType.Remove.ToString());
+            serviceOperationResult = context.Client.MobilityGroupService.UpdateMobilityGroup(mobilityGroup, Migration, null, OperationType.REMOVE.ToString());
          }
 
          // serviceOperationResult stays null only if no set matched; every declared set assigns

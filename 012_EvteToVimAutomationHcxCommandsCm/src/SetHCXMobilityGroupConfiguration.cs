@@ -3,7 +3,6 @@ using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
 using EvteTo.VimAutomation.Hcx.Impl.V1;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;

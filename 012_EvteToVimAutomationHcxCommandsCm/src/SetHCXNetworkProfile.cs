@@ -6,13 +6,9 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 
    using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
    using EvteTo.VimAutomation.Hcx.Commands.Resources;
-   using EvteTo.VimAutomation.Hcx.Core;
    using EvteTo.VimAutomation.Hcx.Types.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-   using EvteTo.VimAutomation.Sdk.Reflection.Helpers;
-   using EvteTo.VimAutomation.Sdk.Reflection.Operations;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 
    [Cmdlet(VerbsCommon.Set, VIObjectType.HCXNetworkProfile, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.Medium, DefaultParameterSetName = DEFAULT_PARAMETER_SET)]
    [OutputType(typeof(HCXNetworkProfileJob))]

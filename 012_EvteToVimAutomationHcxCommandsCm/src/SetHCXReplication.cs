@@ -6,10 +6,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 
    using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
    using EvteTo.VimAutomation.Hcx.Types.V1;
-   using EvteTo.VimAutomation.Sdk.Reflection.Helpers;
-   using EvteTo.VimAutomation.Sdk.Reflection.Operations;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
    using EvteTo.VimAutomation.Hcx.Commands.Resources;
 
    [Cmdlet(VerbsCommon.Set, VIObjectType.HCXReplication, SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]

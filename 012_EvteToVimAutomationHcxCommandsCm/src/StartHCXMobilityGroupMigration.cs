@@ -7,13 +7,9 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
 
    using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
    using EvteTo.VimAutomation.Hcx.Commands.Resources;
-   using EvteTo.VimAutomation.Hcx.Core;
    using EvteTo.VimAutomation.Hcx.Types.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-   using EvteTo.VimAutomation.Sdk.Reflection.Helpers;
-   using EvteTo.VimAutomation.Sdk.Reflection.Operations;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
    using EvteTo.VimAutomation.ViCore.Util10;
 
    [Cmdlet(VerbsLifecycle.Start, VIObjectType.HCXMobilityGroupMigration, 

@@ -7,10 +7,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
    using EvteTo.VimAutomation.Hcx.Commands.Cmdlets.Parameters;
    using EvteTo.VimAutomation.Hcx.Commands.Resources;
    using EvteTo.VimAutomation.Hcx.Types.V1;
-   using EvteTo.VimAutomation.Sdk.Reflection.Helpers;
-   using EvteTo.VimAutomation.Sdk.Reflection.Operations;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.Parameters;
 
    [Cmdlet(VerbsLifecycle.Start, VIObjectType.HCXReplication, SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High, DefaultParameterSetName = DEFAULT_PARAMETER_SET)]
    [OutputType(typeof(HCXReplication))]

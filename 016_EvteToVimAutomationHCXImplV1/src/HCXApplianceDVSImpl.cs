@@ -3,10 +3,6 @@ using EvteTo.VimAutomation.Cis.Core.Impl.V1;
 using EvteTo.VimAutomation.Cis.Core.Impl.Utils;
 using CrossCutting = EvteTo.VimAutomation.Cis.Core.Impl.Utils.CrossCuttingUtils;
 using System;
-using VapiCommon = evteto.vapi.common;
-using VapiBindings = evteto.vapi.bindings;
-using VapiStub = evteto.vapi.stdlib.client;
-using VapiBindingsQuery = evteto.vapi.bindings.query;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
@@ -28,7 +24,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
                                string name,
                                string type,
                                HCXSite site,
-                               string vCenterInstanceId,
+                               string vcInstanceUuid,
                                HcxClient client)
             : base(id,
                    name,
@@ -37,7 +33,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
         {
             MaxMTU = maxMTU;
             Type = type;
-            VcId = vCenterInstanceId;
+            VcId = vcInstanceUuid;
             Site = site;
         }
 
@@ -48,7 +44,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
         public HCXApplianceDVSImpl(string id,
                                       string name,
                                       string type,
-                                      string vCenterInstanceId,
+                                      string vcInstanceUuid,
                                       HcxClient client)
             : base(id,
                    name,
@@ -56,7 +52,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
                    client)
         { 
             Type = type;
-            VcId = vCenterInstanceId;
+            VcId = vcInstanceUuid;
         }
         #region HCXApplianceDVS Properties
 

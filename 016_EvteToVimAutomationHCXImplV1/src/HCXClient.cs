@@ -1,4 +1,3 @@
-using EvteTo.Hcx.Client.Bindings;
 
 namespace EvteTo.VimAutomation.Hcx.Impl.V1
 {

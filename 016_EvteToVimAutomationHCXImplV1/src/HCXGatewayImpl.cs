@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
         /// <summary>
         /// Only id and name are kept; the name fills both name slots of the base object.
         /// </summary>
-        public HCXGatewayImpl(string objectId, string name, HcxClient client):base(objectId, name, name, client)
+        public HCXGatewayImpl(string id, string name, HcxClient client):base(id, name, name, client)
         {
 
         }

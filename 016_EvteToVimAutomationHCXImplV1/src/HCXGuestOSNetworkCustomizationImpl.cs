@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.Hcx.Impl.V1
 {

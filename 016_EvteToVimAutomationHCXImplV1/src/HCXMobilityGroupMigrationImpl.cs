@@ -2,6 +2,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
 {
    using System;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
+   using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
    using EvteTo.VimAutomation.Hcx.Types.V1;
    using EvteTo.VimAutomation.Hcx.Interop.V1;
    using EvteTo.VimAutomation.Hcx.Impl.Resources;

@@ -17,35 +17,35 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
         /// The name is passed twice to the base, so it also serves as the distinguished-name key.
         /// Throws if site is not an HCXSiteImpl.
         /// </summary>
-        public HCXVMImpl(string id, string href, string name, PowerState? powerState, IEnumerable<HCXNetwork> vmNetwork,
+        public HCXVMImpl(string id, string href, string name, PowerState? state, IEnumerable<HCXNetwork> networks,
                         HCXSite site, HcxClient client)
             : base(id, name, name, site, client)
         {
-            this.PowerState = powerState;
+            this.PowerState = state;
             // A null network list stays null rather than becoming an empty array; the sequence is
             // copied once so later changes to the source are not seen.
-            Network = vmNetwork != null ? vmNetwork.ToArray() : null;
+            Network = networks != null ? networks.ToArray() : null;
             Href = href;
         }
 
         /// <summary>
         /// Same as the first constructor but also carries a summary; the first leaves Summary null.
         /// </summary>
-        public HCXVMImpl(string id, string href, string name, PowerState? powerState, IEnumerable<HCXNetwork> vmNetwork,
+        public HCXVMImpl(string id, string href, string name, PowerState? state, IEnumerable<HCXNetwork> networks,
                         HCXSite site, HCXVMSummary summary, HcxClient client)
             : base(id, name, name, site, client)
         {
-            this.PowerState = powerState;
-            Network = vmNetwork != null ? vmNetwork.ToArray() : null;
+            this.PowerState = state;
+            Network = networks != null ? networks.ToArray() : null;
             Href = href;
             this.Summary = summary;
         }
 
         /// <summary>
-        /// Defaults to POWERED_OFF with no networks, not to an unknown power state.
+        /// Defaults to PoweredOff with no networks, not to an unknown power state.
         /// </summary>
         public HCXVMImpl(string id, string href, string name, HCXSite site, HcxClient client)
-            : this(id, href, name, EvteTo.VimAutomation.Hcx.Types.V1.PowerState.POWERED_OFF, null, site, client) {}
+            : this(id, href, name, EvteTo.VimAutomation.Hcx.Types.V1.PowerState.PoweredOff, null, site, client) {}
 
         public PowerState? PowerState { get; }
 

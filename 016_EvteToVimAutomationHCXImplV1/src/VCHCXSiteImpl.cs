@@ -12,8 +12,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
         /// Adds no state; the type exists so vCenter sites can be told apart from vCloud Director
         /// sites.
         /// </summary>
-        public VCHCXSiteImpl(string endpointId, string endpointType, string endpointUrl, string endpointName, bool isLocal, 
+        public VCHCXSiteImpl(string endpointId, string endpointType, string endpointUrl, string namePrefix, bool isRemote, 
                 string resourceId, string resourceType, string resourceName, HcxClient client) 
-                : base(endpointId, endpointType, endpointUrl, endpointName, isLocal, resourceId, resourceType, resourceName, client) {}
+                : base(endpointId, endpointType, endpointUrl, namePrefix, isRemote, resourceId, resourceType, resourceName, client) {}
     }
 }

@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
         internal VIInventoryObjectImpl(string id, string name, string distinguishedNameKey, HCXSite site, HcxClient client)
             : base(id, name, distinguishedNameKey, site.Uid)
         {
-            this.connectionId = client.ConnectionService.ConnectionId;
+            this.connectionId = client.ConnectionService.CreateConnectionId();
             var siteImpl = site as HCXSiteImpl;
             if (siteImpl != null)
             {

@@ -39,7 +39,7 @@ namespace evteto {
                     // The field name "query_spec" must match the remote input definition or the
                     // call will not bind.
                     input.AddStructField("query_spec", querySpec);
-                    return InvokeMethod<ResourceModelTypes.ResultSet>(new MethodIdentifier(interfaceId, "query"), input, ResourceModelDefinitions.queryInput.Value, ResourceModelDefinitions.queryOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
+                    return InvokeMethod<ResourceModelTypes.ResultSet>(new MethodIdentifier(interfaceId, "query"), input, ResourceModelDefinitions.queryInput.Value, ResourceModelDefinitions.queryOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
                 }
 
                 public Task<ResourceModelTypes.ResultSet> QueryAsync(ResourceModelTypes.QuerySpec querySpec) {
@@ -53,7 +53,7 @@ namespace evteto {
                 public Task<ResourceModelTypes.ResultSet> QueryAsync(ResourceModelTypes.QuerySpec querySpec, Action<Progress> _progress, InvocationConfig _invocationConfig) {
                     StructValueBuilder input = new StructValueBuilder(ResourceModelDefinitions.queryInput.Value, converter);
                     input.AddStructField("query_spec", querySpec);
-                    return InvokeMethodAsync<ResourceModelTypes.ResultSet>(new MethodIdentifier(interfaceId, "query"), input, ResourceModelDefinitions.queryInput.Value, ResourceModelDefinitions.queryOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
+                    return InvokeMethodAsync<ResourceModelTypes.ResultSet>(new MethodIdentifier(interfaceId, "query"), input, ResourceModelDefinitions.queryInput.Value, ResourceModelDefinitions.queryOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
                 }
 
             }

@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
     using Impl = EvteTo.VimAutomation.Hcx.Impl.V1;
     using Types = EvteTo.VimAutomation.Hcx.Types.V1;
     using Interop = EvteTo.VimAutomation.Hcx.Interop.V1;
+    using Appliance = evteto.hcx.interconnectappliance.model.Appliance;
 
     /// <summary>
     /// Maps appliance data from the server into HCX appliance types. An ArgumentException from

@@ -7,6 +7,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
     using Impl = EvteTo.VimAutomation.Hcx.Impl.V1;
     using Types = EvteTo.VimAutomation.Hcx.Types.V1;
     using Interop = EvteTo.VimAutomation.Hcx.Interop.V1;
+    using Storage = evteto.hcx.computeprofile.model.Storage;
 
     /// <summary>
     /// Maps the server's datastore records into HCXApplianceDatastore objects for a given site.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
 {
     using Server = evteto.hcx.computeprofile.model;
-    using Server_Mgr = evteto.hcx.systemsetup.model;
     using Types = Types.V1;
     using evteto.hcx.servicemesh.model;
 
@@ -109,26 +108,26 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
                         maxMTU: sw.GetMaxMtu().GetValueOrDefault(),
                         name: sw.GetName(),
                         type: sw.Get_Type(),
-                        vcInstanceUuid: sw.GetCmpId(),
+                        cmpId: sw.GetCmpId(),
                         l2cApplianceCount: sw.GetL2cApplianceCount(),
                         client: this.Client
                     ));
                 }
 
-                // The two branches differ only in siteUUID: the caller's site EndpointId when a
+                // The two branches differ only in endpointId: the caller's site EndpointId when a
                 // site is given, otherwise the response's own location.
                 if (site != null)
                     return new HCXComputeProfileImpl(
                         id: resource.GetComputeProfileId(),
                         name: resource.GetName(),
                         services: typeServices,
-                        networks: networkProfiles,
-                        compute: deploymentComputes,
-                        deploymentComputes: compute,
-                        storages: datastores,
+                        network: networkProfiles,
+                        deploymentCompute: deploymentComputes,
+                        compute: compute,
+                        deploymentStorage: datastores,
                         switches: dvsSwitches,
-                        siteUUID: site.EndpointId,
-                        endpointLocInfo:resource.GetLocationName(),
+                        endpointId: site.EndpointId,
+                        endpointName: resource.GetLocationName(),
                         client: this.Client
                    );
                 else
@@ -136,13 +135,13 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
                         id: resource.GetComputeProfileId(),
                         name: resource.GetName(),
                         services: typeServices,
-                        networks: networkProfiles,
-                        compute: deploymentComputes,
-                        deploymentComputes: compute,
-                        storages: datastores,
+                        network: networkProfiles,
+                        deploymentCompute: deploymentComputes,
+                        compute: compute,
+                        deploymentStorage: datastores,
                         switches: dvsSwitches,
-                        siteUUID: resource.GetLocation(),
-                        endpointLocInfo: resource.GetLocationName(),
+                        endpointId: resource.GetLocation(),
+                        endpointName: resource.GetLocationName(),
                         client: this.Client
                    );
             }
@@ -179,7 +178,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
                     name: resource.GetComputeProfileName(),
                     endpointId: resource.GetEndpointId(),
                     endpointName: resource.GetEndpointName(),
-                    networks: networkProfiles,
+                    network: networkProfiles,
                     client: this.Client
                );
             }

@@ -405,7 +405,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
       }
 
       /// <summary>
-      /// Matches the enum names case-insensitively. Null or any other text gives Auto.
+      /// Matches the enum names case-insensitively. Null or any other text gives SameAsSource.
       /// </summary>
       private DiskProvisionType GetDiskProvisionType(string diskprovisionType)
       {
@@ -419,7 +419,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
          }
          else
          {
-            return DiskProvisionType.Auto;
+            return DiskProvisionType.SameAsSource;
          }
       }
 

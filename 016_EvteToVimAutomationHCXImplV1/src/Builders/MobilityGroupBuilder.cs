@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Types.V1;
-using EvteTo.VimAutomation.Hcx.Impl.V1.Queries;
 using evteto.hcx.mobilitygroup.model;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using Error = EvteTo.VimAutomation.Hcx.Types.V1.Error;
@@ -242,7 +241,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
 
          return new HCXMobilityGroupConfigurationImpl(source, destination, cluster, folder, datastore,
             groupConfig.GetMigrationType(), diskProvisionType, decisionRules, switchoverStartTime,
-            switchoverEndTime, networkMappings, Client);
+            switchoverEndTime, networkMappings, Client, null, null);
       }
 
       private HCXMobilityGroupMigration[] convertToHCXMobilityGroupMigrations(List<MigrationIntent> items) {
@@ -307,7 +306,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
 
          // A migration with no provision type in its storage defaults to THIN. Compare the group
          // configuration, where the value stays null in that case.
-         var diskProvisionType = DiskProvisionType.THIN;
+         var diskProvisionType = DiskProvisionType.Thin;
          if (item.GetStorage() != null && item.GetStorage().GetDefaultStorage() != null &&
             item.GetStorage().GetDefaultStorage().GetDiskProvisionType() != null) {
             diskProvisionType = GetDiskProvisionType(
@@ -325,36 +324,36 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
 
       /// <summary>
       /// Matching ignores case. Any value that is neither eager-zeroed thick nor thin, including
-      /// null, falls back to THICK_LAZY_ZEROED.
+      /// null, falls back to Thick.
       /// </summary>
       private DiskProvisionType GetDiskProvisionType(string diskprovisionType) {
-         if(DiskProvisionType.EAGER_ZEROED_THICK.ToString().Equals(diskprovisionType, StringComparison.InvariantCultureIgnoreCase)) {
-            return DiskProvisionType.EAGER_ZEROED_THICK;
+         if(DiskProvisionType.Thick.ToString().Equals(diskprovisionType, StringComparison.InvariantCultureIgnoreCase)) {
+            return DiskProvisionType.Thick;
          }
-         if(DiskProvisionType.THIN.ToString().Equals(diskprovisionType, StringComparison.InvariantCultureIgnoreCase)) {
-            return DiskProvisionType.THIN;
+         if(DiskProvisionType.Thin.ToString().Equals(diskprovisionType, StringComparison.InvariantCultureIgnoreCase)) {
+            return DiskProvisionType.Thin;
          }
-         return DiskProvisionType.THICK_LAZY_ZEROED;
+         return DiskProvisionType.Thick;
       }
 
       /// <summary>
-      /// Matching is exact and case-sensitive. An unmatched string maps to NONE, and a null string
+      /// Matching is exact and case-sensitive. An unmatched string maps to null, and a null string
       /// throws.
       /// </summary>
-      private MigrationType GetMigrationType(string migrationType) {
+      private MigrationType? GetMigrationType(string migrationType) {
          if (migrationType.Equals("vSphereReplication") || migrationType.Equals("VR"))
-            return MigrationType.REPLICATION_ASSISTED_vMOTION;
+            return MigrationType.RAV;
 
          if (migrationType.Equals("vMotion"))
-            return MigrationType.BULK_MIGRATION;
+            return MigrationType.Bulk;
 
          if (migrationType.Equals("RAV") || migrationType.Equals("CloudMotion"))
             return MigrationType.RAV;
 
          if (migrationType.Equals("Cold") || migrationType.Equals("ColdMigration"))
-            return MigrationType.COLD_MIGRATION;
+            return MigrationType.Cold;
 
-         return MigrationType.NONE;
+         return null;
       }
 
       private HCXDecisionRules GetDecisionRules(List<Profile> transferProfile, List<Profile> switchoverProfile) {

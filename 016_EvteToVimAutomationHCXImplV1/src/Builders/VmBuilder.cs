@@ -66,16 +66,16 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
                         guestFullName: item.GetSummary().GetGuestFullName(),
                         guestHostName: item.GetSummary().GetGuestHostName(),
                         guestId: item.GetSummary().GetGuestId(),
-                        memorySize: item.GetSummary().GetMemorySizeMB(),
+                        memorySizeMB: item.GetSummary().GetMemorySizeMB(),
                         numCpu: (int?)item.GetSummary().GetNumCpu(),
                         diskSize: item.GetSummary().GetDiskSize(),
-                        memorySizeKB: item.GetSummary().GetMemorySize());
+                        memorySize: item.GetSummary().GetMemorySize());
 
                 return new HCXVMImpl(
                     id: item.GetId(),
                     href: item.GetHref(),
                     name: item.GetName(),
-                    state: item.GetPowerState().Equals("poweredOn") ? PowerState.Running : PowerState.Stopped,
+                    state: item.GetPowerState().Equals("poweredOn") ? PowerState.PoweredOn : PowerState.PoweredOff,
                     networks: vmNetworks,
                     site: site,
                     summary: vmSummary,

@@ -26,10 +26,10 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
                 ValidateServerObject(network);
 
                 return new VmNetworkImpl(
-                    backingValue: network.GetValue(),
-                    id: network.GetId(),
-                    name: network.GetName(),
-                    displayName: network.GetDisplayName());
+                    networkValue: network.GetValue(),
+                    networkId: network.GetId(),
+                    networkName: network.GetName(),
+                    networkDisplayName: network.GetDisplayName());
             }
             catch (ArgumentException ex)
             {

@@ -96,10 +96,10 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                     case DiskProvisionType.SameAsSource:
                         reqStorage.SetDiskProvisionType("sameAsSource");
                         break;
-                    case DiskProvisionType.FlatThick:
+                    case DiskProvisionType.Thick:
                         reqStorage.SetDiskProvisionType("thick");
                         break;
-                    case DiskProvisionType.ThinAllocated:
+                    case DiskProvisionType.Thin:
                         reqStorage.SetDiskProvisionType("thin");
                         break;
                 }
@@ -354,10 +354,10 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                     case DiskProvisionType.SameAsSource:
                         reqDefaultStorage.SetDiskProvisionType("sameAsSource");
                         break;
-                    case DiskProvisionType.FlatThick:
+                    case DiskProvisionType.Thick:
                         reqDefaultStorage.SetDiskProvisionType("thick");
                         break;
-                    case DiskProvisionType.ThinAllocated:
+                    case DiskProvisionType.Thin:
                         reqDefaultStorage.SetDiskProvisionType("thin");
                         break;
                 }
@@ -485,7 +485,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
             // MigrationType is compared against the enum name, ignoring case. A null MigrationType
             // throws. Memory and vCPUs are sent only for OSAM migrations, and a null value stays
             // null.
-            if(hcxMigration.MigrationType.Equals(MigrationType.OSAM.ToString()))
+            if(hcxMigration.MigrationType.Equals(MigrationType.OsAssistedMigration.ToString()))
             {
                 reqOptions.SetMemory(hcxMigration.Memory != null ? (long?)hcxMigration.Memory.Value : null);
                 reqOptions.SetVcpus(hcxMigration.Vcpus != null ? (long?)hcxMigration.Vcpus.Value : null);
@@ -558,13 +558,13 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
 
             var reqTransferParams = new MobilityMigrationRequestTransferParams();
 
-            // This matches enum names exactly, ignoring case. Any type other than vSphere or OSAM,
+            // This matches enum names exactly, ignoring case. Any type other than Bulk or OsAssistedMigration,
             // such as bulk or cold, gets the transfer type "NO_OP".
-            if (hcxMigration.MigrationType.Equals(MigrationType.vSphere.ToString()))
+            if (hcxMigration.MigrationType.Equals(MigrationType.Bulk.ToString()))
             {
                 reqTransferParams.SetTransferType("vSphereReplication");
             }
-            else if (hcxMigration.MigrationType.Equals(MigrationType.OSAM.ToString()))
+            else if (hcxMigration.MigrationType.Equals(MigrationType.OsAssistedMigration.ToString()))
             {
                 reqTransferParams.SetTransferType("OsAssistedReplication");
             }
@@ -667,7 +667,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
 
             var reqOptions = new MobilityMigrationRequestSwitchoverParamsOptions();
             
-            if (hcxMigration.MigrationType.Equals(MigrationType.OSAM.ToString()))
+            if (hcxMigration.MigrationType.Equals(MigrationType.OsAssistedMigration.ToString()))
             {
                 reqOptions.SetMemory(hcxMigration.Memory != null ? (long?)hcxMigration.Memory.Value : null);
                 reqOptions.SetVcpus(hcxMigration.Vcpus != null ? (long?)hcxMigration.Vcpus.Value : null);

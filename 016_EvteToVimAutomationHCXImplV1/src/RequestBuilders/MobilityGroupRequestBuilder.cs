@@ -6,6 +6,8 @@ using EvteTo.VimAutomation.Hcx.Types.V1;
 
 namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
 {
+    using Storage = evteto.hcx.mobilitygroup.model.Storage;
+
     /// <summary>
     /// Turns cmdlet-side HCX types into the mobility group request model. All members are static
     /// and keep no state.
@@ -18,7 +20,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
         /// are set only when a configuration is given.
         /// </summary>
         public static MobilityGroup GetMobilityGroupCreateUpdateRequest(string name, string id, DateTime? lastUpdated, HCXMobilityGroupConfiguration groupConfiguration,
-            IEnumerable<HCXMobilityGroupMigration> migrations, string operationType)
+            IEnumerable<HCXMobilityGroupMigration> migrations, string operationType = null)
         {
             var hcxMobilityGroup = new MobilityGroup();
 
@@ -122,7 +124,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                 {
                     mobilityGroupMigration.SetMigrationType("vSphereReplication");
                 }
-                else if (hcxMigration.MigrationType.Equals(MigrationType.Replication.ToString()))
+                else if (hcxMigration.MigrationType.Equals(MigrationType.RAV.ToString()))
                 {
                     mobilityGroupMigration.SetMigrationType("ColdMigration");
                 }
@@ -220,7 +222,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                 {
                     groupConfig.SetMigrationType("vSphereReplication");
                 }
-                else if (hcxGroupConfig.MigrationType.Equals(MigrationType.Replication.ToString()))
+                else if (hcxGroupConfig.MigrationType.Equals(MigrationType.RAV.ToString()))
                 {
                     groupConfig.SetMigrationType("ColdMigration");
                 }  
@@ -366,7 +368,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                 {
                     transferParam.SetTransferType("vSphereReplication");
                 }
-                else if (migrationType.Equals(MigrationType.OSAssisted.ToString()))
+                else if (migrationType.Equals(MigrationType.OsAssistedMigration.ToString()))
                 {
                     transferParam.SetTransferType("OsAssistedReplication");
                 }
@@ -374,7 +376,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                 {
                     transferParam.SetTransferType("vSphereReplication");
                 }
-                else if (migrationType.Equals(MigrationType.RAV.ToString()) || migrationType.Equals(MigrationType.Replication.ToString()))
+                else if (migrationType.Equals(MigrationType.RAV.ToString()) || migrationType.Equals(MigrationType.RAV.ToString()))
                 {
                     // RAV and Replication do no separate transfer step here and send "NO_OP".
                     transferParam.SetTransferType("NO_OP");

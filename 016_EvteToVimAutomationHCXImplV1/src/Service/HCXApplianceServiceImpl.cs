@@ -17,6 +17,9 @@ using ApplianceApi = evteto.hcx.appliance.Appliance;
 using HCXJob = EvteTo.VimAutomation.Hcx.Types.V1.HCXJob;
 using InventoryApi = evteto.hcx.inventory.Inventory;
 using ServerJob = evteto.hcx.appliance.model.HCXJob;
+using Payload = evteto.hcx.appliance.model.Payload;
+using HcxCloud = evteto.hcx.appliance.model.HcxCloud;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
 {
@@ -27,6 +30,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
    /// </summary>
    internal class HCXApplianceServiceImpl : HCXApplianceService
    {
+      private const string FullName = "EvteTo.VimAutomation.Hcx.Impl.V1.Service.HCXApplianceService";
+
       /// <summary>
       /// Used for static routes that have no MTU.
       /// </summary>
@@ -196,12 +201,12 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          {
             // Throws CisException if a network acceleration appliance is already configured for
             // this destination URL.
-            ApplianceExists(ApplianceType.NetworkAcceleration, destination);
+            ApplianceExists(ApplianceType.WANOptimization, destination);
             var appApp = new ApplianceAppliances();
             var app = new Appliance();
             SetHcxCloud(app, destination);
 
-            appApp.SetApplianceType(ApplianceTypeConverter.ToServerStringValue(ApplianceType.NetworkAcceleration));
+            appApp.SetApplianceType(ApplianceTypeConverter.ToServerStringValue(ApplianceType.WANOptimization));
             appApp.SetApplianceName(applianceName);
             // A bandwidth of zero falls back to DEFAULT_BANDWIDTH, and the value is always
             // multiplied by MB_CONVERSION before it is sent. For example, 0 becomes 10000 * 1000 =
@@ -235,7 +240,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
             var app = new Appliance();
             SetHcxCloud(app, destination);
 
-            appApp.SetApplianceType(ApplianceTypeConverter.ToServerStringValue(ApplianceType.NetworkExtension));
+            appApp.SetApplianceType(ApplianceTypeConverter.ToServerStringValue(ApplianceType.L2Concentrator));
 
             var hcxNetwork = new ApplianceNetworkMgmtNetwork();
             hcxNetwork.SetNetwork(mgmtNetwork.Id);
@@ -372,7 +377,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          HCXSite destination)
       {
          // WAN optimisation appliances are rejected before any server call is made.
-         if (appliance.Type == ApplianceType.NetworkAcceleration)
+         if (appliance.Type == ApplianceType.WANOptimization)
          {
             return ServiceCallResultImpl<HCXJob>.FromException(
               new CisException(

@@ -29,7 +29,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service {
             var service = Client.ConnectionService.GetService<evteto.hcx.mobilitygroup.Mobilitygroup>();
             var createRequest =
                 MobilityGroupRequestBuilder.GetMobilityGroupCreateUpdateRequest(name, null, null, groupConfigurations,
-                                                                                migrations, OperationType.Create.ToString());
+                                                                                migrations, OperationType.ADD.ToString());
 
             MobilityGroupModels.MobilityGroupOperationResponse response;
             try {
@@ -350,7 +350,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service {
             var lastUpdated = HcxUtil.convertUnixTimeStampToDateTime((long)groupItem.GetLastUpdated());
             var updateMobilityGroupRequest = MobilityGroupRequestBuilder.GetMobilityGroupCreateUpdateRequest(
                 groupItem.GetName(), groupItem.GetMigrationGroupId(), lastUpdated, null,
-                new[] {migration}, OperationType.Update.ToString());
+                new[] {migration}, OperationType.EDIT.ToString());
 
             var mGroupUpdateResponse = default(MobilityGroupModels.MobilityGroupOperationResponse);
             try {

@@ -1,4 +1,5 @@
 using System;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Collections.Generic;
 using System.Linq;
 using evteto.hcx.dr;

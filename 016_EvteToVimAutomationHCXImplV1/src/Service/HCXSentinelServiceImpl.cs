@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Cis.Core.Impl.V1.Util;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1.Service;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using EvteTo.VimAutomation.Hcx.Impl.Resources;
@@ -8,7 +7,7 @@ using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using static EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using evteto.hcx.sentinel;
 using evteto.hcx.sentinel.model;
 using evteto.hcx.inventory;

@@ -1,4 +1,5 @@
 using System;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Hcx.Impl.Resources;
@@ -1090,11 +1091,11 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
         {
             return containerType == null || 
                 (containerType.Equals(ContainerType.Folder) && type.Equals(ENTITY_TYPE_FOLDER) && !vmOrFolderUnderDatacenterIds.Contains(parentId, StringComparer.OrdinalIgnoreCase)) ||
-                (containerType.Equals(ContainerType.DataCenter) && type.Equals(ENTITY_TYPE_DATACENTER)) ||
+                (containerType.Equals(ContainerType.Datacenter) && type.Equals(ENTITY_TYPE_DATACENTER)) ||
                 (containerType.Equals(ContainerType.ComputeResource) && type.Equals(ENTITY_TYPE_COMPUTE_RESOURCE)) ||
                 (containerType.Equals(ContainerType.Host) && type.Equals(ENTITY_TYPE_HOST)) ||
-                (containerType.Equals(ContainerType.Pool) && type.Equals(ENTITY_TYPE_RESOURCE_POOL)) ||
-                (containerType.Equals(ContainerType.VirtualDataCenter) && type.Equals(ENTITY_TYPE_ORGVDC)) ||
+                (containerType.Equals(ContainerType.ResourcePool) && type.Equals(ENTITY_TYPE_RESOURCE_POOL)) ||
+                (containerType.Equals(ContainerType.OrgVdc) && type.Equals(ENTITY_TYPE_ORGVDC)) ||
 
                 // Check for returned clusters and hosts/pools not overlapping when 'All' is selected. 
                 (containerType.Equals(ContainerType.All) &&

@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Hcx.Interop.V1.Service;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Collections.Generic;
 using System.Linq;
 using evteto.hcx.migration;

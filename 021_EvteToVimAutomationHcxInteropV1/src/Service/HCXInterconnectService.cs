@@ -114,7 +114,7 @@ namespace EvteTo.VimAutomation.Hcx.Interop.V1.Service
         /// <summary>
         /// Submit set service mesh job
         /// </summary>
-        ServiceCallResult<HCXInterconnectTask> SetServiceMesh(HCXServiceMesh hcxServiceMesh, IEnumerable<HCXNetworkProfile> destinationUplinkNetworkProfile, string name, IEnumerable<HCXNetworkProfile> sourceUplinkNetworkProfile, long? wanOptimizationBandwidth, IEnumerable<HCXServiceMeshDVS> distributedSwitch, IEnumerable<InterconnectServiceType> service , HCXNetworkProfile removeNetwork,string removeNetworkTag);
+        ServiceCallResult<HCXInterconnectTask> SetServiceMesh(HCXServiceMesh hcxServiceMesh, IEnumerable<HCXNetworkProfile> destinationUplinkNetworkProfile, string name, IEnumerable<HCXNetworkProfile> sourceUplinkNetworkProfile, long? wanOptimizationBandwidth, IEnumerable<HCXServiceMeshDVS> distributedSwitch, IEnumerable<InterconnectServiceType> service , HCXNetworkProfile removeNetwork = null, string removeNetworkTag = null);
 
         /// <summary>
         /// Submit remove network profile from service mesh job

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.Hcx.Interop.V1
     /// <summary>
     /// Interop side of the HCXSite object the implementation hands out.
     /// </summary>
-    public interface VCHCXSiteInterop : HCXSite, VIObjectCoreInterop
+    public interface VCHCXSiteInterop : VCHCXSite, VIObjectCoreInterop
     {
     }
 }

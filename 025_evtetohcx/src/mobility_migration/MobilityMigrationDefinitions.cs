@@ -1,5 +1,4 @@
 namespace evteto.hcx.mobility_migration {
-    using model = evteto.hcx.mobility_migration.model;
     using System;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.type;

@@ -92,7 +92,7 @@ namespace evteto.appliance {
 			// Lazy so the definition is not resolved until an error is matched.
 			base.InvokeMethod<object>(
 				new MethodIdentifier(interfaceId, "start"), builder150,
-				ServicesDefinitions.startInput.Value, ServicesDefinitions.startOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.timedOut.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.startInput.Value, ServicesDefinitions.startOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.timedOut.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -145,7 +145,7 @@ namespace evteto.appliance {
 			// throwing on the calling thread.
 			return base.InvokeMethodAsync<object>(
 				new MethodIdentifier(interfaceId, "start"), builder151,
-				ServicesDefinitions.startInput.Value, ServicesDefinitions.startOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.timedOut.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.startInput.Value, ServicesDefinitions.startOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.timedOut.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -201,7 +201,7 @@ namespace evteto.appliance {
 			// kind here.
 			base.InvokeMethod<object>(
 				new MethodIdentifier(interfaceId, "stop"), builder156,
-				ServicesDefinitions.stopInput.Value, ServicesDefinitions.stopOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.stopInput.Value, ServicesDefinitions.stopOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -252,7 +252,7 @@ namespace evteto.appliance {
 			builder157.AddStructField("service", service);
 			return base.InvokeMethodAsync<object>(
 				new MethodIdentifier(interfaceId, "stop"), builder157,
-				ServicesDefinitions.stopInput.Value, ServicesDefinitions.stopOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.stopInput.Value, ServicesDefinitions.stopOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -307,7 +307,7 @@ namespace evteto.appliance {
 			// of the list does not change which kinds are declared.
 			base.InvokeMethod<object>(
 				new MethodIdentifier(interfaceId, "restart"), builder162,
-				ServicesDefinitions.restartInput.Value, ServicesDefinitions.restartOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.timedOut.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.restartInput.Value, ServicesDefinitions.restartOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.timedOut.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -358,7 +358,7 @@ namespace evteto.appliance {
 			builder163.AddStructField("service", service);
 			return base.InvokeMethodAsync<object>(
 				new MethodIdentifier(interfaceId, "restart"), builder163,
-				ServicesDefinitions.restartInput.Value, ServicesDefinitions.restartOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.timedOut.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.restartInput.Value, ServicesDefinitions.restartOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.timedOut.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -417,7 +417,7 @@ namespace evteto.appliance {
 			// get_Output into Info.
 			return base.InvokeMethod<ServicesTypes.Info>(
 				new MethodIdentifier(interfaceId, "get"), builder168,
-				ServicesDefinitions.get_Input.Value, ServicesDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.get_Input.Value, ServicesDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -471,7 +471,7 @@ namespace evteto.appliance {
 			builder169.AddStructField("service", service);
 			return base.InvokeMethodAsync<ServicesTypes.Info>(
 				new MethodIdentifier(interfaceId, "get"), builder169,
-				ServicesDefinitions.get_Input.Value, ServicesDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.get_Input.Value, ServicesDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) ), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -531,7 +531,7 @@ namespace evteto.appliance {
 			// declared, since list names no single service that could be missing.
 			return base.InvokeMethod<Dictionary<string, ServicesTypes.Info>>(
 				new MethodIdentifier(interfaceId, "list"), builder175,
-				ServicesDefinitions.listInput.Value, ServicesDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.listInput.Value, ServicesDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )}, _invocationConfig, _progress
 			);
 		}
 
@@ -585,7 +585,7 @@ namespace evteto.appliance {
 			var builder176 = new StructValueBuilder(ServicesDefinitions.listInput.Value, converter);
 			return base.InvokeMethodAsync<Dictionary<string, ServicesTypes.Info>>(
 				new MethodIdentifier(interfaceId, "list"), builder176,
-				ServicesDefinitions.listInput.Value, ServicesDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )}, _invocationConfig, _progress
+				ServicesDefinitions.listInput.Value, ServicesDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )}, _invocationConfig, _progress
 			);
 		}
 	}

@@ -11,8 +11,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 
-using Datastore = evteto.vcenter.Datastore;
-using DatastoreTypes = evteto.vcenter.DatastoreTypes;
 
 
 /// <summary>
@@ -139,7 +137,7 @@ public class DatastoreStub : evteto.vapi.bindings.Stub, Datastore {
         // listed here is not mapped to these declared errors. Each entry is wrapped in a Lazy so
         // the shared error definitions are only resolved when the invocation first needs them, not
         // when the argument list is built.
-        return InvokeMethod<DatastoreTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argumentBuilder, DatastoreDefinitions.get_Input.Value, DatastoreDefinitions.get_Output.Value, new List<IType>() { new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
+        return InvokeMethod<DatastoreTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argumentBuilder, DatastoreDefinitions.get_Input.Value, DatastoreDefinitions.get_Output.Value, new List<IType>() { new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -187,7 +185,7 @@ public class DatastoreStub : evteto.vapi.bindings.Stub, Datastore {
         // Same method name, input, output and error list as the blocking Get; the two must be kept
         // in step, because a change made to only one leaves the sync and async forms reporting
         // different errors or shapes.
-        return InvokeMethodAsync<DatastoreTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argumentBuilder, DatastoreDefinitions.get_Input.Value, DatastoreDefinitions.get_Output.Value, new List<IType>() { new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
+        return InvokeMethodAsync<DatastoreTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argumentBuilder, DatastoreDefinitions.get_Input.Value, DatastoreDefinitions.get_Output.Value, new List<IType>() { new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
     }
 
 
@@ -281,7 +279,7 @@ public class DatastoreStub : evteto.vapi.bindings.Stub, Datastore {
         // Unlike get, list declares invalidArgument and unableToAllocateResource but not notFound:
         // a filter that matches nothing yields an empty list, while a filter that matches more
         // than 1000 datastores is reported as invalidArgument instead of being truncated.
-        return InvokeMethod<List<DatastoreTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _argumentBuilder, DatastoreDefinitions.listInput.Value, DatastoreDefinitions.listOutput.Value, new List<IType>() { new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unableToAllocateResource.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
+        return InvokeMethod<List<DatastoreTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _argumentBuilder, DatastoreDefinitions.listInput.Value, DatastoreDefinitions.listOutput.Value, new List<IType>() { new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -328,7 +326,7 @@ public class DatastoreStub : evteto.vapi.bindings.Stub, Datastore {
         _argumentBuilder.AddStructField("filter", filter);
         // Mirrors the blocking List exactly; keep the method name, definitions and declared errors
         // identical so both forms behave alike.
-        return InvokeMethodAsync<List<DatastoreTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _argumentBuilder, DatastoreDefinitions.listInput.Value, DatastoreDefinitions.listOutput.Value, new List<IType>() { new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unableToAllocateResource.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
+        return InvokeMethodAsync<List<DatastoreTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _argumentBuilder, DatastoreDefinitions.listInput.Value, DatastoreDefinitions.listOutput.Value, new List<IType>() { new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
     }
 }
 }

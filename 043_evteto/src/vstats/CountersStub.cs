@@ -114,13 +114,13 @@ namespace evteto.vstats {
                             CountersDefinitions.listOutput.Value,
                             new List<IType>() {
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.error.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                             },
                             _invocationConfig,_progress);
         }
@@ -200,13 +200,13 @@ namespace evteto.vstats {
                             CountersDefinitions.listOutput.Value,
                             new List<IType>() {
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.error.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                             },
                             _invocationConfig,_progress);
         }
@@ -287,15 +287,15 @@ namespace evteto.vstats {
                             CountersDefinitions.get_Output.Value,
                             new List<IType>() {
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.error.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.notFound.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                             },
                             _invocationConfig,_progress);
         }
@@ -370,15 +370,15 @@ namespace evteto.vstats {
                             CountersDefinitions.get_Output.Value,
                             new List<IType>() {
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.error.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.notFound.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
                                 new TypeReferenceImpl(
-                                        new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                                        new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                             },
                             _invocationConfig,_progress);
         }

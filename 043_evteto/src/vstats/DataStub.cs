@@ -43,7 +43,7 @@ namespace evteto.vstats {
             StructValueBuilder _argsBuilder;
             _argsBuilder = new StructValueBuilder(DataDefinitions.queryDataPointsInput.Value, converter);
             _argsBuilder.AddStructField("filter", filter);
-            return InvokeMethod<DataTypes.DataPointsResult>(new MethodIdentifier(interfaceId,"query_data_points"), _argsBuilder, DataDefinitions.queryDataPointsInput.Value, DataDefinitions.queryDataPointsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
+            return InvokeMethod<DataTypes.DataPointsResult>(new MethodIdentifier(interfaceId,"query_data_points"), _argsBuilder, DataDefinitions.queryDataPointsInput.Value, DataDefinitions.queryDataPointsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
         }
 
         public Task<DataTypes.DataPointsResult> QueryDataPointsAsync(DataTypes.FilterSpec filter) {
@@ -58,7 +58,7 @@ namespace evteto.vstats {
             StructValueBuilder _argsBuilder;
             _argsBuilder = new StructValueBuilder(DataDefinitions.queryDataPointsInput.Value, converter);
             _argsBuilder.AddStructField("filter", filter);
-            return InvokeMethodAsync<DataTypes.DataPointsResult>(new MethodIdentifier(interfaceId,"query_data_points"), _argsBuilder, DataDefinitions.queryDataPointsInput.Value, DataDefinitions.queryDataPointsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<DataTypes.DataPointsResult>(new MethodIdentifier(interfaceId,"query_data_points"), _argsBuilder, DataDefinitions.queryDataPointsInput.Value, DataDefinitions.queryDataPointsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
         }
     }
 }

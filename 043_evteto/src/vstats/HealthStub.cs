@@ -36,7 +36,7 @@ namespace evteto.vstats {
         public HealthTypes.Info Get(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             StructValueBuilder _argsBuilder;
             _argsBuilder = new StructValueBuilder(HealthDefinitions.get_Input.Value, converter);
-            return InvokeMethod<HealthTypes.Info>(new MethodIdentifier(interfaceId,"get"), _argsBuilder, HealthDefinitions.get_Input.Value, HealthDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
+            return InvokeMethod<HealthTypes.Info>(new MethodIdentifier(interfaceId,"get"), _argsBuilder, HealthDefinitions.get_Input.Value, HealthDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
         }
 
         public Task<HealthTypes.Info> GetAsync() {
@@ -50,7 +50,7 @@ namespace evteto.vstats {
         public Task<HealthTypes.Info> GetAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             StructValueBuilder _argsBuilder;
             _argsBuilder = new StructValueBuilder(HealthDefinitions.get_Input.Value, converter);
-            return InvokeMethodAsync<HealthTypes.Info>(new MethodIdentifier(interfaceId,"get"), _argsBuilder, HealthDefinitions.get_Input.Value, HealthDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<HealthTypes.Info>(new MethodIdentifier(interfaceId,"get"), _argsBuilder, HealthDefinitions.get_Input.Value, HealthDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
         }
     }
 }

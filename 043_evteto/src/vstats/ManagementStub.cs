@@ -47,11 +47,11 @@ namespace evteto.vstats {
 
                     return base.InvokeMethod<ManagementTypes.Info>( new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), inputValueBuilder, get_Input
                     .Value, get_Output.Value, new List<IType>() {new TypeReferenceImpl(new System.Lazy<IType>(delegate () {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     })),new TypeReferenceImpl(new System.Lazy<IType>(delegate () {
-                        return StructDefinitions.unauthenticated.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                     })),new TypeReferenceImpl(new System.Lazy<IType>(delegate () {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     }))}, _invocationConfig, _progress);
         }
 
@@ -72,11 +72,11 @@ namespace evteto.vstats {
 
                     return base.InvokeMethodAsync<ManagementTypes.Info>( new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), inputValueBuilder, get_Input
                     .Value, get_Output.Value, new List<IType>() {new TypeReferenceImpl(new System.Lazy<IType>(delegate () {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     })),new TypeReferenceImpl(new System.Lazy<IType>(delegate () {
-                        return StructDefinitions.unauthenticated.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                     })),new TypeReferenceImpl(new System.Lazy<IType>(delegate () {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     }))}, _invocationConfig, _progress);
         }
     }

@@ -95,7 +95,7 @@ namespace evteto.vstats
             // Generate the method argument
             var _param = new StructValueBuilder(MetricsDefinitions.listInput.Value, converter);
             // Get the method definition
-            return InvokeMethod<List<MetricsTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _param, MetricsDefinitions.listInput.Value, MetricsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; }))}, _invocationConfig, _progress);
+            return InvokeMethod<List<MetricsTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _param, MetricsDefinitions.listInput.Value, MetricsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }))}, _invocationConfig, _progress);
         }
 
         /**
@@ -126,7 +126,7 @@ namespace evteto.vstats
             // Generate the method argument
             var _param = new StructValueBuilder(MetricsDefinitions.listInput.Value, converter);
             // Get the method definition
-            return InvokeMethodAsync<List<MetricsTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _param, MetricsDefinitions.listInput.Value, MetricsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; }))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<List<MetricsTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _param, MetricsDefinitions.listInput.Value, MetricsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }))}, _invocationConfig, _progress);
         }
 
     }

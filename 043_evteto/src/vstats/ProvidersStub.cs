@@ -93,7 +93,7 @@ namespace evteto.vstats
             // Generate the method argument
             var _param = new StructValueBuilder(ProvidersDefinitions.listInput.Value, converter);
             // Get the method definition
-            return InvokeMethod<List<ProvidersTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _param, ProvidersDefinitions.listInput.Value, ProvidersDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; }))}, _invocationConfig, _progress);
+            return InvokeMethod<List<ProvidersTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _param, ProvidersDefinitions.listInput.Value, ProvidersDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }))}, _invocationConfig, _progress);
         }
 
         /**
@@ -123,7 +123,7 @@ namespace evteto.vstats
             // Generate the method argument
             var _param = new StructValueBuilder(ProvidersDefinitions.listInput.Value, converter);
             // Get the method definition
-            return InvokeMethodAsync<List<ProvidersTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _param, ProvidersDefinitions.listInput.Value, ProvidersDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; }))}, _invocationConfig, _progress);
+            return InvokeMethodAsync<List<ProvidersTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), _param, ProvidersDefinitions.listInput.Value, ProvidersDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }))}, _invocationConfig, _progress);
         }
 
     }

@@ -47,11 +47,11 @@ namespace evteto.vstats
             invoke_input.AddStructField("id", id);
             return base.InvokeMethod<ResourceAddressSchemasTypes.Info>(new MethodIdentifier(interfaceId, "get"), invoke_input, ResourceAddressSchemasDefinitions.get_Input.Value, ResourceAddressSchemasDefinitions.get_Output.Value, new List<IType>
             {
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.error.Value)),
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.invalidArgument.Value)),
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.notFound.Value)),
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.unauthenticated.Value)),
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.unauthorized.Value))
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
             }, _invocationConfig, _progress);
         }
 
@@ -69,11 +69,11 @@ namespace evteto.vstats
             invoke_input.AddStructField("id", id);
             return base.InvokeMethodAsync<ResourceAddressSchemasTypes.Info>(new MethodIdentifier(interfaceId, "get"), invoke_input, ResourceAddressSchemasDefinitions.get_Input.Value, ResourceAddressSchemasDefinitions.get_Output.Value, new List<IType>
             {
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.error.Value)),
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.invalidArgument.Value)),
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.notFound.Value)),
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.unauthenticated.Value)),
-                new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.unauthorized.Value))
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
             }, _invocationConfig, _progress);
         }
     }

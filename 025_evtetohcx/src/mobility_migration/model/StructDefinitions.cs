@@ -15,7 +15,7 @@ namespace evteto.hcx.mobility_migration.model {
         /// still null. The default Lazy&lt;T&gt; mode runs each factory at most once even when
         /// threads race, and every caller gets the same StructType instance.
         /// </summary>
-        public class StructDefinitions {
+        public partial class StructDefinitions {
 
             /// <summary>
             /// Top-level body for a cancel call. The only member is an optional list of items. A

@@ -5,7 +5,7 @@ namespace evteto.appliance.networking {
     using evteto.vapi.data;
     using evteto.vapi.bindings.type;
 
-    using evteto.appliance.networking.RoutesTypes;
+    using static evteto.appliance.networking.RoutesTypes;
 
     /// <summary>
     /// Wire type descriptions for the routes service; the stub builds every request and reads every

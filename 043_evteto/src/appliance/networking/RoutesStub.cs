@@ -10,7 +10,7 @@ namespace evteto.appliance.networking {
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.type;
 
-    using evteto.appliance.networking.RoutesTypes;
+    using static evteto.appliance.networking.RoutesTypes;
 
     /**
      * Interface for configuring the appliance only static IPv4/IPv6 routes

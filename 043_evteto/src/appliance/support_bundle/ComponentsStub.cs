@@ -43,7 +43,7 @@ namespace evteto.appliance.support_bundle {
                 input,
                 ComponentsDefinitions.get_Input.Value,
                 ComponentsDefinitions.get_Output.Value,
-                new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => StructDefinitions.error.Value))},
+                new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))},
                 _invocationConfig,
                 _progress);
         }
@@ -63,7 +63,7 @@ namespace evteto.appliance.support_bundle {
                 ComponentsDefinitions.get_Input.Value, this.converter);
             return this.InvokeMethodAsync<Dictionary<string, List<string>>>(
                 new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"),
-                input, ComponentsDefinitions.get_Input.Value, ComponentsDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+                input, ComponentsDefinitions.get_Input.Value, ComponentsDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
     }
 }

@@ -38,7 +38,7 @@ namespace evteto.appliance.system {
       var @in = new StructValueBuilder(StorageDefinitions.listInput.Value, converter);
       // The method name "list" must match the operation name on the server interface; a mismatch
       // surfaces only at call time.
-      return InvokeMethod<List<StorageTypes.StorageMapping>>(new MethodIdentifier(interfaceId, "list"), @in, StorageDefinitions.listInput.Value, StorageDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => StructDefinitions.error.Value))) }, _invocationConfig, _progress);
+      return InvokeMethod<List<StorageTypes.StorageMapping>>(new MethodIdentifier(interfaceId, "list"), @in, StorageDefinitions.listInput.Value, StorageDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))) }, _invocationConfig, _progress);
    }
 
    public System.Threading.Tasks.Task<List<StorageTypes.StorageMapping>> ListAsync()
@@ -49,7 +49,7 @@ namespace evteto.appliance.system {
    public System.Threading.Tasks.Task<List<StorageTypes.StorageMapping>> ListAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
    {
       var @in = new StructValueBuilder(StorageDefinitions.listInput.Value, converter);
-      return InvokeMethodAsync<List<StorageTypes.StorageMapping>>(new MethodIdentifier(interfaceId, "list"), @in, StorageDefinitions.listInput.Value, StorageDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => StructDefinitions.error.Value))) }, _invocationConfig, _progress);
+      return InvokeMethodAsync<List<StorageTypes.StorageMapping>>(new MethodIdentifier(interfaceId, "list"), @in, StorageDefinitions.listInput.Value, StorageDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))) }, _invocationConfig, _progress);
    }
 
    public void Resize()
@@ -64,7 +64,7 @@ namespace evteto.appliance.system {
    public void Resize(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
    {
       var @in = new StructValueBuilder(StorageDefinitions.resizeInput.Value, converter);
-      InvokeMethod<object>(new MethodIdentifier(interfaceId, "resize"), @in, StorageDefinitions.resizeInput.Value, StorageDefinitions.resizeOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => StructDefinitions.error.Value))) }, _invocationConfig, _progress);
+      InvokeMethod<object>(new MethodIdentifier(interfaceId, "resize"), @in, StorageDefinitions.resizeInput.Value, StorageDefinitions.resizeOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))) }, _invocationConfig, _progress);
    }
 
    public System.Threading.Tasks.Task ResizeAsync()
@@ -79,7 +79,7 @@ namespace evteto.appliance.system {
    public System.Threading.Tasks.Task ResizeAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
    {
       var @in = new StructValueBuilder(StorageDefinitions.resizeInput.Value, converter);
-      return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "resize"), @in, StorageDefinitions.resizeInput.Value, StorageDefinitions.resizeOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => StructDefinitions.error.Value))) }, _invocationConfig, _progress);
+      return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "resize"), @in, StorageDefinitions.resizeInput.Value, StorageDefinitions.resizeOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))) }, _invocationConfig, _progress);
    }
 
    public Dictionary<string, StorageTypes.StorageChange> ResizeEx()
@@ -95,7 +95,7 @@ namespace evteto.appliance.system {
    {
       var @in = new StructValueBuilder(StorageDefinitions.resizeExInput.Value, converter);
       // The wire name is "resize_ex" with an underscore, unlike the C# method name.
-      return InvokeMethod<Dictionary<string, StorageTypes.StorageChange>>(new MethodIdentifier(interfaceId, "resize_ex"), @in, StorageDefinitions.resizeExInput.Value, StorageDefinitions.resizeExOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => StructDefinitions.error.Value))) }, _invocationConfig, _progress);
+      return InvokeMethod<Dictionary<string, StorageTypes.StorageChange>>(new MethodIdentifier(interfaceId, "resize_ex"), @in, StorageDefinitions.resizeExInput.Value, StorageDefinitions.resizeExOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))) }, _invocationConfig, _progress);
    }
 
    public System.Threading.Tasks.Task<Dictionary<string, StorageTypes.StorageChange>> ResizeExAsync()
@@ -106,7 +106,7 @@ namespace evteto.appliance.system {
    public System.Threading.Tasks.Task<Dictionary<string, StorageTypes.StorageChange>> ResizeExAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
    {
       var @in = new StructValueBuilder(StorageDefinitions.resizeExInput.Value, converter);
-      return InvokeMethodAsync<Dictionary<string, StorageTypes.StorageChange>>(new MethodIdentifier(interfaceId, "resize_ex"), @in, StorageDefinitions.resizeExInput.Value, StorageDefinitions.resizeExOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => StructDefinitions.error.Value))) }, _invocationConfig, _progress);
+      return InvokeMethodAsync<Dictionary<string, StorageTypes.StorageChange>>(new MethodIdentifier(interfaceId, "resize_ex"), @in, StorageDefinitions.resizeExInput.Value, StorageDefinitions.resizeExOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))) }, _invocationConfig, _progress);
    }
    }
 }

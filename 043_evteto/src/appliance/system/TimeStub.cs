@@ -31,7 +31,7 @@ namespace evteto.appliance.system {
       var @in = new StructValueBuilder(TimeDefinitions.get_Input.Value, converter);
       // The declared output type is the lazy reference from TimeDefinitions, so the result is
       // converted into SystemTimeStruct.
-      return InvokeMethod<TimeTypes.SystemTimeStruct>(new MethodIdentifier(interfaceId, "get"), @in, TimeDefinitions.get_Input.Value, TimeDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => StructDefinitions.error.Value))) }, _invocationConfig, _progress);
+      return InvokeMethod<TimeTypes.SystemTimeStruct>(new MethodIdentifier(interfaceId, "get"), @in, TimeDefinitions.get_Input.Value, TimeDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))) }, _invocationConfig, _progress);
    }
 
    public System.Threading.Tasks.Task<TimeTypes.SystemTimeStruct> GetAsync()
@@ -42,7 +42,7 @@ namespace evteto.appliance.system {
    public System.Threading.Tasks.Task<TimeTypes.SystemTimeStruct> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
    {
       var @in = new StructValueBuilder(TimeDefinitions.get_Input.Value, converter);
-      return InvokeMethodAsync<TimeTypes.SystemTimeStruct>(new MethodIdentifier(interfaceId, "get"), @in, TimeDefinitions.get_Input.Value, TimeDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => StructDefinitions.error.Value))) }, _invocationConfig, _progress);
+      return InvokeMethodAsync<TimeTypes.SystemTimeStruct>(new MethodIdentifier(interfaceId, "get"), @in, TimeDefinitions.get_Input.Value, TimeDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(new Func<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))) }, _invocationConfig, _progress);
    }
    }
 }

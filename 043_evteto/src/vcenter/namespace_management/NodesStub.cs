@@ -38,13 +38,13 @@ namespace evteto.vcenter.namespace_management {
             // unauthorized. The base stub uses it to map a failed reply onto a typed error, so an
             // error left out here is not recognised as that type. Each entry is wrapped in a lazy
             // reference, so error types are resolved only when a reply needs them.
-            return this.InvokeMethod<System.String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "enter_maintenance_mode"), _params, NodesDefinitions.enterMaintenanceModeInput.Value, NodesDefinitions.enterMaintenanceModeOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.alreadyInDesiredState.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.notFound.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unsupported.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.invalidElementConfiguration.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))}, _invocationConfig,  _progress);
+            return this.InvokeMethod<System.String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "enter_maintenance_mode"), _params, NodesDefinitions.enterMaintenanceModeInput.Value, NodesDefinitions.enterMaintenanceModeOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidElementConfiguration.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, _invocationConfig,  _progress);
         }
 
         public System.Threading.Tasks.Task<string> EnterMaintenanceModeAsync(string cluster, NodesTypes.NodeIdentity node, NodesTypes.MaintenanceActionType action) {
@@ -61,13 +61,13 @@ new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {re
             _params.AddStructField("cluster", cluster);
             _params.AddStructField("node", node);
             _params.AddStructField("action", action);
-            return this.InvokeMethodAsync<System.String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "enter_maintenance_mode"), _params, NodesDefinitions.enterMaintenanceModeInput.Value, NodesDefinitions.enterMaintenanceModeOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.alreadyInDesiredState.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.notFound.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unsupported.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.invalidElementConfiguration.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))}, _invocationConfig,  _progress);
+            return this.InvokeMethodAsync<System.String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "enter_maintenance_mode"), _params, NodesDefinitions.enterMaintenanceModeInput.Value, NodesDefinitions.enterMaintenanceModeOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidElementConfiguration.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, _invocationConfig,  _progress);
         }
 
         /// <summary>
@@ -84,13 +84,13 @@ new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {re
             _params.AddStructField("node", node);
             // Uses the same error list as entering. For example, a node that is already out of
             // maintenance mode can be reported as alreadyInDesiredState.
-            return this.InvokeMethod<System.String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "exit_maintenance_mode"), _params, NodesDefinitions.exitMaintenanceModeInput.Value, NodesDefinitions.exitMaintenanceModeOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.alreadyInDesiredState.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.notFound.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unsupported.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.invalidElementConfiguration.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))}, _invocationConfig,  _progress);
+            return this.InvokeMethod<System.String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "exit_maintenance_mode"), _params, NodesDefinitions.exitMaintenanceModeInput.Value, NodesDefinitions.exitMaintenanceModeOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidElementConfiguration.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, _invocationConfig,  _progress);
         }
 
         public System.Threading.Tasks.Task<string> ExitMaintenanceModeAsync(string cluster, NodesTypes.NodeIdentity node) {
@@ -105,13 +105,13 @@ new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {re
             var _params = new evteto.vapi.bindings.StructValueBuilder(NodesDefinitions.exitMaintenanceModeInput.Value, this.converter);
             _params.AddStructField("cluster", cluster);
             _params.AddStructField("node", node);
-            return this.InvokeMethodAsync<System.String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "exit_maintenance_mode"), _params, NodesDefinitions.exitMaintenanceModeInput.Value, NodesDefinitions.exitMaintenanceModeOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.alreadyInDesiredState.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.notFound.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unsupported.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.invalidElementConfiguration.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))}, _invocationConfig,  _progress);
+            return this.InvokeMethodAsync<System.String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "exit_maintenance_mode"), _params, NodesDefinitions.exitMaintenanceModeInput.Value, NodesDefinitions.exitMaintenanceModeOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidElementConfiguration.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, _invocationConfig,  _progress);
         }
     }
 }

@@ -80,16 +80,16 @@ namespace evteto.vcenter.network {
                                 // Errors are listed as lazy references so their struct types are
                                 // built only when a matching error comes back; an error not in
                                 // this list is not mapped to these types.
-                                return StructDefinitions.invalidArgument.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                             })),
                             new TypeReferenceImpl(new Lazy<IType>(() => {
-                                return StructDefinitions.unableToAllocateResource.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value;
                             })),
                             new TypeReferenceImpl(new Lazy<IType>(() => {
-                                return StructDefinitions.unauthenticated.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                             })),
                             new TypeReferenceImpl(new Lazy<IType>(() => {
-                                return StructDefinitions.unauthorized.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                             })),
                     },
                 _invocationConfig, _progress));
@@ -123,16 +123,16 @@ namespace evteto.vcenter.network {
                             new TypeReferenceImpl(new Lazy<IType>(() => {
                                 // Keep the error types in the same set and order as in the
                                 // blocking List.
-                                return StructDefinitions.invalidArgument.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                             })),
                             new TypeReferenceImpl(new Lazy<IType>(() => {
-                                return StructDefinitions.unableToAllocateResource.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value;
                             })),
                             new TypeReferenceImpl(new Lazy<IType>(() => {
-                                return StructDefinitions.unauthenticated.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                             })),
                             new TypeReferenceImpl(new Lazy<IType>(() => {
-                                return StructDefinitions.unauthorized.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                             })),
                     },
                 _invocationConfig, _progress));

@@ -41,8 +41,8 @@ namespace evteto.vcenter.settings {
                        NamespacesDefinitions.listInput.Value,
                        NamespacesDefinitions.listOutput.Value,
                        new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                        }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -63,8 +63,8 @@ namespace evteto.vcenter.settings {
                        NamespacesDefinitions.listInput.Value,
                        NamespacesDefinitions.listOutput.Value,
                        new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                        }, _invocationConfig, _progress);
         }
 
@@ -84,8 +84,8 @@ namespace evteto.vcenter.settings {
                        NamespacesDefinitions.get_Input.Value,
                        NamespacesDefinitions.get_Output.Value,
                        new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                        }, _invocationConfig, _progress);
         }
         public Task<NamespacesTypes.Info> GetAsync(string namespace_) {
@@ -101,8 +101,8 @@ namespace evteto.vcenter.settings {
                        NamespacesDefinitions.get_Input.Value,
                        NamespacesDefinitions.get_Output.Value,
                        new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                        }, _invocationConfig, _progress);
         }
 
@@ -125,10 +125,10 @@ namespace evteto.vcenter.settings {
                         NamespacesDefinitions.createInput.Value,
                         NamespacesDefinitions.createOutput.Value,
                         new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                         }, _invocationConfig, _progress);
             // The service returns nothing for create; the result of InvokeMethod is discarded on
             // purpose.
@@ -149,10 +149,10 @@ namespace evteto.vcenter.settings {
                         NamespacesDefinitions.createInput.Value,
                         NamespacesDefinitions.createOutput.Value,
                         new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                         }, _invocationConfig, _progress);
         }
 
@@ -171,8 +171,8 @@ namespace evteto.vcenter.settings {
                         NamespacesDefinitions.deleteInput.Value,
                         NamespacesDefinitions.deleteOutput.Value,
                         new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                         }, _invocationConfig, _progress);
             // Delete's result is discarded in the same way; a declared error still propagates out
             // of InvokeMethod.
@@ -191,8 +191,8 @@ namespace evteto.vcenter.settings {
                         NamespacesDefinitions.deleteInput.Value,
                         NamespacesDefinitions.deleteOutput.Value,
                         new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                         }, _invocationConfig, _progress);
         }
 
@@ -215,10 +215,10 @@ namespace evteto.vcenter.settings {
                         NamespacesDefinitions.updateInput.Value,
                         NamespacesDefinitions.updateOutput.Value,
                         new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                         }, _invocationConfig, _progress);
             return;
         }
@@ -238,10 +238,10 @@ namespace evteto.vcenter.settings {
                         NamespacesDefinitions.updateInput.Value,
                         NamespacesDefinitions.updateOutput.Value,
                         new List<IType>() {
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                         }, _invocationConfig, _progress);
         }
     }

@@ -75,7 +75,7 @@ public class FeatureStateStub : Stub, IFeatureState {
 			executionContext,
 			FeatureStateDefinitions.get_Input.Value,
 			FeatureStateDefinitions.get_Output.Value,
-			new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(()=>StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(()=>StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(()=>StructDefinitions.unauthenticated.Value))},
+			new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(()=>evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(()=>evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(()=>evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
 			_invocationConfig,
 			_progress);
 	}
@@ -123,7 +123,7 @@ public class FeatureStateStub : Stub, IFeatureState {
 			executionContext,
 			FeatureStateDefinitions.get_Input.Value,
 			FeatureStateDefinitions.get_Output.Value,
-			new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(()=>StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(()=>StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(()=>StructDefinitions.unauthenticated.Value))},
+			new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(()=>evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(()=>evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(()=>evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
 			_invocationConfig,
 			_progress);
 	}

@@ -45,7 +45,7 @@ namespace evteto.vcenter.tag_associations
       // The error list names the only structured errors this call maps to typed exceptions:
       // InvalidArgument and Unauthorized. The types are wrapped in Lazy so they resolve only on
       // first use.
-      return this.InvokeMethod<VMTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), inputBuilder, VMDefinitions.listInput.Value, VMDefinitions.listOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress);
+      return this.InvokeMethod<VMTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), inputBuilder, VMDefinitions.listInput.Value, VMDefinitions.listOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress);
     }
 
     public System.Threading.Tasks.Task<VMTypes.ListResult> ListAsync(VMTypes.IterationSpec iteration, VMTypes.FilterSpec filter)
@@ -62,7 +62,7 @@ namespace evteto.vcenter.tag_associations
       inputBuilder.AddStructField("iteration", iteration);
       inputBuilder.AddStructField("filter", filter);
 
-      return this.InvokeMethodAsync<VMTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), inputBuilder, VMDefinitions.listInput.Value, VMDefinitions.listOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress);
+      return this.InvokeMethodAsync<VMTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), inputBuilder, VMDefinitions.listInput.Value, VMDefinitions.listOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress);
     }
   }
 }

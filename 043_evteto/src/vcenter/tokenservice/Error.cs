@@ -77,7 +77,7 @@ public class Error : vapi.bindings.ApiError, vapi.bindings.IStaticStructure {
         this.data = data;
     }
 
-    public virtual vapi.bindings.type.StructType _GetType() {
+    public override vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.error.Value;
     }
 
@@ -93,7 +93,7 @@ public class Error : vapi.bindings.ApiError, vapi.bindings.IStaticStructure {
         return __origStructValue;
     }
 
-    public virtual void _Validate() {
+    public override void _Validate() {
         this._GetType().Validate(this._GetDataValue());
     }
 

@@ -53,9 +53,9 @@ namespace evteto.vcenter.topology {
             return InvokeMethod<List<NodesTypes.Summary>>(new MethodIdentifier(interfaceId,
                     "list"), _argsBuilder.Build(), NodesDefinitions.listInput.Value,
                     NodesDefinitions.listOutput.Value, new List<IType>(){
-                            new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                            new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
-                            new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;}))
+                            new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                            new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                            new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;}))
                                 }, _invocationConfig, _progress);
         }
         
@@ -77,9 +77,9 @@ namespace evteto.vcenter.topology {
             return await InvokeMethodAsync<List<NodesTypes.Summary>>(new MethodIdentifier(interfaceId,
                     "list"), _argsBuilder.Build(), NodesDefinitions.listInput.Value,
                     NodesDefinitions.listOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;}))
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;}))
                                         }, _invocationConfig, _progress);
         }
 
@@ -101,9 +101,9 @@ namespace evteto.vcenter.topology {
             return InvokeMethod<NodesTypes.Info>(new MethodIdentifier(interfaceId,
                     "get"), _argsBuilder.Build(), NodesDefinitions.get_Input.Value,
                     NodesDefinitions.get_Output.Value, new List<IType>(){
-                        new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                        new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
-                        new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;}))
+                        new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                        new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                        new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;}))
                                 }, _invocationConfig, _progress);
         }
         
@@ -122,9 +122,9 @@ namespace evteto.vcenter.topology {
             return await InvokeMethodAsync<NodesTypes.Info>(new MethodIdentifier(interfaceId,
                     "get"), _argsBuilder.Build(), NodesDefinitions.get_Input.Value,
                     NodesDefinitions.get_Output.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;}))
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;}))
                                         }, _invocationConfig, _progress);
         }
 

@@ -53,7 +53,7 @@ namespace evteto.appliance.networking.dns {
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
                     // The error type is wrapped in a lazy reference so the standard error
                     // structure is only resolved when a failure actually needs decoding.
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -78,7 +78,7 @@ namespace evteto.appliance.networking.dns {
                                  DomainsDefinitions.add_Input.Value,
                                  DomainsDefinitions.add_Output.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -104,7 +104,7 @@ namespace evteto.appliance.networking.dns {
                                  DomainsDefinitions.set_Output.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
                     // Only the standard error structure is declared for decoding failures of set.
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -126,7 +126,7 @@ namespace evteto.appliance.networking.dns {
                                  DomainsDefinitions.set_Input.Value,
                                  DomainsDefinitions.set_Output.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -156,7 +156,7 @@ namespace evteto.appliance.networking.dns {
                                  DomainsDefinitions.listInput.Value,
                                  DomainsDefinitions.listOutput.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -183,7 +183,7 @@ namespace evteto.appliance.networking.dns {
                                  DomainsDefinitions.listInput.Value,
                                  DomainsDefinitions.listOutput.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);

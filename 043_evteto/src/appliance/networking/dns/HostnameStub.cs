@@ -57,7 +57,7 @@ namespace evteto.appliance.networking.dns {
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
                     // The standard error type is resolved lazily, only when a failure needs
                     // decoding.
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -84,7 +84,7 @@ namespace evteto.appliance.networking.dns {
                                  HostnameDefinitions.testInput.Value,
                                  HostnameDefinitions.testOutput.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -111,7 +111,7 @@ namespace evteto.appliance.networking.dns {
                                  HostnameDefinitions.set_Input.Value,
                                  HostnameDefinitions.set_Output.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -135,7 +135,7 @@ namespace evteto.appliance.networking.dns {
                                  HostnameDefinitions.set_Input.Value,
                                  HostnameDefinitions.set_Output.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -162,7 +162,7 @@ namespace evteto.appliance.networking.dns {
                                  HostnameDefinitions.get_Input.Value,
                                  HostnameDefinitions.get_Output.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);
@@ -188,7 +188,7 @@ namespace evteto.appliance.networking.dns {
                                  HostnameDefinitions.get_Input.Value,
                                  HostnameDefinitions.get_Output.Value,
                                  new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 }))},
                                                  _invocationConfig,
                                                  _progress);

@@ -100,11 +100,11 @@ public class Ipv6Stub : Stub, Ipv6, IService {
                 new TypeReferenceImpl(new System.Lazy<IType>(() => {
                     // ResourceBusy is listed first and only on "set". The read operation never
                     // reports it.
-                    return StructDefinitions.resourceBusy.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;}) ),
  new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;}) ),
  new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;}) ),
                 }, _invocationConfig, _progress);
     }
 
@@ -167,11 +167,11 @@ public class Ipv6Stub : Stub, Ipv6, IService {
         return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "set"),
                              _argBuilder, Ipv6Definitions.set_Input.Value, Ipv6Definitions.set_Output.Value, new System.Collections.Generic.List<IType> {
                 new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.resourceBusy.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;}) ),
  new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;}) ),
  new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;}) ),
                 }, _invocationConfig, _progress);
     }
 
@@ -224,9 +224,9 @@ public class Ipv6Stub : Stub, Ipv6, IService {
         return InvokeMethod<Ipv6Types.Info>(new MethodIdentifier(interfaceId, "get"),
                              _argBuilder, Ipv6Definitions.get_Input.Value, Ipv6Definitions.get_Output.Value, new System.Collections.Generic.List<IType> {
                 new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;}) ),
  new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;}) ),
                 }, _invocationConfig, _progress);
     }
 
@@ -280,9 +280,9 @@ public class Ipv6Stub : Stub, Ipv6, IService {
         return InvokeMethodAsync<Ipv6Types.Info>(new MethodIdentifier(interfaceId, "get"),
                              _argBuilder, Ipv6Definitions.get_Input.Value, Ipv6Definitions.get_Output.Value, new System.Collections.Generic.List<IType> {
                 new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;}) ),
  new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;}) ),
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;}) ),
                 }, _invocationConfig, _progress);
     }
 

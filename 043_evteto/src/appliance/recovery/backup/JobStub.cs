@@ -49,7 +49,7 @@ namespace evteto.appliance.recovery.backup {
             // The error list names the faults this call may map to typed errors: notFound for an
             // unknown id, then the generic error. A fault type missing from the list is not mapped
             // to its typed form.
-            return InvokeMethod< JobTypes.ReturnResult>(new MethodIdentifier(interfaceId, "cancel"), inputValue, JobDefinitions.cancelInput.Value, JobDefinitions.cancelOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethod< JobTypes.ReturnResult>(new MethodIdentifier(interfaceId, "cancel"), inputValue, JobDefinitions.cancelInput.Value, JobDefinitions.cancelOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public Task<JobTypes.ReturnResult> CancelAsync(string id) {
@@ -64,7 +64,7 @@ namespace evteto.appliance.recovery.backup {
             evteto.vapi.bindings.StructValueBuilder inputValue = new evteto.vapi.bindings.StructValueBuilder(JobDefinitions.cancelInput.Value, converter);
             inputValue.AddStructField("id", id);
             
-            return InvokeMethodAsync< JobTypes.ReturnResult>(new MethodIdentifier(interfaceId, "cancel"), inputValue, JobDefinitions.cancelInput.Value, JobDefinitions.cancelOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync< JobTypes.ReturnResult>(new MethodIdentifier(interfaceId, "cancel"), inputValue, JobDefinitions.cancelInput.Value, JobDefinitions.cancelOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public JobTypes.BackupJobStatus Create(JobTypes.BackupRequest piece) {
@@ -81,7 +81,7 @@ namespace evteto.appliance.recovery.backup {
             
             // Create declares featureInUse instead of notFound, since it takes a request rather
             // than an existing job id.
-            return InvokeMethod< JobTypes.BackupJobStatus>(new MethodIdentifier(interfaceId, "create"), inputValue, JobDefinitions.createInput.Value, JobDefinitions.createOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.featureInUse.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethod< JobTypes.BackupJobStatus>(new MethodIdentifier(interfaceId, "create"), inputValue, JobDefinitions.createInput.Value, JobDefinitions.createOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.featureInUse.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public Task<JobTypes.BackupJobStatus> CreateAsync(JobTypes.BackupRequest piece) {
@@ -92,7 +92,7 @@ namespace evteto.appliance.recovery.backup {
             evteto.vapi.bindings.StructValueBuilder inputValue = new evteto.vapi.bindings.StructValueBuilder(JobDefinitions.createInput.Value, converter);
             inputValue.AddStructField("piece", piece);
             
-            return InvokeMethodAsync< JobTypes.BackupJobStatus>(new MethodIdentifier(interfaceId, "create"), inputValue, JobDefinitions.createInput.Value, JobDefinitions.createOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.featureInUse.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync< JobTypes.BackupJobStatus>(new MethodIdentifier(interfaceId, "create"), inputValue, JobDefinitions.createInput.Value, JobDefinitions.createOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.featureInUse.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public List<string> List() {
@@ -104,7 +104,7 @@ namespace evteto.appliance.recovery.backup {
             
             // List takes no arguments, so the input struct is built empty but is still sent, and
             // only the generic error is declared.
-            return InvokeMethod< List<string>>(new MethodIdentifier(interfaceId, "list"), inputValue, JobDefinitions.listInput.Value, JobDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethod< List<string>>(new MethodIdentifier(interfaceId, "list"), inputValue, JobDefinitions.listInput.Value, JobDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public Task<List<string>> ListAsync() {
@@ -114,7 +114,7 @@ namespace evteto.appliance.recovery.backup {
         public Task<List<string>> ListAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             evteto.vapi.bindings.StructValueBuilder inputValue = new evteto.vapi.bindings.StructValueBuilder(JobDefinitions.listInput.Value, converter);
             
-            return InvokeMethodAsync< List<string>>(new MethodIdentifier(interfaceId, "list"), inputValue, JobDefinitions.listInput.Value, JobDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync< List<string>>(new MethodIdentifier(interfaceId, "list"), inputValue, JobDefinitions.listInput.Value, JobDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public JobTypes.BackupJobStatus Get(string id) {
@@ -128,7 +128,7 @@ namespace evteto.appliance.recovery.backup {
             evteto.vapi.bindings.StructValueBuilder inputValue = new evteto.vapi.bindings.StructValueBuilder(JobDefinitions.get_Input.Value, converter);
             inputValue.AddStructField("id", id);
             
-            return InvokeMethod< JobTypes.BackupJobStatus>(new MethodIdentifier(interfaceId, "get"), inputValue, JobDefinitions.get_Input.Value, JobDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethod< JobTypes.BackupJobStatus>(new MethodIdentifier(interfaceId, "get"), inputValue, JobDefinitions.get_Input.Value, JobDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
 
         public Task<JobTypes.BackupJobStatus> GetAsync(string id) {
@@ -141,7 +141,7 @@ namespace evteto.appliance.recovery.backup {
             evteto.vapi.bindings.StructValueBuilder inputValue = new evteto.vapi.bindings.StructValueBuilder(JobDefinitions.get_Input.Value, converter);
             inputValue.AddStructField("id", id);
             
-            return InvokeMethodAsync< JobTypes.BackupJobStatus>(new MethodIdentifier(interfaceId, "get"), inputValue, JobDefinitions.get_Input.Value, JobDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            return InvokeMethodAsync< JobTypes.BackupJobStatus>(new MethodIdentifier(interfaceId, "get"), inputValue, JobDefinitions.get_Input.Value, JobDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
     }
 }

@@ -55,7 +55,7 @@ public class PartsStub : evteto.vapi.bindings.Stub, Parts, evteto.vapi.bindings.
         // The only error type declared for this call is the standard error struct; other failures
         // are not mapped to a typed error.
         return this.InvokeMethod<List<PartsTypes.Part>>(new MethodIdentifier(this.interfaceId, "list"), _inputValueBuilder0, PartsDefinitions.listInput.Value, PartsDefinitions.listOutput.Value, new List<IType>() {
-        new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.error.Value))}, _invocationConfig, _progress);
+        new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
     }
 
     public Task<List<PartsTypes.Part>> ListAsync() {
@@ -65,7 +65,7 @@ public class PartsStub : evteto.vapi.bindings.Stub, Parts, evteto.vapi.bindings.
             StructValueBuilder _inputValueBuilder0 = new StructValueBuilder(PartsDefinitions.listInput.Value, this.converter);
 
         return this.InvokeMethodAsync<List<PartsTypes.Part>>(new MethodIdentifier(this.interfaceId, "list"), _inputValueBuilder0, PartsDefinitions.listInput.Value, PartsDefinitions.listOutput.Value, new List<IType>() {
-        new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.error.Value))}, _invocationConfig, _progress);
+        new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
     }
 
     public long Get(string id) {
@@ -80,7 +80,7 @@ public class PartsStub : evteto.vapi.bindings.Stub, Parts, evteto.vapi.bindings.
         // The result is read as a nullable long, so the cast below throws if the call yields no
         // value.
         long? _taskResult =  this.InvokeMethod<long>(new MethodIdentifier(this.interfaceId, "get"), _inputValueBuilder0, PartsDefinitions.get_Input.Value, PartsDefinitions.get_Output.Value, new List<IType>() {
-        new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.error.Value))}, _invocationConfig, _progress);
+        new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         return (long) _taskResult;
     }
 
@@ -94,7 +94,7 @@ public class PartsStub : evteto.vapi.bindings.Stub, Parts, evteto.vapi.bindings.
         // Unlike the synchronous Get, this path has no nullable cast; the base class produces the
         // long.
         return this.InvokeMethodAsync<long>(new MethodIdentifier(this.interfaceId, "get"), _inputValueBuilder0, PartsDefinitions.get_Input.Value, PartsDefinitions.get_Output.Value, new List<IType>() {
-        new TypeReferenceImpl(new Lazy<IType>(()=> StructDefinitions.error.Value))}, _invocationConfig, _progress);
+        new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
     }
   }
 }

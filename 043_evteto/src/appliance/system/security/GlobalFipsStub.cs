@@ -42,7 +42,7 @@ namespace evteto.appliance.system.security {
             // through it.
             return this.InvokeMethod<GlobalFipsTypes.Info>(
                 new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"),
-                input, GlobalFipsDefinitions.get_Input.Value, GlobalFipsDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+                input, GlobalFipsDefinitions.get_Input.Value, GlobalFipsDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
     
         /// <summary>
@@ -57,7 +57,7 @@ namespace evteto.appliance.system.security {
                 GlobalFipsDefinitions.get_Input.Value, this.converter);
             return this.InvokeMethodAsync<GlobalFipsTypes.Info>(
                 new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"),
-                input, GlobalFipsDefinitions.get_Input.Value, GlobalFipsDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+                input, GlobalFipsDefinitions.get_Input.Value, GlobalFipsDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
     
         public void Update(GlobalFipsTypes.UpdateSpec spec) {
@@ -76,7 +76,7 @@ namespace evteto.appliance.system.security {
             // discarded.
             this.InvokeMethod<System.Object>(
                 new evteto.vapi.core.MethodIdentifier(this.interfaceId, "update"),
-                input, GlobalFipsDefinitions.updateInput.Value, GlobalFipsDefinitions.updateOutput.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+                input, GlobalFipsDefinitions.updateInput.Value, GlobalFipsDefinitions.updateOutput.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
     
         public Task UpdateAsync(GlobalFipsTypes.UpdateSpec spec) {
@@ -92,7 +92,7 @@ namespace evteto.appliance.system.security {
             input.AddStructField("spec", spec);
             return this.InvokeMethodAsync<System.Object>(
                 new evteto.vapi.core.MethodIdentifier(this.interfaceId, "update"),
-                input, GlobalFipsDefinitions.updateInput.Value, GlobalFipsDefinitions.updateOutput.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+                input, GlobalFipsDefinitions.updateInput.Value, GlobalFipsDefinitions.updateOutput.Value, new List<IType> {new TypeReferenceImpl(new  Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
         }
     }
 }

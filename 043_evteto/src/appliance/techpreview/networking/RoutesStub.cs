@@ -134,7 +134,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.testInput.Value,
                     RoutesDefinitions.testOutput.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -178,7 +178,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.testInput.Value,
                     RoutesDefinitions.testOutput.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -271,7 +271,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.add_Input.Value,
                     RoutesDefinitions.add_Output.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -316,7 +316,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.add_Input.Value,
                     RoutesDefinitions.add_Output.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -411,7 +411,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.set_Input.Value,
                     RoutesDefinitions.set_Output.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -457,7 +457,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.set_Input.Value,
                     RoutesDefinitions.set_Output.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -530,7 +530,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.listInput.Value,
                     RoutesDefinitions.listOutput.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -567,7 +567,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.listInput.Value,
                     RoutesDefinitions.listOutput.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -660,7 +660,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.deleteInput.Value,
                     RoutesDefinitions.deleteOutput.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress
@@ -705,7 +705,7 @@ namespace evteto.appliance.techpreview.networking
                     RoutesDefinitions.deleteInput.Value,
                     RoutesDefinitions.deleteOutput.Value,
                     new List<IType>() {
-                            new TypeReferenceImpl( new Lazy<IType>(() => StructDefinitions.error.Value))
+                            new TypeReferenceImpl( new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress

@@ -41,13 +41,13 @@ namespace evteto.esx.attestation.tpm2 {
             // not among them because get takes no input.
             return base.InvokeMethod<SettingsTypes.Info>(new MethodIdentifier(interfaceId, "get"), @as, SettingsDefinitions.get_Input.Value, SettingsDefinitions.get_Output.Value, new List<IType>{
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))
             }, _invocationConfig, _progress);
         }
@@ -63,13 +63,13 @@ namespace evteto.esx.attestation.tpm2 {
             var @as = new StructValueBuilder(SettingsDefinitions.get_Input.Value, converter);
             return await base.InvokeMethodAsync<SettingsTypes.Info>(new MethodIdentifier(interfaceId, "get"), @as, SettingsDefinitions.get_Input.Value, SettingsDefinitions.get_Output.Value, new List<IType>{
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))
             }, _invocationConfig, _progress);
         }
@@ -89,18 +89,18 @@ namespace evteto.esx.attestation.tpm2 {
             // thrown away.
             base.InvokeMethod<Object>(new MethodIdentifier(interfaceId, "update"), @as, SettingsDefinitions.updateInput.Value, SettingsDefinitions.updateOutput.Value, new List<IType>{
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
                     // Listed only for update, since only update carries caller-supplied settings
                     // that can be rejected.
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))
             }, _invocationConfig, _progress);
         }
@@ -114,16 +114,16 @@ namespace evteto.esx.attestation.tpm2 {
             @as.AddStructField("spec", spec);
             await base.InvokeMethodAsync<Object>(new MethodIdentifier(interfaceId, "update"), @as, SettingsDefinitions.updateInput.Value, SettingsDefinitions.updateOutput.Value, new List<IType>{
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))
             }, _invocationConfig, _progress);
         }

@@ -38,7 +38,7 @@ namespace evteto.esx.settings.depot_content {
             // Only these three standard errors are mapped to typed exceptions for this call; any
             // other error type reported by the service is not among the declared ones.
             List<IType> _customErrorDefs =
-                new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))};
+                new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))};
             // The input and output definitions passed here must be the same ones used to build the
             // input value, or conversion of the request or the reply will fail.
             return InvokeMethod<List<BaseImagesTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), inputValue,
@@ -59,7 +59,7 @@ namespace evteto.esx.settings.depot_content {
                 (StructValue) new StructValueBuilder(BaseImagesDefinitions.listInput.Value, converter)
                     .AddStructField("filter", filter).Build();
             List<IType> _customErrorDefs =
-                new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))};
+                new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))};
             return await InvokeMethodAsync<List<BaseImagesTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), inputValue,
                  BaseImagesDefinitions.listInput.Value, BaseImagesDefinitions.listOutput.Value, _customErrorDefs, _invocationConfig, _progress);      
         }

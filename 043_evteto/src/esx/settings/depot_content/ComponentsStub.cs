@@ -38,7 +38,7 @@ namespace evteto.esx.settings.depot_content {
             // Only error, service-unavailable and unauthenticated are declared as typed errors for
             // this call.
             List<IType> _customErrorDefs =
-                new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))};
+                new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))};
             // The definitions passed here must be the ones the input was built from, or the
             // request or reply will not convert.
             return InvokeMethod<List<ComponentsTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), inputValue,
@@ -59,7 +59,7 @@ namespace evteto.esx.settings.depot_content {
                 (StructValue) new StructValueBuilder(ComponentsDefinitions.listInput.Value, converter)
                     .AddStructField("filter", filter).Build();
             List<IType> _customErrorDefs =
-                new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))};
+                new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))};
             return await InvokeMethodAsync<List<ComponentsTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), inputValue,
                  ComponentsDefinitions.listInput.Value, ComponentsDefinitions.listOutput.Value, _customErrorDefs, _invocationConfig, _progress);      
         }

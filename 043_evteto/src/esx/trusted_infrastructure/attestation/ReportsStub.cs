@@ -89,10 +89,10 @@ namespace evteto.esx.trusted_infrastructure.attestation {
             // the documented exceptions.
             return InvokeMethod<List<ReportsTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), inputValue, ReportsDefinitions.listInput.Value, ReportsDefinitions.listOutput.Value, new List<IType>() 
                      { 
-                         new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                         new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)), 
-                         new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                         new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), 
+                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                      }, _invocationConfig, _progress);
         } 
         
@@ -193,10 +193,10 @@ namespace evteto.esx.trusted_infrastructure.attestation {
             // surface only when the returned task is observed, wrapped in AggregateException.
             return InvokeMethodAsync<List<ReportsTypes.Summary>>(new MethodIdentifier(interfaceId, "list"), inputValue, ReportsDefinitions.listInput.Value, ReportsDefinitions.listOutput.Value, new List<IType>() 
                      { 
-                         new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                         new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)), 
-                         new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                         new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), 
+                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                      }, _invocationConfig, _progress);
         } 
     }

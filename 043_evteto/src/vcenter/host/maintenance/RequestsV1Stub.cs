@@ -48,7 +48,7 @@ namespace evteto.vcenter.host.maintenance {
                 _argsBuilder, 
                     RequestsV1Definitions.createInput.Value,
                     RequestsV1Definitions.createOutput.Value,
-                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unableToAllocateResource.Value))},
+                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))},
                     _invocationConfig, _progress);
         }
 
@@ -69,7 +69,7 @@ namespace evteto.vcenter.host.maintenance {
                 _argsBuilder, 
                     RequestsV1Definitions.createInput.Value,
                     RequestsV1Definitions.createOutput.Value,
-                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unableToAllocateResource.Value))},
+                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))},
                     _invocationConfig, _progress);
         }
 
@@ -90,7 +90,7 @@ namespace evteto.vcenter.host.maintenance {
                 _argsBuilder, 
                     RequestsV1Definitions.listInput.Value,
                     RequestsV1Definitions.listOutput.Value,
-                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},
+                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},
                     _invocationConfig, _progress);
         }
 
@@ -110,7 +110,7 @@ namespace evteto.vcenter.host.maintenance {
                 _argsBuilder, 
                     RequestsV1Definitions.listInput.Value,
                     RequestsV1Definitions.listOutput.Value,
-                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},
+                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},
                     _invocationConfig, _progress);
         }
 
@@ -134,7 +134,7 @@ namespace evteto.vcenter.host.maintenance {
                 _argsBuilder, 
                     RequestsV1Definitions.deleteInput.Value,
                     RequestsV1Definitions.deleteOutput.Value,
-                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},
+                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},
                     _invocationConfig, _progress);
         }
 
@@ -154,7 +154,7 @@ namespace evteto.vcenter.host.maintenance {
                 _argsBuilder, 
                     RequestsV1Definitions.deleteInput.Value,
                     RequestsV1Definitions.deleteOutput.Value,
-                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},
+                    new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},
                     _invocationConfig, _progress);
         }
     }

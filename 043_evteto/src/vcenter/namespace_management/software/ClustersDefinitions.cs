@@ -89,7 +89,7 @@ namespace evteto.vcenter.namespace_management.software{
             fields.Add("completed", new IntegerType());
             // Uses the shared localizable message descriptor rather than a type declared in this
             // class.
-            fields.Add("message", new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.localizableMessage.Value; })));
+            fields.Add("message", new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.StructDefinitions.localizableMessage.Value; })));
 
             List<ConstraintValidator> constraints = null;
             return new StructType("com.evteto.vcenter.namespace_management.software.clusters.upgrade_progress", fields, typeof(ClustersTypes.UpgradeProgress), constraints, false, null);
@@ -98,7 +98,7 @@ namespace evteto.vcenter.namespace_management.software{
         public static Lazy<StructType> message =  new Lazy<StructType>(() =>  {
             var fields = new Dictionary<string, IType>();
             fields.Add("severity", new EnumType(typeof(ClustersTypes.Message.Severity)));
-            fields.Add("details", new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.localizableMessage.Value; })));
+            fields.Add("details", new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.StructDefinitions.localizableMessage.Value; })));
 
             List<ConstraintValidator> constraints = null;
             return new StructType("com.evteto.vcenter.namespace_management.software.clusters.message", fields, typeof(ClustersTypes.Message), constraints, false, null);

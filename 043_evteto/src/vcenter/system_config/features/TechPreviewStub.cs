@@ -46,9 +46,9 @@ namespace evteto.vcenter.system_config.features {
                TechPreviewDefinitions.get_Input.Value,
                TechPreviewDefinitions.get_Output.Value,
                new List<IType> {
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))
                },
                _invocationConfig,
                _progress 
@@ -77,9 +77,9 @@ namespace evteto.vcenter.system_config.features {
                TechPreviewDefinitions.get_Input.Value,
                TechPreviewDefinitions.get_Output.Value,
                new List<IType> {
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))
                },
                _invocationConfig,
                _progress 
@@ -106,9 +106,9 @@ namespace evteto.vcenter.system_config.features {
                TechPreviewDefinitions.updateInput.Value,
                TechPreviewDefinitions.updateOutput.Value,
                new List<IType> {
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))
                },
                _invocationConfig,
                _progress 
@@ -132,9 +132,9 @@ namespace evteto.vcenter.system_config.features {
                TechPreviewDefinitions.updateInput.Value,
                TechPreviewDefinitions.updateOutput.Value,
                new List<IType> {
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))
                },
                _invocationConfig,
                _progress 

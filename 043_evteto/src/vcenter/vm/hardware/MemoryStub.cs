@@ -61,22 +61,22 @@ public class MemoryStub : Stub, Memory {
                   MemoryDefinitions.get_Input.Value, MemoryDefinitions.get_Output.Value,
                   new List<IType> {
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.error.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.error.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.notFound.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.resourceInaccessible.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.serviceUnavailable.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.unauthenticated.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.unauthorized.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                           }))},
                 _invocationConfig, _progress);
       }
@@ -104,22 +104,22 @@ public class MemoryStub : Stub, Memory {
                   MemoryDefinitions.get_Input.Value, MemoryDefinitions.get_Output.Value,
                   new List<IType> {
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.error.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.error.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.notFound.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.resourceInaccessible.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.serviceUnavailable.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.unauthenticated.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.unauthorized.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                           }))},
                 _invocationConfig, _progress);
       }
@@ -151,31 +151,31 @@ public class MemoryStub : Stub, Memory {
                             // Update reports more error kinds than Get: invalid arguments, a
                             // machine state that forbids the change, and a busy resource, besides
                             // the shared ones.
-                            return StructDefinitions.error.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.error.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.notFound.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.invalidArgument.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.notAllowedInCurrentState.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.resourceBusy.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.resourceInaccessible.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.serviceUnavailable.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.unauthenticated.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.unauthorized.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                           }))},
                 _invocationConfig, _progress);
       }
@@ -206,31 +206,31 @@ public class MemoryStub : Stub, Memory {
                   MemoryDefinitions.updateInput.Value, MemoryDefinitions.updateOutput.Value,
                   new List<IType> {
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.error.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.error.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.notFound.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.invalidArgument.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.notAllowedInCurrentState.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.resourceBusy.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.resourceInaccessible.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.serviceUnavailable.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.unauthenticated.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                           })),
                           new TypeReferenceImpl(new Lazy<IType>(delegate() {
-                            return StructDefinitions.unauthorized.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                           }))},
                 _invocationConfig, _progress);
       }

@@ -72,7 +72,7 @@ public class InstallerStub : Stub, Installer, IService  {
         _argsBuilder.AddStructField("vm", vm);
         // Only the error and notFound types are listed as expected errors for get; the order of
         // the list carries no meaning.
-        return InvokeMethod<InstallerTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, InstallerDefinitions.get_Input.Value, InstallerDefinitions.get_Output.Value, new List<IType>{StructDefinitions.error.Value,StructDefinitions.notFound.Value}, _invocationConfig, _progress);
+        return InvokeMethod<InstallerTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, InstallerDefinitions.get_Input.Value, InstallerDefinitions.get_Output.Value, new List<IType>{evteto.vapi.std.errors.StructDefinitions.error.Value,evteto.vapi.std.errors.StructDefinitions.notFound.Value}, _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -106,7 +106,7 @@ public class InstallerStub : Stub, Installer, IService  {
         _argsBuilder.AddStructField("vm", vm);
         // The returned task carries the result and any reported error; nothing is sent or thrown
         // synchronously beyond building the arguments.
-        return InvokeMethodAsync<InstallerTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, InstallerDefinitions.get_Input.Value, InstallerDefinitions.get_Output.Value, new List<IType>{StructDefinitions.error.Value,StructDefinitions.notFound.Value}, _invocationConfig, _progress);
+        return InvokeMethodAsync<InstallerTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder, InstallerDefinitions.get_Input.Value, InstallerDefinitions.get_Output.Value, new List<IType>{evteto.vapi.std.errors.StructDefinitions.error.Value,evteto.vapi.std.errors.StructDefinitions.notFound.Value}, _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ public class InstallerStub : Stub, Installer, IService  {
         // The result type is object because connect has no payload to read. alreadyInDesiredState
         // is listed only for connect, so a request on a disc that is already attached is reported
         // as that distinct error.
-        InvokeMethod<object>(new MethodIdentifier(interfaceId, "connect"), _argsBuilder, InstallerDefinitions.connectInput.Value, InstallerDefinitions.connectOutput.Value, new List<IType>{StructDefinitions.notFound.Value,StructDefinitions.notAllowedInCurrentState.Value,StructDefinitions.alreadyInDesiredState.Value,StructDefinitions.error.Value}, _invocationConfig, _progress);
+        InvokeMethod<object>(new MethodIdentifier(interfaceId, "connect"), _argsBuilder, InstallerDefinitions.connectInput.Value, InstallerDefinitions.connectOutput.Value, new List<IType>{evteto.vapi.std.errors.StructDefinitions.notFound.Value,evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value,evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value,evteto.vapi.std.errors.StructDefinitions.error.Value}, _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -153,7 +153,7 @@ public class InstallerStub : Stub, Installer, IService  {
         _argsBuilder.AddStructField("vm", vm);
         // Carries the same error list as the synchronous Connect; keep the two lists in step when
         // either changes.
-        return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "connect"), _argsBuilder, InstallerDefinitions.connectInput.Value, InstallerDefinitions.connectOutput.Value, new List<IType>{StructDefinitions.notFound.Value,StructDefinitions.notAllowedInCurrentState.Value,StructDefinitions.alreadyInDesiredState.Value,StructDefinitions.error.Value}, _invocationConfig, _progress);
+        return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "connect"), _argsBuilder, InstallerDefinitions.connectInput.Value, InstallerDefinitions.connectOutput.Value, new List<IType>{evteto.vapi.std.errors.StructDefinitions.notFound.Value,evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value,evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value,evteto.vapi.std.errors.StructDefinitions.error.Value}, _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -175,7 +175,7 @@ public class InstallerStub : Stub, Installer, IService  {
         StructValueBuilder _argsBuilder = new StructValueBuilder(InstallerDefinitions.disconnectInput.Value, converter);
         _argsBuilder.AddStructField("vm", vm);
         // Unlike connect, alreadyInDesiredState is not among the expected errors for disconnect.
-        InvokeMethod<object>(new MethodIdentifier(interfaceId, "disconnect"), _argsBuilder, InstallerDefinitions.disconnectInput.Value, InstallerDefinitions.disconnectOutput.Value, new List<IType>{StructDefinitions.error.Value,StructDefinitions.notFound.Value,StructDefinitions.notAllowedInCurrentState.Value}, _invocationConfig, _progress);
+        InvokeMethod<object>(new MethodIdentifier(interfaceId, "disconnect"), _argsBuilder, InstallerDefinitions.disconnectInput.Value, InstallerDefinitions.disconnectOutput.Value, new List<IType>{evteto.vapi.std.errors.StructDefinitions.error.Value,evteto.vapi.std.errors.StructDefinitions.notFound.Value,evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value}, _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -198,7 +198,7 @@ public class InstallerStub : Stub, Installer, IService  {
         _argsBuilder.AddStructField("vm", vm);
         // Carries the same error list as the synchronous Disconnect; keep the two lists in step
         // when either changes.
-        return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "disconnect"), _argsBuilder, InstallerDefinitions.disconnectInput.Value, InstallerDefinitions.disconnectOutput.Value, new List<IType>{StructDefinitions.error.Value,StructDefinitions.notFound.Value,StructDefinitions.notAllowedInCurrentState.Value}, _invocationConfig, _progress);
+        return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "disconnect"), _argsBuilder, InstallerDefinitions.disconnectInput.Value, InstallerDefinitions.disconnectOutput.Value, new List<IType>{evteto.vapi.std.errors.StructDefinitions.error.Value,evteto.vapi.std.errors.StructDefinitions.notFound.Value,evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value}, _invocationConfig, _progress);
     }
 } // InstallerStub
 } // evteto.vcenter.vm.tools

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl
          // present; all other responses use the base parser.
          if (serviceId.Equals("com.evteto.hcx.sessions.sessions") && headers.ContainsKey("auth_token_name"))
          {
-            StructValue output = new StructValue(BuiltInDataFactory.MAP_STRUCT_NAME);
+            StructValue output = new StructValue(evteto.vapi.bindings.type.MapType.MAP_STRUCT_NAME);
             // The token is read from the first value of the x-hm-authorization header, and the
             // response body is not parsed on this path.
             output.SetField("auth-token", headers["x-hm-authorization"][0]);

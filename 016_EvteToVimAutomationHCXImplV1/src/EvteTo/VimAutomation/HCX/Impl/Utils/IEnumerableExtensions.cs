@@ -91,7 +91,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.Utils
         /// <param name="filter">Collection of that will be used as a filter.</param>
         /// <param name="isWildcard">Filter based on wildcard.</param>
         /// <returns>IEnumerable with the filtered items.</returns>
-        public static IEnumerable<TResult> ApplyFilter<TResult>(this IEnumerable<TResult> enumerable, string property, IEnumerable<string> filter, bool isWildcard)
+        public static IEnumerable<TResult> ApplyFilter<TResult>(this IEnumerable<TResult> enumerable, string property, IEnumerable<string> filter, bool isWildcard = true)
         {
             // The check runs right away, because this method is not an iterator; a null filter
             // returns the input unchanged.

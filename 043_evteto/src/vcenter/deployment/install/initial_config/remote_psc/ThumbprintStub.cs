@@ -151,7 +151,7 @@ namespace evteto.vcenter.deployment.install.initial_config.remote_psc {
             _invocationBuilder,
             ThumbprintDefinitions.get_Input.Value,
             ThumbprintDefinitions.get_Output.Value,
-            new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)) }, _invocationConfig, _progress);
+            new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)) }, _invocationConfig, _progress);
       }
 
 
@@ -243,7 +243,7 @@ namespace evteto.vcenter.deployment.install.initial_config.remote_psc {
             _invocationBuilder,
             ThumbprintDefinitions.get_Input.Value,
             ThumbprintDefinitions.get_Output.Value,
-            new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)) }, _invocationConfig, _progress);
+            new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)) }, _invocationConfig, _progress);
       }
     }
 }

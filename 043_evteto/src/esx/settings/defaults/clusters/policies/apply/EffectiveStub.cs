@@ -85,9 +85,9 @@ namespace evteto.esx.settings.defaults.clusters.policies.apply {
                                          EffectiveDefinitions.get_Input.Value,
                                          EffectiveDefinitions.get_Output.Value,
                                          new List<IType> {
-                                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),
-                                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+                                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
                                         }, _invocationConfig, _progress);
         }
 
@@ -137,9 +137,9 @@ namespace evteto.esx.settings.defaults.clusters.policies.apply {
                                          EffectiveDefinitions.get_Input.Value,
                                          EffectiveDefinitions.get_Output.Value,
                                          new List<IType> {
-                                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),
-                                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+                                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
                                         }, _invocationConfig, _progress);
         }
     }

@@ -1,10 +1,6 @@
 using CrossCutting = EvteTo.VimAutomation.Cis.Core.Impl.Utils.CrossCuttingUtils;
 using System;
 using System.Collections.Generic;
-using VapiCommon = evteto.vapi.common;
-using VapiBindings = evteto.vapi.bindings;
-using VapiStub = evteto.vapi.stdlib.client.rest;
-using VapiStubHelper = evteto.vapi.stdlib.helper.rest;
 using VapiBindingsMeta = evteto.vapi.metadata.metamodel;
 using VapiClient = evteto.vapi.inner.protocol.client;
 using VapiClientRest = evteto.vapi.inner.protocol.client.rest;

@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using evteto.hcx.servicemesh.model;
+
+namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
+{
+    using Server = evteto.hcx.computeprofile.model;
+    using Types = Types.V1;
+
+    /// <summary>
+    /// Builds the network profiles a compute profile or a service mesh compute profile names; the
+    /// network's tags are its interconnect network types. Id and name are required.
+    /// </summary>
+    internal class NetworkProfileBuilder : ValidatingBuilder
+    {
+        private Interop.V1.HcxClient Client { get; }
+
+        public NetworkProfileBuilder(Interop.V1.HcxClient client)
+        {
+            this.Client = client;
+        }
+
+        public Types.HCXNetworkProfile FromComputeProfileNetworks(Server.Network item, string computeProfileId)
+        {
+            try
+            {
+                this.ValidateServerObject(item);
+                return new HCXNetworkProfileImpl(
+                    name: item.GetName(),
+                    id: item.GetId(),
+                    interconnectNetworkType: item.GetTags()?.Select(Types.InterconnectNetworkTypeConverter.FromServerStringValue),
+                    computeProfileId: computeProfileId,
+                    serviceMeshId: null,
+                    client: this.Client
+                );
+            }
+            catch (ArgumentException ex)
+            {
+                throw ArgumentToCisException(ex, "HCXNetworkProfile");
+            }
+        }
+
+        public Types.HCXNetworkProfile FromServiceMeshComputeProfileNetworks(ServiceMeshComputeProfileNetwork item, string computeProfileId, string serviceMeshId)
+        {
+            try
+            {
+                this.ValidateServerObject(item);
+                return new HCXNetworkProfileImpl(
+                    name: item.GetName(),
+                    id: item.GetId(),
+                    interconnectNetworkType: item.GetTags()?.Select(Types.InterconnectNetworkTypeConverter.FromServerStringValue),
+                    computeProfileId: computeProfileId,
+                    serviceMeshId: serviceMeshId,
+                    client: this.Client
+                );
+            }
+            catch (ArgumentException ex)
+            {
+                throw ArgumentToCisException(ex, "HCXNetworkProfile");
+            }
+        }
+            private void ValidateServerObject(Server.Network item)
+        {
+            this.ValidateNotNull(item, nameof(item));
+            this.ValidateNotNullOrWhiteSpace(item.GetId(), nameof(item.GetId));
+            this.ValidateNotNullOrWhiteSpace(item.GetName(), nameof(item.GetName));
+        }
+
+        private void ValidateServerObject(ServiceMeshComputeProfileNetwork item)
+        {
+            this.ValidateNotNull(item, nameof(item));
+            this.ValidateNotNullOrWhiteSpace(item.GetId(), nameof(item.GetId));
+            this.ValidateNotNullOrWhiteSpace(item.GetName(), nameof(item.GetName));
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.Hcx.Types.V1
+{
+    /// <summary>
+    /// An HCX site whose cloud is a vCenter one; callers tell the site kinds apart by this type.
+    /// </summary>
+    public interface VCHCXSite : HCXSite
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.type;
+using evteto.vapi.bindings;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.protocol;
+
+using VapiStd = evteto.vapi.std;
+
+namespace evteto.appliance.system {
+    /// <summary>
+    /// The operations of the service that UptimeStub calls.
+    /// </summary>
+    public interface Uptime : evteto.vapi.bindings.IService {
+        double Get();
+        double Get(Action<VapiStd.Progress> _progress, InvocationConfig _invocationConfig);
+        Task<global::System.Double> GetAsync();
+        Task<global::System.Double> GetAsync(Action<VapiStd.Progress> _progress, InvocationConfig _invocationConfig);
+    }
+}
