@@ -68,9 +68,9 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
       protected override IEnumerable GetResult(DoWorkExecutionContext context)
       {
          ServiceCallResult<IEnumerable<HCXNetwork>> results = null;
-         // A null Type is not equal to DVPORTGROUP, so naming a DVS without a type also writes the
+         // A null Type is not equal to DistributedVirtualPortgroup, so naming a DVS without a type also writes the
          // error. It is non-terminating and the query still runs with the DVS filter.
-         if (!this.Type.Equals(NetworkType.DVPORTGROUP) && this.DVSName != null)
+         if (!this.Type.Equals(NetworkType.DistributedVirtualPortgroup) && this.DVSName != null)
          {
             base.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Strings.DvsNameFilter_NotApplicable)), context.ConnectionId);
          }

@@ -88,7 +88,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
          WMClusterInterop wmClusterResult = GetCluster(wmCluster);
          // Poll once a second until the cluster leaves CONFIGURING; the loop has no timeout of its
          // own, so stopRequested is the only early exit.
-         while (wmClusterResult.ConfigStatus == WMClusterConfigStatus.CONFIGURING)
+         while (wmClusterResult.ConfigStatus == WMClusterConfigStatus.Configuring)
          {
             if (stopRequested())
             {
@@ -101,12 +101,12 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
          }
          // Only ERROR throws; any other final status, including one left by a stop request, is
          // returned to the caller.
-         if (wmClusterResult.ConfigStatus == WMClusterConfigStatus.ERROR)
+         if (wmClusterResult.ConfigStatus == WMClusterConfigStatus.Error)
          {
             throw new VimException("ClusterServiceImpl.SetWMCluster_Error",
-                                   VimException.ErrorCategory.ApiError,
+                                   ErrorCategory.ApiError,
                                    "An error occurred while configuring cluster '" + wmCluster.Name + "'.",
-                                   VimException.VimExceptionSeverity.Critical,
+                                   VimExceptionSeverity.Critical,
                                    wmCluster,
                                    new AggregateException(wmClusterResult.StatusMessages?.Messages?.Select(
                                       message => new Exception($"{message.Severity}: {message.Message}")) ?? Enumerable.Empty<Exception>()),

@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Net;
 using evteto.vcenter.namespace_management;
-using evteto.vcenter.namespace_management.ClustersTypes;
-using evteto.vcenter.namespace_management.LoadBalancersTypes;
-using evteto.vcenter.namespace_management.NetworksTypes;
+using static evteto.vcenter.namespace_management.ClustersTypes;
+using static evteto.vcenter.namespace_management.LoadBalancersTypes;
+using static evteto.vcenter.namespace_management.NetworksTypes;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
@@ -55,7 +55,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
          {
             // Unset is rejected explicitly so a default-initialised value never reaches the API as
             // a real size.
-            case WMNamespaceManagementSizingHint.Unset:
+            case WMNamespaceManagementSizingHint.Unknown:
                throw new ArgumentOutOfRangeException(nameof(value), "Unknown value for size hint is not valid.");
             case WMNamespaceManagementSizingHint.Tiny:
                return SizingHint.TINY;
@@ -74,9 +74,9 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
       {
          switch (value)
          {
-            // As with size hints, Unset is treated as a caller error rather than mapped to a
+            // As with size hints, Unknown is treated as a caller error rather than mapped to a
             // default mode.
-            case WMNetworkMode.Unset:
+            case WMNetworkMode.Unknown:
                throw new ArgumentOutOfRangeException(nameof(value), "Unknown value for network mode is not valid.");
             case WMNetworkMode.Dhcp:
                return NetworkSpec.Ipv4Mode.DHCP;

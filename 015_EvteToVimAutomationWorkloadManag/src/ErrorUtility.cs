@@ -93,7 +93,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
       
          // Any other vAPI error still becomes a VimException, so an Error passed in always
          // converts.
-         return new GeneralServerException(errorId, exception,VimException.ErrorCategory.ApiError, connectionId);
+         return new GeneralServerException(errorId, exception,ErrorCategory.ApiError, connectionId);
       }
       /// <summary>
       /// Runs an API call and rethrows vAPI errors as tool exceptions whose error id includes

@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
    /// Holds the status tasks of one server connection in memory for as long as this instance
    /// exists.
    /// </summary>
-   internal class TaskServiceImpl : TaskService
+   internal class TaskServiceImpl : Interop.V1.TaskService
    {
       private readonly VIAutomation _client;
       private readonly StatusTaskProvider _provider;

@@ -4,7 +4,6 @@ using EvteTo.VimAutomation.WorkloadManagement.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Services;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
@@ -23,7 +22,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
 
       public string Name => "WMService";
 
-      internal CoreTaskService CoreTaskService { get; }
+      internal Sdk.Interop.V1.Task.TaskService CoreTaskService { get; }
 
       internal StatusTaskProvider StatusTaskProvider { get; }
 

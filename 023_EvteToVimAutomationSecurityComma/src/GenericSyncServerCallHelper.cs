@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets
                   result.Add(operation(obj, fileParam));
                }
             }
-            catch (VimException.VimException vimException)
+            catch (Sdk.Types.V1.ErrorHandling.VimException.VimException vimException)
             {
                // A VimException is reported without a connection id, unlike the general case
                // below.

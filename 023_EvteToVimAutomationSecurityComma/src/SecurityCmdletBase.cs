@@ -15,7 +15,7 @@ using EvteTo.VimAutomation.Storage.Interop.V1;
 
 namespace EvteTo.VimAutomation.Security.Commands.Cmdlets
 {
-    public abstract class SecurityCmdletBase : StorageCmdletBase
+    public abstract partial class SecurityCmdletBase : StorageCmdletBase
     {
         protected abstract List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList);
 

@@ -12,7 +12,7 @@ using VimClient = EvteTo.Vim.VimClient;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1
 {
-    public class SecurityClientImpl : SecurityClient
+    public partial class SecurityClientImpl : SecurityClient
     {
         #region Private Members
 

@@ -72,7 +72,7 @@ namespace EvteTo.Vim
       private static IEnumerable<PropertyInfo> DataProperties(Type viewType)
       {
          return viewType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-            .Where(p => p.CanWrite && p.DeclaringType != typeof(ViewBase));
+            .Where(p => p.CanWrite && p.DeclaringType != typeof(ViewBase) && p.Name != "LinkedView");
       }
 
       /// <summary>

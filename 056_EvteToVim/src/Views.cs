@@ -47,6 +47,14 @@ namespace EvteTo.Vim
       }
 
       public ManagedObjectReference[] Host { get; set; }
+
+      /// <summary>The referenced objects read with paths through Host ("Host.Name"), when such paths were asked for.</summary>
+      public ComputeResource_LinkedView LinkedView { get; set; }
+   }
+
+   public class ComputeResource_LinkedView
+   {
+      public HostSystem[] Host { get; set; }
    }
 
    public class ClusterComputeResource : ComputeResource
@@ -63,6 +71,7 @@ namespace EvteTo.Vim
       }
 
       public ManagedObjectReference[] Vm { get; set; }
+      public HostConfigInfo Config { get; set; }
    }
 
    public class VirtualMachine : ManagedEntity

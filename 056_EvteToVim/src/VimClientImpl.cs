@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
@@ -190,7 +191,17 @@ namespace EvteTo.Vim
          if (moRefs == null || moRefs.Count == 0)
             return new List<ViewBase>();
 
-         var propSet = moRefs.Select(m => m.Type).Distinct().Select(type => CreatePropertySpec(type, ViewBase.GetViewType(type), properties)).ToArray();
+         // Paths that go through a reference ("Host.Name" on a cluster) are read from the
+         // referenced objects and put into the view's LinkedView; the view itself reads the reference.
+         var linkedPaths = new Dictionary<string, Dictionary<string, List<string>>>();
+         var propSet = moRefs.Select(m => m.Type).Distinct().Select(type =>
+         {
+            var viewType = ViewBase.GetViewType(type);
+            var linked = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+            var own = properties == null ? null : SplitLinkedPaths(viewType, properties, linked);
+            linkedPaths[type] = linked;
+            return CreatePropertySpec(type, viewType, own);
+         }).ToArray();
          var spec = new PropertyFilterSpec
          {
             PropSet = propSet,
@@ -205,9 +216,68 @@ namespace EvteTo.Vim
             if (content == null)
                throw new VimException($"The object '{moRef}' has already been deleted or has not been completely created.",
                   new ManagedObjectNotFound { Obj = moRef });
-            views.Add(ViewBase.Create(this, content));
+            var view = ViewBase.Create(this, content);
+            if (linkedPaths[moRef.Type].Count > 0)
+               FillLinkedView(view, linkedPaths[moRef.Type]);
+            views.Add(view);
          }
          return views;
+      }
+
+      /// <summary>
+      /// The paths the object itself answers; a path whose first step is a reference property of
+      /// a view type with a LinkedView goes to linked (step -> rest of the paths) and its step is read.
+      /// </summary>
+      private static string[] SplitLinkedPaths(Type viewType, string[] properties, Dictionary<string, List<string>> linked)
+      {
+         var linkedViewProperty = viewType.GetProperty("LinkedView");
+         var own = new List<string>();
+         foreach (var path in properties)
+         {
+            var dot = path.IndexOf('.');
+            var step = dot < 0 ? null : viewType.GetProperty(path.Substring(0, dot), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            if (linkedViewProperty != null && step != null
+                && (step.PropertyType == typeof(ManagedObjectReference) || step.PropertyType == typeof(ManagedObjectReference[]))
+                && linkedViewProperty.PropertyType.GetProperty(step.Name) != null)
+            {
+               List<string> rest;
+               if (!linked.TryGetValue(step.Name, out rest))
+                  linked[step.Name] = rest = new List<string>();
+               rest.Add(path.Substring(dot + 1));
+               if (!own.Contains(step.Name))
+                  own.Add(step.Name);
+            }
+            else if (!own.Contains(path))
+            {
+               own.Add(path);
+            }
+         }
+         return own.ToArray();
+      }
+
+      private void FillLinkedView(ViewBase view, Dictionary<string, List<string>> linked)
+      {
+         var linkedViewProperty = view.GetType().GetProperty("LinkedView");
+         var linkedView = Activator.CreateInstance(linkedViewProperty.PropertyType);
+         foreach (var entry in linked)
+         {
+            var value = view.GetType().GetProperty(entry.Key).GetValue(view);
+            var refs = value as ManagedObjectReference[] ?? (value is ManagedObjectReference single ? new[] { single } : new ManagedObjectReference[0]);
+            var target = linkedViewProperty.PropertyType.GetProperty(entry.Key);
+            var linkedViews = GetViews(refs, entry.Value.Distinct().ToArray());
+            if (target.PropertyType.IsArray)
+            {
+               var array = Array.CreateInstance(target.PropertyType.GetElementType(), linkedViews.Count);
+               for (int i = 0; i < linkedViews.Count; i++)
+                  array.SetValue(linkedViews[i], i);
+               target.SetValue(linkedView, array);
+            }
+            else
+            {
+               target.SetValue(linkedView, linkedViews.FirstOrDefault());
+            }
+         }
+         linkedViewProperty.SetValue(view, linkedView);
       }
 
       public ViewBase FindEntityView(Type viewType, ManagedObjectReference beginEntity, NameValueCollection filter, string[] properties)

@@ -246,7 +246,9 @@ public class VimInventory
         var vms = new List<VimRef>();
         hostsByName[name] = hostRef;
         vmsOfHost[hostRef.Key] = vms;
-        AddEntity(hostRef, name, parent, ("vm", () => vms.ToArray()));
+        // The host's config: its network (the inventory file names no opaque switches).
+        var config = new VimData("HostConfigInfo").Add("network", new VimData("HostNetworkInfo"));
+        AddEntity(hostRef, name, parent, ("vm", () => vms.ToArray()), ("config", () => config));
         return hostRef;
     }
 

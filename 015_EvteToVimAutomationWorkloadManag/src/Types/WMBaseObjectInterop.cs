@@ -2,7 +2,6 @@ using System;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Common;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types
 {

@@ -180,16 +180,16 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types
             switch(rawValue.ToUpperInvariant())
             {
                 case "INFO":
-                    return WMMessageSeverity.INFO;
+                    return WMMessageSeverity.Info;
 
                 case "ERROR":
-                    return WMMessageSeverity.ERROR;
+                    return WMMessageSeverity.Error;
 
                 case "WARNING":
-                    return WMMessageSeverity.WARNING;
+                    return WMMessageSeverity.Warning;
 
                 default:
-                    return WMMessageSeverity.UNKNOWN;
+                    return WMMessageSeverity.Unknown;
             }
         }
 
@@ -199,16 +199,16 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types
             switch(value.Name?.ToUpperInvariant())
             {
                 case "READY":
-                    return WMClusterKubernetesStatus.READY;
+                    return WMClusterKubernetesStatus.Ready;
 
                 case "ERROR":
-                    return WMClusterKubernetesStatus.ERROR;
+                    return WMClusterKubernetesStatus.Error;
 
                 case "WARNING":
-                    return WMClusterKubernetesStatus.WARNING;
+                    return WMClusterKubernetesStatus.Warning;
 
                 default:
-                    return WMClusterKubernetesStatus.UNKNOWN;
+                    return WMClusterKubernetesStatus.Unknown;
             };
         }
 
@@ -218,19 +218,19 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types
             switch (value.Name?.ToUpperInvariant())
             {
                 case "CONFIGURING":
-                    return WMClusterConfigStatus.CONFIGURING;
+                    return WMClusterConfigStatus.Configuring;
 
                 case "ERROR":
-                    return WMClusterConfigStatus.ERROR;
+                    return WMClusterConfigStatus.Error;
 
                 case "REMOVING":
-                    return WMClusterConfigStatus.REMOVING;
+                    return WMClusterConfigStatus.Removing;
 
                 case "RUNNING":
-                    return WMClusterConfigStatus.RUNNING;
+                    return WMClusterConfigStatus.Running;
 
                 default:
-                    return WMClusterConfigStatus.UNKNOWN;
+                    return WMClusterConfigStatus.Unknown;
             };
         }
         #endregion
@@ -253,7 +253,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types
         {
             Message = message;
             // A null severity is stored as UNKNOWN, so Severity always holds a value.
-            Severity = severity ?? WMMessageSeverity.UNKNOWN;
+            Severity = severity ?? WMMessageSeverity.Unknown;
         }
 
         #region  Public methods override

@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types
     /// Every limit is nullable, and null means that limit is not set for the namespace; only a set
     /// value carries a number.
     /// </summary>
-    internal class WMNamespaceLimitsImpl : WMBaseObjectInterop, WMNamespaceLimitsInterop
+    internal partial class WMNamespaceLimitsImpl : WMBaseObjectInterop, WMNamespaceLimitsInterop
     {
         /// <summary>
         /// The namespace associated with these limits.

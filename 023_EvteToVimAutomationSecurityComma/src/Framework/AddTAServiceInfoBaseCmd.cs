@@ -4,11 +4,9 @@ using System.Security.Cryptography.X509Certificates;
 
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.Security.Commands.Utils;
 using EvteTo.VimAutomation.Security.Interop.V1;
-using EvteTo.VimAutomation.Security.Interop.V1.Framework;
-using EvteTo.VimAutomation.Security.Types.V1.Framework;
 
 namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.Framework
 {

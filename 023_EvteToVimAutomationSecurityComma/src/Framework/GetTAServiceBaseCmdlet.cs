@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10.IO;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.ScriptClasses;
-using EvteTo.VimAutomation.Security.Commands.Cmdlets.Framework.Workers.Results;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
-using EvteTo.VimAutomation.Security.Commands.Cmdlets.Framework.Workers;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 

@@ -3,7 +3,9 @@ using System.IO;
 using System.Management.Automation;
 using System.Security;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
@@ -11,7 +13,6 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.ViCore.Types.V1.Security;
 using ViSdkInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Security.Commands.Utils;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 

@@ -3,7 +3,6 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using System.Management.Automation;
 
    using EvteTo.VimAutomation.ViCore.Types.V1;
-   using EvteTo.VimAutomation.Security.Commands.Interop;
    using EvteTo.VimAutomation.Security.Interop.V1;
    using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
    using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
@@ -16,9 +15,9 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using System.Collections.Generic;
    using System.Linq;
 
-   using EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure.Util;
    using EvteTo.VimAutomation.Security.Commands.Cmdlets.Util; 
    using EvteTo.VimAutomation.Sdk.Util10Ps;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
    using TrustAuthorityKeyProvider = EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure.TrustAuthorityKeyProvider;
    using VIServer = EvteTo.VimAutomation.ViCore.Types.V1.VIServer;

@@ -9,7 +9,6 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.ViCore.Types.V1;
-   using EvteTo.VimAutomation.Security.Commands.Interop;
    using EvteTo.VimAutomation.Security.Interop.V1;
    using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
    using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
@@ -21,6 +20,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using TrustAuthorityKeyProviderServerCertificate = EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure.TrustAuthorityKeyProviderServerCertificate;
    using TASettingsService = EvteTo.VimAutomation.Security.Interop.V1.Service.TrustedInfrastructure.TAKeyProviderSettingsService;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
    /// <summary>
    /// Cmdlet to add KMS server certificates to a Trust Authority key provider.

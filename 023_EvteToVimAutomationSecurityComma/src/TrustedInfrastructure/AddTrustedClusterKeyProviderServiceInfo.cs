@@ -6,22 +6,21 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-   using EvteTo.VimAutomation.Sdk.Types.V1.Messages;
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
    using EvteTo.VimAutomation.ViCore.Interop.V1;
    using EvteTo.VimAutomation.ViCore.Types.V1;
    using EvteTo.VimAutomation.ViCore.Util10;
-   using EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure.Util;
    using EvteTo.VimAutomation.Security.Commands.Cmdlets.Util;
-   using EvteTo.VimAutomation.Security.Commands.Interop;
    using EvteTo.VimAutomation.Security.Interop.V1;
    using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
    using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 
    using VIServer = EvteTo.VimAutomation.ViCore.Types.V1.VIServer;
    using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 
    /// <summary>

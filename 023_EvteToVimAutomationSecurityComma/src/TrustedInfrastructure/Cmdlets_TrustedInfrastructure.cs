@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Interop.V1.VICredentialStore;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
@@ -12,20 +11,14 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Security.Commands.Cmdlets.Framework;
-using EvteTo.VimAutomation.Security.Commands.Interop;
 using EvteTo.VimAutomation.Security.Commands.Util;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Image;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Software;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Scheduler;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.CommonParameters;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile;
 using EvteTo.VimAutomation.ViCore.Interop;
 
 namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure

@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.OutputProcessing;
 using EvteTo.VimAutomation.Security.Commands.Util;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
@@ -16,6 +15,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Security;
 
 namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 {
+   using KeyProvider = EvteTo.VimAutomation.ViCore.Types.V1.Security.KeyProvider;
    /// <summary>
    /// Name filters by key provider name through the Default set; the Id inherited from the base
    /// class uses the GetById set.
@@ -172,7 +172,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                   }
                }
             }
-            catch (VimException.VimException ex)
+            catch (Sdk.Types.V1.ErrorHandling.VimException.VimException ex)
             {
                // Server errors go through the shared error service instead of escaping the worker
                // thread.

@@ -6,9 +6,12 @@ using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -23,7 +26,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         /// Each connection gets its own worker, and every filter value is passed in now because the
         /// worker reads only these captured values.
         /// </summary>
-        public override BaseCmdlet.CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
+        public override CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
             return new GetServiceInfoWorker(ParameterSetName,
                 Id,
@@ -65,7 +68,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                 _port = port;
             }
 
-            protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
             {
                 IEnumerable<KeyProviderServiceInfoInterop> svcInfos;
                 // Only "ById_Set" looks up by Id. Every other set, including "Default", filters by

@@ -6,9 +6,12 @@ using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -19,7 +22,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 {
     [Cmdlet(VerbsCommon.Get, "Tpm2EndorsementKey", DefaultParameterSetName = "Default")]
     [OutputType(typeof(Tpm2EndorsementKey))]
-    public class GetTpm2EndorsementKey : SecurityCmdletBase, BaseCmdlet.ParallelConnectionExecutor
+    public class GetTpm2EndorsementKey : SecurityCmdletBase, ParallelConnectionExecutor
     {
         /// <summary>
         /// This must match the ParameterSetName on VMHostTPM. Any set other than "Default" is
@@ -49,7 +52,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         [ObnArgumentTransformation(typeof(VIServer), Critical = true)]
         public VIServer[] Server { get; set; }
 
-        public BaseCmdlet.CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
+        public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
             return new GetTpm2EndorsementKeyWorker(base.ParameterSetName, 
                 outputSink,
@@ -79,7 +82,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         /// <summary>
         /// The work runs in the worker from CreateWorker, so this override only throws.
         /// </summary>
-        protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+        protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
         {
             throw new System.NotImplementedException("The cmdlet logic is implemented in GetTpm2EndorsementKeyWorker class");
         }
@@ -102,7 +105,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                 }
             }
 
-            protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
             {
                 // With a vCenter connection, keys are read through the vCenter service, either per
                 // host or per TPM. Any other API type takes the per-host path below.

@@ -9,14 +9,16 @@ using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 
 namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 {
     [Cmdlet(VerbsCommon.Get, "TrustAuthorityCluster", DefaultParameterSetName = "Default")]
     [OutputType(typeof(TrustAuthorityCluster))]
-    public class GetTrustAuthorityCluster : GetIdSetBaseCmdlet, BaseCmdlet.ParallelConnectionExecutor
+    public class GetTrustAuthorityCluster : GetIdSetBaseCmdlet, ParallelConnectionExecutor
     {
         /// <summary>
         /// The field is nullable so that an unset State stays distinct from the enum's default
@@ -39,7 +41,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
             set => _state = value;
         }
 
-        public BaseCmdlet.CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
+        public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
             return new GetTrustAuthorityClusterWorker(ParameterSetName,
                 Id,
@@ -62,7 +64,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
             isServerParameterObnOnly = false;
         }
 
-        protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+        protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
         {
             throw new System.NotImplementedException("The cmdlet logic is implemented in GetTrustAuthorityClusterWorker class");
         }
@@ -99,7 +101,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                 _names = name;
             }
 
-            protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
             {
                 IEnumerable<TrustAuthorityClusterInterop> taClusters;
                 if (parameterSetName.Equals("ById_Set"))

@@ -6,7 +6,9 @@ using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
@@ -14,7 +16,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 {
     [Cmdlet(VerbsCommon.Get, "TrustAuthorityKeyProvider", DefaultParameterSetName = "Default")]
     [OutputType(typeof(TrustAuthorityKeyProvider))]
-    public class GetTrustAuthorityKeyProvider : SecurityCmdletBase, BaseCmdlet.ParallelConnectionExecutor
+    public class GetTrustAuthorityKeyProvider : SecurityCmdletBase, ParallelConnectionExecutor
     {
         [Parameter(Position = 0, ValueFromPipeline = true, ParameterSetName = "Default")]
         [Alias("Cluster")]
@@ -36,7 +38,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         [ObnArgumentTransformation(typeof(VIServer), Critical = true)]
         public VIServer[] Server { get; set; }
 
-        public BaseCmdlet.CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
+        public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
             return new GetKeyProviderWorker(ParameterSetName,
                 Name,
@@ -67,7 +69,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         /// <summary>
         /// The work runs in GetKeyProviderWorker, so this override only throws.
         /// </summary>
-        protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+        protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
         {
             throw new System.NotImplementedException("The cmdlet logic is implemented in GetKeyProviderWorker class");
         }
@@ -84,7 +86,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                 _names = names;
             }
 
-            protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
             {
                 // Every item in moList is downcast to TrustAuthorityClusterInterop, which holds
                 // because only clusters are placed there. A null moList goes through NullToDefault

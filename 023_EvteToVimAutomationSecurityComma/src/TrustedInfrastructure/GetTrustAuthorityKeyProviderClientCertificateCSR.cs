@@ -106,7 +106,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
             {
                 this.parameterSetName = parameterSetName;
             }
-            protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
             {
                 foreach (var targetMo in moList)
                 {
@@ -135,7 +135,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         /// <summary>
         /// <see cref="SecurityCmdletBase.DoWork"/>
         /// </summary>
-        protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+        protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
         {
             // Never reached for this cmdlet because it runs through CreateWorker; the override
             // exists only to satisfy the base class.

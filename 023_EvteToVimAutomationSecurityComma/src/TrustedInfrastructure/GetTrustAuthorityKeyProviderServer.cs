@@ -126,7 +126,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                 _address = address;
                 _name = name;
             }
-            protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+            protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
             {
                 // Reassigned for every provider, so results from one provider never carry over to
                 // the next.
@@ -168,7 +168,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         /// <summary>
         /// <see cref="SecurityCmdletBase.DoWork"/>
         /// </summary>
-        protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+        protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
         {
             // Never reached for this cmdlet because it runs through CreateWorker; the override
             // exists only to satisfy the base class.

@@ -180,7 +180,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       /// The real work runs per connection in the worker created by CreateWorker, so this override
       /// should not be reached.
       /// </summary>
-      protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+      protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
       {
          throw new System.NotImplementedException("The cmdlet logic is implemented in " +
             "GetKeyProviderServerCertificateWorker class");
@@ -204,7 +204,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          /// The parameter set decides which interop type each moList entry is cast to; if an entry
          /// has another type, the cast throws.
          /// </summary>
-         protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+         protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
          {
             IEnumerable<TrustAuthorityKeyProviderServerCertificateInterop> n = null;
             if (parameterSetName.Equals(DefaultParamSet))

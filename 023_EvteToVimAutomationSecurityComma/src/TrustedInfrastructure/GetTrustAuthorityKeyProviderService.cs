@@ -13,6 +13,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using Commands.Cmdlets.Framework;
+   using EvteTo.VimAutomation.Security.Commands.Util;
 
    /// <summary>
    /// <para type="synopsis">Gets instances of TrustAuthorityKeyProviderService.</para>
@@ -71,7 +72,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          /// Clusters and hosts are split out of the mixed moList, and both go to a single service
          /// call per connection.
          /// </summary>
-         protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+         protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
          {
             IEnumerable<TrustAuthorityKeyProviderServiceInterop> services = null;
 

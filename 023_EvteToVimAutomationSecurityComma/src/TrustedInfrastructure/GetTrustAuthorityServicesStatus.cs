@@ -83,7 +83,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          isServerParameterObnOnly = false;
       }
 
-      protected override List<TaskInterop> DoWork(
+      protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(
          SecurityClient client,
          List<VIObjectCoreInterop> moList)
       {
@@ -109,7 +109,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          /// Each cluster gets one status call; a VimException is passed to the error service so
          /// that the other clusters are still processed.
          /// </summary>
-         protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+         protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
          {
             foreach (var m in moList)
             {

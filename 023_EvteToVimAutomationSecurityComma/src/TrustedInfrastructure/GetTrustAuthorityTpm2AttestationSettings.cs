@@ -14,7 +14,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
-using ViObjImpl = EvteTo.VimAutomation.Security.Commands.Impl.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;

@@ -112,7 +112,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          isServerParameterObnOnly = false;
       }
 
-      protected override List<TaskInterop> DoWork(
+      protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(
          SecurityClient client,
          List<VIObjectCoreInterop> moList)
       {
@@ -204,7 +204,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          /// In the default set, each cluster is queried in turn with the filters; in the by-id set,
          /// the loop body fetches nothing.
          /// </summary>
-         protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+         protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
          {
             List<TrustAuthorityPrincipalInterop> principals = null;
             foreach (var m in moList)

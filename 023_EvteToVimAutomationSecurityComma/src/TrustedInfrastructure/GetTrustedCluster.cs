@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.Security.Commands.Cmdlets.Util;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -130,7 +131,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       /// <param name="client">Handles all communications with vSphere MOB services</param>
       /// <param name="moList">List of source managed objects.</param>
       /// <returns>List of tasks to wait for.</returns>
-      protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+      protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
       {
          // Execution always goes through CreateWorker, so reaching this method means the parallel
          // path was bypassed.
@@ -170,7 +171,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          /// </summary>
          /// <param name="moList">List of source managed objects.</param>
          /// <returns>Always null.</returns>
-         protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+         protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
          {
             // The Id parameter set looks clusters up only by id; the name and state filters are
             // ignored on this path.

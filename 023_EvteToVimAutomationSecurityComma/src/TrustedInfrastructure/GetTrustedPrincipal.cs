@@ -5,12 +5,12 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletValidationResults;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Security.Commands.Util;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
+using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 
 namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 {
@@ -123,7 +123,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       /// <param name="client">Handles all communications with vSphere MOB services</param>
       /// <param name="moList">List of source managed objects.</param>
       /// <returns>List of tasks to wait for.</returns>
-      protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+      protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
       {
          throw new System.NotImplementedException("The cmdlet logic is implemented in GetPrincipalWorker class");
       }
@@ -155,7 +155,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          /// </summary>
          /// <param name="moList">List of source managed objects.</param>
          /// <returns>Always null.</returns>
-         protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+         protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
          {
             // The principal is read once per connection; the MO list is not used.
             WriteOutput(Client.WorkloadVCSettingService.GetPrincipal());

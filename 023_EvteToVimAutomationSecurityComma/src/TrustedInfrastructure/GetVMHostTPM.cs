@@ -6,7 +6,6 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletValidationResults;
 using EvteTo.VimAutomation.ViCore.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -102,7 +101,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       /// <param name="client">Handles all communications with vSphere MOB services</param>
       /// <param name="moList">List of source managed objects.</param>
       /// <returns>List of tasks to wait for.</returns>
-      protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+      protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
       {
          throw new System.NotImplementedException("The cmdlet logic is implemented in GetVmhostTpmWorker class");
       }
@@ -137,7 +136,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          /// </summary>
          /// <param name="moList">Hosts to process.</param>
          /// <returns>Always null.</returns>
-         protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+         protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
          {
             // Runs before the try block, so an unsupported server version ends this worker instead
             // of being logged and skipped.

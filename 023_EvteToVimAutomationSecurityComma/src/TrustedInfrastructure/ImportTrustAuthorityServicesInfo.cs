@@ -9,7 +9,6 @@ using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletValidationResults;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Security.Commands.Util;
@@ -145,7 +144,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       /// <param name="client">Handles all communications with vSphere MOB services</param>
       /// <param name="moList">List of source managed objects.</param>
       /// <returns>Always null.</returns>
-      protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+      protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
       {
          var fileContent = CertificateHelper.ReadFileContent(client, FilePath);
          // Function to check JSON contents and return JSON object.

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
@@ -13,8 +14,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
-using EvteTo.VimAutomation.Security.Commands.Utils;
-using EvteTo.VimAutomation.Security.Commands.Helpers;
 using EvteTo.VimAutomation.Security.Interop.V1;
 
 using ServersModel = EvteTo.VimAutomation.Security.Types.V1;
@@ -194,7 +193,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                         WriteObject(client.TAKeyProviderSettingService.NewKeyProvider(cluster, Name, KmipServerAddress, _serverport, _pKeyId, Description, ProxyAddress, _proxyport,
                                             KmipServerUsername, KmipServerPassword, KmipServerName, _connectionTimeout));
                 }
-                catch (VimException.VimException ex)
+                catch (Sdk.Types.V1.ErrorHandling.VimException.VimException ex)
                 {
                     // A server fault on one cluster is reported as non-terminating, so the loop
                     // goes on to the rest.

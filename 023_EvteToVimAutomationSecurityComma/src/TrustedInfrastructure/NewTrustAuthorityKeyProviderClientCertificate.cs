@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
-using EvteTo.VimAutomation.Security.Commands.Utils;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -56,7 +55,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
             isServerParameterObnOnly = true;
         }
 
-        protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+        protected override List<TaskInterop> DoWork(InteropModel.SecurityClient client, List<VIObjectCoreInterop> moList)
         {
             List<TaskInterop> tasks = new List<TaskInterop>();
             

@@ -4,12 +4,12 @@ using System.Management.Automation;
 using System.Linq;
 
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
-using EvteTo.VimAutomation.Security.Commands.Utils;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -129,7 +129,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
             }
         }
 
-        protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+        protected override List<TaskInterop> DoWork(InteropModel.SecurityClient client, List<VIObjectCoreInterop> moList)
         {
             List<TaskInterop> tasks = new List<TaskInterop>();
 

@@ -9,9 +9,11 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Util10.Processing;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Security.Commands.Cmdlets.Util;
@@ -101,7 +103,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       {
          // Always one cluster, so DoWork can call Single() on the list without risk of an empty or
          // multi-element sequence.
-         moList = CommonUtil.CreateSingleElementList(MoHelper.ConvertToVersion<Security.Interop.V1.TrustedInfrastructure.TrustAuthorityClusterInterop>(TrustAuthorityCluster));
+         moList = CommonUtil.CreateSingleElementList<VIObjectCoreInterop>(MoHelper.ConvertToVersion<Security.Interop.V1.TrustedInfrastructure.TrustAuthorityClusterInterop>(TrustAuthorityCluster));
          parameterName = PN_TRUSTAUTHORITYCLUSTER;
          isServerParameterObnOnly = false;
       }

@@ -11,9 +11,11 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Types.V1;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Util10.Processing;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Security.Commands.Cmdlets.Util;
@@ -178,7 +180,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       /// <param name="isServerParameterObnOnly"></param>
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
-         moList = CommonUtil.CreateSingleElementList(MoHelper.ConvertToVersion<Security.Interop.V1.TrustedInfrastructure.TrustAuthorityClusterInterop>(TrustAuthorityCluster));
+         moList = CommonUtil.CreateSingleElementList<VIObjectCoreInterop>(MoHelper.ConvertToVersion<Security.Interop.V1.TrustedInfrastructure.TrustAuthorityClusterInterop>(TrustAuthorityCluster));
          parameterName = PN_TRUSTAUTHORITYCLUSTER;
          // Unlike the other cmdlets here, Server is marked as object-by-name only for this cmdlet.
          isServerParameterObnOnly = true;

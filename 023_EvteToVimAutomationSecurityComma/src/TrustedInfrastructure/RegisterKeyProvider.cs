@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.Sdk.Util10.Processing;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
    using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;

@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 {
+   using KeyProvider = EvteTo.VimAutomation.ViCore.Types.V1.Security.KeyProvider;
    [Cmdlet(VerbsCommon.Set, "KeyProvider", DefaultParameterSetName = "Default", ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(KeyProvider))]
    public class SetKeyProvider : SecurityCmdletBase

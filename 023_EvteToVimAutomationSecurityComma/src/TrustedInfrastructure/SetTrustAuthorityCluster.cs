@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Security.Commands.Resources;
-using EvteTo.VimAutomation.Security.Commands.Utils;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
@@ -65,7 +64,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          var taskList = new List<TaskInterop>();
          // Every cluster gets the same State value. For example, two clusters with State given
          // once produce two confirmation prompts and up to two tasks.
-         foreach (var trustAuthorityCluster in moList)
+         foreach (TrustAuthorityClusterInterop trustAuthorityCluster in moList)
          {
             try
             {

@@ -11,7 +11,6 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Security.Commands.Cmdlets.Util;
 using EvteTo.VimAutomation.Security.Commands.Resources;
 using EvteTo.VimAutomation.Security.Interop.V1;
-using EvteTo.VimAutomation.Security.Interop.V1.Encryption;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Sdk.Util10Ps;

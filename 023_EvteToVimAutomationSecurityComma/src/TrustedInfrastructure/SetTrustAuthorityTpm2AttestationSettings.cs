@@ -4,9 +4,10 @@ using System.Management.Automation;
 using System.Text;
 
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.Security.Commands.Utils;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using ViSdkTypes = EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Security.Interop.V1;

@@ -3,8 +3,8 @@ using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.Security.Commands.Utils;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using ViSdkTypes = EvteTo.VimAutomation.Sdk.Types.V1;
 

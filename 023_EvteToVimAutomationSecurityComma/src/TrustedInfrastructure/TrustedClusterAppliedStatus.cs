@@ -100,7 +100,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       /// <param name="client">Handles all communications with vSphere MOB services</param>
       /// <param name="moList">List of source managed objects.</param>
       /// <returns>List of tasks to wait for.</returns>
-      protected override List<TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
+      protected override List<EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop> DoWork(SecurityClient client, List<VIObjectCoreInterop> moList)
       {
          throw new System.NotImplementedException("The cmdlet logic is implemented in GetTrustedClusterAppliedStatusWorker class");
       }
@@ -132,7 +132,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          /// </summary>
          /// <param name="moList">Clusters to process.</param>
          /// <returns>Always null. Errors are reported and do not stop the processing of the remaining clusters.</returns>
-         protected override IEnumerable<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+         protected override IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
          {
             foreach (var mo in moList)
             {

@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.Security.Interop.V1;
 using Task = System.Threading.Tasks.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;

@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
    /// The errors ViCore modules raise on the client side (kept out of the ViCore assembly: files that
    /// import both ViCore.Util10 and Sdk.Util10.ErrorHandling there would find two ExceptionHelpers).
    /// </summary>
-   public static class ExceptionHelper
+   public static partial class ExceptionHelper
    {
       /// <summary>
       /// The error for an argument the cmdlet cannot work with: errorId names the case,

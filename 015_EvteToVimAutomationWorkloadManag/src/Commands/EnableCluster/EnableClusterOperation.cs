@@ -13,6 +13,7 @@ using evteto.vcenter.namespace_management;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.EnableCluster
 {

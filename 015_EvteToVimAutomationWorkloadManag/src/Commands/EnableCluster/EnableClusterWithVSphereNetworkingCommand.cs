@@ -156,9 +156,9 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.EnableCluster
             wm.SetNetwork(ManagedIdUtility.ToVApiId(Configuration.ManagementVirtualNetworkId));
             wm.SetMode(ConversionUtil.ToApiNetworkMode(Configuration.ManagementNetworkMode));
 
-            // Only FloatingIP and StaticRange are accepted; any other mode throws after SetMode
+            // Only Dhcp (with its floating IP) and StaticRange are accepted; any other mode throws after SetMode
             // has already been called on the local spec.
-            if (Configuration.ManagementNetworkMode == WMT.WMNetworkMode.FloatingIP)
+            if (Configuration.ManagementNetworkMode == WMT.WMNetworkMode.Dhcp)
             {
                 wm.SetFloatingIP(Configuration.ManagementNetworkFloatingIPAddress);
             }

@@ -5,7 +5,6 @@ using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types.Tasks;
 using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types;
 using WMT = EvteTo.VimAutomation.WorkloadManagement.Types.V1;
-using Utility = EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Utility;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.EnableCluster
 {

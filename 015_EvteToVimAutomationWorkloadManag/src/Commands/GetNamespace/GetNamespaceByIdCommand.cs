@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
       /// Lazily evaluated: nothing is fetched, and not even the null check runs, until the result
       /// is enumerated.
       /// </summary>
-      public IEnumerable<Interop> Execute()
+      public IEnumerable<Interop.V1.Types.WMNamespaceInterop> Execute()
       {
          if (Ids == null)
             throw new ArgumentNullException(nameof(Ids));
@@ -87,7 +87,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
       /// Maps namespace info to the interop object; the cache must be writable because new clusters
       /// are added to it.
       /// </summary>
-      public static Interop ToWMNamespace(IContract contract, string id, Interop_Info fullInfo, IDictionary<string, ClusterModel> clusterCache)
+      public static Interop.V1.Types.WMNamespaceInterop ToWMNamespace(IContract contract, string id, Interop_Info fullInfo, IDictionary<string, ClusterModel> clusterCache)
       {
          ClusterModel cluster;
          var clusterApiId = fullInfo.GetCluster();

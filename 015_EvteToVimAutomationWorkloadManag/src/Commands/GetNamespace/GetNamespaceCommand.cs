@@ -6,12 +6,10 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceById;
-using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Services.VsphereClientApi;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types;
 using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
-using IdRetrievalContract = EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceById.GetNamespaceByIdCommand.IContract;
+using IdRetrievalContract = EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace.GetNamespaceByIdCommand.IContract;
 using WMNamespace = EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types.WMNamespaceInterop;
 using WMNamespaceConfigStatus = EvteTo.VimAutomation.WorkloadManagement.Types.V1.WMNamespaceConfigStatus;
 
@@ -134,20 +132,20 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
         private static WMNamespaceConfigStatus ToConfigStatus(evteto.vcenter.namespaces.InstancesTypes.ConfigStatus rawConfigStatus)
         {
             // The comparison is case-sensitive, unlike GetNamespaceOperation.ToConfigStatus, so a
-            // lowercase status maps to UNINITIALIZED here.
+            // lowercase status maps to Unknown here.
             switch (rawConfigStatus.Name)
             {
-                // The server's CONFIGURING status is shown as UPDATING.
+                // The server's CONFIGURING status is shown as Configuring.
                 case "CONFIGURING":
-                    return WMNamespaceConfigStatus.UPDATING;
+                    return WMNamespaceConfigStatus.Configuring;
                 case "REMOVING":
-                    return WMNamespaceConfigStatus.REMOVING;
+                    return WMNamespaceConfigStatus.Removing;
                 case "RUNNING":
-                    return WMNamespaceConfigStatus.RUNNING;
+                    return WMNamespaceConfigStatus.Running;
                 case "ERROR":
-                    return WMNamespaceConfigStatus.ERROR;
+                    return WMNamespaceConfigStatus.Error;
                 default:
-                    return WMNamespaceConfigStatus.UNINITIALIZED;
+                    return WMNamespaceConfigStatus.Unknown;
             }
         }
 

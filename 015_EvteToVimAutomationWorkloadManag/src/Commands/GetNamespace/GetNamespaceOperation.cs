@@ -6,12 +6,11 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Services.VsphereClientApi;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types;
 using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types;
 using InstanceTypes = evteto.vcenter.namespaces.InstancesTypes;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
-using IdRetrievalContract = EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceById.GetNamespaceByIdCommand.IContract;
+using IdRetrievalContract = EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace.GetNamespaceByIdCommand.IContract;
 using WMNamespace = EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types.WMNamespaceInterop;
 using WMNamespaceConfigStatus = EvteTo.VimAutomation.WorkloadManagement.Types.V1.WMNamespaceConfigStatus;
 using CisNamespaceInstances = evteto.vcenter.namespaces.Instances;
@@ -33,7 +32,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
         public IEnumerable<WMNamespace> GetById(string[] ids)
         {
             var apiContract = new GetByIdApiContract(_client);
-            var command = new GetNamespaceById.GetNamespaceByIdCommand(apiContract)
+            var command = new GetNamespaceByIdCommand(apiContract)
             {
                 Ids = ids,
             };
@@ -59,19 +58,19 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
             InstanceTypes.ConfigStatus rawConfigStatus)
         {
             // The status name is upper-cased first, so the match ignores case; any unrecognized
-            // status becomes UNINITIALIZED.
+            // status becomes Unknown.
             switch (rawConfigStatus.Name.ToUpperInvariant())
             {
                 case "CONFIGURING":
-                    return WMNamespaceConfigStatus.UPDATING;
+                    return WMNamespaceConfigStatus.Configuring;
                 case "REMOVING":
-                    return WMNamespaceConfigStatus.REMOVING;
+                    return WMNamespaceConfigStatus.Removing;
                 case "RUNNING":
-                    return WMNamespaceConfigStatus.RUNNING;
+                    return WMNamespaceConfigStatus.Running;
                 case "ERROR":
-                    return WMNamespaceConfigStatus.ERROR;
+                    return WMNamespaceConfigStatus.Error;
                 default:
-                    return WMNamespaceConfigStatus.UNINITIALIZED;
+                    return WMNamespaceConfigStatus.Unknown;
             }
         }
 
@@ -88,7 +87,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
         /// By-id contract for a single namespace; the service handle is obtained once, when the
         /// contract is constructed.
         /// </summary>
-        internal class GetByIdApiContract : GetNamespaceById.GetNamespaceByIdCommand.IContract
+        internal class GetByIdApiContract : GetNamespaceByIdCommand.IContract
         {
             private readonly VIAutomation _client;
             protected readonly CisNamespaceInstances Api;

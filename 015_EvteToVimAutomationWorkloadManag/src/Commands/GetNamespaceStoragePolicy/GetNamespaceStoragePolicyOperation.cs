@@ -70,14 +70,14 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceS
                     // A missing namespace becomes a warning that keeps the original category and
                     // connection, so the loop continues with the remaining ids.
                     var vimException = new VimException(
-                        id: "WM_GetNamespaceStoragePolicyCommand_Execute_Get",
-                        errorCategory: exception.ErrorCategory,
-                        errorMessage: string.Format(Strings.WM_GetNamespaceByIdCommand_Execute_Get, namespaceId),
-                        severity: VimExceptionSeverity.Warning,
-                        target: null,
-                        innerException: exception,
-                        originalExceptionType: null,
-                        connectionId: exception.ConnectionId);
+                        "WM_GetNamespaceStoragePolicyCommand_Execute_Get",
+                        exception.ErrorCategory,
+                        string.Format(Strings.WM_GetNamespaceByIdCommand_Execute_Get, namespaceId),
+                        VimExceptionSeverity.Warning,
+                        null,
+                        exception,
+                        null,
+                        exception.ConnectionId);
                     _apiContract.ProcessError(vimException);
                     continue;
                 }
@@ -231,15 +231,15 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceS
                 if (interop == null)
                 {
                     throw new VimException(
-                        id: "WM_GetNamespaceStoragePolicyOperation_GetStoragePolicy_NotFound",
-                        errorCategory: ErrorCategory.ObjectNotFound,
-                        errorMessage: string.Format(
+                        "WM_GetNamespaceStoragePolicyOperation_GetStoragePolicy_NotFound",
+                        ErrorCategory.ObjectNotFound,
+                        string.Format(
                             Strings.WM_GetNamespaceStoragePolicyOperation_GetStoragePolicy_NotFound, id),
-                        severity: VimExceptionSeverity.Warning,
-                        target: null,
-                        innerException: null,
-                        originalExceptionType: null,
-                        connectionId: null);
+                        VimExceptionSeverity.Warning,
+                        null,
+                        null,
+                        null,
+                        null);
                 }
                 return interop;
             }

@@ -3,7 +3,6 @@ using System.Linq;
 using EvteTo.VimAutomation.Vds.Types.V1;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
-using EvteTo.VimAutomation.WorkloadManagement.Types.V1.Exceptions;
 
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.NewNamespaceNetworkSpec

@@ -5,6 +5,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetCluster
    using System;
    using System.Linq;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types;
    using EvteTo.VimAutomation.Storage.Types.V1.Spbm;
@@ -187,7 +188,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetCluster
 
          // The enum name is upper-cased to match the SDK constant, e.g. Small becomes "SMALL".
          // Each enum member other than Unset needs a matching SizingHint value.
-         if (SizeHint != WMNamespaceManagementSizingHint.Unset)
+         if (SizeHint != WMNamespaceManagementSizingHint.Unknown)
          {
             updateSpec.SetSizeHint(
                SizingHint.ValueOf(SizeHint.ToString().ToUpperInvariant()));

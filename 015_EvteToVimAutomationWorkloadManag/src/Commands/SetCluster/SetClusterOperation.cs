@@ -4,6 +4,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetCluster
 {
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.ViCore.Interop.V1;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
    using EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.WorkloadManagement.Impl.Utils;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types.Tasks;

@@ -3,11 +3,10 @@ using System.Linq;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceLimits;
 using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types;
-using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Utilities;
 using evteto.vapi.bindings;
 using evteto;
 using evteto.vcenter.namespaces;
-using evteto.vcenter.namespaces.InstancesTypes;
+using static evteto.vcenter.namespaces.InstancesTypes;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceLimits
 {

@@ -1,15 +1,13 @@
 using System;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utilities;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceLimits;
 using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types;
-using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Utilities;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
 using evteto.vapi.bindings;
 using evteto;
 using evteto.vcenter.namespaces;
-using evteto.vcenter.namespaces.InstancesTypes;
+using static evteto.vcenter.namespaces.InstancesTypes;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceLimits
 {

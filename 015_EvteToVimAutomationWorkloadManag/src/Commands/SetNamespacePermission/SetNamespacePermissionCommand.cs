@@ -1,13 +1,11 @@
 using System;
 using System.Linq;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utilities;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespacePermission;
 using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types;
-using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Utilities;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
 using evteto.vcenter.namespaces;
-using evteto.vcenter.namespaces.AccessTypes;
+using static evteto.vcenter.namespaces.AccessTypes;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespacePermission
 {

@@ -48,7 +48,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceS
          {
             throw new VimException(
                "WM_SetNamespaceStoragePolicyCommand_Execute_NotFound",
-               VimException.ErrorCategory.ObjectNotFound,
+               ErrorCategory.ObjectNotFound,
                string.Format(
                   Strings.WM_NamespaceStoragePolicyCommand_Execute_NotFound,
                   NamespaceId,

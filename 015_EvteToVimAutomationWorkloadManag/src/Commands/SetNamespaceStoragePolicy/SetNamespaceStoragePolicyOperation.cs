@@ -1,8 +1,6 @@
 using System.Linq;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utilities;
 using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Types;
-using EvteTo.VimAutomation.WorkloadManagement.Interop.V1.Utilities;
 using EvteTo.VimAutomation.WorkloadManagement.Types.V1;
 using evteto.vcenter.namespaces;
 using InstancesTypes = evteto.vcenter.namespaces.InstancesTypes;

@@ -79,7 +79,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
             return TaskUpdateInfo.ReportError(
                new VimException(
                   "WM_ConfigureClusterTask_UpdateStateFromPoll_ObjectNotFound",
-                  VimException.ErrorCategory.ObjectNotFound,
+                  ErrorCategory.ObjectNotFound,
                   string.Format(Strings.WM_ConfigureClusterTask_UpdateStateFromPoll_ObjectNotFound, ClusterId)));
          }
 
@@ -108,7 +108,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
                      return TaskUpdateInfo.ReportError(
                         new VimException(
                            "WM_EnableClusterWithNcpCommand_Execute_Failed",
-                           VimException.ErrorCategory.ExternalError,
+                           ErrorCategory.ExternalError,
                            string.Format(
                               Strings.WM_EnableClusterWithNcpCommand_Execute_Failed,
                               ClusterId,
@@ -132,7 +132,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
                return TaskUpdateInfo.ReportError(
                   new VimException(
                      "WM_ConfigureClusterTask_UpdateStateFromPoll_UnexpectedState",
-                     VimException.ErrorCategory.InternalError,
+                     ErrorCategory.InternalError,
                      string.Format(
                         Strings.WM_ConfigureClusterTask_UpdateStateFromPoll_UnexpectedState,
                         wmClusterInfo.GetConfigStatus().Name.ToString(),
@@ -146,7 +146,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
             return TaskUpdateInfo.ReportError(
                new VimException(
                   "WM_EnableClusterWithNcpCommand_Execute_Task_Timeout",
-                  VimException.ErrorCategory.ExternalError,
+                  ErrorCategory.ExternalError,
                   string.Format(Strings.WM_EnableClusterWithNcpCommand_Execute_Task_Timeout, ClusterId)));
          }
 

@@ -49,7 +49,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
             return TaskUpdateInfo.ReportError(
                new VimException(
                   "WM_ConfigureNamespaceTask_UpdateStateFromPoll_ObjectNotFound",
-                  VimException.ErrorCategory.ObjectNotFound,
+                  ErrorCategory.ObjectNotFound,
                   string.Format(Strings.WM_ConfigureNamespaceTask_UpdateStateFromPoll_ObjectNotFound, NamespaceId)));
          }
 
@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
                return TaskUpdateInfo.ReportError(
                   new VimException(
                      "WM_ConfigureNamespaceTask_UpdateStateFromPoll_OperationError",
-                     VimException.ErrorCategory.OperationResult,
+                     ErrorCategory.OperationResult,
                      string.Format(Strings.WM_ConfigureNamespaceTask_UpdateStateFromPoll_OperationError, NamespaceId)));
             }
             else if (nsInfo.GetConfigStatus() == InstancesTypes.ConfigStatus.RUNNING)
@@ -74,7 +74,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
             {
                return TaskUpdateInfo.ReportError(new VimException(
                   "WM_ConfigureNamespaceTask_UpdateStateFromPoll_UnexpectedState",
-                  VimException.ErrorCategory.InternalError,
+                  ErrorCategory.InternalError,
                   string.Format(
                      Strings.WM_ConfigureNamespaceTask_UpdateStateFromPoll_UnexpectedState,
                      nsInfo.GetConfigStatus().Name.ToString(),

@@ -59,14 +59,14 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
                return TaskUpdateInfo.ReportError(
                   new VimException(
                      "WM_RemoveClusterTask_UpdateStateFromPoll_RemoveFailed",
-                     VimException.ErrorCategory.OperationResult,
+                     ErrorCategory.OperationResult,
                      string.Format(Strings.WM_RemoveClusterTask_UpdateStateFromPoll_RemoveFailed, ClusterId)));
             }
 
             return TaskUpdateInfo.ReportError(
                new VimException(
                   "WM_RemoveClusterTask_UpdateStateFromPoll_UnexpectedState",
-                  VimException.ErrorCategory.InternalError,
+                  ErrorCategory.InternalError,
                   string.Format(
                      Strings.WM_RemoveClusterTask_UpdateStateFromPoll_UnexpectedState,
                      wmClusterInfo.GetConfigStatus().Name.ToString(),
@@ -79,7 +79,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
             return TaskUpdateInfo.ReportError(
                new VimException(
                   "WM_RemoveClusterTask_Execute_Task_Timeout",
-                  VimException.ErrorCategory.ExternalError,
+                  ErrorCategory.ExternalError,
                   string.Format(Strings.WM_RemoveClusterTask_Execute_Task_Timeout, ClusterId)));
          }
 

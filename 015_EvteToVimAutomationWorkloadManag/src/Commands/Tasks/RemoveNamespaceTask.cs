@@ -46,13 +46,13 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.Tasks
                return TaskUpdateInfo.ReportError(
                   new VimException(
                      "WM_RemoveNamespaceTask_UpdateStateFromPoll_OperationError",
-                     VimException.ErrorCategory.OperationResult,
+                     ErrorCategory.OperationResult,
                      string.Format(Strings.WM_RemoveNamespaceTask_UpdateStateFromPoll_OperationError, NamespaceId)));
             }
 
             return TaskUpdateInfo.ReportError(new VimException(
                "WM_RemoveNamespaceTask_UpdateStateFromPoll_UnexpectedState",
-               VimException.ErrorCategory.InternalError,
+               ErrorCategory.InternalError,
                string.Format(
                   Strings.WM_RemoveNamespaceTask_UpdateStateFromPoll_UnexpectedState,
                   nsInfo.GetConfigStatus().Name.ToString(),

@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types.Exceptions
          string errorId,
          Unauthorized apiException,
          string connectionId = null)
-         : base(errorId, apiException, VimException.ErrorCategory.AuthenticationError, connectionId)
+         : base(errorId, apiException, ErrorCategory.AuthenticationError, connectionId)
       {
       }
    }

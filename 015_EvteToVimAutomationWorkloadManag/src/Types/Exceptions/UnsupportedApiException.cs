@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types.Exceptions
          string connectionId = null) : base(
          errorId,
          apiException,
-         VimException.ErrorCategory.ObjectNotFound,
+         ErrorCategory.ObjectNotFound,
          connectionId)
       {
       }

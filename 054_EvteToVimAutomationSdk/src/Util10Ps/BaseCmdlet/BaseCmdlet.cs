@@ -93,7 +93,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       {
       }
 
-      protected MessageHelper MessageHelper
+      public MessageHelper MessageHelper
       {
          get { return _messageHelper; }
       }
