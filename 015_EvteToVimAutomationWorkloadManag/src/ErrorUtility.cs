@@ -2,6 +2,7 @@ using System;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types.Exceptions;
 using evteto.vapi.std.errors;
+using Error = evteto.vapi.bindings.Error;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
 {

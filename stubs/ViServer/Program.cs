@@ -15,5 +15,7 @@ ViServer.InternalVimSoap.MapInternalVimSoap(app);
 ViServer.SpbmSoap.MapSpbmSoap(app);
 ViServer.VsanSoap.MapVsanSoap(app);
 ViServer.VapiRest.MapVapiRest(app, args);
+ViServer.VapiOrgsRest.MapVapiOrgsRest(app, args);
+ViServer.TrustedInfraRest.MapTrustedInfraRest(app, ViServer.VimSoap.Inventory);
 
 app.Run();

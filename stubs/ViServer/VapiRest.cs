@@ -14,7 +14,7 @@ public static class VapiRest
 {
     public const string SessionHeader = "evteto-api-session-id";
 
-    private sealed record Session(string User, DateTimeOffset Created)
+    internal sealed record Session(string User, DateTimeOffset Created)
     {
         public DateTimeOffset LastAccessed { get; set; } = Created;
     }
@@ -117,7 +117,7 @@ public static class VapiRest
         });
     }
 
-    private static Session? Authenticate(HttpContext ctx, out IResult? refused)
+    internal static Session? Authenticate(HttpContext ctx, out IResult? refused)
     {
         refused = null;
         var id = ctx.Request.Headers[SessionHeader].ToString();

@@ -17,12 +17,16 @@ public static class VimSoap
     private static readonly XNamespace Xsd = "http://www.w3.org/2001/XMLSchema";
     private const string SessionCookie = "vim_session";
 
+    /// <summary>The inventory the endpoint answers from (other API areas of the stand-in read it too).</summary>
+    public static VimInventory Inventory { get; private set; } = null!;
+
     public static void MapVimSoap(this WebApplication app, string[] args)
     {
         string? inventoryFile = null;
         for (var i = 0; i < args.Length - 1; i++)
             if (args[i] == "--vim-inventory") inventoryFile = args[i + 1];
         var inventory = new VimInventory(inventoryFile);
+        Inventory = inventory;
 
         app.MapPost("/sdk", async (HttpContext context) =>
         {

@@ -85,6 +85,10 @@ public class VimInventory
     public Dictionary<string, Queue<VimData>> Pages { get; } = new();
     public VimRef RootFolder { get; }
     public VimData About { get; }
+    /// <summary>Clusters the inventory file starts as enabled trust authority clusters ("trustAuthority": true).</summary>
+    public List<string> TrustAuthorityClusters { get; } = new();
+    /// <summary>Hosts without a TPM (the inventory file's "hostsWithoutTpm"); every other host has one.</summary>
+    public HashSet<string> HostsWithoutTpm { get; } = new();
 
     public static readonly VimRef ServiceInstance = new("ServiceInstance", "ServiceInstance");
     public static readonly VimRef PropertyCollector = new("PropertyCollector", "propertyCollector");
@@ -163,6 +167,7 @@ public class VimInventory
                 var hosts = new List<VimRef>();
                 hostChildren.Add(clusterRef);
                 AddEntity(clusterRef, Str(cluster, "name")!, hostFolder, ("host", () => hosts.ToArray()));
+                if (Prop(cluster, "trustAuthority").ValueKind == JsonValueKind.True) TrustAuthorityClusters.Add(clusterRef.Value);
                 foreach (var host in Items(cluster, "hosts"))
                     hosts.Add(AddHost(host.GetString()!, clusterRef, hostsByName, vmsOfHost));
             }
@@ -188,6 +193,9 @@ public class VimInventory
                 AddVms(folder, folderRef, folderChildren, hostsByName, vmsOfHost);
             }
         }
+
+        foreach (var host in Items(root, "hostsWithoutTpm"))
+            if (hostsByName.TryGetValue(host.GetString()!, out var hostRef)) HostsWithoutTpm.Add(hostRef.Value);
 
         var now = DateTime.UtcNow;
         foreach (var t in Items(root, "tasks"))
@@ -267,6 +275,14 @@ public class VimInventory
         foreach (var (name, getter) in props) obj.Props[name] = getter;
         Objects[moRef.Key] = obj;
     }
+
+    public IEnumerable<VimRef> Clusters() =>
+        Objects.Values.Select(o => o.MoRef).Where(r => r.Type == "ClusterComputeResource");
+
+    public VimRef[] HostsOf(string clusterId) =>
+        Objects.TryGetValue("ClusterComputeResource:" + clusterId, out var cluster) ? (VimRef[])cluster.Props["host"]()! : Array.Empty<VimRef>();
+
+    public bool HasTpm(string hostId) => !HostsWithoutTpm.Contains(hostId);
 
     public string? Name(VimRef moRef) =>
         Objects.TryGetValue(moRef.Key, out var o) && o.Props.TryGetValue("name", out var n) ? n() as string : null;

@@ -111,9 +111,12 @@ namespace Vapi.Tests
       public const string User = "administrator@vsphere.local";
       public const string Password = "S3cret!pw";
       public const string AccessToken = "qualalia-token-1";
+      public const string OrgId = "org-1";
+      public const string OrgName = "Example Org";
 
       public ViServerStandIn()
-         : base("ViServer", "--vapi-user", User, "--vapi-password", Password, "--access-token", AccessToken)
+         : base("ViServer", "--vapi-user", User, "--vapi-password", Password, "--access-token", AccessToken,
+                "--org", OrgId + "=" + OrgName)
       {
       }
    }

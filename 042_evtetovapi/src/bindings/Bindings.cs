@@ -128,6 +128,11 @@ namespace evteto.vapi.bindings
          return defaultConverter.ConvertToVapi(value, type);
       }
 
+      public static IDataValue ToDataValue<T>(T value, IType type)
+      {
+         return defaultConverter.ConvertToVapi(value, type);
+      }
+
       /// <summary>
       /// Converts a data value to the binding class T as the type describes it.
       /// </summary>

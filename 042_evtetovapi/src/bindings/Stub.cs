@@ -50,6 +50,16 @@ namespace evteto.vapi.bindings
       {
          return structValue;
       }
+
+      /// <summary>
+      /// Checks the structure built so far against the input type; throws a ValidationError
+      /// listing what failed, else returns true.
+      /// </summary>
+      public bool Validate()
+      {
+         structType.Validate(structValue);
+         return true;
+      }
    }
 
    /// <summary>
@@ -94,6 +104,12 @@ namespace evteto.vapi.bindings
       protected readonly TypeConverter converter;
       protected readonly InterfaceIdentifier interfaceId;
       protected readonly IStubConfiguration config;
+
+      /// <summary>
+      /// Whether a stub checks an operation's input on the client before sending it; off unless a
+      /// stub sets it.
+      /// </summary>
+      protected bool validate;
 
       protected Stub(IApiProvider apiProvider, TypeConverter typeConverter, InterfaceIdentifier interfaceId, IStubConfiguration config)
       {

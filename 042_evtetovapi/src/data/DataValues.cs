@@ -145,7 +145,7 @@ namespace evteto.vapi.data
       public override string ToString() { return "void"; }
    }
 
-   public sealed class OptionalValue : DataValue
+   public sealed partial class OptionalValue : DataValue
    {
       /// <summary>
       /// The wrapped value; null when the optional is unset.
@@ -201,7 +201,7 @@ namespace evteto.vapi.data
    /// A named set of fields. The name is the struct's wire name (or null for a value read from a
    /// format that carries no name, as REST JSON).
    /// </summary>
-   public class StructValue : DataValue
+   public partial class StructValue : DataValue
    {
       private readonly Dictionary<string, IDataValue> fields = new Dictionary<string, IDataValue>();
       private readonly List<string> order = new List<string>();

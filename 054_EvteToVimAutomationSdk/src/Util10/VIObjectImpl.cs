@@ -13,7 +13,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       {
          Id = id;
          Name = name;
-         Uid = id == null || string.IsNullOrEmpty(distinguishedNameKey) || parentUid == null
+         // An object not yet on the server (no id) still lies under its parent's (connection's) uid.
+         Uid = string.IsNullOrEmpty(distinguishedNameKey) || parentUid == null
             ? id
             : parentUid.AppendRdn(distinguishedNameKey, id);
       }

@@ -6,6 +6,8 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
+using evteto.qualalia.model;
+using Task = evteto.qualalia.model.Task;
 
 
 namespace evteto.qualalia.orgs.sddcs

@@ -31,7 +31,7 @@ public class ReservationDefinitions {
     /// before the static constructor body, so postDef is set by the time it is used below.
     /// </summary>
     public static readonly List<evteto.vapi.inner.bindings.OperationDef> __operationDefs = new List<evteto.vapi.inner.bindings.OperationDef>() { 
-    postDef=new evteto.vapi.inner.bindings.OperationDef("post", "/qualalia/api/orgs/{org}/tbrs/reservation", "POST", "application/json", "application/json"), 
+    (postDef=new evteto.vapi.inner.bindings.OperationDef("post", "/qualalia/api/orgs/{org}/tbrs/reservation", "POST", "application/json", "application/json")), 
     };
     static ReservationDefinitions() {
         // Binds the {org} placeholder in the path template to the input field "org"; both names

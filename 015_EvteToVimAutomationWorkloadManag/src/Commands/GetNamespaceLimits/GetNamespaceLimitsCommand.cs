@@ -70,6 +70,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceL
                        string.Format(InteropStrings.WM_GetNamespaceByIdCommand_Execute_Get,
                            namespaceId),
                        VimException.VimExceptionSeverity.Debug,
+                       targetObject: null, recommendedAction: null,
                        exception: e,
                        connectionId: e.ConnectionId));
                     continue;

@@ -53,6 +53,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceS
                   Strings.WM_NamespaceStoragePolicyCommand_Execute_NotFound,
                   NamespaceId,
                   StoragePolicyId),
+               VimExceptionSeverity.Error, targetObject: null, exception: null, recommendedAction: null,
                connectionId: _contract.ConnectionId);
          }
 

@@ -4,7 +4,7 @@ using System.Linq;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
-using IvmError = evteto.vapi.std.errors.Error;
+using IvmError = evteto.vapi.bindings.Error;
 
 namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Types.Exceptions
 {

@@ -6,7 +6,7 @@ namespace evteto.vcenter.namespace_management {
 /// Type descriptors for the cluster_compatibility service, each built lazily on first use so
 /// definitions that refer to one another can be declared in any order.
 /// </summary>
-public class ClusterCompatibilityDefinitions {
+public partial class ClusterCompatibilityDefinitions {
     public static System.Lazy<evteto.vapi.bindings.type.StructType> summary =
         new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
             Dictionary<string, evteto.vapi.bindings.type.IType> fields = new

@@ -15,7 +15,7 @@ namespace evteto.vcenter.namespace_management
     /// The <code>ClustersDefinitions</code> class defines the {@link
     /// StructType} representing the binding of cluster component data types.
     /// </summary>
-    public class ClustersDefinitions
+    public partial class ClustersDefinitions
 {
             /// <summary>
             /// Each definition is a Lazy, so the StructType is built on first .Value and then

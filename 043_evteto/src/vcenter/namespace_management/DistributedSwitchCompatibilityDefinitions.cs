@@ -13,7 +13,7 @@ namespace evteto.vcenter.namespace_management {
 /// lazily on first use, so definitions can refer to one another without depending on static
 /// initialization order.
 /// </summary>
-public class DistributedSwitchCompatibilityDefinitions {
+public partial class DistributedSwitchCompatibilityDefinitions {
     public static System.Lazy<StructType> summary =
     new System.Lazy<StructType>(() => {
         var fields = new Dictionary<String, IType>() {

@@ -12,7 +12,7 @@ namespace evteto.vcenter.namespace_management {
 /// Wire-level type descriptions for the edge cluster compatibility service. Each is built lazily,
 /// like the distributed switch definitions.
 /// </summary>
-public class EdgeClusterCompatibilityDefinitions {
+public partial class EdgeClusterCompatibilityDefinitions {
     public static System.Lazy<StructType> summary =
     new System.Lazy<StructType>(() => {
         var fields = new Dictionary<String, IType>() {

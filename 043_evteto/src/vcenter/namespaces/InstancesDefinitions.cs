@@ -14,7 +14,7 @@ namespace evteto.vcenter.namespaces {
     /// use, which lets the descriptors refer to one another in any order without depending on
     /// static field initialisation order.
     /// </summary>
-    public class InstancesDefinitions {
+    public partial class InstancesDefinitions {
         public static System.Lazy<evteto.vapi.bindings.type.StructType> access = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
         	var map = new Dictionary<string, evteto.vapi.bindings.type.IType>();
         	map.Add("subject_type", new evteto.vapi.bindings.type.EnumType(typeof(AccessTypes.SubjectType)));

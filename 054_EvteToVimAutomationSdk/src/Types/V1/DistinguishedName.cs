@@ -5,8 +5,8 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
 {
    /// <summary>
    /// Uids of the toolkit's objects: a path of key=value parts (RDNs) between slashes, starting with
-   /// the connection's part, e.g. "/VIServer=user@host:443/Task=task-12/". A "/" or "%" in a value is
-   /// written as %2F or %25.
+   /// the connection's part, e.g. "/VIServer=user@host:443/Task=task-12/". A "/" or "%" in a key or
+   /// value is written as %2F or %25.
    /// </summary>
    public static class DistinguishedName
    {
@@ -28,9 +28,9 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
       public static string AppendRdn(this string dn, string key, string value)
       {
          if (dn == null) throw new ArgumentNullException(nameof(dn));
-         if (string.IsNullOrEmpty(key)) throw new ArgumentException("The RDN key is empty.", nameof(key));
+         if (key == null) throw new ArgumentNullException(nameof(key));
          var parent = dn.EndsWith(RootDn) ? dn : dn + RootDn;
-         return parent + key + KeyValueSeparator + Escape(value ?? string.Empty) + Separator;
+         return parent + Escape(key) + KeyValueSeparator + Escape(value ?? string.Empty) + Separator;
       }
 
       /// <summary>
@@ -58,7 +58,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
       public static string GetRdnKey(this string dn)
       {
          var last = LastRdn(dn);
-         return last.Substring(0, last.IndexOf(KeyValueSeparator));
+         return Unescape(last.Substring(0, last.IndexOf(KeyValueSeparator)));
       }
 
       /// <summary>
@@ -111,7 +111,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
          var parts = new List<string>(dn.Substring(1, dn.Length - 2).Split(Separator));
          foreach (var part in parts)
          {
-            if (part.IndexOf(KeyValueSeparator) <= 0)
+            if (part.IndexOf(KeyValueSeparator) < 0)
             {
                throw new ArgumentException($"'{dn}' is not a distinguished name.", nameof(dn));
             }

@@ -2,22 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
-namespace evteto.vcenter.namespace_management.events {
-    /// <summary>
-    /// Each operation on these service interfaces appears in four forms: blocking and Task-based,
-    /// each with or without the _progress callback and the _invocationConfig. The leading
-    /// underscores keep these two parameters apart from the operation's own arguments.
-    /// </summary>
-    public interface Events : evteto.vapi.bindings.IService {
-        /// <summary>
-        /// The cluster is identified by a plain string.
-        /// </summary>
-        List<EventsTypes.Event> Get(string cluster);
-        List<EventsTypes.Event> Get(string cluster, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task<List<EventsTypes.Event>> GetAsync(string cluster);
-        Task<List<EventsTypes.Event>> GetAsync(string cluster, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-    }
-}
 namespace evteto.vcenter.namespace_management.software {
     public interface Clusters : evteto.vapi.bindings.IService {
         void Upgrade(string cluster, ClustersTypes.UpgradeSpec spec);
@@ -52,72 +36,6 @@ namespace evteto.vcenter.namespace_management.stats {
         List<TimeSeriesTypes.TimeSeries> Get(TimeSeriesTypes.Spec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
         Task<List<TimeSeriesTypes.TimeSeries>> GetAsync(TimeSeriesTypes.Spec spec);
         Task<List<TimeSeriesTypes.TimeSeries>> GetAsync(TimeSeriesTypes.Spec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-    }
-}
-namespace evteto.vcenter.namespaces {
-    public interface Access : evteto.vapi.bindings.IService {
-        /// <summary>
-        /// namespace_ carries a trailing underscore because namespace is a reserved word in C#. The
-        /// same pattern appears in every signature that takes a namespace. An access entry is
-        /// identified by four values together: namespace_, domain, subject and type. Create,
-        /// Delete, Set and Get must be given the same four to refer to the same entry.
-        /// </summary>
-        void Create(string namespace_, string domain, string subject, AccessTypes.SubjectType type, AccessTypes.CreateSpec spec);
-        void Create(string namespace_, string domain, string subject, AccessTypes.SubjectType type, AccessTypes.CreateSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task CreateAsync(string namespace_, string domain, string subject, AccessTypes.SubjectType type, AccessTypes.CreateSpec spec);
-        Task CreateAsync(string namespace_, string domain, string subject, AccessTypes.SubjectType type, AccessTypes.CreateSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        void Delete(string namespace_, string domain, string subject, AccessTypes.SubjectType type);
-        void Delete(string namespace_, string domain, string subject, AccessTypes.SubjectType type, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task DeleteAsync(string namespace_, string domain, string subject, AccessTypes.SubjectType type);
-        Task DeleteAsync(string namespace_, string domain, string subject, AccessTypes.SubjectType type, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        void Set(string namespace_, string domain, string subject, AccessTypes.SubjectType type, AccessTypes.SetSpec spec);
-        void Set(string namespace_, string domain, string subject, AccessTypes.SubjectType type, AccessTypes.SetSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task SetAsync(string namespace_, string domain, string subject, AccessTypes.SubjectType type, AccessTypes.SetSpec spec);
-        Task SetAsync(string namespace_, string domain, string subject, AccessTypes.SubjectType type, AccessTypes.SetSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        AccessTypes.Info Get(string namespace_, string domain, string subject, AccessTypes.SubjectType type);
-        AccessTypes.Info Get(string namespace_, string domain, string subject, AccessTypes.SubjectType type, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task<AccessTypes.Info> GetAsync(string namespace_, string domain, string subject, AccessTypes.SubjectType type);
-        Task<AccessTypes.Info> GetAsync(string namespace_, string domain, string subject, AccessTypes.SubjectType type, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-    }
-    public interface Instances : evteto.vapi.bindings.IService {
-        void Create(InstancesTypes.CreateSpec spec);
-        void Create(InstancesTypes.CreateSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task CreateAsync(InstancesTypes.CreateSpec spec);
-        Task CreateAsync(InstancesTypes.CreateSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        void Delete(string namespace_);
-        void Delete(string namespace_, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task DeleteAsync(string namespace_);
-        Task DeleteAsync(string namespace_, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        InstancesTypes.Info Get(string namespace_);
-        InstancesTypes.Info Get(string namespace_, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task<InstancesTypes.Info> GetAsync(string namespace_);
-        Task<InstancesTypes.Info> GetAsync(string namespace_, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        List<InstancesTypes.Summary> List();
-        List<InstancesTypes.Summary> List(Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task<List<InstancesTypes.Summary>> ListAsync();
-        Task<List<InstancesTypes.Summary>> ListAsync(Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        void Set(string namespace_, InstancesTypes.SetSpec spec);
-        void Set(string namespace_, InstancesTypes.SetSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task SetAsync(string namespace_, InstancesTypes.SetSpec spec);
-        Task SetAsync(string namespace_, InstancesTypes.SetSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        /// <summary>
-        /// Set and Update take different spec types, SetSpec and UpdateSpec, and both are keyed by
-        /// namespace_.
-        /// </summary>
-        void Update(string namespace_, InstancesTypes.UpdateSpec spec);
-        void Update(string namespace_, InstancesTypes.UpdateSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task UpdateAsync(string namespace_, InstancesTypes.UpdateSpec spec);
-        Task UpdateAsync(string namespace_, InstancesTypes.UpdateSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-    }
-    public interface SupervisorServices : evteto.vapi.bindings.IService {
-        /// <summary>
-        /// A service is addressed by two strings, cluster and serviceID. They have the same type,
-        /// so passing them in the wrong order still compiles.
-        /// </summary>
-        void Set(string cluster, string serviceID, SupervisorServicesTypes.SetSpec spec);
-        void Set(string cluster, string serviceID, SupervisorServicesTypes.SetSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        Task SetAsync(string cluster, string serviceID, SupervisorServicesTypes.SetSpec spec);
-        Task SetAsync(string cluster, string serviceID, SupervisorServicesTypes.SetSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
     }
 }
 namespace evteto.vcenter.namespaces.events {

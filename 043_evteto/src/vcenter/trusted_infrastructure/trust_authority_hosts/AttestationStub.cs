@@ -9,6 +9,7 @@ using evteto.vapi.std;
 using evteto.vapi.std.errors;
 
 namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts {
+using StructDefinitions = evteto.vapi.std.errors.StructDefinitions;
 
 
 /// <summary>
