@@ -4,7 +4,8 @@
 // CA certificates, endorsement keys and settings, ESX base images, KMS key providers with their
 // client certificate, CSR, credential and peer certificates; the attestation and key provider
 // services registered with the server and the trusted clusters they are configured and applied on;
-// host TPMs and their endorsement keys. All of it is held in memory and changed by the calls.
+// host TPMs and their endorsement keys; the server's own STS principal; the crypto manager's
+// native key provider export / import. All of it is held in memory and changed by the calls.
 // Operations named "...$task" run at once and answer a task id that GET /api/cis/tasks/{task}
 // reads back with its result. Calls need a live vAPI session (VapiRest.cs); a call that names what
 // does not exist, repeats what exists or asks what the state does not allow answers as the std
@@ -25,6 +26,7 @@ public static class TrustedInfraRest
 
     private static readonly Route[] Routes =
     {
+        new("GET", "/vcenter/trusted-infrastructure/principal", "com.evteto.vcenter.trusted_infrastructure.principal", "get"),
         new("POST", "/vcenter/trusted-infrastructure/trust-authority-clusters?action=list", "com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters", "list"),
         new("GET", "/vcenter/trusted-infrastructure/trust-authority-clusters/{cluster}", "com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters", "get"),
         new("PATCH", "/vcenter/trusted-infrastructure/trust-authority-clusters/{cluster}?vmw-task=true", "com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters", "update$task"),
@@ -97,6 +99,8 @@ public static class TrustedInfraRest
         new("GET", "/vcenter/trusted-infrastructure/hosts/{host}/hardware/tpm/{tpm}", "com.evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm", "get"),
         new("POST", "/vcenter/trusted-infrastructure/hosts/{host}/hardware/tpm/{tpm}/endorsement-keys?action=list", "com.evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.endorsement_keys", "list"),
         new("GET", "/vcenter/trusted-infrastructure/hosts/{host}/hardware/tpm/{tpm}/endorsement-keys/{key}", "com.evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.endorsement_keys", "get"),
+        new("POST", "/vcenter/crypto-manager/kms/providers?action=export", "com.evteto.vcenter.crypto_manager.kms.providers", "export"),
+        new("POST", "/vcenter/crypto-manager/kms/providers?action=import-provider", "com.evteto.vcenter.crypto_manager.kms.providers", "import_provider"),
     };
 
     private sealed class ApiFault : Exception
@@ -167,9 +171,20 @@ public static class TrustedInfraRest
     private static readonly Dictionary<string, JsonObject> AttestationServices = new();
     private static readonly Dictionary<string, JsonObject> KmsServices = new();
     private static readonly Dictionary<string, TaskRecord> Tasks = new();
+    private static readonly Dictionary<string, byte[]> Exports = new();
     private static readonly Dictionary<string, (RSA Key, string Certificate)> HostKeys = new();
     private static int counter;
     private static VimInventory inventory = null!;
+    private static string baseUrl = "";
+    /// <summary>The TPM manufacturer CA that issues the hosts' endorsement key certificates.</summary>
+    private static readonly Lazy<X509Certificate2> TpmCa = new(() =>
+    {
+        using var key = RSA.Create(2048);
+        var request = new CertificateRequest("CN=Stand-in TPM Manufacturer CA", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+        request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign | X509KeyUsageFlags.CrlSign, true));
+        return request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(20));
+    });
 
     public static void MapTrustedInfraRest(WebApplication app, VimInventory vimInventory)
     {
@@ -179,6 +194,19 @@ public static class TrustedInfraRest
                 State(cluster).State = "ENABLE";
 
         app.Map("/api/vcenter/trusted-infrastructure/{**rest}", (Delegate)Dispatch);
+        app.Map("/api/vcenter/crypto-manager/kms/providers", (Delegate)Dispatch);
+        // A native key provider's configuration, downloaded with the one-off token its export gave.
+        app.MapGet("/cryptomanager/kms/export/{token}", (HttpContext ctx, string token) =>
+        {
+            lock (Lock)
+            {
+                if (!Exports.Remove(token, out var file) || ctx.Request.Headers.Authorization.ToString() != "Bearer " + token)
+                    return Results.StatusCode(401);
+                return Results.File(file, "application/x-pkcs12");
+            }
+        });
+        // The TPM CA's certificate, where the endorsement key certificates' issuer information points.
+        app.MapGet("/tpm-ca/root.crt", () => Results.Bytes(TpmCa.Value.RawData, "application/pkix-cert"));
         app.MapGet("/api/cis/tasks/{task}", (HttpContext ctx, string task) =>
         {
             if (VapiRest.Authenticate(ctx, out var refused) == null) return refused!;
@@ -207,6 +235,7 @@ public static class TrustedInfraRest
     {
         var session = VapiRest.Authenticate(ctx, out var refused);
         if (session == null) return refused!;
+        baseUrl = $"{ctx.Request.Scheme}://{ctx.Request.Host}";
         var path = ctx.Request.Path.Value!.Substring("/api".Length);
         var action = ctx.Request.Query["action"].ToString();
         var isTask = ctx.Request.Query["vmw-task"].ToString() == "true";
@@ -232,7 +261,9 @@ public static class TrustedInfraRest
                 JsonNode? result;
                 lock (inventory.Lock)
                 lock (Lock)
-                    result = Invoke(route, new Call { Path = vars, Body = body });
+                    result = route.Service.StartsWith(Ti)
+                        ? Invoke(route, new Call { Path = vars, Body = body })
+                        : CryptoManager(route, new Call { Path = vars, Body = body }, ctx);
                 if (!route.Operation.EndsWith("$task"))
                     return result == null ? Results.NoContent() : Results.Json(result);
                 var now = DateTimeOffset.UtcNow;
@@ -271,6 +302,18 @@ public static class TrustedInfraRest
         var op = route.Operation.Replace("$task", "");
         switch (service)
         {
+            case "principal":
+            {
+                // The server's own STS principal, which trust authority clusters are told to trust.
+                var (_, certificate) = HostKey("sts");
+                return new JsonObject
+                {
+                    ["principal"] = new JsonObject { ["id"] = new JsonObject { ["name"] = "vpxd-extension", ["domain"] = "vsphere.local" }, ["type"] = "STS_USER" },
+                    ["issuer"] = "https://sts.vsphere.local/websso/SAML2/Metadata/vsphere.local",
+                    ["certificates"] = new JsonArray(new JsonObject { ["cert_chain"] = new JsonArray(certificate) }),
+                };
+            }
+
             case "trust_authority_clusters":
                 switch (op)
                 {
@@ -965,6 +1008,64 @@ public static class TrustedInfraRest
         throw new ApiFault(404, "OPERATION_NOT_FOUND", "vapi.rest.operation_not_found", $"{route.Service}.{route.Operation} is not served.");
     }
 
+    /// <summary>
+    /// The native key providers of the crypto manager (VimSoap's KMS clusters of management type
+    /// nativeProvider): export writes the provider's key and certificate as a PKCS#12 file
+    /// (protected by the password given) that a one-off token downloads; import reads such a
+    /// file back (the provider's name and key id are in its certificate) and registers the
+    /// provider, or with dry_run only reports what it would register.
+    /// </summary>
+    private static JsonNode? CryptoManager(Route route, Call c, HttpContext ctx)
+    {
+        var spec = Spec(c);
+        if (route.Operation == "export")
+        {
+            var name = spec["provider"]?.GetValue<string>() ?? throw Invalid("spec.provider", "The spec needs a provider.");
+            var provider = inventory.KmsClusters.FirstOrDefault(k => k.Id == name)
+                ?? throw NotFound("provider", $"Key provider {name} was not found.", name);
+            if (provider.ManagementType != "nativeProvider")
+                throw new ApiFault(400, "NOT_ALLOWED_IN_CURRENT_STATE", "crypto_manager.kms.provider.not_native", $"Key provider {name} is not a native key provider; only those can be exported.", name);
+            var password = spec["password"]?.GetValue<string>();
+            using var key = RSA.Create(2048);
+            var request = new CertificateRequest($"CN={name}, OU={provider.NativeKeyId}", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            using var cert = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(10));
+            var token = Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
+            Exports[token] = cert.Export(X509ContentType.Pkcs12, password);
+            var url = $"{ctx.Request.Scheme}://{ctx.Request.Host}/cryptomanager/kms/export/{token}";
+            return new JsonObject
+            {
+                ["type"] = "LOCATION",
+                ["location"] = new JsonObject
+                {
+                    ["url"] = url,
+                    ["download_token"] = new JsonObject { ["token"] = token, ["expiry"] = Time(DateTimeOffset.UtcNow.AddMinutes(5)) },
+                },
+            };
+        }
+
+        // import_provider
+        byte[] config;
+        try { config = Convert.FromBase64String(spec["config"]?.GetValue<string>() ?? ""); }
+        catch (FormatException) { throw Invalid("spec.config", "The configuration is not base64 data."); }
+        X509Certificate2 loaded;
+        try { loaded = X509CertificateLoader.LoadPkcs12(config, spec["password"]?.GetValue<string>()); }
+        catch (CryptographicException) { throw Invalid("spec.password", "The configuration cannot be read with the password given (or is not a key provider export)."); }
+        var providerName = loaded.GetNameInfo(X509NameType.SimpleName, false);
+        var keyId = loaded.SubjectName.Name.Split(',').Select(p => p.Trim()).FirstOrDefault(p => p.StartsWith("OU="))?.Substring(3);
+        if (string.IsNullOrEmpty(providerName) || !Guid.TryParse(keyId, out _))
+            throw Invalid("spec.config", "The configuration holds no native key provider.");
+        var tpmRequired = spec["constraints"]?["tpm_required"]?.GetValue<bool>();
+        var dryRun = spec["dry_run"]?.GetValue<bool>() ?? false;
+        if (!dryRun)
+        {
+            if (inventory.KmsClusters.Any(k => k.Id == providerName)) throw Exists("provider", providerName);
+            inventory.KmsClusters.Add(new KmsCluster { Id = providerName, ManagementType = "nativeProvider", NativeKeyId = keyId!, TpmRequired = tpmRequired ?? false });
+        }
+        var result = new JsonObject { ["provider"] = providerName, ["type"] = "NATIVE", ["native_info"] = new JsonObject { ["key_id"] = keyId } };
+        if (tpmRequired != null) result["constraints"] = new JsonObject { ["tpm_required"] = tpmRequired };
+        return result;
+    }
+
     // ---- state helpers -------------------------------------------------------------------------
 
     private static ClusterState State(string id)
@@ -1023,14 +1124,20 @@ public static class TrustedInfraRest
         }
     }
 
-    /// <summary>The key and self-signed certificate a host holds (made on first use).</summary>
+    /// <summary>
+    /// The key a host's TPM holds and its certificate (made on first use), issued by the TPM CA
+    /// with the CA certificate's URL as the issuer information.
+    /// </summary>
     private static (RSA Key, string Certificate) HostKey(string host)
     {
         if (!HostKeys.TryGetValue(host, out var entry))
         {
             var key = RSA.Create(2048);
             var request = new CertificateRequest($"CN={inventory.Name(new VimRef("HostSystem", host)) ?? host}", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-            using var cert = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(5));
+            request.CertificateExtensions.Add(new X509AuthorityInformationAccessExtension(null, new[] { baseUrl + "/tpm-ca/root.crt" }));
+            var serial = RandomNumberGenerator.GetBytes(8);
+            serial[0] &= 0x7f;
+            using var cert = request.Create(TpmCa.Value, DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(5), serial);
             HostKeys[host] = entry = (key, cert.ExportCertificatePem());
         }
         return entry;

@@ -9,7 +9,7 @@ using System.Xml.Linq;
 
 namespace ViServer;
 
-public static class VimSoap
+public static partial class VimSoap
 {
     private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
     private static readonly XNamespace Vim = "urn:vim25";
@@ -166,6 +166,10 @@ public static class VimSoap
             }
         }
 
+        var security = HandleSecurity(inventory, request, method, thisRef);
+        if (security != null)
+            return security;
+
         throw new VimFaultException("NotImplemented", $"The method {method} is not implemented by this server.");
     }
 
@@ -295,7 +299,8 @@ public static class VimSoap
             .Add("sessionManager", VimInventory.SessionManager)
             .Add("searchIndex", VimInventory.SearchIndex)
             .Add("extensionManager", VimInventory.ExtensionManager)
-            .Add("taskManager", VimInventory.TaskManager);
+            .Add("taskManager", VimInventory.TaskManager)
+            .Add("cryptoManager", VimInventory.CryptoManager);
 
     private static VimData UserSession(VimSession session) =>
         new VimData("UserSession")
@@ -350,6 +355,14 @@ public static class VimSoap
                 if (typed) element.Add(new XAttribute(Xsi + "type", "xsd:int"));
                 element.Add(XmlConvert.ToString(i));
                 break;
+            case long l:
+                if (typed) element.Add(new XAttribute(Xsi + "type", "xsd:long"));
+                element.Add(XmlConvert.ToString(l));
+                break;
+            case byte[] bytes:
+                if (typed) element.Add(new XAttribute(Xsi + "type", "xsd:base64Binary"));
+                element.Add(Convert.ToBase64String(bytes));
+                break;
             case DateTime d:
                 if (typed) element.Add(new XAttribute(Xsi + "type", "xsd:dateTime"));
                 element.Add(XmlConvert.ToString(d, XmlDateTimeSerializationMode.Utc));
@@ -357,7 +370,12 @@ public static class VimSoap
             case VimData data:
                 element.Add(new XAttribute(Xsi + "type", data.TypeName));
                 foreach (var (fieldName, fieldValue) in data.Fields)
-                    if (fieldValue != null) element.Add(Write(fieldName, fieldValue));
+                {
+                    // An array field of a data object is its items repeated under the field's name.
+                    if (fieldValue is VimDataArray items)
+                        foreach (var item in items.Items) element.Add(Write(fieldName, item));
+                    else if (fieldValue != null) element.Add(Write(fieldName, fieldValue));
+                }
                 break;
             default:
                 element.Add(value.ToString());

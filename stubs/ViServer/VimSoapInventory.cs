@@ -1,7 +1,11 @@
 // VI server stand-in, Vim SOAP part: the in-memory inventory (folders, datacenters, clusters,
 // hosts, VMs, tasks, sessions) that the urn:vim25 endpoint answers from. It is read at start from
 // a JSON file (--vim-inventory <file>) and changed by later calls (login, logout, views, task
-// cancel). Task states follow the clock: a running task ends after its duration.
+// cancel). Task states follow the clock: a running task ends after its duration. Security state
+// (SecurityVim.cs): key providers of the crypto manager ("keyProviders" [{name, managementType,
+// servers [{name,address,port,userName}], default}]), per VM its encryption ("encryption":
+// {"keyProvider"}), crypto lock ("locked": true) and virtual TPM ("vtpm": true), per host a TPM
+// unless listed in "hostsWithoutTpm", and "trustAuthority": true on a cluster.
 using System.Text.Json;
 
 namespace ViServer;
@@ -64,6 +68,36 @@ public class VimTask
     }
 }
 
+/// <summary>A key provider (KMS cluster) registered with the crypto manager.</summary>
+public class KmsCluster
+{
+    public string Id = "";
+    public string ManagementType = "vCenter";   // vCenter, trustAuthority, nativeProvider
+    public List<VimData> Servers = new();       // KmipServerInfo
+    public bool UseAsDefault;
+    public string? NativeKeyId;
+    public bool TpmRequired;
+    public string? ClientCertificate;
+    public DateTime ClientCertificateNotBefore;
+    public DateTime ClientCertificateNotAfter;
+}
+
+/// <summary>The security state of a VM: its encryption key, crypto lock and virtual TPM.</summary>
+public class VmSecurity
+{
+    public string? KeyProvider;
+    public string? KeyId;
+    public bool Locked;
+    public VirtualTpmDevice? Tpm;
+}
+
+public class VirtualTpmDevice
+{
+    public int Key = 11000;
+    public List<byte[]> SigningRequests = new();
+    public List<byte[]> Certificates = new();
+}
+
 public class VimSession
 {
     public string Key = "";
@@ -89,6 +123,11 @@ public class VimInventory
     public List<string> TrustAuthorityClusters { get; } = new();
     /// <summary>Hosts without a TPM (the inventory file's "hostsWithoutTpm"); every other host has one.</summary>
     public HashSet<string> HostsWithoutTpm { get; } = new();
+    public List<KmsCluster> KmsClusters { get; } = new();
+    /// <summary>Per folder (moref value) the key provider that is its default.</summary>
+    public Dictionary<string, string> FolderDefaultKms { get; } = new();
+    public Dictionary<string, VmSecurity> VmSecurity { get; } = new();
+    public static readonly VimRef CryptoManager = new("CryptoManagerKmip", "CryptoManager");
 
     public static readonly VimRef ServiceInstance = new("ServiceInstance", "ServiceInstance");
     public static readonly VimRef PropertyCollector = new("PropertyCollector", "propertyCollector");
@@ -109,6 +148,7 @@ public class VimInventory
         ["VirtualMachine"] = "ManagedEntity",
         ["ManagedEntity"] = "ExtensibleManagedObject",
         ["Task"] = "ExtensibleManagedObject",
+        ["CryptoManagerKmip"] = "CryptoManager",
     };
 
     public static bool IsOfType(string type, string wanted)
@@ -194,6 +234,22 @@ public class VimInventory
             }
         }
 
+        foreach (var kp in Items(root, "keyProviders"))
+        {
+            var cluster = new KmsCluster
+            {
+                Id = Str(kp, "name")!,
+                ManagementType = Str(kp, "managementType") ?? "vCenter",
+                UseAsDefault = Prop(kp, "default").ValueKind == JsonValueKind.True,
+            };
+            if (cluster.ManagementType == "nativeProvider") cluster.NativeKeyId = Guid.NewGuid().ToString();
+            foreach (var server in Items(kp, "servers"))
+                cluster.Servers.Add(new VimData("KmipServerInfo").Add("name", Str(server, "name")).Add("address", Str(server, "address"))
+                    .Add("port", Prop(server, "port").ValueKind == JsonValueKind.Number ? Prop(server, "port").GetInt32() : 5696).Add("userName", Str(server, "userName")));
+            KmsClusters.Add(cluster);
+        }
+        AddObject(CryptoManager, ("enabled", () => true));
+
         foreach (var host in Items(root, "hostsWithoutTpm"))
             if (hostsByName.TryGetValue(host.GetString()!, out var hostRef)) HostsWithoutTpm.Add(hostRef.Value);
 
@@ -243,7 +299,20 @@ public class VimInventory
             children.Add(vmRef);
             var hostName = Str(vm, "host");
             VimRef? hostRef = hostName != null ? hostsByName[hostName] : null;
-            AddEntity(vmRef, Str(vm, "name")!, folder, ("runtime.host", () => hostRef));
+            var security = new VmSecurity { Locked = Prop(vm, "locked").ValueKind == JsonValueKind.True };
+            var encryption = Prop(vm, "encryption");
+            if (encryption.ValueKind == JsonValueKind.Object)
+            {
+                security.KeyProvider = Str(encryption, "keyProvider");
+                security.KeyId = Str(encryption, "keyId") ?? Guid.NewGuid().ToString();
+            }
+            if (Prop(vm, "vtpm").ValueKind == JsonValueKind.True) security.Tpm = SecurityVimData.NewVirtualTpm();
+            VmSecurity[vmRef.Value] = security;
+            var vmName = Str(vm, "name")!;
+            AddEntity(vmRef, vmName, folder,
+                ("runtime", () => SecurityVimData.VmRuntime(hostRef, security)),
+                ("config", () => SecurityVimData.VmConfig(vmName, security)),
+                ("summary", () => SecurityVimData.VmSummary(vmName, security)));
             if (hostRef != null) vmsOfHost[hostRef.Key].Add(vmRef);
         }
     }
@@ -256,7 +325,13 @@ public class VimInventory
         vmsOfHost[hostRef.Key] = vms;
         // The host's config: its network (the inventory file names no opaque switches).
         var config = new VimData("HostConfigInfo").Add("network", new VimData("HostNetworkInfo"));
-        AddEntity(hostRef, name, parent, ("vm", () => vms.ToArray()), ("config", () => config));
+        foreach (var feature in new[] { ("cpuid.AES", "1"), ("cpuid.SSE3", "1") })
+            config.Add("featureCapability", new VimData("HostFeatureCapability").Add("key", feature.Item1).Add("featureName", feature.Item1).Add("value", feature.Item2));
+        var uuid = Guid.NewGuid().ToString();
+        AddEntity(hostRef, name, parent, ("vm", () => vms.ToArray()), ("config", () => config),
+            ("runtime", () => new VimData("HostRuntimeInfo").Add("connectionState", "connected").Add("cryptoState", "safe")),
+            ("capability", () => new VimData("HostCapability").Add("cryptoSupported", true).Add("tpmSupported", HasTpm(hostRef.Value))),
+            ("hardware", () => new VimData("HostHardwareInfo").Add("systemInfo", new VimData("HostSystemInfo").Add("vendor", "stand-in").Add("model", "stand-in host").Add("uuid", uuid))));
         return hostRef;
     }
 
@@ -274,6 +349,28 @@ public class VimInventory
         var obj = new VimObject(moRef);
         foreach (var (name, getter) in props) obj.Props[name] = getter;
         Objects[moRef.Key] = obj;
+    }
+
+    /// <summary>A task that has already ended: with success, or with the fault given.</summary>
+    public VimTask AddFinishedTask(string name, VimRef entity, string? fault = null, string? message = null)
+    {
+        var now = DateTime.UtcNow;
+        var task = new VimTask
+        {
+            MoRef = NewRef("Task", "task-"),
+            Name = name,
+            Entity = entity,
+            EntityName = Name(entity),
+            State = fault == null ? "success" : "error",
+            ErrorFault = fault,
+            ErrorMessage = message,
+            QueueTime = now,
+            StartTime = now,
+            CompleteTime = now,
+        };
+        Tasks[task.MoRef.Key] = task;
+        AddObject(task.MoRef, ("info", () => TaskInfo(task)));
+        return task;
     }
 
     public IEnumerable<VimRef> Clusters() =>

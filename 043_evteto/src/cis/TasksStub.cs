@@ -7,6 +7,7 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
+using StructDefinitions = evteto.vapi.std.errors.StructDefinitions;
 namespace evteto.cis {
     /**
      * Stub class

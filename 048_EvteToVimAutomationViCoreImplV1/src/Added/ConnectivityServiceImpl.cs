@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    /// <summary>
    /// The session of a VI server client; it ends at logout.
    /// </summary>
-   internal class ConnectivityServiceImpl : ConnectivityService
+   internal partial class ConnectivityServiceImpl : ConnectivityService
    {
       private readonly EvteTo.Vim.VimClient _vimClient;
       private readonly string _serverAddress;
@@ -98,8 +98,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       public T GetCisService<T>() where T : evteto.vapi.bindings.IService
       {
          TryVerifyIsConnected();
-         throw new NotSupportedException(
-            $"The vAPI REST session over the connection to '{_serverAddress}' is not available yet.");
+         return CreateCisStub<T>();
       }
 
       public System.Xml.XmlElement GetSamlBearerToken()

@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    /// The client of one VI server connection: its session (ConnectivityService) and how many
    /// connects share it. Its connection id is "/VIServer=user@server:port/".
    /// </summary>
-   public class VimClient : VIAutomation
+   public partial class VimClient : VIAutomation
    {
       private readonly object _refCountLock = new object();
       private readonly ConnectivityServiceImpl _connectivityService;
@@ -23,6 +23,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          Port = port;
          ServiceUri = serviceUri;
          _connectivityService = new ConnectivityServiceImpl(vimClient, serverAddress, session.UserName);
+         _connectivityService.Config = config;
          _connectionId = BuildConnectionId(session.UserName, serverAddress, port);
       }
 

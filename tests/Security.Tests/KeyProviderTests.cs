@@ -1,0 +1,42 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace Security.Tests
+{
+   /// <summary>
+   /// Key providers of the server: Get/Set/Register/Unregister/Export/Import-KeyProvider.
+   /// </summary>
+   public class KeyProviderTests : IClassFixture<SecuritySession>
+   {
+      private readonly SecuritySession _s;
+
+      public KeyProviderTests(SecuritySession session)
+      {
+         _s = session;
+      }
+
+      [Fact]
+      public void KeyProvidersAreListedMadeDefaultExportedAndImported()
+      {
+         Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
+         Assert.Equal("kms2", _s.Run("(Get-KeyProvider -Name kms2 | Set-KeyProvider -Confirm:$false).Name").Single().ToString());
+
+         // The native provider goes out as a password-protected file and comes back under its name
+         // once the server no longer has it.
+         var file = Path.Combine(_s.WorkDir, "native1.p12");
+         _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; Get-KeyProvider -Name native1 | Export-KeyProvider -FilePath '{file}' -Password $pw -Confirm:$false | Out-Null");
+         Assert.True(new FileInfo(file).Length > 0);
+         _s.Run("Get-KeyProvider -Name native1 | Unregister-KeyProvider -Confirm:$false | Out-Null");
+         Assert.Equal(new[] { "kms1", "kms2" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
+
+         // The mistake the code checks: the wrong password for the file.
+         _s.Run($"$pw = ConvertTo-SecureString 'wrong' -AsPlainText -Force; Import-KeyProvider -FilePath '{file}' -Password $pw -Confirm:$false", out var errors);
+         Assert.NotEmpty(errors);
+         Assert.Equal(2, _s.Run("@(Get-KeyProvider).Count").Single().BaseObject);
+
+         Assert.Equal("native1", _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; (Import-KeyProvider -FilePath '{file}' -Password $pw -Confirm:$false).Name").Single().ToString());
+         Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
+      }
+   }
+}

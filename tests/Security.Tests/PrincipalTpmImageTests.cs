@@ -1,0 +1,100 @@
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using Xunit;
+
+namespace Security.Tests
+{
+   /// <summary>
+   /// Principals, TPM and images: Get/Export-TrustedPrincipal, New/Get/Remove-TrustAuthorityPrincipal,
+   /// New/Get/Remove-TrustAuthorityTpm2CACertificate, Get-VMHostTPM, Get-Tpm2EndorsementKey,
+   /// New/Get/Remove-TrustAuthorityTpm2EndorsementKey, New/Get/Remove-TrustAuthorityVMHostBaseImage.
+   /// </summary>
+   public class PrincipalTpmImageTests : IClassFixture<SecuritySession>
+   {
+      private const string Cluster = "(Get-TrustAuthorityCluster -Name TaCluster)";
+
+      private readonly SecuritySession _s;
+
+      public PrincipalTpmImageTests(SecuritySession session)
+      {
+         _s = session;
+      }
+
+      [Fact]
+      public void PrincipalsAreTrustedFromTheServerAndByName()
+      {
+         Assert.Equal("vpxd-extension", _s.Run("(Get-TrustedPrincipal).Name").Single().ToString());
+         var file = Path.Combine(_s.WorkDir, "principal.json");
+         _s.Run($"Export-TrustedPrincipal -FilePath '{file}' -Confirm:$false | Out-Null");
+         Assert.Contains("vpxd-extension", File.ReadAllText(file));
+
+         _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -FilePath '{file}' -Confirm:$false | Out-Null");
+         _s.Run($"$chain = (Get-TrustedPrincipal).CertificateChain; " +
+                $"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -Name solution-user -Domain vsphere.local -Issuer 'https://sts.other.local' -CertificateChain $chain -Confirm:$false | Out-Null");
+         var names = _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x);
+         Assert.Equal(new[] { "solution-user", "vpxd-extension" }, names);
+
+         // The mistake the code checks: the same principal of the same issuer a second time.
+         _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -TrustedPrincipal (Get-TrustedPrincipal) -Confirm:$false", out var errors);
+         Assert.Contains(errors, e => e.ToString().Contains("already exists"));
+
+         _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityPrincipal -Confirm:$false");
+         Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+      }
+
+      [Fact]
+      public void TpmCaCertificatesAndEndorsementKeysOfHostsAreTrusted()
+      {
+         var ca1 = WriteCertificate("ca1.pem", "CN=TPM CA one");
+         var ca2 = WriteCertificate("ca2.pem", "CN=TPM CA two");
+         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca1 -FilePath '{ca1}' -Confirm:$false | Out-Null");
+         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca2 -FilePath '{ca2}' -Confirm:$false | Out-Null");
+         Assert.Equal(new[] { "ca1", "ca2" }, _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
+
+         // Each host with a TPM has one; the standalone esx4.local has none (the mistake the code checks: no key, a warning).
+         Assert.Equal(new[] { "2.0", "2.0" }, _s.Run("Get-VMHostTPM -VMHost esx1.local, esx2.local | ForEach-Object Version").Select(o => o.ToString()));
+         var none = _s.Run("Get-Tpm2EndorsementKey -VMHost esx4.local 3>&1");
+         Assert.Contains(none, o => o.BaseObject is System.Management.Automation.WarningRecord);
+
+         var keys = _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local, esx2.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} -Confirm:$false");
+         Assert.Equal(2, keys.Count);
+         Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+
+         _s.Run($"Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2EndorsementKey -Confirm:$false");
+         _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2CACertificate -Confirm:$false");
+         Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}).Count + @(Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+      }
+
+      [Fact]
+      public void BaseImagesAreImportedOnceEachAndRemoved()
+      {
+         var image1 = Path.Combine(_s.WorkDir, "boot1_imgdb.tgz");
+         var image2 = Path.Combine(_s.WorkDir, "boot2_imgdb.tgz");
+         File.WriteAllBytes(image1, new byte[] { 0x1f, 0x8b, 8, 0, 1, 2, 3, 4 });
+         File.WriteAllBytes(image2, new byte[] { 0x1f, 0x8b, 8, 0, 5, 6, 7, 8 });
+         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}' -Confirm:$false | Out-Null");
+         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image2}' -Confirm:$false | Out-Null");
+         Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+
+         // The mistake the code checks: the same image database again.
+         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}' -Confirm:$false", out var errors);
+         Assert.Contains(errors, e => e.ToString().Contains("already exists"));
+
+         _s.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage -Confirm:$false");
+         Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+      }
+
+      private string WriteCertificate(string name, string subject)
+      {
+         using var key = RSA.Create(2048);
+         var request = new CertificateRequest(subject, key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+         request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+         using var cert = request.CreateSelfSigned(System.DateTimeOffset.UtcNow.AddDays(-1), System.DateTimeOffset.UtcNow.AddYears(1));
+         var path = Path.Combine(_s.WorkDir, name);
+         File.WriteAllText(path, cert.ExportCertificatePem());
+         return path;
+      }
+   }
+}

@@ -1,0 +1,62 @@
+using System.Linq;
+using Xunit;
+
+namespace Security.Tests
+{
+   /// <summary>
+   /// Rules the jobs rest on: what a cluster that is not a trust authority cluster refuses, how
+   /// enabling a trusted cluster publishes the server's services and when they count as applied,
+   /// and what a key provider in use or a device already gone refuses.
+   /// </summary>
+   public class RuleTests : IClassFixture<SecuritySession>
+   {
+      private readonly SecuritySession _s;
+
+      public RuleTests(SecuritySession session)
+      {
+         _s = session;
+      }
+
+      [Fact]
+      public void AClusterThatIsNotATrustAuthorityRefusesTrustAuthorityObjects()
+      {
+         _s.Run("Get-TrustAuthorityKeyProvider -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster2)", out var errors);
+         Assert.Contains(errors, e => e.ToString().Contains("not enabled as a Trust Authority Cluster"));
+         Assert.Equal(0, _s.Run("@(Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster2)).Count").Single().BaseObject);
+      }
+
+      [Fact]
+      public void EnablingATrustedClusterPublishesTheServicesWhichApplyOnlyOnRemediation()
+      {
+         _s.Run("Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster) | Add-AttestationServiceInfo -Confirm:$false | Out-Null");
+         // Enabled without remediation: the services are configured but not yet applied to the hosts.
+         var enabled = _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Enabled -Confirm:$false").Single();
+         Assert.Equal("Enabled", SecuritySession.Prop(enabled, "State").ToString());
+         Assert.Equal(2, _s.Run("@((Get-TrustedCluster -Name Workload).AttestationServiceInfo).Count").Single().BaseObject);
+         Assert.Equal("Error", _s.Run("(Get-TrustedCluster -Name Workload | Get-TrustedClusterAppliedStatus).Health").Single().ToString());
+
+         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -Remediate -Confirm:$false | Out-Null");
+         Assert.Equal("Ok", _s.Run("(Get-TrustedCluster -Name Workload | Get-TrustedClusterAppliedStatus).Health").Single().ToString());
+
+         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Disabled -Confirm:$false | Out-Null");
+         Assert.Equal("Disabled", _s.Run("(Get-TrustedCluster -Name Workload).State").Single().ToString());
+      }
+
+      [Fact]
+      public void AKeyProviderHoldingAVmKeyCannotBeUnregistered()
+      {
+         _s.Run("Get-KeyProvider -Name kms2 | Unregister-KeyProvider -Confirm:$false", out var errors);
+         Assert.Contains(errors, e => e.ToString().Contains("vm4"));
+         Assert.Contains("kms2", _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()));
+      }
+
+      [Fact]
+      public void AVTpmThatIsGoneCannotBeRemovedAgain()
+      {
+         _s.Run("$global:tpm = Get-VTpm -VM vm5; $global:tpm | Remove-VTpm -Confirm:$false");
+         _s.Run("$global:tpm | Remove-VTpm -Confirm:$false", out var errors);
+         var error = Assert.Single(errors);
+         Assert.Contains("DeviceDoesNotExist", error.FullyQualifiedErrorId);
+      }
+   }
+}

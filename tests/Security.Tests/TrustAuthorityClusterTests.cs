@@ -1,0 +1,49 @@
+using System.Linq;
+using Xunit;
+
+namespace Security.Tests
+{
+   /// <summary>
+   /// Trust authority clusters and trusted clusters: Get/Set-TrustAuthorityCluster,
+   /// Get/Set-TrustedCluster, Get-TrustedClusterAppliedStatus.
+   /// </summary>
+   public class TrustAuthorityClusterTests : IClassFixture<SecuritySession>
+   {
+      private readonly SecuritySession _s;
+
+      public TrustAuthorityClusterTests(SecuritySession session)
+      {
+         _s = session;
+      }
+
+      [Fact]
+      public void ClustersAreListedByStateAndEnabledAsTrustAuthorityOrTrusted()
+      {
+         // Every cluster of the server, with its trust authority state.
+         var all = _s.Run("Get-TrustAuthorityCluster | Sort-Object Name | ForEach-Object { \"$($_.Name)=$($_.State)\" }")
+            .Select(o => o.ToString()).ToArray();
+         Assert.Equal(new[] { "TaCluster=Enabled", "TaCluster2=Disabled", "Workload=Disabled", "Workload2=Disabled" }, all);
+         Assert.Equal("TaCluster", _s.Run("(Get-TrustAuthorityCluster -State Enabled).Name").Single().ToString());
+
+         var enabled = _s.Run("Get-TrustAuthorityCluster -Name TaCluster2 | Set-TrustAuthorityCluster -State Enabled -Confirm:$false").Single();
+         Assert.Equal("Enabled", SecuritySession.Prop(enabled, "State").ToString());
+         Assert.Equal(2, _s.Run("@(Get-TrustAuthorityCluster -State Enabled).Count").Single().BaseObject);
+
+         // Trusted (workload) clusters start without services, so disabled.
+         var trusted = _s.Run("Get-TrustedCluster -Name Workload, Workload2 | ForEach-Object { \"$($_.Name)=$($_.State)\" }")
+            .Select(o => o.ToString()).OrderBy(x => x).ToArray();
+         Assert.Equal(new[] { "Workload2=Disabled", "Workload=Disabled" }, trusted);
+
+         // A trusted cluster with no services has nothing to apply: its applied status is healthy.
+         var status = _s.Run("Get-TrustedCluster -Name Workload | Get-TrustedClusterAppliedStatus").Single();
+         Assert.Equal("Ok", SecuritySession.Prop(status, "Health").ToString());
+
+         // The mistake the code checks: enabling a trusted cluster while the server knows no
+         // attestation service to give it.
+         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Enabled -Confirm:$false", out var errors);
+         var error = Assert.Single(errors);
+         Assert.Contains("NoAttestationServiceInfoExists", error.FullyQualifiedErrorId);
+         Assert.Equal("Disabled", _s.Run("(Get-TrustedCluster -Name Workload).State").Single().ToString());
+      }
+   }
+}

@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.Json.Nodes;
+using System.Threading;
+
+// The SDK core services hold the connections of the whole process: tests must not run side by side.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WM.Tests
+{
+   /// <summary>
+   /// Starts the VI server stand-in (Vim inventory: one datacenter with two clusters of one host
+   /// each; a vAPI account) on a free 127.0.0.1 port, makes both clusters supervisors through the
+   /// server's REST API, and opens one runspace that imports the WorkloadManagement module and
+   /// connects to the stand-in with Connect-VIServer. Stops both when disposed.
+   /// </summary>
+   public sealed class WmFixture : IDisposable
+   {
+      public const string User = "admin@local";
+      public const string Password = "Secret-1";
+
+      private const string Inventory = @"{
+  ""users"": [ { ""userName"": ""admin@local"", ""password"": ""Secret-1"" } ],
+  ""datacenters"": [ {
+    ""name"": ""DC1"",
+    ""clusters"": [ { ""name"": ""Cluster1"", ""hosts"": [ ""esx1.local"" ] }, { ""name"": ""Cluster2"", ""hosts"": [ ""esx2.local"" ] } ]
+  } ]
+}";
+
+      private readonly Process _process;
+      private readonly string _inventoryFile;
+      private readonly Runspace _runspace;
+      private readonly HttpClient _http;
+
+      public WmFixture()
+      {
+         Port = FreePort();
+         _inventoryFile = Path.Combine(Path.GetTempPath(), "wm-inventory-" + Guid.NewGuid().ToString("N") + ".json");
+         File.WriteAllText(_inventoryFile, Inventory);
+         var dll = Path.Combine(RepoRoot, "stubs", "ViServer", "bin", Configuration, "net10.0", "ViServer.dll");
+         if (!File.Exists(dll))
+            throw new FileNotFoundException("Build the stand-in first: dotnet build stubs/ViServer", dll);
+         var start = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+         foreach (var argument in new[] { dll, "--port", Port.ToString(), "--vim-inventory", _inventoryFile,
+                     "--vapi-user", User, "--vapi-password", Password, "--wm-config-seconds", "1" })
+            start.ArgumentList.Add(argument);
+         _process = Process.Start(start);
+         _process.OutputDataReceived += (s, e) => { };
+         _process.ErrorDataReceived += (s, e) => { };
+         _process.BeginOutputReadLine();
+         _process.BeginErrorReadLine();
+         WaitUntilListening();
+         _http = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{Port}/api/") };
+         EnableAllCompatibleClusters();
+
+         var modulesDir = Path.Combine(RepoRoot, "out", "Modules");
+         var modulePath = Environment.GetEnvironmentVariable("PSModulePath") ?? string.Empty;
+         if (!modulePath.Split(Path.PathSeparator).Contains(modulesDir))
+            Environment.SetEnvironmentVariable("PSModulePath", modulesDir + Path.PathSeparator + modulePath);
+         _runspace = RunspaceFactory.CreateRunspace(InitialSessionState.CreateDefault2());
+         _runspace.Open();
+         Run("Import-Module EvteTo.VimAutomation.WorkloadManagement -ErrorAction Stop");
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {Port} -Protocol http -User '{User}' -Password '{Password}' | Out-Null");
+      }
+
+      public int Port { get; }
+
+      public Collection<PSObject> Run(string script, out List<ErrorRecord> errors)
+      {
+         using var ps = PowerShell.Create();
+         ps.Runspace = _runspace;
+         ps.AddScript(script);
+         var output = ps.Invoke();
+         errors = ps.Streams.Error.ToList();
+         return output;
+      }
+
+      public Collection<PSObject> Run(string script)
+      {
+         var output = Run(script, out var errors);
+         if (errors.Count > 0)
+            throw new InvalidOperationException("The script wrote errors: " + string.Join("; ", errors.Select(e => e.ToString())));
+         return output;
+      }
+
+      /// <summary>
+      /// What the server's REST API answers to a GET of the path below /api/.
+      /// </summary>
+      public JsonNode Rest(string path) => JsonNode.Parse(_http.GetStringAsync(path).Result);
+
+      /// <summary>
+      /// Enable-WMCluster takes storage policy objects that no module of this project yields yet,
+      /// so the supervisors are enabled through the server's REST API, as another client would.
+      /// </summary>
+      private void EnableAllCompatibleClusters()
+      {
+         var http = _http;
+         var login = new HttpRequestMessage(HttpMethod.Post, "session");
+         login.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":" + Password)));
+         var session = JsonNode.Parse(http.Send(login).EnsureSuccessStatusCode().Content.ReadAsStringAsync().Result)!.GetValue<string>();
+         http.DefaultRequestHeaders.Add("evteto-api-session-id", session);
+         var clusters = JsonNode.Parse(http.GetStringAsync("vcenter/namespace-management/cluster-compatibility").Result)!.AsArray();
+         foreach (var cluster in clusters.Where(c => c!["compatible"]!.GetValue<bool>()))
+         {
+            var spec = new JsonObject
+            {
+               ["size_hint"] = "TINY",
+               ["service_cidr"] = new JsonObject { ["address"] = "10.96.0.0", ["prefix"] = 23 },
+               ["network_provider"] = "NSXT_CONTAINER_PLUGIN",
+               ["master_management_network"] = new JsonObject { ["mode"] = "DHCP", ["network"] = "network-1" },
+               ["master_storage_policy"] = "policy-1",
+               ["ephemeral_storage_policy"] = "policy-1",
+               ["image_storage"] = new JsonObject { ["storage_policy"] = "policy-1" },
+            };
+            var id = cluster!["cluster"]!.GetValue<string>();
+            http.PostAsync($"vcenter/namespace-management/clusters/{id}?action=enable",
+               new StringContent(spec.ToJsonString(), Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+         }
+         // A supervisor takes namespaces once it runs.
+         var deadline = DateTime.UtcNow.AddSeconds(30);
+         while (JsonNode.Parse(http.GetStringAsync("vcenter/namespace-management/clusters").Result)!.AsArray()
+                   .Any(c => c!["config_status"]!.GetValue<string>() != "RUNNING") && DateTime.UtcNow < deadline)
+            Thread.Sleep(200);
+      }
+
+      private static string Configuration =>
+#if DEBUG
+         "Debug";
+#else
+         "Release";
+#endif
+
+      private static string RepoRoot
+      {
+         get
+         {
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "Directory.Build.props")))
+               dir = dir.Parent;
+            return dir?.FullName ?? throw new InvalidOperationException("repository root not found");
+         }
+      }
+
+      private void WaitUntilListening()
+      {
+         var deadline = DateTime.UtcNow.AddSeconds(30);
+         while (DateTime.UtcNow < deadline)
+         {
+            if (_process.HasExited)
+               throw new InvalidOperationException("stand-in exited with code " + _process.ExitCode);
+            try
+            {
+               using var client = new TcpClient();
+               client.Connect(IPAddress.Loopback, Port);
+               return;
+            }
+            catch (SocketException)
+            {
+               Thread.Sleep(100);
+            }
+         }
+         throw new TimeoutException("stand-in did not listen on port " + Port);
+      }
+
+      private static int FreePort()
+      {
+         var listener = new TcpListener(IPAddress.Loopback, 0);
+         listener.Start();
+         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+         listener.Stop();
+         return port;
+      }
+
+      public void Dispose()
+      {
+         try
+         {
+            Run("if ($global:DefaultVIServers) { Disconnect-VIServer -Server $global:DefaultVIServers -Force -Confirm:$false }", out _);
+            _runspace.Dispose();
+            _http.Dispose();
+            if (!_process.HasExited)
+            {
+               _process.Kill(true);
+               _process.WaitForExit(5000);
+            }
+         }
+         finally
+         {
+            _process.Dispose();
+            File.Delete(_inventoryFile);
+         }
+      }
+   }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using Xunit;
+
+namespace WM.Tests
+{
+   /// <summary>
+   /// The workload management cmdlets from a hosted runspace against the VI server stand-in:
+   /// supervisor clusters, namespaces with their limits, and namespace permissions, then the rules
+   /// the server and the module check on the way.
+   /// </summary>
+   public class WmTests : IClassFixture<WmFixture>
+   {
+      private readonly WmFixture _wm;
+
+      public WmTests(WmFixture wm)
+      {
+         _wm = wm;
+      }
+
+      private string Value(string script) => _wm.Run(script).Single().BaseObject.ToString();
+
+      [Fact]
+      public void SupervisorClustersAreListedChangedAndDisabled()
+      {
+         Assert.Equal("Cluster1,Cluster2", Value("(Get-WMCluster | Sort-Object Name | ForEach-Object Name) -join ','"));
+         Assert.Equal("Running", Value("(Get-WMCluster -Cluster (Get-WMCluster | Where-Object Name -eq Cluster2).Cluster).ConfigStatus"));
+
+         var set = _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster2 | Set-WMCluster -LoginBanner 'Authorized use only' -Confirm:$false").Single();
+         Assert.Equal("Cluster2", set.Properties["Name"].Value.ToString());
+         var clusterId = Value("(Get-WMCluster | Where-Object Name -eq Cluster2).Cluster.Id").Replace("ClusterComputeResource-", "");
+         Assert.Equal("Authorized use only", _wm.Rest("vcenter/namespace-management/clusters/" + clusterId)["login_banner"]!.GetValue<string>());
+
+         _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster2 | Disable-WMCluster -Confirm:$false");
+         Assert.Equal("Cluster1", Value("(Get-WMCluster | ForEach-Object Name) -join ','"));
+      }
+
+      [Fact]
+      public void NamespacesAreCreatedReadChangedAndRemoved()
+      {
+         _wm.Run("$c = (Get-WMCluster | Where-Object Name -eq Cluster1).Cluster; New-WMNamespace -Name team-a -Cluster $c -Description 'Team A'; New-WMNamespace -Name team-b -Cluster $c");
+         Assert.Equal("team-a:Team A:Running:Cluster1,team-b::Running:Cluster1",
+            Value("(Get-WMNamespace -Name team-* | Sort-Object Name | ForEach-Object { '{0}:{1}:{2}:{3}' -f $_.Name, $_.Description, $_.ConfigStatus, $_.Cluster.Name }) -join ','"));
+
+         Assert.Equal("Moved", Value("(Get-WMNamespace -Name team-b | Set-WMNamespace -Description Moved -Confirm:$false).Description"));
+         Assert.Equal("Moved", Value("(Get-WMNamespace -Name team-b).Description"));
+
+         _wm.Run("Get-WMNamespace -Name team-a | Remove-WMNamespace -Confirm:$false");
+         Assert.Equal("team-b", Value("(Get-WMNamespace -Name team-* | ForEach-Object Name) -join ','"));
+      }
+
+      [Fact]
+      public void NamespaceLimitsAreReadAndSet()
+      {
+         _wm.Run("New-WMNamespace -Name limited -Cluster (Get-WMCluster | Where-Object Name -eq Cluster1).Cluster");
+         Assert.Equal("", Value("[string](Get-WMNamespace -Name limited | Get-WMNamespaceLimits).CpuLimitMhz"));
+
+         _wm.Run("Get-WMNamespace -Name limited | Get-WMNamespaceLimits | Set-WMNamespaceLimits -CpuLimitMhz 2000 -MemoryLimitMiB 4096 -Pods 10 -Confirm:$false");
+         Assert.Equal("2000/4096/10/", Value("$l = Get-WMNamespace -Name limited | Get-WMNamespaceLimits; '{0}/{1}/{2}/{3}' -f $l.CpuLimitMhz, $l.MemoryLimitMiB, $l.Pods, $l.Services"));
+      }
+
+      [Fact]
+      public void NamespacePermissionsAreGrantedReadChangedAndRevoked()
+      {
+         _wm.Run("$ns = New-WMNamespace -Name shared -Cluster (Get-WMCluster | Where-Object Name -eq Cluster1).Cluster; " +
+                 "New-WMNamespacePermission -Namespace $ns -Role Edit -Domain vsphere.local -PrincipalType User -PrincipalName alice; " +
+                 "New-WMNamespacePermission -Namespace $ns -Role View -Domain vsphere.local -PrincipalType Group -PrincipalName auditors");
+         Assert.Equal("alice:Edit:User,auditors:View:Group",
+            Value("(Get-WMNamespace -Name shared | Get-WMNamespacePermission | Sort-Object PrincipalName | ForEach-Object { '{0}:{1}:{2}' -f $_.PrincipalName, $_.Role, $_.PrincipalType }) -join ','"));
+
+         _wm.Run("Get-WMNamespace -Name shared | Get-WMNamespacePermission | Where-Object PrincipalName -eq alice | Set-WMNamespacePermission -Role View -Confirm:$false");
+         _wm.Run("Get-WMNamespace -Name shared | Get-WMNamespacePermission | Where-Object PrincipalName -eq auditors | Remove-WMNamespacePermission -Confirm:$false");
+         Assert.Equal("alice:View", Value("(Get-WMNamespace -Name shared | Get-WMNamespacePermission | ForEach-Object { '{0}:{1}' -f $_.PrincipalName, $_.Role }) -join ','"));
+      }
+
+      [Fact]
+      public void ANamespaceNameAlreadyInUseIsRefusedAndTheFirstStays()
+      {
+         _wm.Run("New-WMNamespace -Name taken -Cluster (Get-WMCluster | Where-Object Name -eq Cluster1).Cluster -Description first");
+         _wm.Run("New-WMNamespace -Name taken -Cluster (Get-WMCluster | Where-Object Name -eq Cluster1).Cluster -Description second", out var errors);
+
+         var error = Assert.Single(errors);
+         Assert.Equal("AlreadyExistsApiException", error.Exception.GetType().Name);
+         Assert.Contains("taken already exists", error.ToString());
+         Assert.Equal("first", Value("(Get-WMNamespace -Name taken).Description"));
+      }
+
+      [Fact]
+      public void AnInvalidNamespaceNameIsRefusedByTheServer()
+      {
+         _wm.Run("New-WMNamespace -Name Bad_Name -Cluster (Get-WMCluster | Where-Object Name -eq Cluster1).Cluster", out var errors);
+
+         var error = Assert.Single(errors);
+         Assert.Equal("InvalidArgumentApiException", error.Exception.GetType().Name);
+         Assert.Empty(_wm.Run("Get-WMNamespace -Name Bad_Name -ErrorAction SilentlyContinue"));
+      }
+
+      [Fact]
+      public void AGrantForAPrincipalThatHasOneAlreadyIsRefused()
+      {
+         _wm.Run("$ns = New-WMNamespace -Name granted -Cluster (Get-WMCluster | Where-Object Name -eq Cluster1).Cluster; " +
+                 "New-WMNamespacePermission -Namespace $ns -Role Edit -Domain vsphere.local -PrincipalType User -PrincipalName carol");
+         _wm.Run("New-WMNamespacePermission -Namespace (Get-WMNamespace -Name granted) -Role View -Domain vsphere.local -PrincipalType User -PrincipalName carol", out var errors);
+
+         var error = Assert.Single(errors);
+         Assert.Equal("AlreadyExistsApiException", error.Exception.GetType().Name);
+         Assert.Equal("Edit", Value("(Get-WMNamespace -Name granted | Get-WMNamespacePermission).Role"));
+      }
+
+      [Fact]
+      public void AnUnknownNamespaceNameIsReportedAsNotFound()
+      {
+         _wm.Run("Get-WMNamespace -Name no-such-namespace", out var errors);
+
+         var error = Assert.Single(errors);
+         Assert.Equal("ObjectNotFound", error.CategoryInfo.Category.ToString());
+         Assert.Contains("no-such-namespace", error.ToString());
+      }
+   }
+}
