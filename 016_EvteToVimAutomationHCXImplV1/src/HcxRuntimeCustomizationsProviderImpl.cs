@@ -9,14 +9,14 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
     /// <summary>
     /// The parts of an HCX client: its connection service (session login against the HCX manager)
     /// and the binding types of the evteto.hcx bindings. The REST metadata of the HCX operations
-    /// comes with the bindings (their operation definitions), so the metadata source holds no
-    /// files.
+    /// comes with the bindings (their operation definitions), so the metadata source reads them
+    /// rather than files.
     /// </summary>
     internal class HcxRuntimeCustomizationsProviderImpl : CisClientCustomizationsProviderImpl
     {
         protected override MetadataSource GetMetadataSource(CisClientBase client)
         {
-            return new LocalJsonMetadataSource(new string[0]);
+            return new HcxMetadataSource();
         }
 
         public override CisConnectionServiceBase GetConnectionServiceBase(CisClientBase client)

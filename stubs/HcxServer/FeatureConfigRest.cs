@@ -1,6 +1,6 @@
 // HCX server stand-in, feature configuration: the features the server was started with
 // (--feature name=op,op) and the operations each allows, as the hcx feature_config bindings
-// query them. Calls need the bearer token given as --access-token.
+// query them. Calls need a session or the bearer token given as --access-token.
 using System.Text.Json.Nodes;
 
 namespace HcxServer;
@@ -23,7 +23,8 @@ public static class FeatureConfigRest
 
         app.MapPost("/hybridity/api/featureConfig/query", async (HttpContext ctx) =>
         {
-            if (token == null || ctx.Request.Headers.Authorization.ToString() != "Bearer " + token)
+            // a session (x-hm-authorization, checked in Program.cs) or the bearer token
+            if (!ctx.Request.Headers.ContainsKey("x-hm-authorization") && (token == null || ctx.Request.Headers.Authorization.ToString() != "Bearer " + token))
                 return Error(401, "UNAUTHENTICATED", "hcx.token", "A valid access token is required.");
             if (await JsonNode.ParseAsync(ctx.Request.Body) is not JsonObject body || body["features"] is not JsonArray requested)
                 return Error(400, "INVALID_REQUEST", "hcx.feature_config.features", "The query needs a list of features.");

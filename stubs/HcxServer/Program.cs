@@ -13,9 +13,8 @@
 //    "name"): POST /hybridity/api/service/inventory/{vc|containers|datastores|networks|dvs|vms|
 //    storageProfiles}/list, answered as {"data":{"items":[...]}} with the wire fields of the
 //    bindings (entity_id, name, entityType, parent ...).
-//  - Interconnect: GET/POST /hybridity/api/interconnect/computeProfiles, networkProfiles,
-//    serviceMesh, DELETE .../{id}; each create runs an interconnect task (GET
-//    /hybridity/api/interconnect/tasks/{id}, POST /hybridity/api/interconnect/tasks/query);
+//  - Interconnect: network profiles, compute profiles, service meshes and the interconnect
+//    tasks their changes start: InterconnectRest.cs;
 //    POST /hybridity/api/service/hcx/list (appliances), /deploy, /remove.
 //  - Network extensions: GET/POST /hybridity/api/l2Extensions, GET/DELETE .../{extensionId}
 //    (create and delete answer {"id": <job id>}).
@@ -32,11 +31,15 @@
 //    features given as --feature name=op,op; needs "Authorization: Bearer <--access-token>").
 //    Other calls also accept that bearer token in place of a session.
 // Unknown ids give 404 with {"errors":[{"code","message"}]}; bad input gives 400 the same way.
-// Start: dotnet HcxServer.dll --port <port> [--https-port <port>] [--user <name>:<password>]...
+// Start: dotnet HcxServer.dll --port <port> [--https-port <port>] [--user <name>:<password>]... [--trace]
 //          [--access-token <token>] [--feature <name>=<op>,<op>]...
 //          [--site <name>] [--cluster <name>]... [--datastore <name>]... [--network <name>]...
-//          [--dvs <name>]... [--vm <name>[:on|off]]...
-//        (http on 127.0.0.1; with --https-port also https with a certificate made at start)
+//          [--dvs <name>]... [--vm <name>[:on|off]]... [--storage-profile <name>]... [--gateway <name>]...
+//        (the local site holds the clusters, datastores, networks on the first dvs, dvs, storage
+//        profiles (each fits all datastores) and vms (in the first cluster); a site paired later
+//        holds the same but no vms, and the gateways)
+//        (http on 127.0.0.1; with --https-port also https with a certificate made at start;
+//        --trace prints each request)
 using System.Collections.Concurrent;
 using System.Net;
 using System.Security.Cryptography;
@@ -53,8 +56,15 @@ var datastores = new List<string>();
 var networks = new List<string>();
 var switches = new List<string>();
 var vms = new List<(string Name, bool On)>();
+var storageProfiles = new List<string>();
+var gateways = new List<string>();
 for (var i = 0; i + 1 < args.Length; i += 2)
 {
+    if (args[i] == "--trace")
+    {
+        i--;
+        continue;
+    }
     var value = args[i + 1];
     switch (args[i])
     {
@@ -68,21 +78,41 @@ for (var i = 0; i + 1 < args.Length; i += 2)
         case "--network": networks.Add(value); break;
         case "--dvs": switches.Add(value); break;
         case "--vm": var vm = value.Split(':', 2); vms.Add((vm[0], vm.Length < 2 || vm[1] != "off")); break;
+        case "--storage-profile": storageProfiles.Add(value); break;
+        case "--gateway": gateways.Add(value); break;
     }
 }
 if (port == 0 || (users.Count == 0 && accessToken == null))
 {
-    Console.Error.WriteLine("usage: HcxServer --port <port> [--https-port <port>] [--user <name>:<password>]... [--access-token <token>] [--feature <name>=<op>,<op>]... [--site <name>] [--cluster <name>]... [--datastore <name>]... [--network <name>]... [--dvs <name>]... [--vm <name>[:on|off]]...");
+    Console.Error.WriteLine("usage: HcxServer --port <port> [--https-port <port>] [--user <name>:<password>]... [--access-token <token>] [--feature <name>=<op>,<op>]... [--site <name>] [--cluster <name>]... [--datastore <name>]... [--network <name>]... [--dvs <name>]... [--vm <name>[:on|off]]... [--storage-profile <name>]... [--gateway <name>]...");
     return 2;
 }
 
-var state = new HcxState();
+var state = new HcxState { Clusters = clusters, Datastores = datastores, Networks = networks, Switches = switches, StorageProfiles = storageProfiles, Gateways = gateways };
 var local = state.AddSite(siteName, "https://127.0.0.1:" + (httpsPort != 0 ? httpsPort : port), true);
-foreach (var c in clusters) state.AddEntity(local, "containers", c, "ClusterComputeResource");
-foreach (var d in datastores) state.AddEntity(local, "datastores", d, "Datastore");
-foreach (var n in networks) state.AddEntity(local, "networks", n, "DistributedVirtualPortgroup");
-foreach (var s in switches) state.AddEntity(local, "dvs", s, "VmwareDistributedVirtualSwitch");
-foreach (var v in vms) state.AddEntity(local, "vms", v.Name, "VirtualMachine")["powerState"] = v.On ? "poweredOn" : "poweredOff";
+foreach (var v in vms)
+{
+    var vm = state.AddEntity(local, "vms", v.Name, "VirtualMachine");
+    vm["id"] = (string)vm["entity_id"];
+    vm["powerState"] = v.On ? "poweredOn" : "poweredOff";
+    vm["isTemplate"] = false;
+    vm["summary"] = new JsonObject { ["guestId"] = "otherGuest64", ["numCpu"] = 1, ["memorySizeMB"] = 1024 };
+    vm["_origin"] = local.Origin();
+    var network = local.Inventory["networks"].FirstOrDefault();
+    if (network != null)
+    {
+        // one network card on the first network
+        var mac = "00:50:56:00:00:" + local.Inventory["vms"].Count.ToString("x2");
+        vm["network"] = new JsonArray(new JsonObject
+        {
+            ["type"] = (string)network["entityType"], ["value"] = (string)network["entity_id"], ["id"] = (string)network["entity_id"],
+            ["name"] = (string)network["name"], ["displayName"] = (string)network["name"], ["macAddress"] = mac
+        });
+        vm["networkDevices"] = new JsonArray(new JsonObject { ["backing"] = new JsonObject { ["port"] = new JsonObject { ["portgroupKey"] = (string)network["entity_id"] } }, ["macAddress"] = mac });
+    }
+    var cluster = local.Inventory["containers"].FirstOrDefault(c => (string)c["entityType"] == "cluster");
+    if (cluster != null) local.Parent[(string)vm["entity_id"]] = (string)cluster["entity_id"];
+}
 
 var builder = WebApplication.CreateBuilder();
 builder.Logging.ClearProviders();
@@ -97,8 +127,16 @@ builder.WebHost.ConfigureKestrel(kestrel =>
 var app = builder.Build();
 var sessions = new ConcurrentDictionary<string, string>();
 
+var trace = args.Contains("--trace");
 app.Use(async (context, next) =>
 {
+    if (trace)
+    {
+        context.Request.EnableBuffering();
+        var text = await new StreamReader(context.Request.Body).ReadToEndAsync();
+        context.Request.Body.Position = 0;
+        Console.WriteLine(context.Request.Method + " " + context.Request.Path + context.Request.QueryString + " " + text);
+    }
     var path = context.Request.Path.Value ?? "";
     if (path.StartsWith("/hybridity/api/") && path != "/hybridity/api/sessions")
     {
@@ -109,6 +147,7 @@ app.Use(async (context, next) =>
             await Error(401, "Authentication required.").ExecuteAsync(context);
             return;
         }
+        context.Items["user"] = sessions.TryGetValue(token, out var sessionUser) ? sessionUser : null;
     }
     await next();
 });
@@ -140,8 +179,16 @@ app.MapDelete("/hybridity/api/sessions", (HttpContext context) =>
 });
 
 // Sites
-app.MapPost("/hybridity/api/service/inventory/resourcecontainer/list", () =>
-    Data(new JsonArray(state.Sites.Values.Select(s => (JsonNode)s.ToResource()).ToArray())));
+app.MapPost("/hybridity/api/service/inventory/resourcecontainer/list", async (HttpContext context) =>
+{
+    // filter.cloud: "remote": true asks for the paired sites, "local": true (or "remote": false
+    // alone) for the local one.
+    var cloud = (await ReadBody(context))?["filter"]?["cloud"];
+    var remote = (bool?)cloud?["remote"];
+    var wantLocal = (bool?)cloud?["local"] ?? remote != true;
+    var wantRemote = remote ?? cloud?["local"] == null;
+    return Data(new JsonArray(state.Sites.Values.Where(s => s.IsLocal ? wantLocal : wantRemote).Select(s => (JsonNode)s.ToResource()).ToArray()));
+});
 
 app.MapPost("/hybridity/api/service/inventory/cloud/list", () =>
     Data(new JsonArray(state.Sites.Values.Select(s => (JsonNode)new JsonObject
@@ -153,7 +200,7 @@ app.MapPost("/hybridity/api/service/inventory/cloud/list", () =>
 app.MapGet("/hybridity/api/cloudConfigs", () =>
     Data(new JsonArray(state.Sites.Values.Where(s => !s.IsLocal).Select(s => (JsonNode)new JsonObject
     {
-        ["cloudConfigId"] = s.EndpointId, ["url"] = s.Url, ["cloudType"] = "HCX", ["userName"] = s.User, ["status"] = "Connected"
+        ["endpointId"] = s.EndpointId, ["url"] = s.Url, ["cloudType"] = "HCX", ["username"] = s.User, ["status"] = "Connected", ["remoteStatus"] = "Connected"
     }).ToArray())));
 
 app.MapPost("/hybridity/api/cloudConfigs", async (HttpContext context) =>
@@ -187,7 +234,11 @@ app.MapDelete("/hybridity/api/cloudConfigs/{id}", (string id) =>
         return Error(404, "Site pairing '" + id + "' not found.");
     }
     state.Sites.TryRemove(id, out _);
-    return Results.Json(new JsonObject { ["data"] = new JsonObject { ["endpoints"] = new JsonArray(new JsonObject { ["endpointId"] = id }) } });
+    var job = state.AddJob("RemoveSitePairing", true);
+    return Results.Json(new JsonObject { ["data"] = new JsonObject { ["endpoints"] = new JsonArray(new JsonObject
+    {
+        ["endpointId"] = id, ["requestId"] = job.Id, ["status"] = "SUCCESS", ["didFail"] = false
+    }) } });
 });
 
 // Inventory of a site
@@ -201,81 +252,170 @@ app.MapPost("/hybridity/api/service/inventory/{kind}/list", async (string kind, 
     }
     if (kind == "vc")
     {
-        return Data(new JsonArray(new JsonObject
-        {
-            ["name"] = site.ResourceName, ["vCenterUrl"] = site.Url, ["vcenter_instanceId"] = site.ResourceId,
-            ["entity_id"] = site.ResourceId, ["entityType"] = "VC"
-        }));
+        return Data(new JsonArray(site.ToVc()));
     }
     if (!site.Inventory.TryGetValue(kind, out var items))
     {
         return Error(404, "No inventory of kind '" + kind + "'.");
     }
-    var name = (string)body?["name"];
-    return Data(new JsonArray(items.Where(o => name == null || (string)o["name"] == name).Select(o => o.DeepClone()).ToArray()));
+    // filter.id / name / container narrow the list; paging.skipCount/pageSize cut a page of it.
+    var filter = body?["filter"]?["filter"] ?? body?["filter"];
+    var ids = (filter?["id"] as JsonArray)?.Select(n => (string)n).ToHashSet();
+    var names = (filter?["name"] as JsonArray)?.Select(n => (string)n).ToHashSet();
+    var containers = (filter?["container"] as JsonArray)?.Select(n => (string)n).ToHashSet();
+    var found = items.Where(o => (ids == null || ids.Contains((string)o["entity_id"])) && (names == null || names.Contains((string)o["name"])) &&
+        (containers == null || containers.Count == 0 || site.Parents((string)o["entity_id"]).Any(containers.Contains)));
+    var all = found.ToList();
+    var skip = (int?)body?["paging"]?["skipCount"] ?? -1;
+    var size = (int?)body?["paging"]?["pageSize"] ?? -1;
+    var page = all.Skip(Math.Max(skip, 0)).Take(size > 0 ? size : all.Count);
+    var data = new JsonObject { ["items"] = new JsonArray(page.Select(o => o.DeepClone()).ToArray()) };
+    if (kind == "vms")
+    {
+        data["summary"] = new JsonObject { ["numVm"] = all.Count };
+    }
+    return Results.Json(new JsonObject { ["data"] = data });
 });
 
-// Interconnect: compute profiles, network profiles, service meshes; their tasks; appliances
-foreach (var kind in new[] { "computeProfiles", "networkProfiles", "serviceMesh" })
+// Gateways of a paired site: POST .../gateways/list?endpointId=&siteId=
+app.MapPost("/hybridity/api/service/inventory/gateways/list", (HttpContext context) =>
 {
-    app.MapGet("/hybridity/api/interconnect/" + kind, () =>
-        Results.Json(new JsonObject { ["items"] = new JsonArray(state.Objects(kind).Select(o => o.DeepClone()).ToArray()) }));
-    app.MapPost("/hybridity/api/interconnect/" + kind, async (HttpContext context) =>
+    var endpointId = context.Request.Query["endpointId"].ToString();
+    if (!state.Sites.TryGetValue(endpointId, out var site) || site.IsLocal)
     {
-        var body = await ReadBody(context) as JsonObject;
-        var name = (string)body?["name"];
-        if (string.IsNullOrEmpty(name))
+        return Error(404, "No paired site '" + endpointId + "'.");
+    }
+    return Results.Json(new JsonArray(site.Inventory["gateways"].Select(g => (JsonNode)new JsonObject { ["objectId"] = (string)g["entity_id"], ["name"] = (string)g["name"] }).ToArray()));
+});
+
+// The vCenter of the local site as the appliance deployment sees it
+app.MapGet("/hybridity/api/service/inventory/vc/entity", (HttpContext context) =>
+{
+    // entityType=cluster|resourcePool, query=parentId==<id>
+    var local = state.Sites.Values.First(s => s.IsLocal);
+    var entityType = context.Request.Query["entityType"].ToString();
+    var query = context.Request.Query["query"].ToString();
+    var parent = query.StartsWith("parentId==") ? query.Substring("parentId==".Length) : null;
+    var type = entityType == "cluster" ? "ClusterComputeResource" : entityType == "resourcePool" ? "ResourcePool" : entityType;
+    return Results.Json(new JsonArray(local.Inventory["containers"]
+        .Where(c => (string)c["entityType"] == entityType && (parent == null || (string)c["parent"]?["value"] == parent))
+        .Select(c => (JsonNode)new JsonObject
         {
-            return Error(400, "A name is required.");
-        }
-        if (state.Objects(kind).Any(o => (string)o["name"] == name))
-        {
-            return Error(400, "'" + name + "' exists already.");
-        }
-        var id = state.NewId(kind);
-        body[IdField(kind)] = id;
-        state.Objects(kind).Add(body);
-        var task = state.AddTask(kind, id);
-        return Results.Json(new JsonObject { ["data"] = new JsonObject { ["interconnectTaskId"] = task.Id, [IdField(kind)] = id } });
+            ["entity_id"] = (string)c["entity_id"], ["vcenter_instanceId"] = local.ResourceId, ["name"] = (string)c["name"], ["entityType"] = type
+        }).ToArray()));
+});
+
+app.MapGet("/hybridity/api/service/inventory/vc/networks", () =>
+{
+    var local = state.Sites.Values.First(s => s.IsLocal);
+    return Results.Json(new JsonObject { ["standardPgs"] = new JsonArray(), ["dvpgs"] = local.VcData("networks", "DistributedVirtualPortgroup") });
+});
+
+app.MapGet("/hybridity/api/service/inventory/vc/dvs", () =>
+    Results.Json(new JsonObject { ["dvs"] = state.Sites.Values.First(s => s.IsLocal).VcData("dvs", "VmwareDistributedVirtualSwitch") }));
+
+app.MapGet("/hybridity/api/service/inventory/vc/compute", (HttpContext context) =>
+{
+    // the clusters (every cluster reaches every dvs and network here); with an unknown dvsId or
+    // networkId none
+    var local = state.Sites.Values.First(s => s.IsLocal);
+    var dvsId = context.Request.Query["dvsId"].ToString();
+    var networkId = context.Request.Query["networkId"].ToString();
+    var known = (dvsId == "" || local.Inventory["dvs"].Any(d => (string)d["entity_id"] == dvsId)) &&
+                (networkId == "" || local.Inventory["networks"].Any(n => (string)n["entity_id"] == networkId));
+    return Results.Json(new JsonObject
+    {
+        ["clusters"] = known ? local.VcData("containers", "cluster", "ClusterComputeResource") : new JsonArray(),
+        ["resourcePools"] = known ? local.VcData("containers", "resourcePool", "ResourcePool") : new JsonArray(),
+        ["hosts"] = new JsonArray()
     });
-    app.MapDelete("/hybridity/api/interconnect/" + kind + "/{id}", (string id) =>
+});
+
+foreach (var kind in new[] { "dvs", "datastores" })
+{
+    // filter.computeIds: the clusters whose dvs / datastores are asked for (all reach all here)
+    app.MapPost("/hybridity/api/service/inventory/vc/" + kind + "/list", async (HttpContext context) =>
     {
-        var list = state.Objects(kind);
-        lock (list)
+        var local = state.Sites.Values.First(s => s.IsLocal);
+        var computeIds = ((await ReadBody(context))?["filter"]?["computeIds"] as JsonArray)?.Select(n => (string)n).ToList() ?? new List<string>();
+        if (computeIds.Any(id => !local.Inventory["containers"].Any(c => (string)c["entity_id"] == id)))
         {
-            var found = list.FirstOrDefault(o => (string)o[IdField(kind)] == id);
-            if (found == null)
-            {
-                return Error(404, "'" + id + "' not found.");
-            }
-            list.Remove(found);
+            return Error(404, "Unknown compute id in '" + string.Join(",", computeIds) + "'.");
         }
-        var task = state.AddTask(kind, id);
-        return Results.Json(new JsonObject { ["data"] = new JsonObject { ["interconnectTaskId"] = task.Id } });
+        var items = computeIds.Count == 0 ? new JsonArray() : local.VcData(kind, kind == "dvs" ? "VmwareDistributedVirtualSwitch" : "Datastore");
+        foreach (var item in items)
+        {
+            item["vcenter_instanceId"] = local.ResourceId;
+            if (kind == "dvs") { item["maxMtu"] = item["maxMTU"]?.DeepClone(); item.AsObject().Remove("maxMTU"); }
+            else { item.AsObject().Remove("maxMTU"); item["accessible"] = true; item["multipleHostAccess"] = true; item["maintenanceMode"] = "normal"; }
+        }
+        return Results.Json(new JsonObject { ["success"] = true, ["completed"] = true, ["data"] = new JsonObject { ["items"] = items } });
     });
 }
 
-app.MapGet("/hybridity/api/interconnect/tasks/{id}", (string id) =>
-    state.Jobs.TryGetValue(id, out var job) ? Results.Json(job.Advance().ToTask()) : Error(404, "Task '" + id + "' not found."));
+// Interconnect: network profiles, compute profiles, service meshes and their tasks (InterconnectRest.cs); appliances
+HcxServer.InterconnectRest.MapInterconnectRest(app, state);
 
-app.MapPost("/hybridity/api/interconnect/tasks/query", () =>
-    Results.Json(new JsonObject { ["items"] = new JsonArray(state.Jobs.Values.Where(j => j.IsTask).Select(j => (JsonNode)j.ToTask()).ToArray()) }));
-
+// Appliances (IX, WAN-opt, L2C) deployed to pair with a site: list, calculate placement, deploy, remove
 app.MapPost("/hybridity/api/service/hcx/list", () =>
-    Data(new JsonArray(state.Objects("appliances").Select(o => o.DeepClone()).ToArray())));
+    Results.Json(new JsonObject { ["fleet"] = new JsonObject { ["appliances"] = new JsonArray(state.Objects("appliances").Select(o => o.DeepClone()).ToArray()) } }));
+
+app.MapPut("/hybridity/api/service/inventory/vc/calculatePlacement", async (HttpContext context) =>
+{
+    // {"fleet":{"appliances":[...],"destinationCloud":{...}}}: the compute and datastore must be
+    // the local vCenter's; the fleet comes back as placed.
+    var body = await ReadBody(context);
+    var local = state.Sites.Values.First(s => s.IsLocal);
+    foreach (var appliance in body?["fleet"]?["appliances"] as JsonArray ?? new JsonArray())
+    {
+        var compute = (string)appliance?["compute"];
+        var datastore = (string)appliance?["datastore"];
+        if (!local.Inventory["containers"].Any(c => (string)c["entity_id"] == compute))
+            return Error(400, "No compute '" + compute + "' to place the appliance on.");
+        if (!local.Inventory["datastores"].Any(d => (string)d["entity_id"] == datastore))
+            return Error(400, "No datastore '" + datastore + "' to place the appliance on.");
+    }
+    return Results.Json(new JsonObject { ["fleet"] = body?["fleet"]?.DeepClone() });
+});
 
 app.MapPost("/hybridity/api/service/hcx/deploy", async (HttpContext context) =>
 {
-    var body = await ReadBody(context) as JsonObject;
-    var type = (string)body?["applianceType"];
-    if (string.IsNullOrEmpty(type))
+    var body = await ReadBody(context);
+    var cloud = body?["destinationCloud"];
+    Site destination = null;
+    var destinationId = (string)cloud?["endpointId"];
+    if (destinationId == null || !state.Sites.TryGetValue(destinationId, out destination) || destination.IsLocal)
     {
-        return Error(400, "An appliance type is required.");
+        return Results.Json(new JsonObject { ["success"] = false, ["reason"] = "Destination site '" + destinationId + "' is not paired." });
     }
-    var id = state.NewId("appliance");
-    state.Objects("appliances").Add(new JsonObject { ["applianceId"] = id, ["applianceType"] = type, ["name"] = type + "-" + id, ["status"] = "UP" });
-    var job = state.AddJob("DeployAppliance", true);
-    return Results.Json(new JsonObject { ["data"] = new JsonObject { ["jobId"] = job.Id, ["applianceId"] = id } });
+    var appliances = body?["appliances"] as JsonArray ?? new JsonArray();
+    var list = state.Objects("appliances");
+    lock (list)
+    {
+        foreach (var appliance in appliances)
+        {
+            var name = (string)appliance?["applianceName"];
+            if (string.IsNullOrEmpty(name) || string.IsNullOrEmpty((string)appliance?["applianceType"]))
+                return Results.Json(new JsonObject { ["success"] = false, ["reason"] = "An appliance needs a name and a type." });
+            if (list.Any(o => (string)o["applianceName"] == name))
+                return Results.Json(new JsonObject { ["success"] = false, ["reason"] = "An appliance named '" + name + "' exists already." });
+        }
+        foreach (var appliance in appliances)
+        {
+            var id = state.NewId("appliance");
+            var entry = new JsonObject
+            {
+                ["_id"] = id, ["applianceId"] = id, ["state"] = new JsonArray(new JsonObject { ["state"] = "DEPLOYED", ["message"] = "Deployed." }), ["cloudUrl"] = destination.Url, ["endpointId"] = destination.EndpointId,
+                ["resourceId"] = destination.ResourceId, ["resourceName"] = destination.ResourceName,
+                ["creationDate"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'"), ["lastUpdated"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'")
+            };
+            foreach (var field in new[] { "applianceType", "applianceName", "compute", "computeName", "computeType", "datastore", "datastoreName", "dvsName" })
+                entry[field] = appliance[field]?.DeepClone();
+            entry["dvsId"] = appliance["trunkDVS"]?.DeepClone();
+            list.Add(entry);
+        }
+    }
+    return Results.Json(new JsonObject { ["jobId"] = state.AddJob("DeployAppliance", true).Id, ["success"] = true });
 });
 
 app.MapPost("/hybridity/api/service/hcx/remove", async (HttpContext context) =>
@@ -288,11 +428,11 @@ app.MapPost("/hybridity/api/service/hcx/remove", async (HttpContext context) =>
         var found = list.FirstOrDefault(o => (string)o["applianceId"] == id);
         if (found == null)
         {
-            return Error(404, "Appliance '" + id + "' not found.");
+            return Results.Json(new JsonObject { ["success"] = false, ["reason"] = "Appliance '" + id + "' not found." });
         }
         list.Remove(found);
     }
-    return Results.Json(new JsonObject { ["data"] = new JsonObject { ["jobId"] = state.AddJob("RemoveAppliance", true).Id } });
+    return Results.Json(new JsonObject { ["jobId"] = state.AddJob("RemoveAppliance", true).Id, ["success"] = true });
 });
 
 // Network extensions
@@ -307,26 +447,44 @@ app.MapGet("/hybridity/api/l2Extensions/{extensionId}", (string extensionId) =>
 
 app.MapPost("/hybridity/api/l2Extensions", async (HttpContext context) =>
 {
+    // An extension of a source network over a destination gateway: the destination gets a new
+    // network (an NSX segment "L2E_<network>") attached to that gateway.
     var body = await ReadBody(context) as JsonObject;
-    var network = (string)body?["sourceNetwork"]?["networkName"];
-    var site = state.Sites.Values.FirstOrDefault(s => s.IsLocal);
-    if (network == null || !site.Inventory["networks"].Any(n => (string)n["name"] == network))
+    var networkId = (string)body?["sourceNetwork"]?["networkId"];
+    state.Sites.TryGetValue((string)body?["source"]?["endpointId"] ?? "", out var source);
+    var network = source?.Inventory["networks"].FirstOrDefault(n => (string)n["entity_id"] == networkId);
+    if (network == null)
     {
-        return Error(400, "The source network '" + network + "' is not in the inventory.");
+        return Error(400, "The source network '" + (string)body?["sourceNetwork"]?["networkName"] + "' is not in the inventory of the source site.");
     }
-    if (state.Objects("l2Extensions").Any(o => (string)o["sourceNetwork"]?["networkName"] == network))
+    state.Sites.TryGetValue((string)body?["destination"]?["endpointId"] ?? "", out var destination);
+    var gatewayId = (string)body?["destinationNetwork"]?["gatewayId"];
+    var gateway = destination?.Inventory["gateways"].FirstOrDefault(g => (string)g["entity_id"] == gatewayId);
+    if (destination == null || destination.IsLocal || gateway == null)
     {
-        return Error(400, "The network '" + network + "' is extended already.");
+        return Error(400, "The destination gateway '" + gatewayId + "' is not known at the destination site.");
     }
+    if (state.Objects("l2Extensions").Any(o => (string)o["sourceNetwork"]?["networkId"] == networkId))
+    {
+        return Error(400, "The network '" + (string)network["name"] + "' is extended already.");
+    }
+    var segment = state.AddEntity(destination, "networks", "L2E_" + (string)network["name"], "NsxtSegment");
     var id = state.NewId("stretch");
     body["stretchId"] = id;
-    body["operationStatus"] = new JsonObject { ["state"] = "SUCCESS" };
+    body["vcGuid"] = source.ResourceId;
+    body["destinationNetwork"] = new JsonObject
+    {
+        ["gatewayId"] = gatewayId, ["gatewayName"] = (string)gateway["name"], ["networkId"] = (string)segment["entity_id"],
+        ["networkName"] = (string)segment["name"], ["networkType"] = "NsxtSegment", ["resourceBackingDvpgId"] = (string)segment["entity_id"]
+    };
+    body["operationStatus"] = new JsonObject { ["state"] = "EXTENSION_COMPLETE" };
     state.Objects("l2Extensions").Add(body);
     return Results.Json(new JsonObject { ["id"] = state.AddJob("NetworkExtension", true).Id });
 });
 
 app.MapDelete("/hybridity/api/l2Extensions/{extensionId}", (string extensionId) =>
 {
+    // ?connectToLocalRouter=&forceOperation=: the extension and its destination network go.
     var list = state.Objects("l2Extensions");
     lock (list)
     {
@@ -336,6 +494,10 @@ app.MapDelete("/hybridity/api/l2Extensions/{extensionId}", (string extensionId) 
             return Error(404, "Network extension '" + extensionId + "' not found.");
         }
         list.Remove(found);
+        if (state.Sites.TryGetValue((string)found["destination"]?["endpointId"] ?? "", out var destination))
+        {
+            destination.Inventory["networks"].RemoveAll(n => (string)n["entity_id"] == (string)found["destinationNetwork"]?["networkId"]);
+        }
     }
     return Results.Json(new JsonObject { ["id"] = state.AddJob("RemoveNetworkExtension", true).Id });
 });
@@ -343,52 +505,87 @@ app.MapDelete("/hybridity/api/l2Extensions/{extensionId}", (string extensionId) 
 // Migrations and mobility groups
 app.MapPost("/hybridity/api/migrations", async (HttpContext context) =>
 {
+    // validate|start: {"migrations":[{"input":{...}}]}; query: {"filter":{...},"paging":{...}};
+    // cancel|delete: {"migrationIds":[...]}
     var action = context.Request.Query["action"].ToString();
     var body = await ReadBody(context);
     switch (action)
     {
         case "validate":
-        case "create":
-        {
-            var items = body?["items"] as JsonArray ?? new JsonArray();
-            var errors = new JsonArray();
-            foreach (var item in items)
-            {
-                foreach (var error in state.ValidateMigration(item)) errors.Add(error);
-            }
-            if (action == "validate" || errors.Count > 0)
-            {
-                return Results.Json(new JsonObject { ["items"] = new JsonArray(new JsonObject { ["errors"] = errors, ["warnings"] = new JsonArray() }) },
-                    statusCode: action == "create" ? 400 : 200);
-            }
-            var created = new JsonArray();
-            foreach (var item in items)
-            {
-                var migration = state.AddMigration((JsonObject)item.DeepClone());
-                created.Add(new JsonObject { ["migrationId"] = migration.Id });
-            }
-            return Results.Json(new JsonObject { ["items"] = created });
-        }
         case "start":
-        case "cancel":
         {
-            var ids = (body?["items"] as JsonArray ?? new JsonArray()).Select(i => (string)i?["migrationId"]).ToList();
-            var missing = ids.Where(id => id == null || !state.Migrations.ContainsKey(id)).ToList();
-            if (missing.Count > 0)
+            var items = body?["migrations"] as JsonArray ?? new JsonArray();
+            var results = items.Select(item => (Item: item, Errors: state.ValidateMigration(item?["input"]).ToList())).ToList();
+            if (action == "validate")
             {
-                return Error(404, "Migration '" + missing[0] + "' not found.");
+                return Results.Json(new JsonObject
+                {
+                    ["migrations"] = new JsonArray(results.Select(r => (JsonNode)new JsonObject
+                    {
+                        ["input"] = r.Item?["input"]?.DeepClone(),
+                        ["validationInfo"] = new JsonObject { ["validationResult"] = new JsonObject
+                        {
+                            ["errors"] = new JsonArray(r.Errors.Select(e => (JsonNode)new JsonObject { ["message"] = (string)e["message"] }).ToArray()),
+                            ["warnings"] = new JsonArray()
+                        } }
+                    }).ToArray())
+                });
+            }
+            var failed = results.Where(r => r.Errors.Count > 0).SelectMany(r => r.Errors).ToList();
+            if (items.Count == 0 || failed.Count > 0)
+            {
+                return Results.Json(new JsonObject { ["errors"] = new JsonArray(failed.Count > 0 ? failed.Select(e => e.DeepClone()).ToArray() : new JsonNode[] { new JsonObject { ["code"] = "400", ["message"] = "No migrations given." } }) }, statusCode: 400);
+            }
+            var started = new JsonArray();
+            foreach (var item in items)
+            {
+                var migration = state.AddMigration((JsonObject)item.DeepClone(), (string)context.Items["user"]);
+                migration.State = "TRANSFER_STARTED";
+                started.Add(new JsonObject { ["migrationId"] = migration.Id, ["entityDetails"] = item["input"]?["entityDetails"]?.DeepClone() });
+            }
+            return Results.Json(new JsonObject { ["migrations"] = started });
+        }
+        case "cancel":
+        case "delete":
+        {
+            var ids = (body?["migrationIds"] as JsonArray ?? new JsonArray()).Select(n => (string)n).ToList();
+            var missing = ids.FirstOrDefault(id => id == null || !state.Migrations.ContainsKey(id));
+            if (ids.Count == 0 || missing != null)
+            {
+                return Error(404, "Migration '" + missing + "' not found.");
             }
             foreach (var id in ids)
             {
-                state.Migrations[id].State = action == "start" ? "TRANSFER_STARTED" : "CANCELED";
+                if (action == "delete") state.Migrations.TryRemove(id, out _);
+                else if (state.Migrations[id].State != "COMPLETED") state.Migrations[id].State = "CANCELED";
             }
-            return Results.Json(new JsonObject { ["items"] = new JsonArray(ids.Select(id => (JsonNode)new JsonObject { ["migrationId"] = id }).ToArray()) });
+            return Results.Json(new JsonObject { ["migrationIds"] = new JsonArray(ids.Select(id => (JsonNode)id).ToArray()) });
         }
         case "query":
         {
-            var ids = (body?["filter"]?["migrationId"] as JsonArray)?.Select(n => (string)n).ToHashSet();
-            var result = state.Migrations.Values.Where(m => ids == null || ids.Contains(m.Id)).Select(m => (JsonNode)m.AdvanceAndShow(state)).ToArray();
-            return Results.Json(new JsonObject { ["items"] = new JsonArray(result) });
+            var filter = body?["filter"];
+            HashSet<string> Set(string name) => (filter?[name] as JsonArray)?.Select(n => (string)n).ToHashSet();
+            var ids = Set("migrationId");
+            var entities = Set("entityId");
+            var states = Set("state");
+            var users = Set("userName");
+            var type = (string)filter?["migrationType"];
+            var found = state.Migrations.Values.OrderBy(m => m.Number)
+                .Select(m => m.AdvanceAndShow(state))
+                .Where(m => (ids == null || ids.Contains((string)m["migrationId"])) &&
+                            (entities == null || entities.Contains((string)m["input"]?["entityDetails"]?["entityId"])) &&
+                            (states == null || states.Contains((string)m["state"])) &&
+                            (users == null || users.Contains((string)m["username"])) &&
+                            (type == null || type == (string)m["migrationInfo"]?["migrationType"]))
+                .ToList();
+            var offset = (int?)body?["paging"]?["offset"] ?? 0;
+            var size = (int?)body?["paging"]?["pageSize"] ?? 0;
+            var page = found.Skip(size > 0 ? offset * size : 0).Take(size > 0 ? size : found.Count).ToArray();
+            return Results.Json(new JsonObject
+            {
+                ["items"] = new JsonArray(page),
+                ["paging"] = new JsonObject { ["offset"] = offset, ["pageSize"] = size > 0 ? size : found.Count, ["totalSize"] = found.Count }
+            });
         }
         default:
             return Error(400, "Unknown action '" + action + "'.");
@@ -460,7 +657,7 @@ app.MapPost("/hybridity/api/mobility/groups/{action}", async (string action, Htt
             var started = new JsonArray();
             foreach (var item in group["migrations"] as JsonArray ?? new JsonArray())
             {
-                var migration = state.AddMigration((JsonObject)item.DeepClone());
+                var migration = state.AddMigration((JsonObject)item.DeepClone(), null);
                 migration.GroupId = id;
                 migration.State = "TRANSFER_STARTED";
                 started.Add(new JsonObject { ["migrationId"] = migration.Id });
@@ -482,65 +679,121 @@ app.MapPost("/hybridity/api/mobility/groups/{action}", async (string action, Htt
 // Replications
 app.MapPost("/hybridity/api/replications", async (HttpContext context) =>
 {
+    // validate: {"replications":[{"replicationIntent":{...}}]}; protect: [{...}, ...];
+    // query: {"type":"report","replicationIds":[...]}; pause|resume|remove|syncNow: [{"replicationId"}]
     var action = context.Request.Query["action"].ToString();
     var body = await ReadBody(context);
     switch (action)
     {
         case "validate":
-        case "create":
         {
-            var items = body?["items"] as JsonArray ?? new JsonArray();
-            var errors = new JsonArray();
+            var items = body?["replications"] as JsonArray ?? new JsonArray();
+            return Results.Json(new JsonObject
+            {
+                ["status"] = 200, ["resultAvailable"] = "true",
+                ["result"] = new JsonObject { ["replications"] = new JsonArray(items.Select(i => (JsonNode)new JsonObject
+                {
+                    ["replicationIntent"] = i?["replicationIntent"]?.DeepClone(),
+                    ["validationInfo"] = new JsonObject { ["validationResult"] = new JsonObject
+                    {
+                        ["errors"] = new JsonArray(state.ValidateReplication(i?["replicationIntent"]).Select(e => (JsonNode)new JsonObject { ["message"] = (string)e["message"] }).ToArray()),
+                        ["warnings"] = new JsonArray()
+                    } }
+                }).ToArray()) }
+            });
+        }
+        case "protect":
+        {
+            var items = body as JsonArray ?? new JsonArray();
+            var errors = items.SelectMany(state.ValidateReplication).ToList();
+            if (items.Count == 0 || errors.Count > 0)
+            {
+                return Results.Json(new JsonObject { ["errors"] = new JsonArray(errors.Count > 0 ? errors.ToArray() : new JsonNode[] { new JsonObject { ["code"] = "400", ["message"] = "No replications given." } }) }, statusCode: 400);
+            }
+            var tasks = new JsonArray();
             foreach (var item in items)
             {
-                foreach (var error in state.ValidateVm((string)item?["vmName"] ?? (string)item?["replicationIntent"]?["vmDetails"]?["entityName"])) errors.Add(error);
-            }
-            if (action == "validate" || errors.Count > 0)
-            {
-                return Results.Json(new JsonObject { ["items"] = new JsonArray(new JsonObject { ["errors"] = errors, ["warnings"] = new JsonArray() }) },
-                    statusCode: action == "create" ? 400 : 200);
-            }
-            var created = new JsonArray();
-            foreach (var item in items)
-            {
-                var id = state.NewId("replication");
-                var replication = (JsonObject)item.DeepClone();
-                replication["replicationId"] = id;
-                replication["state"] = "ACTIVE";
-                replication["snapshots"] = new JsonArray();
+                var replication = new JsonObject
+                {
+                    ["replicationId"] = state.NewId("replication"), ["isDeleted"] = false,
+                    ["source"] = item["source"]?.DeepClone(), ["destination"] = item["destination"]?.DeepClone(),
+                    ["placement"] = item["placement"]?.DeepClone(), ["storage"] = item["storage"]?.DeepClone(), ["networks"] = item["networks"]?.DeepClone(),
+                    ["replicationParams"] = item["replicationParams"]?.DeepClone(),
+                    ["sourceEntity"] = new JsonObject { ["entityId"] = (string)item["vmDetails"]?["entityId"], ["entityName"] = (string)item["vmDetails"]?["entityName"] },
+                    ["creationDate"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'"), ["lastUpdated"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'"),
+                    ["replicationStatusDetails"] = new JsonObject { ["replicationState"] = "ACTIVE", ["activeOperation"] = "FULL_SYNC", ["availableInstances"] = new JsonArray(), ["isPaused"] = false }
+                };
                 state.Objects("replications").Add(replication);
-                created.Add(new JsonObject { ["replicationId"] = id });
+                tasks.Add(new JsonObject { ["taskId"] = state.AddJob("Protect", true).Id, ["status"] = "SUCCESS" });
             }
-            return Results.Json(new JsonObject { ["items"] = created });
+            return Results.Json(new JsonObject { ["tasks"] = tasks });
         }
         case "query":
-            return Results.Json(new JsonObject { ["items"] = new JsonArray(state.Objects("replications").Select(r => r.DeepClone()).ToArray()) });
+        {
+            // Each query of an active replication takes one more snapshot (up to noOfSnapshots,
+            // the oldest dropped beyond that).
+            var ids = (body?["replicationIds"] as JsonArray)?.Select(n => (string)n).ToHashSet();
+            var list = state.Objects("replications");
+            lock (list)
+            {
+                foreach (var replication in list.Where(r => ids == null || ids.Contains((string)r["replicationId"])))
+                {
+                    var status = replication["replicationStatusDetails"];
+                    if ((string)status["replicationState"] != "ACTIVE" || (bool?)status["isPaused"] == true) continue;
+                    var instances = (JsonArray)status["availableInstances"];
+                    state.SnapshotCounts.TryGetValue((string)replication["replicationId"], out var number);
+                    instances.Add(new JsonObject
+                    {
+                        ["instanceId"] = (string)replication["replicationId"] + "-instance-" + (number + 1),
+                        ["instanceStats"] = new JsonObject { ["timestamp"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'"), ["transferBytes"] = 1048576, ["transferSeconds"] = 1 }
+                    });
+                    state.SnapshotCounts[(string)replication["replicationId"]] = number + 1;
+                    var keep = (int?)replication["replicationParams"]?["noOfSnapshots"] ?? 1;
+                    while (instances.Count > Math.Max(keep, 1)) instances.RemoveAt(0);
+                    status["activeOperation"] = "IDLE";
+                    replication["lastUpdated"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'");
+                }
+                return Results.Json(new JsonObject { ["replications"] = new JsonArray(list.Where(r => ids == null || ids.Contains((string)r["replicationId"])).Select(r => r.DeepClone()).ToArray()) });
+            }
+        }
+        case "pause":
+        case "resume":
+        case "remove":
+        case "syncNow":
+        {
+            var ids = (body as JsonArray ?? new JsonArray()).Select(n => (string)n?["replicationId"]).ToList();
+            var list = state.Objects("replications");
+            lock (list)
+            {
+                var missing = ids.FirstOrDefault(id => !list.Any(r => (string)r["replicationId"] == id));
+                if (ids.Count == 0 || missing != null)
+                {
+                    return Error(404, "Replication '" + missing + "' not found.");
+                }
+                foreach (var replication in list.Where(r => ids.Contains((string)r["replicationId"])).ToList())
+                {
+                    if (action == "remove") list.Remove(replication);
+                    else if (action != "syncNow") replication["replicationStatusDetails"]["isPaused"] = action == "pause";
+                }
+            }
+            return Results.Json(new JsonObject { ["tasks"] = new JsonArray(ids.Select(_ => (JsonNode)new JsonObject { ["taskId"] = state.AddJob("Replication", true).Id, ["status"] = "SUCCESS" }).ToArray()) });
+        }
         default:
             return Error(400, "Unknown action '" + action + "'.");
     }
-});
-
-app.MapGet("/hybridity/api/replications/{id}/snapshots", (string id) =>
-{
-    var replication = state.Objects("replications").FirstOrDefault(r => (string)r["replicationId"] == id);
-    if (replication == null)
-    {
-        return Error(404, "Replication '" + id + "' not found.");
-    }
-    var snapshots = (JsonArray)replication["snapshots"];
-    if ((string)replication["state"] == "ACTIVE")
-    {
-        snapshots.Add(new JsonObject { ["snapshotId"] = id + "-s" + (snapshots.Count + 1), ["instanceNumber"] = snapshots.Count + 1 });
-    }
-    return Results.Json(new JsonObject { ["items"] = snapshots.DeepClone() });
 });
 
 // Jobs and sentinel bundles
 app.MapGet("/hybridity/api/jobs/{id}", (string id) =>
     state.Jobs.TryGetValue(id, out var job) ? Results.Json(job.Advance().ToJob()) : Error(404, "Job '" + id + "' not found."));
 
-app.MapPost("/hybridity/api/jobs/query", () =>
-    Data(new JsonArray(state.Jobs.Values.Select(j => (JsonNode)j.ToJob()).ToArray())));
+app.MapPost("/hybridity/api/jobs/query", async (HttpContext context) =>
+{
+    // filter.jobId: the jobs asked for (all when absent), each as {jobInfo, jobData}.
+    var ids = ((await ReadBody(context))?["filter"]?["jobId"] as JsonArray)?.Select(n => (string)n).ToList();
+    var jobs = ids == null ? state.Jobs.Values.ToList() : ids.Where(state.Jobs.ContainsKey).Select(id => state.Jobs[id]).ToList();
+    return Data(new JsonArray(jobs.Select(j => (JsonNode)new JsonObject { ["jobInfo"] = j.ToJob(), ["jobData"] = new JsonObject() }).ToArray()));
+});
 
 app.MapPost("/hybridity/api/sentinelBundles", async (HttpContext context) =>
 {
@@ -575,13 +828,6 @@ app.MapFallback((HttpContext context) => Error(404, "No such operation: " + cont
 
 app.Run();
 return 0;
-
-static string IdField(string kind) => kind switch
-{
-    "computeProfiles" => "computeProfileId",
-    "networkProfiles" => "objectId",
-    _ => "serviceMeshId"
-};
 
 static async Task<JsonNode> ReadBody(HttpContext context)
 {
@@ -628,6 +874,31 @@ class Site
     public string ResourceName { get; init; }
     public string User { get; set; }
     public ConcurrentDictionary<string, List<JsonObject>> Inventory { get; } = new();
+
+    /// <summary>The container each entity sits in (vm -> cluster, cluster -> datacenter).</summary>
+    public ConcurrentDictionary<string, string> Parent { get; } = new();
+
+    public IEnumerable<string> Parents(string id)
+    {
+        for (var at = id; at != null && Parent.TryGetValue(at, out var up); at = up)
+        {
+            yield return up;
+        }
+    }
+
+    public JsonObject Origin() => new()
+    {
+        ["endpointId"] = EndpointId, ["endpointType"] = "HCX", ["endpointName"] = Name, ["resourceId"] = ResourceId, ["resourceType"] = "VC", ["resourceName"] = ResourceName
+    };
+
+    public JsonObject ToVc() => new()
+    {
+        ["name"] = ResourceName, ["vCenterUrl"] = Url, ["vcenter_instanceId"] = ResourceId, ["entity_id"] = ResourceId, ["entityType"] = "VC"
+    };
+
+    /// <summary>Entities of one kind (and entity type) as the vCenter views list them: name, id, type.</summary>
+    public JsonArray VcData(string kind, string entityType, string vcType = null) => new(Inventory[kind].Where(o => (string)o["entityType"] == entityType)
+        .Select(o => (JsonNode)new JsonObject { ["name"] = (string)o["name"], ["id"] = (string)o["entity_id"], ["type"] = vcType ?? entityType, ["maxMTU"] = 1500 }).ToArray());
 
     public JsonObject ToResource() => new()
     {
@@ -677,10 +948,15 @@ class Job
 class Migration
 {
     public string Id { get; init; }
+    public int Number { get; init; }
+    /// <summary>The request item: {"input": {...}} as sent.</summary>
     public JsonObject Input { get; init; }
+    public string User { get; init; }
     public string State { get; set; } = "CREATED";
     public int Percent { get; set; }
     public string GroupId { get; set; }
+    public DateTime Created { get; } = DateTime.UtcNow;
+    public DateTime Updated { get; set; } = DateTime.UtcNow;
 
     public JsonObject AdvanceAndShow(HcxState state)
     {
@@ -690,17 +966,23 @@ class Migration
             {
                 Percent = Math.Min(100, Percent + 50);
                 State = Percent == 100 ? "COMPLETED" : "TRANSFER_IN_PROGRESS";
+                Updated = DateTime.UtcNow;
                 if (State == "COMPLETED")
                 {
-                    state.MoveVm(Input);
+                    state.MoveVm(Input?["input"]);
                 }
             }
         }
+        const string format = "yyyy-MM-dd'T'HH:mm:ss.fff'Z'";
         return new JsonObject
         {
-            ["migrationId"] = Id, ["mobilityGroupId"] = GroupId, ["input"] = Input.DeepClone(),
-            ["migrationInfo"] = new JsonObject { ["progressDetails"] = new JsonObject { ["state"] = State, ["progressPercentage"] = Percent } },
-            ["creationDate"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'")
+            ["id"] = Id, ["migrationId"] = Id, ["mobilityGroupId"] = GroupId, ["state"] = State, ["username"] = User,
+            ["creationDate"] = Created.ToString(format), ["lastUpdated"] = Updated.ToString(format), ["input"] = Input?["input"]?.DeepClone(),
+            ["migrationInfo"] = new JsonObject
+            {
+                ["migrationType"] = (string)Input?["input"]?["migrationType"],
+                ["progressDetails"] = new JsonObject { ["state"] = State, ["progressPercentage"] = Percent }
+            }
         };
     }
 }
@@ -720,14 +1002,47 @@ class HcxState
 
     public List<JsonObject> Objects(string kind) => _objects.GetOrAdd(kind, _ => new List<JsonObject>());
 
+    public List<string> Clusters { get; init; } = new();
+    public List<string> Datastores { get; init; } = new();
+    public List<string> Networks { get; init; } = new();
+    public List<string> Switches { get; init; } = new();
+    public List<string> StorageProfiles { get; init; } = new();
+    public List<string> Gateways { get; init; } = new();
+
+    /// <summary>
+    /// A site with its vCenter inventory: a datacenter, the clusters in it, datastores, switches,
+    /// port groups on the first switch, storage profiles; a paired (remote) site also its gateways.
+    /// </summary>
     public Site AddSite(string name, string url, bool isLocal)
     {
         var site = new Site { EndpointId = NewId("endpoint"), Name = name, Url = url, IsLocal = isLocal, ResourceId = NewId("vc"), ResourceName = name + "-vc" };
-        foreach (var kind in new[] { "containers", "datastores", "networks", "dvs", "vms", "storageProfiles" })
+        foreach (var kind in new[] { "containers", "datastores", "networks", "dvs", "vms", "storageProfiles", "gateways" })
         {
             site.Inventory[kind] = new List<JsonObject>();
         }
-        site.Inventory["containers"].Add(new JsonObject { ["entity_id"] = NewId("datacenter"), ["name"] = name + "-dc", ["entityType"] = "Datacenter" });
+        // containers as the HCX inventory types them: datacenter, cluster (folder, resourcePool, host)
+        site.Inventory["containers"].Add(new JsonObject { ["entity_id"] = NewId("datacenter"), ["name"] = name + "-dc", ["entityType"] = "datacenter" });
+        foreach (var c in Clusters) AddEntity(site, "containers", c, "cluster");
+        foreach (var d in Datastores) AddEntity(site, "datastores", d, "Datastore");
+        foreach (var d in Switches) AddEntity(site, "dvs", d, "VmwareDistributedVirtualSwitch");
+        var dvs = site.Inventory["dvs"].FirstOrDefault();
+        foreach (var n in Networks)
+        {
+            var network = AddEntity(site, "networks", n, dvs != null ? "DistributedVirtualPortgroup" : "Network");
+            network["displayName"] = n;
+            network["isVxlanBacked"] = false;
+            if (dvs != null) network["switch"] = new JsonObject { ["type"] = "VmwareDistributedVirtualSwitch", ["id"] = (string)dvs["entity_id"], ["name"] = (string)dvs["name"] };
+        }
+        foreach (var p in StorageProfiles)
+        {
+            var profile = AddEntity(site, "storageProfiles", p, "StorageProfile");
+            profile["type"] = "REQUIREMENT";
+            profile["compatibleDatastores"] = new JsonArray(site.Inventory["datastores"].Select(d => (JsonNode)(string)d["entity_id"]).ToArray());
+        }
+        if (!isLocal)
+        {
+            foreach (var g in Gateways) AddEntity(site, "gateways", g, "Gateway");
+        }
         Sites[site.EndpointId] = site;
         return site;
     }
@@ -735,19 +1050,22 @@ class HcxState
     public JsonObject AddEntity(Site site, string kind, string name, string entityType)
     {
         var entity = new JsonObject { ["entity_id"] = NewId(kind), ["name"] = name, ["entityType"] = entityType };
-        if (kind == "containers")
+        if (kind == "containers" && site.Inventory["containers"].Count > 0)
         {
             var dc = site.Inventory["containers"][0];
-            entity["parent"] = new JsonObject { ["type"] = "Datacenter", ["value"] = (string)dc["entity_id"] };
+            entity["parent"] = new JsonObject { ["type"] = "datacenter", ["value"] = (string)dc["entity_id"] };
+            site.Parent[(string)entity["entity_id"]] = (string)dc["entity_id"];
         }
         site.Inventory[kind].Add(entity);
         return entity;
     }
 
+    /// <summary>
+    /// The site an inventory filter names (filter.cloud.endpointId); the local site when none.
+    /// </summary>
     public Site FindSite(JsonNode body)
     {
-        var cloud = body?["filter"]?["cloud"];
-        var id = (string)cloud?["local"] ?? (string)cloud?["remote"];
+        var id = (string)body?["filter"]?["cloud"]?["endpointId"];
         if (id == null)
         {
             return Sites.Values.FirstOrDefault(s => s.IsLocal);
@@ -769,31 +1087,74 @@ class HcxState
         return job;
     }
 
-    public IEnumerable<JsonNode> ValidateVm(string vmName)
+    /// <summary>
+    /// The errors of a migration input: the vm (entityDetails.entityId) not at the source site,
+    /// an unknown destination site, or a placement container, datastore or target network not at
+    /// the destination.
+    /// </summary>
+    public IEnumerable<JsonObject> ValidateMigration(JsonNode input)
     {
-        var local = Sites.Values.First(s => s.IsLocal);
-        if (vmName == null || !local.Inventory["vms"].Any(v => (string)v["name"] == vmName))
+        JsonObject Fail(string code, string message) => new() { ["code"] = code, ["severity"] = 1, ["message"] = message };
+        var vmId = (string)input?["entityDetails"]?["entityId"];
+        Sites.TryGetValue((string)input?["source"]?["endpointId"] ?? "", out var source);
+        if (source == null || !source.Inventory["vms"].Any(v => (string)v["entity_id"] == vmId))
         {
-            yield return new JsonObject { ["code"] = "VM_NOT_FOUND", ["message"] = "VM '" + vmName + "' not found at the source site." };
+            yield return Fail("VM_NOT_FOUND", "VM '" + (string)input?["entityDetails"]?["entityName"] + "' not found at the source site.");
+        }
+        var destinationId = (string)input?["destination"]?["endpointId"];
+        if (destinationId == null || !Sites.TryGetValue(destinationId, out var destination) || destination == source)
+        {
+            yield return Fail("DESTINATION_NOT_FOUND", "Destination site '" + destinationId + "' not found.");
+            yield break;
+        }
+        foreach (var placement in input?["placement"] as JsonArray ?? new JsonArray())
+        {
+            var id = (string)placement?["containerId"] ?? (string)placement?["id"];
+            if (!destination.Inventory["containers"].Any(c => (string)c["entity_id"] == id))
+                yield return Fail("CONTAINER_NOT_FOUND", "Container '" + id + "' not found at the destination site.");
+        }
+        var datastoreId = (string)input?["storage"]?["datastoreId"];
+        if (datastoreId != null && !destination.Inventory["datastores"].Any(d => (string)d["entity_id"] == datastoreId))
+        {
+            yield return Fail("DATASTORE_NOT_FOUND", "Datastore '" + datastoreId + "' not found at the destination site.");
+        }
+        foreach (var network in input?["networks"]?["targetNetworks"] as JsonArray ?? new JsonArray())
+        {
+            var id = (string)network?["destNetworkValue"];
+            if (!destination.Inventory["networks"].Any(n => (string)n["entity_id"] == id))
+                yield return Fail("NETWORK_NOT_FOUND", "Network '" + (string)network?["destNetworkName"] + "' not found at the destination site.");
         }
     }
 
-    public IEnumerable<JsonNode> ValidateMigration(JsonNode item)
+    /// <summary>Snapshots taken so far, by replication id.</summary>
+    public ConcurrentDictionary<string, int> SnapshotCounts { get; } = new();
+
+    /// <summary>
+    /// The errors of a replication request: the vm (vmDetails.entityId) not at the source site,
+    /// already replicated, or the destination not known.
+    /// </summary>
+    public IEnumerable<JsonObject> ValidateReplication(JsonNode request)
     {
-        foreach (var error in ValidateVm((string)item?["input"]?["entityDetails"]?["entityName"] ?? (string)item?["vmName"]))
+        var vmId = (string)request?["vmDetails"]?["entityId"];
+        Sites.TryGetValue((string)request?["source"]?["endpointId"] ?? "", out var source);
+        if (source == null || !source.Inventory["vms"].Any(v => (string)v["entity_id"] == vmId))
         {
-            yield return error;
+            yield return new JsonObject { ["code"] = "VM_NOT_FOUND", ["message"] = "VM '" + (string)request?["vmDetails"]?["entityName"] + "' not found at the source site." };
         }
-        var destination = (string)item?["input"]?["destination"]?["endpointId"] ?? (string)item?["destinationEndpointId"];
-        if (destination == null || !Sites.ContainsKey(destination))
+        else if (Objects("replications").Any(r => (string)r["sourceEntity"]?["entityId"] == vmId))
         {
-            yield return new JsonObject { ["code"] = "DESTINATION_NOT_FOUND", ["message"] = "Destination site '" + destination + "' not found." };
+            yield return new JsonObject { ["code"] = "ALREADY_REPLICATED", ["message"] = "VM '" + (string)request?["vmDetails"]?["entityName"] + "' is replicated already." };
+        }
+        var destinationId = (string)request?["destination"]?["endpointId"];
+        if (destinationId == null || !Sites.TryGetValue(destinationId, out var destination) || destination == source)
+        {
+            yield return new JsonObject { ["code"] = "DESTINATION_NOT_FOUND", ["message"] = "Destination site '" + destinationId + "' not found." };
         }
     }
 
-    public Migration AddMigration(JsonObject input)
+    public Migration AddMigration(JsonObject input, string user)
     {
-        var migration = new Migration { Id = NewId("migration"), Input = input };
+        var migration = new Migration { Id = NewId("migration"), Number = _next, Input = input, User = user };
         Migrations[migration.Id] = migration;
         return migration;
     }
@@ -802,11 +1163,11 @@ class HcxState
     /// A completed migration takes the vm out of the source site's inventory into the
     /// destination's.
     /// </summary>
-    public void MoveVm(JsonObject input)
+    public void MoveVm(JsonNode input)
     {
-        var name = (string)input?["input"]?["entityDetails"]?["entityName"] ?? (string)input?["vmName"];
-        var destinationId = (string)input?["input"]?["destination"]?["endpointId"] ?? (string)input?["destinationEndpointId"];
-        if (name == null || destinationId == null || !Sites.TryGetValue(destinationId, out var destination))
+        var vmId = (string)input?["entityDetails"]?["entityId"];
+        var destinationId = (string)input?["destination"]?["endpointId"];
+        if (vmId == null || destinationId == null || !Sites.TryGetValue(destinationId, out var destination))
         {
             return;
         }
@@ -815,10 +1176,11 @@ class HcxState
             var list = site.Inventory["vms"];
             lock (list)
             {
-                var vm = list.FirstOrDefault(v => (string)v["name"] == name);
+                var vm = list.FirstOrDefault(v => (string)v["entity_id"] == vmId);
                 if (vm != null)
                 {
                     list.Remove(vm);
+                    vm["_origin"] = destination.Origin();
                     destination.Inventory["vms"].Add(vm);
                 }
             }

@@ -1,95 +1,192 @@
-using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Management.Automation;
-using System.Management.Automation.Runspaces;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Xunit;
 
 namespace Hcx.Tests
 {
    /// <summary>
-   /// The HCX module imported from out/Modules as a user would, against the HCX server stand-in.
+   /// The HCX module's session, site pairing, inventory and migration jobs from a runspace, against
+   /// the HCX server stand-in (one stand-in and runspace for the class: <see cref="HcxFixture"/>).
    /// </summary>
-   public sealed class HcxTests : IDisposable
+   public sealed class HcxTests : IClassFixture<HcxFixture>
    {
-      private readonly Process _server;
-      private readonly Runspace _runspace;
-      private readonly int _port;
+      private readonly HcxFixture _hcx;
 
-      public HcxTests()
+      public HcxTests(HcxFixture hcx)
       {
-         var root = new DirectoryInfo(AppContext.BaseDirectory);
-         while (!File.Exists(Path.Combine(root.FullName, "Directory.Build.props")))
-            root = root.Parent;
-         int httpPort = FreePort();
-         _port = FreePort();
-         var start = new ProcessStartInfo("dotnet") { UseShellExecute = false };
-         foreach (var a in new[] { Path.Combine(root.FullName, "stubs", "HcxServer", "bin", "Debug", "net10.0", "HcxServer.dll"),
-                                   "--port", httpPort.ToString(), "--https-port", _port.ToString(), "--user", "admin:pw" })
-            start.ArgumentList.Add(a);
-         _server = Process.Start(start);
-         for (int i = 0; i < 300; i++)
-         {
-            try { using var c = new TcpClient(); c.Connect(IPAddress.Loopback, _port); break; }
-            catch (SocketException) { Thread.Sleep(100); }
-         }
-         var state = InitialSessionState.CreateDefault2();
-         var modules = Path.Combine(root.FullName, "out", "Modules");
-         state.ImportPSModule(new[] { Path.Combine(modules, "EvteTo.VimAutomation.Hcx", "EvteTo.VimAutomation.Hcx.psd1") });
-         Environment.SetEnvironmentVariable("PSModulePath", modules);
-         _runspace = RunspaceFactory.CreateRunspace(state);
-         _runspace.Open();
-         _runspace.SessionStateProxy.SetVariable("port", _port);
+         _hcx = hcx;
       }
 
-      private static int FreePort()
-      {
-         var l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint) l.LocalEndpoint).Port;
-         l.Stop();
-         return port;
-      }
-
-      private PSDataCollection<ErrorRecord> Run(string script, out System.Collections.ObjectModel.Collection<PSObject> output)
-      {
-         using var ps = PowerShell.Create();
-         ps.Runspace = _runspace;
-         output = ps.AddScript(script).Invoke();
-         return ps.Streams.Error;
-      }
+      private static string[] Names(System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> items) =>
+         items.Select(i => (string) i.Properties["Name"].Value).ToArray();
 
       [Fact]
       public void ConnectGetSitesAndDisconnect()
       {
-         var errors = Run(@"
-$c = New-Object pscredential admin, (ConvertTo-SecureString pw -AsPlainText -Force)
-$global:hcx = Connect-HCXServer -Server 127.0.0.1 -Port $port -Credential $c -Force; $global:hcx; $global:DefaultHcxServers.Count", out var connected);
+         var errors = _hcx.Run(@"
+$before = $global:DefaultHcxServers.Count
+$c = New-Object pscredential viewer, (ConvertTo-SecureString pw2 -AsPlainText -Force)
+$global:second = Connect-HCXServer -Server 127.0.0.1 -Port $port -Credential $c -Force
+$global:DefaultHcxServers.Count - $before", out var connected);
          Assert.Empty(errors);
-         Assert.Equal(1, (int) connected[1].BaseObject);
+         Assert.Equal(1, (int) connected[0].BaseObject);
 
-         errors = Run("Get-HCXSite", out var sites);
+         errors = _hcx.Run("Get-HCXSite -Server $global:second", out var sites);
          Assert.Empty(errors);
          Assert.Contains(sites, s => (string) s.Properties["EndpointName"].Value == "hcx-local");
 
          // The name filter keeps only the sites of that name.
-         errors = Run("Get-HCXSite -Name nosuch", out var none);
+         errors = _hcx.Run("Get-HCXSite -Name nosuch -Server $global:second", out var none);
          Assert.Empty(none);
 
-         errors = Run("Disconnect-HCXServer -Server $global:hcx -Confirm:$false; $global:DefaultHcxServers.Count", out var left);
+         errors = _hcx.Run(@"$before = $global:DefaultHcxServers.Count
+Disconnect-HCXServer -Server $global:second -Confirm:$false; $before - $global:DefaultHcxServers.Count", out var left);
          Assert.Empty(errors);
-         Assert.Equal(0, (int) left.Last().BaseObject);
+         Assert.Equal(1, (int) left.Last().BaseObject);
       }
 
-      public void Dispose()
+      [Fact]
+      public void NewGetAndRemoveSitePairings()
       {
-         _runspace.Dispose();
-         _server.Kill();
-         _server.WaitForExit();
+         var errors = _hcx.Run(@"
+foreach ($url in 'https://127.0.0.3:443', 'https://127.0.0.4:443') {
+   New-HCXSitePairing -Url $url -Username cloudadmin -Password (ConvertTo-SecureString pw -AsPlainText -Force) -Confirm:$false
+}", out var jobs);
+         Assert.Empty(errors);
+         Assert.Equal(2, jobs.Count);
+         Assert.All(jobs, j => Assert.Equal(true, j.Properties["IsDone"].Value));
+
+         errors = _hcx.Run("Get-HCXSitePairing", out var pairings);
+         Assert.Empty(errors);
+         var urls = pairings.Select(p => (string) p.Properties["Url"].Value).ToArray();
+         Assert.Contains("https://127.0.0.3:443", urls);
+         Assert.Contains("https://127.0.0.4:443", urls);
+
+         // A pairing piped from Get-HCXSitePairing -Url is removed; the other stays.
+         errors = _hcx.Run("Get-HCXSitePairing -Url https://127.0.0.4:443 | Remove-HCXSitePairing -Confirm:$false | Out-Null; Get-HCXSitePairing", out pairings);
+         Assert.Empty(errors);
+         urls = pairings.Select(p => (string) p.Properties["Url"].Value).ToArray();
+         Assert.Contains("https://127.0.0.3:443", urls);
+         Assert.DoesNotContain("https://127.0.0.4:443", urls);
+
+         // A second pairing with a paired url is refused by the server and reported.
+         errors = _hcx.Run("New-HCXSitePairing -Url https://127.0.0.3:443 -Username cloudadmin -Password (ConvertTo-SecureString pw -AsPlainText -Force) -Confirm:$false", out _);
+         Assert.Contains(errors, e => e.ToString().Contains("exists already"));
+      }
+
+      [Fact]
+      public void GetInventory()
+      {
+         (string Script, string[] Names)[] cases =
+         {
+            ("Get-HCXInventoryCompute -ClusterComputeResource", new[] { "c1", "c2" }),
+            ("Get-HCXInventoryDatastore -Compute (Get-HCXInventoryCompute -ClusterComputeResource)", new[] { "ds1", "ds2" }),
+            ("Get-HCXInventoryNetwork", new[] { "net1", "net2" }),
+            ("Get-HCXInventoryDVS", new[] { "dvs1", "dvs2" }),
+            ("Get-HCXNetworkBacking", new[] { "net1", "net2" }),
+            ("Get-HCXContainer -Type Cluster", new[] { "c1", "c2" }),
+            ("Get-HCXDatastore", new[] { "ds1", "ds2" }),
+            ("Get-HCXNetwork -Site $global:dst", new[] { "net1", "net2" }),
+            ("Get-HCXVM -Name vm1, vm2", new[] { "vm1", "vm2" }),
+            ("Get-HCXStorageProfile", new[] { "sp1", "sp2" }),
+            ("Get-HCXGateway -DestinationSite $global:dst", new[] { "gw1", "gw2" }),
+         };
+         foreach (var (script, names) in cases)
+         {
+            var errors = _hcx.Run(script, out var items);
+            Assert.True(errors.Count == 0, script + ": " + string.Join("; ", errors));
+            Assert.True(names.SequenceEqual(Names(items).OrderBy(n => n)), script + ": " + string.Join(",", Names(items)));
+         }
+
+         // An unknown vm name is reported, not returned.
+         var failed = _hcx.Run("Get-HCXVM -Name nosuch", out var none);
+         Assert.Empty(none);
+         Assert.Contains(failed, e => e.ToString() == "No virtual machines found");
+      }
+
+      [Fact]
+      public void VmFiltersAndGatewaysOfTheSourceSite()
+      {
+         // Power state and container narrow the vm list on the client side.
+         var errors = _hcx.Run("Get-HCXVM -Name vm1, vm2 -PowerState PoweredOff", out var off);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "vm2" }, Names(off));
+         errors = _hcx.Run("Get-HCXVM -Container (Get-HCXContainer -Name c2)", out var inC2);
+         Assert.Empty(inC2);
+
+         // Gateways are listed for destination sites only.
+         errors = _hcx.Run("Get-HCXGateway -DestinationSite $global:src", out var gateways);
+         Assert.Empty(gateways);
+         Assert.NotEmpty(errors);
+      }
+
+      [Fact]
+      public void NewAndStartMigration()
+      {
+         var errors = _hcx.Run(@"
+$vm = Get-HCXVM -Name vm3
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$nic = New-HCXGuestOSNetworkCustomization -VM $vm -NetworkName net1 -IPAddress 10.0.0.5 -NetMask 255.255.255.0 -Gateways 10.0.0.1 -Confirm:$false
+$os = New-HCXGuestOSCustomization -HostName vm3b -DomainName example.test -NetworkCustomizations $nic -Confirm:$false
+$global:migration = New-HCXMigration -VM $vm -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -NetworkMapping $map -GuestOSCustomization $os -Confirm:$false
+$global:migration", out var created);
+         Assert.Empty(errors);
+         var migration = created.Single();
+         Assert.Null(migration.Properties["Id"].Value);
+         Assert.Equal("vm3b", ((System.Management.Automation.PSObject) System.Management.Automation.PSObject.AsPSObject(migration.Properties["GuestOSCustomization"].Value)).Properties["HostName"].Value);
+
+         errors = _hcx.Run("Start-HCXMigration -Migration $global:migration -Confirm:$false", out var started);
+         Assert.Empty(errors);
+         var id = (string) started.Single().Properties["Id"].Value;
+         Assert.False(string.IsNullOrEmpty(id));
+
+         // Each query of the stand-in moves a started migration on one step until it completes.
+         errors = _hcx.Run($"1..3 | ForEach-Object {{ Get-HCXMigration -Id {id} }} | Select-Object -Last 1", out var states);
+         Assert.Empty(errors);
+         Assert.Equal("COMPLETED", states.Single().Properties["State"].Value);
+         errors = _hcx.Run("Get-HCXVM -Name vm3 -Site $global:dst", out var moved);
+         Assert.Empty(errors);
+         Assert.Single(moved);
+
+         // A bulk migration of a powered off vm is refused before anything is sent.
+         errors = _hcx.Run(@"New-HCXMigration -VM (Get-HCXVM -Name vm2) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -NetworkMapping (New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false) -Confirm:$false", out var refused);
+         Assert.Empty(refused);
+         Assert.Contains(errors, e => e.ToString().Contains("powered off"));
+      }
+
+      [Fact]
+      public void NewStartAndGetReplication()
+      {
+         var errors = _hcx.Run(@"
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$global:replication = New-HCXReplication -VM (Get-HCXVM -Name vm4) -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds2 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -NetworkMapping $map -SnapshotIntervalMinutes 60 -RPOIntervalMinutes 15 -SnapshotNumber 2 -Confirm:$false
+Start-HCXReplication -Replication $global:replication -Confirm:$false", out var started);
+         Assert.Empty(errors);
+         var replication = started.Single();
+         var id = (string) replication.Properties["Id"].Value;
+         Assert.Equal("vm4", replication.Properties["Name"].Value);
+         Assert.Equal("ACTIVE", replication.Properties["ReplicationState"].Value);
+         Assert.Equal(15L, System.Convert.ToInt64(replication.Properties["Rpo"].Value));
+
+         errors = _hcx.Run($"Get-HCXReplication -Id {id}", out var found);
+         Assert.Empty(errors);
+         Assert.Equal("ds2", ((System.Management.Automation.PSObject) System.Management.Automation.PSObject.AsPSObject(found.Single().Properties["TargetDatastore"].Value)).Properties["Name"].Value);
+
+         // The stand-in takes a snapshot at each query of an active replication and keeps the
+         // last SnapshotNumber of them.
+         errors = _hcx.Run($"1..3 | ForEach-Object {{ Get-HCXReplication -Id {id} }} | Out-Null; Get-HCXReplication -Id {id} | Get-HCXReplicationSnapshot", out var snapshots);
+         Assert.Empty(errors);
+         Assert.Equal(2, snapshots.Count);
+
+         // A vm replicated already is refused by the server and reported.
+         errors = _hcx.Run("Start-HCXReplication -Replication $global:replication -Confirm:$false", out var again);
+         Assert.Empty(again);
+         Assert.Contains(errors, e => e.ToString().Contains("replicated already"));
       }
    }
 }

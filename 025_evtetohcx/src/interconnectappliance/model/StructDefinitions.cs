@@ -127,7 +127,9 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> applianceSettings =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "applianceName" , new OptionalType(new StringType()) },
+                    { "credentials" , new OptionalType(new ListType(new TypeReferenceImpl(
+                    new Lazy<IType>(() => applianceSettingsCredentials.Value)))) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliance_settings";
@@ -140,7 +142,8 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> applianceSettingsCredentials =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "username" , new OptionalType(new StringType()) },
+                    { "password" , new OptionalType(new StringType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliance_settings_credentials";
@@ -153,7 +156,9 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> applianceUpdateInfo =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "updateAvailable" , new OptionalType(new BooleanType()) },
+                    { "updateVersion" , new OptionalType(new TypeReferenceImpl(
+                    new Lazy<IType>(() => applianceVersion.Value))) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliance_update_info";
@@ -166,7 +171,10 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> applianceVersion =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "major" , new OptionalType(new IntegerType()) },
+                    { "minor" , new OptionalType(new IntegerType()) },
+                    { "patch" , new OptionalType(new IntegerType()) },
+                    { "build" , new OptionalType(new IntegerType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliance_version";
@@ -223,7 +231,8 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesApplianceStatus =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "state" , new OptionalType(new StringType()) },
+                    { "detailedMessage" , new OptionalType(new StringType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_appliance_status";
@@ -236,7 +245,7 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesConfig =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "uplinkIps" , new OptionalType(new ListType(new StringType())) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_config";
@@ -249,7 +258,8 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesFeatures =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "proximityRouting" , new OptionalType(new TypeReferenceImpl(
+                    new Lazy<IType>(() => appliancesFeaturesProximityRouting.Value))) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_features";
@@ -262,7 +272,8 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesFeaturesProximityRouting =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "enabled" , new OptionalType(new BooleanType()) },
+                    { "version" , new OptionalType(new StringType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_features_proximity_routing";
@@ -275,7 +286,8 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesFilter =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "filter" , new OptionalType(new TypeReferenceImpl(
+                    new Lazy<IType>(() => appliancesFilterFilter.Value))) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_filter";
@@ -288,7 +300,9 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesFilterFilter =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "serviceMeshId" , new OptionalType(new StringType()) },
+                    { "applianceType" , new OptionalType(new StringType()) },
+                    { "endpointId" , new OptionalType(new StringType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_filter_filter";
@@ -301,7 +315,8 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesListResponse =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "items" , new OptionalType(new ListType(new TypeReferenceImpl(
+                    new Lazy<IType>(() => appliance.Value)))) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_list_response";
@@ -314,7 +329,9 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesStatus =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "summary" , new OptionalType(new TypeReferenceImpl(
+                    new Lazy<IType>(() => appliancesStatusSummary.Value))) },
+                    { "timestamp" , new OptionalType(new IntegerType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_status";
@@ -327,7 +344,15 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesStatusSummary =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "overallStatus" , new OptionalType(new StringType()) },
+                    { "overallTransportStatus" , new OptionalType(new StringType()) },
+                    { "servicePipelineStatus" , new OptionalType(new StringType()) },
+                    { "overallEncryptionTunnelStatus" , new OptionalType(new StringType()) },
+                    { "transportSummary" , new OptionalType(new ListType(new TypeReferenceImpl(
+                    new Lazy<IType>(() => appliancesStatusSummaryTransportSummary.Value)))) },
+                    { "encryptionTunnelSummary" , new OptionalType(new TypeReferenceImpl(
+                    new Lazy<IType>(() => appliancesStatusSummaryEncryptionTunnelSummary.Value))) },
+                    { "wanOptStatus" , new OptionalType(new StringType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_status_summary";
@@ -340,7 +365,9 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesStatusSummaryEncryptionTunnelSummary =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "totalActiveTunnelCount" , new OptionalType(new IntegerType()) },
+                    { "aggregatedTunnelStatus" , new OptionalType(new StringType()) },
+                    { "totalTunnelCount" , new OptionalType(new IntegerType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_status_summary_encryption_tunnel_summary";
@@ -353,7 +380,11 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> appliancesStatusSummaryTransportSummary =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "transportIp" , new OptionalType(new StringType()) },
+                    { "name" , new OptionalType(new StringType()) },
+                    { "totalTunnelCount" , new OptionalType(new IntegerType()) },
+                    { "totalActiveTunnelCount" , new OptionalType(new IntegerType()) },
+                    { "aggregatedTunnelStatus" , new OptionalType(new StringType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.appliances_status_summary_transport_summary";
@@ -366,7 +397,12 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> compute =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "cmpId" , new OptionalType(new StringType()) },
+                    { "cmpName" , new OptionalType(new StringType()) },
+                    { "cmpType" , new OptionalType(new StringType()) },
+                    { "type" , new OptionalType(new StringType()) },
+                    { "id" , new OptionalType(new StringType()) },
+                    { "name" , new OptionalType(new StringType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.compute";
@@ -456,7 +492,7 @@ namespace evteto.hcx.interconnectappliance.model {
         public static Lazy<StructType> warning =
            new Lazy<StructType>(() => {
                var fieldNameMap = new Dictionary<string, IType>() {
-
+                    { "message" , new OptionalType(new StringType()) }
                };
                List<ConstraintValidator> structValidators = null;
                var canonicalName = "com.evteto.hcx.interconnectappliance.model.warning";

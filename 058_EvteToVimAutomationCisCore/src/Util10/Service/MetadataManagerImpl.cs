@@ -28,5 +28,15 @@ namespace EvteTo.VimAutomation.Cis.Core.Util10.Service
 
          _update = Task.Run(() => _source.ToList());
       }
+
+      public IList<ComponentInfo> GetComponents()
+      {
+         if (_source == null)
+         {
+            return new List<ComponentInfo>();
+         }
+
+         return (_update ?? (_update = Task.Run(() => _source.ToList()))).GetAwaiter().GetResult();
+      }
    }
 }

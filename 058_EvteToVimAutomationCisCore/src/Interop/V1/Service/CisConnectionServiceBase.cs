@@ -56,6 +56,12 @@ namespace EvteTo.VimAutomation.Cis.Core.Interop.V1.Service
       /// Starts reading the metadata from its source; it returns at once.
       /// </summary>
       void StartMetadataUpdate();
+
+      /// <summary>
+      /// The components the metadata describes (their packages, services and operations); waits
+      /// for a reading under way, or reads the source when none was started.
+      /// </summary>
+      IList<ComponentInfo> GetComponents();
    }
 
    /// <summary>

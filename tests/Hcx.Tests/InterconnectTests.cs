@@ -1,0 +1,137 @@
+using System.Linq;
+using Xunit;
+
+namespace Hcx.Tests
+{
+   /// <summary>
+   /// The interconnect cmdlets (network profiles, compute profiles with their -DVS / -Network
+   /// parts, service meshes) from pwsh against the HCX server stand-in, in one runspace and one
+   /// stand-in for the class. Each test names its own objects.
+   /// </summary>
+   public sealed class InterconnectTests : IClassFixture<HcxFixture>
+   {
+      private readonly HcxFixture _hcx;
+
+      public InterconnectTests(HcxFixture hcx)
+      {
+         _hcx = hcx;
+      }
+
+      [Fact]
+      public void NetworkProfilesComputeProfilesAndServiceMesh()
+      {
+         var errors = _hcx.Run(@"
+$Error.Clear()
+$nb = Get-HCXNetworkBacking
+$nb.Count
+New-HCXNetworkProfile -Name g-mgmt -Network $nb[0] -GatewayAddress 10.0.0.1 -PrefixLength 24 -IPPool 10.0.0.10-10.0.0.20 -PrimaryDNS 10.0.0.2 | Out-Null
+New-HCXNetworkProfile -Name g-uplink -Network $nb[1] -GatewayAddress 10.1.0.1 -PrefixLength 24 -IPPool 10.1.0.10 | Out-Null
+Get-HCXNetworkProfile -Name g-*", out var profiles);
+         Assert.Empty(errors);
+         Assert.True((int) profiles[0].BaseObject >= 2);
+         var mgmt = profiles.Skip(1).Single(p => (string) p.Properties["Name"].Value == "g-mgmt");
+         Assert.Equal(new[] { "10.0.0.10-10.0.0.20" }, (string[]) mgmt.Properties["NetworkIpRange"].Value);
+         Assert.Equal(24L, mgmt.Properties["PrefixLength"].Value);
+         Assert.Equal("net1", ((dynamic) mgmt.Properties["NetworkBacking"].Value).Name);
+
+         // -DVS and -Network parts: a switch with an appliance limit, an uplink with a static route.
+         errors = _hcx.Run(@"
+$mgmt = Get-HCXNetworkProfile -Name g-mgmt; $up = Get-HCXNetworkProfile -Name g-uplink
+$cl = Get-HCXInventoryCompute -ClusterComputeResource
+$ds = Get-HCXInventoryDatastore -Compute $cl[0]
+$dvs = New-HCXComputeProfileDVS -DVS (Get-HCXInventoryDVS -Compute $cl[0])[0] -ApplianceLimit 2 -Confirm:$false
+$upn = New-HCXComputeProfileNetwork -Network $up -StaticRoute (New-HCXStaticRoute -Network 10.2.0.0/24 -Gateway 10.1.0.254) -Confirm:$false
+New-HCXComputeProfile -Name g-cp1 -ManagementNetworkProfile $mgmt -vMotionNetworkProfile $mgmt -UplinkNetworkProfile $upn -Service Interconnect,Vmotion,NetworkExtension -DistributedSwitch $dvs -Datastore $ds[0] -DeploymentResource $cl[0] -ServiceCluster $cl
+New-HCXComputeProfile -Name g-cp2 -ManagementNetworkProfile $mgmt -UplinkNetworkProfile $up -Service Interconnect,Vmotion -Datastore $ds[1] -DeploymentResource $cl[1] -ServiceCluster $cl[1]", out var tasks);
+         Assert.Empty(errors);
+         Assert.Equal(2, tasks.Count);
+         Assert.All(tasks, t => Assert.StartsWith("CREATE_COMPUTE_PROFILE", (string) t.Properties["Type"].Value));
+
+         errors = _hcx.Run("Get-HCXComputeProfile -Name g-cp*", out var computeProfiles);
+         Assert.Empty(errors);
+         Assert.Equal(2, computeProfiles.Count);
+         var cp1 = computeProfiles.Single(c => (string) c.Properties["Name"].Value == "g-cp1");
+         Assert.Equal((string) tasks[0].Properties["ObjectId"].Value, (string) cp1.Properties["Id"].Value);
+         Assert.Equal(2, ((object[]) cp1.Properties["Compute"].Value).Length);
+         Assert.Equal(2L, ((dynamic) ((object[]) cp1.Properties["DVS"].Value)[0]).ApplianceLimit);
+         // The management profile also carries the vMotion role: one network with two roles.
+         errors = _hcx.Run("(Get-HCXComputeProfile -Name g-cp1).Network | ForEach-Object { $_.Name + ':' + ($_.InterconnectNetworkType -join ',') }", out var roles);
+         Assert.Equal(new[] { "g-mgmt:Management,Vmotion", "g-uplink:Uplink" }, roles.Select(r => (string) r.BaseObject).OrderBy(r => r));
+
+         // An unknown name finds nothing and is no error.
+         errors = _hcx.Run("Get-HCXComputeProfile -Name g-nosuch", out var none);
+         Assert.Empty(errors);
+         Assert.Empty(none);
+
+         errors = _hcx.Run(@"
+$cp = Get-HCXComputeProfile -Name g-cp1, g-cp2 | Sort-Object Name
+$up = Get-HCXNetworkProfile -Name g-uplink
+New-HCXServiceMesh -Name g-mesh -Destination $global:dst -SourceComputeProfile $cp[0] -DestinationComputeProfile $cp[1] -SourceUplinkNetworkProfile $up -DestinationUplinkNetworkProfile $up -Service Interconnect,Vmotion | Out-Null
+Get-HCXServiceMesh -Name g-mesh", out var meshes);
+         Assert.Empty(errors);
+         var mesh = Assert.Single(meshes);
+         Assert.Equal(new[] { "g-cp1", "g-cp2" }, ((object[]) mesh.Properties["ComputeProfile"].Value).Select(c => (string) ((dynamic) c).Name));
+         Assert.Equal(2, ((object[]) mesh.Properties["ServiceStatus"].Value).Length);
+
+         errors = _hcx.Run("Remove-HCXServiceMesh -ServiceMesh (Get-HCXServiceMesh -Name g-mesh) -Confirm:$false | Out-Null; Get-HCXServiceMesh -Name g-mesh", out var left);
+         Assert.Empty(errors);
+         Assert.Empty(left);
+         // No cmdlet of the group wrote an error on the way.
+         _hcx.Run("$Error.Count", out var count);
+         Assert.Equal(0, (int) count[0].BaseObject);
+      }
+
+      [Fact]
+      public void ServicesOfTheConnection()
+      {
+         var errors = _hcx.Run("Get-HCXService | ForEach-Object Name", out var names);
+         Assert.Empty(errors);
+         Assert.Contains("com.evteto.hcx.computeprofile.compute_profile", names.Select(n => (string) n.BaseObject));
+         Assert.Contains("com.evteto.hcx.inventory.inventory", names.Select(n => (string) n.BaseObject));
+
+         // A name with wildcards picks the services it matches, with their operations.
+         errors = _hcx.Run("Get-HCXService -Name *servicemesh*", out var meshes);
+         Assert.Empty(errors);
+         var mesh = Assert.Single(meshes);
+         Assert.Contains("create_service_mesh", (string[]) mesh.Properties["Operations"].Value);
+
+         errors = _hcx.Run("Get-HCXService -Name nosuch", out var none);
+         Assert.Empty(errors);
+         Assert.Empty(none);
+      }
+
+      [Fact]
+      public void ChecksBeforeAndAtTheServer()
+      {
+         // An IP pool without a prefix length is reported and the profile gets /32; network
+         // extension without a switch is reported and the profile is still submitted.
+         var errors = _hcx.Run(@"
+$nb = Get-HCXNetworkBacking
+New-HCXNetworkProfile -Name r-mgmt -Network $nb[0] -GatewayAddress 10.5.0.1 -IPPool 10.5.0.10 -ErrorVariable e1 -ErrorAction SilentlyContinue | Out-Null
+$mgmt = Get-HCXNetworkProfile -Name r-mgmt
+$cl = Get-HCXInventoryCompute -ClusterComputeResource
+New-HCXComputeProfile -Name r-cp -ManagementNetworkProfile $mgmt -Service Interconnect,NetworkExtension -Datastore (Get-HCXInventoryDatastore -Compute $cl[0])[0] -DeploymentResource $cl[0] -ServiceCluster $cl[0] -ErrorVariable e2 -ErrorAction SilentlyContinue | Out-Null
+$e1.Exception.Message; $e2.Exception.Message
+$mgmt.PrefixLength
+(Get-HCXComputeProfile -Name r-cp).Count", out var output);
+         Assert.Empty(errors);
+         Assert.Equal(new object[] { "IP prefix length does not specified and will be defaulted to /32.", "Distributed Switch parameter is required.", 32L, 1 },
+            output.Select(o => o.BaseObject));
+
+         // A network profile a compute profile uses cannot go; a compute profile that is gone
+         // cannot be removed again.
+         errors = _hcx.Run(@"
+Remove-HCXNetworkProfile -NetworkProfile (Get-HCXNetworkProfile -Name r-mgmt) -Confirm:$false -ErrorVariable e1 -ErrorAction SilentlyContinue
+$cp = Get-HCXComputeProfile -Name r-cp
+Remove-HCXComputeProfile -ComputeProfile $cp -Confirm:$false | Out-Null
+Remove-HCXComputeProfile -ComputeProfile $cp -Confirm:$false -ErrorVariable e2 -ErrorAction SilentlyContinue
+Remove-HCXNetworkProfile -NetworkProfile (Get-HCXNetworkProfile -Name r-mgmt) -Confirm:$false | Out-Null
+[string] $e1.Exception.Message; [string] $e2.Exception.Message
+(Get-HCXNetworkProfile -Name r-mgmt).Count", out var after);
+         Assert.Empty(errors);
+         Assert.Contains("is used by compute profile 'r-cp'", (string) after[0].BaseObject);
+         Assert.Contains("not found", (string) after[1].BaseObject);
+         Assert.Equal(0, (int) after[2].BaseObject);
+      }
+   }
+}
