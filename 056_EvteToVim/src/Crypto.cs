@@ -46,7 +46,7 @@ namespace EvteTo.Vim
       public string ConnectionStatus { get; set; }
    }
 
-   public class CryptoManagerKmipClusterStatus : DynamicData
+   public partial class CryptoManagerKmipClusterStatus : DynamicData
    {
       public KeyProviderId ClusterId { get; set; }
       public string OverallStatus { get; set; }

@@ -141,7 +141,7 @@ namespace EvteTo.Vim
       public Description Info { get; set; }
    }
 
-   public class VirtualMachineRuntimeInfo : DynamicData
+   public partial class VirtualMachineRuntimeInfo : DynamicData
    {
       public ManagedObjectReference Host { get; set; }
    }

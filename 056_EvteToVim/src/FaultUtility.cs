@@ -7,7 +7,7 @@ namespace EvteTo.Vim
    /// <summary>
    /// Turns faults of the generated SOAP proxies (System.ServiceModel) into VimException.
    /// </summary>
-   public static class FaultUtility
+   public static partial class FaultUtility
    {
       /// <summary>
       /// The fault detail of a typed FaultException is copied into the Vim fault type of the same

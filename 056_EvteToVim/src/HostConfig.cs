@@ -1,6 +1,6 @@
 namespace EvteTo.Vim
 {
-   public class HostConfigInfo : DynamicData
+   public partial class HostConfigInfo : DynamicData
    {
       public HostNetworkInfo Network { get; set; }
    }

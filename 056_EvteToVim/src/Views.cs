@@ -64,7 +64,7 @@ namespace EvteTo.Vim
       }
    }
 
-   public class HostSystem : ManagedEntity
+   public partial class HostSystem : ManagedEntity
    {
       public HostSystem(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
       {
@@ -74,7 +74,7 @@ namespace EvteTo.Vim
       public HostConfigInfo Config { get; set; }
    }
 
-   public class VirtualMachine : ManagedEntity
+   public partial class VirtualMachine : ManagedEntity
    {
       public VirtualMachine(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
       {

@@ -6,8 +6,8 @@
 // services registered with the server and the trusted clusters they are configured and applied on;
 // host TPMs and their endorsement keys; the server's own STS principal; the crypto manager's
 // native key provider export / import. All of it is held in memory and changed by the calls.
-// Operations named "...$task" run at once and answer a task id that GET /api/cis/tasks/{task}
-// reads back with its result. Calls need a live vAPI session (VapiRest.cs); a call that names what
+// Operations named "...$task" run at once and answer a task id ("<Vim task id>:<service>": each is
+// also a finished Vim task of the SOAP side) that GET /api/cis/tasks/{task} reads back with its result. Calls need a live vAPI session (VapiRest.cs); a call that names what
 // does not exist, repeats what exists or asks what the state does not allow answers as the std
 // errors (NOT_FOUND, ALREADY_EXISTS, INVALID_ARGUMENT, NOT_ALLOWED_IN_CURRENT_STATE,
 // RESOURCE_IN_USE).
@@ -258,18 +258,18 @@ public static class TrustedInfraRest
             }
             try
             {
-                JsonNode? result;
                 lock (inventory.Lock)
                 lock (Lock)
-                    result = route.Service.StartsWith(Ti)
-                        ? Invoke(route, new Call { Path = vars, Body = body })
-                        : CryptoManager(route, new Call { Path = vars, Body = body }, ctx);
-                if (!route.Operation.EndsWith("$task"))
-                    return result == null ? Results.NoContent() : Results.Json(result);
-                var now = DateTimeOffset.UtcNow;
-                lock (Lock)
                 {
-                    var id = $"{Interlocked.Increment(ref counter)}:{route.Service}";
+                    var call = new Call { Path = vars, Body = body };
+                    var result = route.Service.StartsWith(Ti) ? Invoke(route, call) : CryptoManager(route, call, ctx);
+                    if (!route.Operation.EndsWith("$task"))
+                        return result == null ? Results.NoContent() : Results.Json(result);
+                    // A task of the vAPI side is also a Vim task: its id starts with the Vim task's id.
+                    var entity = vars.TryGetValue("cluster", out var cluster) ? new VimRef("ClusterComputeResource", cluster) : null;
+                    var vimTask = inventory.AddFinishedTask($"{route.Service}.{route.Operation.Replace("$task", "")}", entity);
+                    var id = $"{vimTask.MoRef.Value}:{route.Service}";
+                    var now = DateTimeOffset.UtcNow;
                     Tasks[id] = new TaskRecord { Id = id, Service = route.Service, Operation = route.Operation, User = session.User, Result = result, Start = now, End = now };
                     return Results.Json(id);
                 }

@@ -352,7 +352,7 @@ public class VimInventory
     }
 
     /// <summary>A task that has already ended: with success, or with the fault given.</summary>
-    public VimTask AddFinishedTask(string name, VimRef entity, string? fault = null, string? message = null)
+    public VimTask AddFinishedTask(string name, VimRef? entity, string? fault = null, string? message = null)
     {
         var now = DateTime.UtcNow;
         var task = new VimTask
@@ -360,7 +360,7 @@ public class VimInventory
             MoRef = NewRef("Task", "task-"),
             Name = name,
             Entity = entity,
-            EntityName = Name(entity),
+            EntityName = entity == null ? null : Name(entity),
             State = fault == null ? "success" : "error",
             ErrorFault = fault,
             ErrorMessage = message,

@@ -2,10 +2,13 @@
 // supervisor clusters (enable, get, list, update, set, disable, cluster / distributed switch / edge
 // cluster compatibility) over the clusters of the Vim inventory (VimSoapInventory.cs), and namespaces
 // with their resource limits, access entries (permissions) and storage specs, held in memory and
-// changed by the calls. Enabling a cluster or creating a namespace leaves it CONFIGURING for
+// changed by the calls; the storage policies that namespaces and supervisors name (vcenter storage
+// policies: id, name, description) come from the "storagePolicies" of the --vim-inventory file
+// ([{ "name": ..., "description": ... }]), each with an id made at start. Enabling a cluster or creating a namespace leaves it CONFIGURING for
 // --wm-config-seconds (default 1) before it reads RUNNING; disabling and deleting leave it REMOVING
 // for as long before it is gone: that is what the client's status tasks wait on.
 using System.Collections.Concurrent;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 
@@ -36,6 +39,7 @@ public static class WmRest
 
     private static readonly ConcurrentDictionary<string, Supervisor> Supervisors = new();
     private static readonly ConcurrentDictionary<string, Namespace> Namespaces = new();
+    private static readonly List<(string Id, string Name, string Description)> Policies = new();
     private static readonly object Gate = new();
     private static TimeSpan configTime = TimeSpan.FromSeconds(1);
 
@@ -46,6 +50,15 @@ public static class WmRest
     {
         var seconds = VapiRest.ArgValue(args, "--wm-config-seconds");
         if (seconds != null) configTime = TimeSpan.FromSeconds(double.Parse(seconds, System.Globalization.CultureInfo.InvariantCulture));
+        var inventoryFile = VapiRest.ArgValue(args, "--vim-inventory");
+        if (inventoryFile != null)
+        {
+            using var inventory = JsonDocument.Parse(File.ReadAllText(inventoryFile));
+            if (inventory.RootElement.TryGetProperty("storagePolicies", out var policies))
+                foreach (var policy in policies.EnumerateArray())
+                    Policies.Add((Guid.NewGuid().ToString(), policy.GetProperty("name").GetString()!,
+                        policy.TryGetProperty("description", out var d) ? d.GetString() ?? "" : ""));
+        }
         const string clusters = "/api/vcenter/namespace-management/clusters";
         const string instances = "/api/vcenter/namespaces/instances";
 
@@ -85,6 +98,8 @@ public static class WmRest
                 if (s == null) return NotASupervisor(cluster);
                 if (s.Status != "RUNNING")
                     return VapiRest.Error(400, "NOT_ALLOWED_IN_CURRENT_STATE", "vcenter.wcp.cluster.state", $"Cluster {cluster} is {s.Status}.", cluster);
+                var unknown = UnknownPolicy(spec);
+                if (unknown != null) return unknown;
                 if (ctx.Request.Method == "PUT") s.Spec = (JsonObject)spec.DeepClone();
                 else Merge(s.Spec, spec);
             }
@@ -111,6 +126,14 @@ public static class WmRest
             Authorized(ctx, () => KnownCluster(ctx.Request.Query["cluster"]) ?? Results.Json(new JsonArray())));
         app.MapGet("/api/vcenter/namespace-management/edge-cluster-compatibility", (HttpContext ctx) =>
             Authorized(ctx, () => KnownCluster(ctx.Request.Query["cluster"]) ?? Results.Json(new JsonArray())));
+
+        app.MapGet("/api/vcenter/storage/policies", (HttpContext ctx) => Authorized(ctx, () =>
+        {
+            var list = new JsonArray();
+            foreach (var (id, name, description) in Policies)
+                list.Add(new JsonObject { ["policy"] = id, ["name"] = name, ["description"] = description });
+            return Results.Json(list);
+        }));
 
         app.MapGet(instances, (HttpContext ctx) => Authorized(ctx, () =>
         {
@@ -186,6 +209,8 @@ public static class WmRest
             return VapiRest.Error(400, "ALREADY_EXISTS", "vcenter.wcp.cluster.enabled", $"Cluster {cluster} is already a supervisor.", cluster);
         if (spec == null || spec["service_cidr"] == null || spec["master_storage_policy"] == null || spec["ephemeral_storage_policy"] == null)
             return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.enable.spec", "The enable spec needs a service CIDR and master and ephemeral storage policies.");
+        var unknown = UnknownPolicy(spec);
+        if (unknown != null) return unknown;
         if (VimSoap.Inventory.HostsOf(cluster).Length == 0)
             return VapiRest.Error(400, "UNSUPPORTED", "vcenter.wcp.cluster.no_hosts", $"Cluster {cluster} has no hosts.", cluster);
         Supervisors[cluster] = new Supervisor { Cluster = cluster, Spec = (JsonObject)spec.DeepClone() };
@@ -272,7 +297,7 @@ public static class WmRest
     }
 
     /// <summary>
-    /// A storage spec names a policy once per namespace; a limit, when given, is not negative.
+    /// A storage spec names a known policy, once per namespace; a limit, when given, is not negative.
     /// </summary>
     private static IResult? CheckStorageSpecs(JsonArray? specs)
     {
@@ -283,9 +308,22 @@ public static class WmRest
             var policy = Str(spec, "policy");
             if (policy == null || !seen.Add(policy))
                 return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.storage.policy", $"Storage policy '{policy}' is missing or given twice.", policy ?? "");
+            if (!Policies.Any(p => p.Id == policy))
+                return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.storage.policy.unknown", $"Storage policy {policy} does not exist.", policy);
             if (spec["limit"] is JsonValue limit && limit.GetValue<long>() < 0)
                 return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.storage.limit", $"The limit of storage policy {policy} is negative.", policy);
         }
+        return null;
+    }
+
+    /// <summary>
+    /// The storage policies a supervisor spec names must exist.
+    /// </summary>
+    private static IResult? UnknownPolicy(JsonObject spec)
+    {
+        foreach (var policy in new[] { Str(spec, "master_storage_policy"), Str(spec, "ephemeral_storage_policy"), Str(spec["image_storage"] as JsonObject, "storage_policy") })
+            if (policy != null && !Policies.Any(p => p.Id == policy))
+                return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.storage.policy.unknown", $"Storage policy {policy} does not exist.", policy);
         return null;
     }
 

@@ -8,7 +8,7 @@ namespace Security.Tests
 {
    /// <summary>
    /// Principals, TPM and images: Get/Export-TrustedPrincipal, New/Get/Remove-TrustAuthorityPrincipal,
-   /// New/Get/Remove-TrustAuthorityTpm2CACertificate, Get-VMHostTPM, Get-Tpm2EndorsementKey,
+   /// New/Get/Remove-TrustAuthorityTpm2CACertificate, Get-VMHostTPM, Get-Tpm2EndorsementKey, Export-Tpm2CACertificate,
    /// New/Get/Remove-TrustAuthorityTpm2EndorsementKey, New/Get/Remove-TrustAuthorityVMHostBaseImage.
    /// </summary>
    public class PrincipalTpmImageTests : IClassFixture<SecuritySession>
@@ -57,6 +57,18 @@ namespace Security.Tests
          Assert.Equal(new[] { "2.0", "2.0" }, _s.Run("Get-VMHostTPM -VMHost esx1.local, esx2.local | ForEach-Object Version").Select(o => o.ToString()));
          var none = _s.Run("Get-Tpm2EndorsementKey -VMHost esx4.local 3>&1");
          Assert.Contains(none, o => o.BaseObject is System.Management.Automation.WarningRecord);
+
+         // The CA that issued a host's endorsement key, fetched from the key certificate's issuer information.
+         var zip = Path.Combine(_s.WorkDir, "tpm-ca.zip");
+         _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local | Export-Tpm2CACertificate -FilePath '{zip}' -Confirm:$false | Out-Null");
+         using (var archive = System.IO.Compression.ZipFile.OpenRead(zip))
+         {
+            var entry = Assert.Single(archive.Entries);
+            using var stream = entry.Open();
+            using var buffer = new MemoryStream();
+            stream.CopyTo(buffer);
+            Assert.Equal("CN=Stand-in TPM Manufacturer CA", X509CertificateLoader.LoadCertificate(buffer.ToArray()).Subject);
+         }
 
          var keys = _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local, esx2.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} -Confirm:$false");
          Assert.Equal(2, keys.Count);

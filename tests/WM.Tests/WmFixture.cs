@@ -21,7 +21,7 @@ namespace WM.Tests
 {
    /// <summary>
    /// Starts the VI server stand-in (Vim inventory: one datacenter with two clusters of one host
-   /// each; a vAPI account) on a free 127.0.0.1 port, makes both clusters supervisors through the
+   /// each; two storage policies; a vAPI account) on a free 127.0.0.1 port, makes both clusters supervisors through the
    /// server's REST API, and opens one runspace that imports the WorkloadManagement module and
    /// connects to the stand-in with Connect-VIServer. Stops both when disposed.
    /// </summary>
@@ -35,7 +35,8 @@ namespace WM.Tests
   ""datacenters"": [ {
     ""name"": ""DC1"",
     ""clusters"": [ { ""name"": ""Cluster1"", ""hosts"": [ ""esx1.local"" ] }, { ""name"": ""Cluster2"", ""hosts"": [ ""esx2.local"" ] } ]
-  } ]
+  } ],
+  ""storagePolicies"": [ { ""name"": ""Gold"", ""description"": ""fast disks"" }, { ""name"": ""Silver"", ""description"": ""slower disks"" } ]
 }";
 
       private readonly Process _process;
@@ -71,6 +72,13 @@ namespace WM.Tests
          _runspace = RunspaceFactory.CreateRunspace(InitialSessionState.CreateDefault2());
          _runspace.Open();
          Run("Import-Module EvteTo.VimAutomation.WorkloadManagement -ErrorAction Stop");
+         // Storage policies by name through the module's object-by-name lookup (no cmdlet of this
+         // project lists them).
+         Run(@"function global:Get-Policy {
+   param([EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.ObnArgumentTransformation([EvteTo.VimAutomation.Storage.Types.V1.Spbm.SpbmStoragePolicy], Critical = $true)]
+         [object[]] $Policy)
+   $Policy
+}");
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {Port} -Protocol http -User '{User}' -Password '{Password}' | Out-Null");
       }
 
@@ -111,6 +119,8 @@ namespace WM.Tests
          var session = JsonNode.Parse(http.Send(login).EnsureSuccessStatusCode().Content.ReadAsStringAsync().Result)!.GetValue<string>();
          http.DefaultRequestHeaders.Add("evteto-api-session-id", session);
          var clusters = JsonNode.Parse(http.GetStringAsync("vcenter/namespace-management/cluster-compatibility").Result)!.AsArray();
+         var policy = JsonNode.Parse(http.GetStringAsync("vcenter/storage/policies").Result)!.AsArray()
+            .Single(p => p!["name"]!.GetValue<string>() == "Gold")!["policy"]!.GetValue<string>();
          foreach (var cluster in clusters.Where(c => c!["compatible"]!.GetValue<bool>()))
          {
             var spec = new JsonObject
@@ -119,9 +129,9 @@ namespace WM.Tests
                ["service_cidr"] = new JsonObject { ["address"] = "10.96.0.0", ["prefix"] = 23 },
                ["network_provider"] = "NSXT_CONTAINER_PLUGIN",
                ["master_management_network"] = new JsonObject { ["mode"] = "DHCP", ["network"] = "network-1" },
-               ["master_storage_policy"] = "policy-1",
-               ["ephemeral_storage_policy"] = "policy-1",
-               ["image_storage"] = new JsonObject { ["storage_policy"] = "policy-1" },
+               ["master_storage_policy"] = policy,
+               ["ephemeral_storage_policy"] = policy,
+               ["image_storage"] = new JsonObject { ["storage_policy"] = policy },
             };
             var id = cluster!["cluster"]!.GetValue<string>();
             http.PostAsync($"vcenter/namespace-management/clusters/{id}?action=enable",

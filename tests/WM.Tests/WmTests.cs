@@ -26,10 +26,12 @@ namespace WM.Tests
          Assert.Equal("Cluster1,Cluster2", Value("(Get-WMCluster | Sort-Object Name | ForEach-Object Name) -join ','"));
          Assert.Equal("Running", Value("(Get-WMCluster -Cluster (Get-WMCluster | Where-Object Name -eq Cluster2).Cluster).ConfigStatus"));
 
-         var set = _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster2 | Set-WMCluster -LoginBanner 'Authorized use only' -Confirm:$false").Single();
+         var set = _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster2 | Set-WMCluster -LoginBanner 'Authorized use only' -MasterStoragePolicy Silver -Confirm:$false").Single();
          Assert.Equal("Cluster2", set.Properties["Name"].Value.ToString());
          var clusterId = Value("(Get-WMCluster | Where-Object Name -eq Cluster2).Cluster.Id").Replace("ClusterComputeResource-", "");
-         Assert.Equal("Authorized use only", _wm.Rest("vcenter/namespace-management/clusters/" + clusterId)["login_banner"]!.GetValue<string>());
+         var info = _wm.Rest("vcenter/namespace-management/clusters/" + clusterId);
+         Assert.Equal("Authorized use only", info["login_banner"]!.GetValue<string>());
+         Assert.Equal(Value("(Get-Policy Silver).Id"), info["master_storage_policy"]!.GetValue<string>());
 
          _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster2 | Disable-WMCluster -Confirm:$false");
          Assert.Equal("Cluster1", Value("(Get-WMCluster | ForEach-Object Name) -join ','"));
@@ -38,7 +40,7 @@ namespace WM.Tests
       [Fact]
       public void NamespacesAreCreatedReadChangedAndRemoved()
       {
-         _wm.Run("$c = (Get-WMCluster | Where-Object Name -eq Cluster1).Cluster; New-WMNamespace -Name team-a -Cluster $c -Description 'Team A'; New-WMNamespace -Name team-b -Cluster $c");
+         _wm.Run("New-WMNamespace -Name team-a -Cluster Cluster1 -Description 'Team A'; New-WMNamespace -Name team-b -Cluster Cluster1");
          Assert.Equal("team-a:Team A:Running:Cluster1,team-b::Running:Cluster1",
             Value("(Get-WMNamespace -Name team-* | Sort-Object Name | ForEach-Object { '{0}:{1}:{2}:{3}' -f $_.Name, $_.Description, $_.ConfigStatus, $_.Cluster.Name }) -join ','"));
 
@@ -71,6 +73,31 @@ namespace WM.Tests
          _wm.Run("Get-WMNamespace -Name shared | Get-WMNamespacePermission | Where-Object PrincipalName -eq alice | Set-WMNamespacePermission -Role View -Confirm:$false");
          _wm.Run("Get-WMNamespace -Name shared | Get-WMNamespacePermission | Where-Object PrincipalName -eq auditors | Remove-WMNamespacePermission -Confirm:$false");
          Assert.Equal("alice:View", Value("(Get-WMNamespace -Name shared | Get-WMNamespacePermission | ForEach-Object { '{0}:{1}' -f $_.PrincipalName, $_.Role }) -join ','"));
+      }
+
+      [Fact]
+      public void NamespaceStoragePoliciesAreAddedReadChangedAndRemoved()
+      {
+         _wm.Run("$ns = New-WMNamespace -Name stored -Cluster Cluster1; " +
+                 "New-WMNamespaceStoragePolicy -Namespace $ns -StoragePolicy (Get-Policy Gold) -LimitMiB 1024; " +
+                 "New-WMNamespaceStoragePolicy -Namespace $ns -StoragePolicy (Get-Policy Silver)");
+         Assert.Equal("Gold:1024,Silver:",
+            Value("(Get-WMNamespace -Name stored | Get-WMNamespaceStoragePolicy | Sort-Object { $_.StoragePolicy.Name } | ForEach-Object { '{0}:{1}' -f $_.StoragePolicy.Name, $_.LimitMiB }) -join ','"));
+
+         _wm.Run("Get-WMNamespace -Name stored | Get-WMNamespaceStoragePolicy | Where-Object { $_.StoragePolicy.Name -eq 'Gold' } | Set-WMNamespaceStoragePolicy -LimitMiB 2048 -Confirm:$false");
+         _wm.Run("Get-WMNamespace -Name stored | Get-WMNamespaceStoragePolicy | Where-Object { $_.StoragePolicy.Name -eq 'Silver' } | Remove-WMNamespaceStoragePolicy -Confirm:$false");
+         Assert.Equal("Gold:2048",
+            Value("(Get-WMNamespace -Name stored | Get-WMNamespaceStoragePolicy | ForEach-Object { '{0}:{1}' -f $_.StoragePolicy.Name, $_.LimitMiB }) -join ','"));
+      }
+
+      [Fact]
+      public void AStoragePolicyTheNamespaceHasAlreadyIsNotAddedTwice()
+      {
+         _wm.Run("New-WMNamespaceStoragePolicy -Namespace (New-WMNamespace -Name doubled -Cluster Cluster1) -StoragePolicy (Get-Policy Gold) -LimitMiB 512");
+         _wm.Run("New-WMNamespaceStoragePolicy -Namespace (Get-WMNamespace -Name doubled) -StoragePolicy (Get-Policy Gold) -LimitMiB 4096", out var errors);
+
+         Assert.Contains("already exists", Assert.Single(errors).ToString());
+         Assert.Equal("512", Value("[string](Get-WMNamespace -Name doubled | Get-WMNamespaceStoragePolicy).LimitMiB"));
       }
 
       [Fact]

@@ -56,6 +56,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          return CompareApiVersion(major, minor, 0) >= 0;
       }
 
+      public bool IsApiVersionSupported(int major, int minor, int revision)
+      {
+         return CompareApiVersion(major, minor, revision) >= 0;
+      }
+
       public void TryValidateApiVersionSupported(int major, int minor)
       {
          if (!IsApiVersionSupported(major, minor))

@@ -13,15 +13,25 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       {
          Id = id;
          Name = name;
+         _name = name;
+         _connectionId = parentUid;
          // An object not yet on the server (no id) still lies under its parent's (connection's) uid.
          Uid = string.IsNullOrEmpty(distinguishedNameKey) || parentUid == null
             ? id
             : parentUid.AppendRdn(distinguishedNameKey, id);
       }
 
+      /// <summary>
+      /// The name and the uid of the parent (the connection) the object was made with; a derived
+      /// object may name itself later.
+      /// </summary>
+      protected string _name;
+
+      protected readonly string _connectionId;
+
       public string Id { get; }
 
-      public string Name { get; }
+      public virtual string Name { get; }
 
       public virtual string Uid { get; }
    }

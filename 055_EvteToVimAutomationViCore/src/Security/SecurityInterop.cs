@@ -36,6 +36,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Security
    /// </summary>
    public interface KeyProviderInterop : EvteTo.VimAutomation.ViCore.Types.V1.Security.KeyProvider, BaseKeyProviderInterop
    {
+      /// <summary>
+      /// Who provides the keys: the server's KMS servers, a trust authority cluster or the server itself.
+      /// </summary>
+      EvteTo.VimAutomation.ViCore.Types.V1.Security.KeyProviderType Type { get; }
    }
 }
 

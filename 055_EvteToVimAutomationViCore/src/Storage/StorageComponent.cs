@@ -16,6 +16,9 @@ namespace EvteTo.VimAutomation.Storage.Interop.V1.Service
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)
       {
+         // Storage policy names given to cmdlets resolve to the policies of the connection.
+         EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.AddObjectInteropProvider(
+            new EvteTo.VimAutomation.Storage.Impl.V1.Spbm.SpbmObjectInteropCoreServiceProvider());
       }
 
       public void Uninitialize()

@@ -83,12 +83,14 @@ namespace EvteTo.VimAutomation.Storage.Interop.V1.Service
             get { return _viClient.ConnectivityService.ViNetClient; }
          }
 
+         private EvteTo.VimAutomation.Storage.Interop.V1.Service.Spbm.SpbmProfileService _spbmProfileService;
+
          /// <summary>
-         /// No storage policy (SPBM) client is made for a connection yet.
+         /// The storage policies of the connection's server, read through its vAPI storage policy service.
          /// </summary>
          public EvteTo.VimAutomation.Storage.Interop.V1.Service.Spbm.SpbmProfileService SpbmProfileService
          {
-            get { return null; }
+            get { return _spbmProfileService ?? (_spbmProfileService = new EvteTo.VimAutomation.Storage.Impl.V1.Spbm.SpbmProfileServiceImpl(this)); }
          }
       }
    }

@@ -22,16 +22,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// The client for <paramref name="protocol"/>: the connection's own scheme ("https", or
-      /// "http" where the connection was made over http).
+      /// The vAPI client of the connection. The endpoint is served over the connection's own
+      /// scheme (https, or http where the connection was made over http), whatever
+      /// <paramref name="protocol"/> the caller names.
       /// </summary>
       public CisClient GetCisClient(string protocol)
       {
          string scheme = _client.ServiceUri?.Scheme;
-         if (protocol != null && scheme != null && !string.Equals(protocol, scheme, StringComparison.OrdinalIgnoreCase))
-         {
-            throw new NotSupportedException($"The connection '{_client.ConnectionId}' serves vAPI over '{scheme}', not '{protocol}'.");
-         }
          lock (_clients)
          {
             ViCisClient cisClient;

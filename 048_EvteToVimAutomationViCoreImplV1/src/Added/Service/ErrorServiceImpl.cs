@@ -19,17 +19,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          _client = client;
       }
 
-      public VimException ConvertRawServerException(string errorId, Exception exception)
+      public ViError ConvertRawServerException(string errorId, Exception exception)
       {
          return ConvertRawServerException(errorId, ErrorCategory.NotSpecified, exception);
       }
 
-      public VimException ConvertRawServerException(string errorId, ErrorCategory category, Exception exception)
+      public ViError ConvertRawServerException(string errorId, ErrorCategory category, Exception exception)
       {
          if (exception == null)
             throw new ArgumentNullException(nameof(exception));
+         if (exception is ViError viError)
+            return viError;
          if (exception is VimException vimException)
-            return vimException;
+            return new ViError(vimException.ErrorId ?? errorId, vimException.ErrorCategory, vimException.Message, VimExceptionSeverity.Error,
+               null, vimException, null, _client.ConnectionId);
 
          if (exception is VimFault fault)
             return ConvertMethodFault(fault.MethodFault, errorId, category, fault.Message, null, null, fault);

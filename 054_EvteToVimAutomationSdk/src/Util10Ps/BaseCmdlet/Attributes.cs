@@ -99,7 +99,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                new Types.V1.ErrorHandling.VimException.VimException("Core_ObnSelector_SelectObjectByNameCore_ObjectNotFound",
                   Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound, message));
          }
-         return result.ToArray();
+         // One name that found one object binds to a single-object parameter as that object.
+         return items.Count == 1 && result.Count == 1 ? result[0] : result.ToArray();
       }
 
       private static IEnumerable<object> Flatten(object inputData)

@@ -31,6 +31,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       /// <summary>Whether the server's API version is major.minor or later.</summary>
       bool IsApiVersionSupported(int major, int minor);
 
+      bool IsApiVersionSupported(int major, int minor, int revision);
+
       /// <summary>Throws an UnsupportedVersion error when the server's API version is below major.minor.</summary>
       void TryValidateApiVersionSupported(int major, int minor);
 

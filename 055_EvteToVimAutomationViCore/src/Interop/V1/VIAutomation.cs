@@ -22,5 +22,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       Service.MoCacheService MoCacheService { get; }
 
       Service.TaskService TaskService { get; }
+
+      Service.StorageService StorageService { get; }
+
+      Service.VirtualDeviceService VirtualDeviceService { get; }
    }
 }

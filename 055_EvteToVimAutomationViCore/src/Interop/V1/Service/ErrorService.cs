@@ -12,10 +12,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// The error for an exception of a server call: a server fault gives its message and a category
       /// after the fault's kind; a VimException is returned as it is; anything else is wrapped.
       /// </summary>
-      VimException ConvertRawServerException(string errorId, Exception exception);
+      ViError ConvertRawServerException(string errorId, Exception exception);
 
       /// <summary>As above, with the category to report when the exception is not a VimException.</summary>
-      VimException ConvertRawServerException(string errorId, ErrorCategory category, Exception exception);
+      ViError ConvertRawServerException(string errorId, ErrorCategory category, Exception exception);
 
       /// <summary>
       /// The error for a server fault object (of any API's fault classes), with the given id,
