@@ -259,7 +259,8 @@ internal static class InterconnectRest
             return null;
         }
 
-        // The appliances a mesh deploys, made again when the mesh changes.
+        // The appliances a mesh deploys; when the mesh changes, those still needed stay as they
+        // are (id, name, address) and the others come or go.
         void Deploy(JsonObject mesh)
         {
             var id = (string)mesh["serviceMeshId"];
@@ -276,12 +277,19 @@ internal static class InterconnectRest
             var range = profile?["ipScopes"]?[0]?["networkIpRanges"]?[0];
             lock (appliances)
             {
-                appliances.RemoveAll(a => (string)a["serviceMeshId"] == id);
+                var kept = appliances.Where(a => (string)a["serviceMeshId"] == id).ToList();
                 var used = appliances.Select(a => (string)a["networks"]?[0]?["ipAddress"]).ToHashSet();
+                appliances.RemoveAll(a => (string)a["serviceMeshId"] == id);
                 var count = new Dictionary<string, int>();
                 foreach (var (type, suffix) in kinds)
                 {
                     count[suffix] = count.GetValueOrDefault(suffix) + 1;
+                    var same = kept.Where(a => (string)a["applianceType"] == type).Skip(count[suffix] - 1).FirstOrDefault();
+                    if (same != null)
+                    {
+                        appliances.Add(same);
+                        continue;
+                    }
                     appliances.Add(new JsonObject
                     {
                         ["applianceId"] = state.NewId("appliance"), ["applianceType"] = type,

@@ -9,27 +9,32 @@
 //    paired remote sites), POST /hybridity/api/service/inventory/cloud/list.
 //  - Site pairings: GET/POST /hybridity/api/cloudConfigs, DELETE /hybridity/api/cloudConfigs/{id}
 //    (a pairing adds a remote site; it needs the remote url, user and password).
-//  - Inventory of a site (body {"filter":{"cloud":{"local"|"remote":<endpointId>}}}, optional
-//    "name"): POST /hybridity/api/service/inventory/{vc|containers|datastores|networks|dvs|vms|
-//    storageProfiles}/list, answered as {"data":{"items":[...]}} with the wire fields of the
-//    bindings (entity_id, name, entityType, parent ...).
+//  - Inventory of a site (body {"filter":{"cloud":{"endpointId":<site>},"id":[..],"name":[..],
+//    "container":[..]},"paging":{"skipCount","pageSize"}}): POST /hybridity/api/service/inventory/
+//    {vc|containers|datastores|networks|dvs|vms|storageProfiles}/list, answered as
+//    {"data":{"items":[...]}} with the wire fields of the bindings (entity_id, name, entityType,
+//    parent ...); gateways of a paired site: POST .../inventory/gateways/list?endpointId=.
+//    The local vCenter as appliance deployment sees it: GET .../inventory/vc/entity, vc/networks,
+//    vc/dvs, vc/compute; POST vc/dvs/list, vc/datastores/list; PUT vc/calculatePlacement.
 //  - Interconnect: network profiles, compute profiles, service meshes and the interconnect
-//    tasks their changes start: InterconnectRest.cs;
-//    POST /hybridity/api/service/hcx/list (appliances), /deploy, /remove.
+//    tasks their changes start: InterconnectRest.cs.
+//  - Appliances: POST /hybridity/api/service/hcx/list ({"fleet":{"appliances"}}), /deploy, /remove.
 //  - Network extensions: GET/POST /hybridity/api/l2Extensions, GET/DELETE .../{extensionId}
-//    (create and delete answer {"id": <job id>}).
-//  - Migrations: POST /hybridity/api/migrations?action=validate|create|start|query|cancel;
+//    (create and delete answer {"id": <job id>}; an extension adds its network, "L2E_<name>", at
+//    the destination site).
+//  - Migrations: POST /hybridity/api/migrations?action=validate|start|query|cancel|delete;
 //    mobility groups: POST/PUT /hybridity/api/mobility/groups, POST .../groups/query|validate|
 //    start|cancel. A started migration moves on one step (0, 50, 100 percent) at each query and
 //    ends COMPLETED with the vm placed at the destination site.
-//  - Replications: POST /hybridity/api/replications?action=create|query|validate, GET
-//    /hybridity/api/replications/{id}/snapshots (a new snapshot per query of an active one).
+//  - Replications: POST /hybridity/api/replications?action=validate|protect|query|pause|resume|
+//    remove|syncNow; each query of an active replication takes a snapshot (the last
+//    noOfSnapshots are kept).
 //  - Jobs: GET /hybridity/api/jobs/{id}, POST /hybridity/api/jobs/query.
 //  - Sentinel bundles: POST /hybridity/api/sentinelBundles (a bundle task), GET
 //    /hybridity/api/sentinelBundles/tasks/{taskId}.
 //  - Feature configuration: POST /hybridity/api/featureConfig/query (FeatureConfigRest.cs; the
-//    features given as --feature name=op,op; needs "Authorization: Bearer <--access-token>").
-//    Other calls also accept that bearer token in place of a session.
+//    features given as --feature name=op,op; needs a session or "Authorization: Bearer
+//    <--access-token>"). Other calls also accept that bearer token in place of a session.
 // Unknown ids give 404 with {"errors":[{"code","message"}]}; bad input gives 400 the same way.
 // Start: dotnet HcxServer.dll --port <port> [--https-port <port>] [--user <name>:<password>]... [--trace]
 //          [--access-token <token>] [--feature <name>=<op>,<op>]...
@@ -571,12 +576,12 @@ app.MapPost("/hybridity/api/migrations", async (HttpContext context) =>
             var users = Set("userName");
             var type = (string)filter?["migrationType"];
             var found = state.Migrations.Values.OrderBy(m => m.Number)
+                .Where(m => (ids == null || ids.Contains(m.Id)) &&
+                            (entities == null || entities.Contains((string)m.Input?["input"]?["entityDetails"]?["entityId"])) &&
+                            (users == null || users.Contains(m.User)) &&
+                            (type == null || type == (string)m.Input?["input"]?["migrationType"]))
                 .Select(m => m.AdvanceAndShow(state))
-                .Where(m => (ids == null || ids.Contains((string)m["migrationId"])) &&
-                            (entities == null || entities.Contains((string)m["input"]?["entityDetails"]?["entityId"])) &&
-                            (states == null || states.Contains((string)m["state"])) &&
-                            (users == null || users.Contains((string)m["username"])) &&
-                            (type == null || type == (string)m["migrationInfo"]?["migrationType"]))
+                .Where(m => states == null || states.Contains((string)m["state"]))
                 .ToList();
             var offset = (int?)body?["paging"]?["offset"] ?? 0;
             var size = (int?)body?["paging"]?["pageSize"] ?? 0;
@@ -592,88 +597,133 @@ app.MapPost("/hybridity/api/migrations", async (HttpContext context) =>
     }
 });
 
+// Mobility groups: a group holds its defaults (groupDefaults) and migration intents; validate,
+// start (its migrations move on one step at each query of the group) and cancel.
 app.MapPost("/hybridity/api/mobility/groups", async (HttpContext context) =>
 {
-    var body = await ReadBody(context) as JsonObject;
-    var name = (string)body?["name"];
-    if (string.IsNullOrEmpty(name))
+    // {"items":[{"name","groupDefaults","migrations":[...]}]}
+    var items = (await ReadBody(context))?["items"] as JsonArray ?? new JsonArray();
+    var results = new JsonArray();
+    var groups = state.Objects("groups");
+    lock (groups)
     {
-        return Error(400, "A mobility group name is required.");
+        foreach (var item in items.OfType<JsonObject>())
+        {
+            var name = (string)item["name"];
+            if (string.IsNullOrEmpty(name))
+                return Error(400, "A mobility group name is required.");
+            if (groups.Any(g => (string)g["name"] == name))
+                return Error(400, "Mobility group '" + name + "' exists already.");
+            var group = new JsonObject { ["name"] = name, ["migrationGroupId"] = state.NewId("group"), ["state"] = "DRAFT", ["groupDefaults"] = item["groupDefaults"]?.DeepClone(), ["migrations"] = new JsonArray() };
+            state.ChangeGroupMigrations(group, item["migrations"] as JsonArray);
+            groups.Add(group);
+            results.Add(state.GroupOperationResult(group));
+        }
     }
-    if (state.Objects("groups").Any(g => (string)g["name"] == name))
-    {
-        return Error(400, "Mobility group '" + name + "' exists already.");
-    }
-    var id = state.NewId("group");
-    body["migrationGroupId"] = id;
-    body["state"] = "DRAFT";
-    state.Objects("groups").Add(body);
-    return Results.Json(new JsonObject { ["migrationGroupId"] = id });
+    return Results.Json(new JsonObject { ["items"] = results });
 });
 
 app.MapPut("/hybridity/api/mobility/groups", async (HttpContext context) =>
 {
-    var body = await ReadBody(context) as JsonObject;
-    var group = state.Objects("groups").FirstOrDefault(g => (string)g["migrationGroupId"] == (string)body?["migrationGroupId"]);
-    if (group == null)
+    // the same shape with migrationGroupId: a new name / defaults; migrations by operationType
+    // (ADD, EDIT, DELETE)
+    var items = (await ReadBody(context))?["items"] as JsonArray ?? new JsonArray();
+    var results = new JsonArray();
+    var groups = state.Objects("groups");
+    lock (groups)
     {
-        return Error(404, "Mobility group '" + (string)body?["migrationGroupId"] + "' not found.");
+        foreach (var item in items.OfType<JsonObject>())
+        {
+            var group = groups.FirstOrDefault(g => (string)g["migrationGroupId"] == (string)item["migrationGroupId"]);
+            if (group == null)
+                return Error(404, "Mobility group '" + (string)item["migrationGroupId"] + "' not found.");
+            if (item["name"] != null) group["name"] = (string)item["name"];
+            if (item["groupDefaults"] != null) group["groupDefaults"] = item["groupDefaults"].DeepClone();
+            state.ChangeGroupMigrations(group, item["migrations"] as JsonArray);
+            group["lastUpdated"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            results.Add(state.GroupOperationResult(group));
+        }
     }
-    foreach (var field in body.ToList())
+    return Results.Json(new JsonObject { ["items"] = results });
+});
+
+app.MapPost("/hybridity/api/mobility/groups/query", async (HttpContext context) =>
+{
+    // {"filters":{"groups":[{"migrationGroupId"|"name"}]}}: the group definitions
+    var wanted = ((await ReadBody(context))?["filters"]?["groups"] as JsonArray)?.ToList();
+    var found = state.Objects("groups").Where(g => wanted == null || wanted.Count == 0 || wanted.Any(w =>
+        (w?["migrationGroupId"] == null || (string)w["migrationGroupId"] == (string)g["migrationGroupId"]) &&
+        (w?["name"] == null || (string)w["name"] == (string)g["name"])));
+    return Results.Json(new JsonObject { ["items"] = new JsonArray(found.Select(g => g.DeepClone()).ToArray()) });
+});
+
+app.MapPost("/hybridity/api/migration/queryMobilityGroups", async (HttpContext context) =>
+{
+    // {"filter":{"migrationGroupId":[...],"skipDrafts"},"options"}: each group with its progress
+    var filter = (await ReadBody(context))?["filter"];
+    var ids = (filter?["migrationGroupId"] as JsonArray)?.Select(n => (string)n).ToHashSet();
+    var skipDrafts = (bool?)filter?["skipDrafts"] == true;
+    var found = state.Objects("groups").Where(g => (ids == null || ids.Contains((string)g["migrationGroupId"])) && !(skipDrafts && (string)g["state"] == "DRAFT")).ToList();
+    return Results.Json(new JsonObject
     {
-        group[field.Key] = field.Value?.DeepClone();
-    }
-    return Results.Json(new JsonObject { ["migrationGroupId"] = (string)group["migrationGroupId"] });
+        ["success"] = true,
+        ["data"] = new JsonObject { ["items"] = new JsonArray(found.Select(g => (JsonNode)state.GroupProgress(g)).ToArray()), ["categories"] = new JsonArray() }
+    });
 });
 
 app.MapPost("/hybridity/api/mobility/groups/{action}", async (string action, HttpContext context) =>
 {
     var body = await ReadBody(context);
-    if (action == "query")
+    var groups = state.Objects("groups");
+    if (action == "validate")
     {
-        return Results.Json(new JsonObject { ["items"] = new JsonArray(state.Objects("groups").Select(g => g.DeepClone()).ToArray()) });
+        // a group definition (an existing group or one not yet created)
+        var results = new JsonArray();
+        foreach (var item in (body?["items"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+        {
+            var existing = groups.FirstOrDefault(g => (string)g["migrationGroupId"] == (string)item["migrationGroupId"]);
+            var result = state.GroupOperationResult(item);
+            if (existing != null)
+            {
+                existing["state"] = ((JsonArray)result["errors"]).Count == 0 ? "VALIDATED" : "VALIDATION_FAILED";
+                result["state"] = (string)existing["state"];
+            }
+            results.Add(result);
+        }
+        return Results.Json(new JsonObject { ["items"] = results });
     }
-    var id = (string)body?["migrationGroupId"];
-    var group = state.Objects("groups").FirstOrDefault(g => (string)g["migrationGroupId"] == id);
-    if (group == null)
+    // start | cancel: {"items":[{"migrationGroupId"}]}
+    var answers = new JsonArray();
+    foreach (var id in (body?["items"] as JsonArray ?? new JsonArray()).Select(i => (string)i?["migrationGroupId"]))
     {
-        return Error(404, "Mobility group '" + id + "' not found.");
+        var group = groups.FirstOrDefault(g => (string)g["migrationGroupId"] == id);
+        if (group == null)
+            return Error(404, "Mobility group '" + id + "' not found.");
+        switch (action)
+        {
+            case "start":
+                var result = state.GroupOperationResult(group);
+                if (((JsonArray)result["errors"]).Count > 0)
+                    return Results.Json(new JsonObject { ["errors"] = result["errors"].DeepClone() }, statusCode: 400);
+                if ((string)group["state"] == "STARTED")
+                    return Error(400, "Mobility group '" + (string)group["name"] + "' is started already.");
+                foreach (var migration in ((JsonArray)group["migrations"]).OfType<JsonObject>())
+                    state.GroupMigrationStates[(string)migration["migrationId"]] = "TRANSFER_STARTED";
+                group["state"] = "STARTED";
+                break;
+            case "cancel":
+                foreach (var migration in ((JsonArray)group["migrations"]).OfType<JsonObject>())
+                    if (state.GroupMigrationStates.TryGetValue((string)migration["migrationId"], out var now) && now != "COMPLETED")
+                        state.GroupMigrationStates[(string)migration["migrationId"]] = "CANCELED";
+                group["state"] = "CANCELED";
+                break;
+            default:
+                return Error(400, "Unknown action '" + action + "'.");
+        }
+        group["lastUpdated"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        answers.Add(state.GroupOperationResult(group));
     }
-    switch (action)
-    {
-        case "validate":
-            var errors = new JsonArray();
-            foreach (var item in group["migrations"] as JsonArray ?? new JsonArray())
-            {
-                foreach (var error in state.ValidateMigration(item)) errors.Add(error);
-            }
-            group["state"] = errors.Count == 0 ? "VALIDATED" : "VALIDATION_FAILED";
-            return Results.Json(new JsonObject { ["migrationGroupId"] = id, ["errors"] = errors, ["warnings"] = new JsonArray() });
-        case "start":
-            if ((string)group["state"] != "VALIDATED")
-            {
-                return Error(400, "Mobility group '" + id + "' is not validated.");
-            }
-            var started = new JsonArray();
-            foreach (var item in group["migrations"] as JsonArray ?? new JsonArray())
-            {
-                var migration = state.AddMigration((JsonObject)item.DeepClone(), null);
-                migration.GroupId = id;
-                migration.State = "TRANSFER_STARTED";
-                started.Add(new JsonObject { ["migrationId"] = migration.Id });
-            }
-            group["state"] = "STARTED";
-            return Results.Json(new JsonObject { ["migrationGroupId"] = id, ["items"] = started });
-        case "cancel":
-            foreach (var m in state.Migrations.Values.Where(m => m.GroupId == id && m.State != "COMPLETED"))
-            {
-                m.State = "CANCELED";
-            }
-            group["state"] = "CANCELED";
-            return Results.Json(new JsonObject { ["migrationGroupId"] = id });
-        default:
-            return Error(400, "Unknown action '" + action + "'.");
-    }
+    return Results.Json(new JsonObject { ["items"] = answers });
 });
 
 // Replications
@@ -797,29 +847,48 @@ app.MapPost("/hybridity/api/jobs/query", async (HttpContext context) =>
 
 app.MapPost("/hybridity/api/sentinelBundles", async (HttpContext context) =>
 {
+    // {"osType":"windows"|"linux","sgwApplianceId"}: a bundle task; the bundle is ready once the
+    // task is read to completion, then downloadable as <taskId>/<file>.
     var body = await ReadBody(context);
-    var os = (string)body?["os"];
+    var os = (string)body?["osType"];
     if (os != "windows" && os != "linux")
     {
         return Error(400, "The operating system must be windows or linux.");
     }
+    var applianceId = (string)body?["sgwApplianceId"];
+    if (!state.Objects("interconnectAppliances").Concat(state.Objects("appliances")).Any(a => (string)a["applianceId"] == applianceId))
+    {
+        return Error(404, "Sentinel gateway appliance '" + applianceId + "' not found.");
+    }
     var job = state.AddJob("SentinelBundle", false);
-    job.Extra = "sentinel-" + os + ".zip";
+    job.Extra = job.Id + "/sentinel-" + os + "-" + applianceId + (os == "windows" ? ".zip" : ".tar.gz");
     return Results.Json(new JsonObject { ["taskId"] = job.Id });
 });
 
 app.MapGet("/hybridity/api/sentinelBundles/tasks/{taskId}", (string taskId) =>
 {
-    if (!state.Jobs.TryGetValue(taskId, out var job))
+    if (!state.Jobs.TryGetValue(taskId, out var job) || job.Kind != "SentinelBundle")
     {
         return Error(404, "Task '" + taskId + "' not found.");
     }
     job.Advance();
+    var done = job.Percent == 100;
     return Results.Json(new JsonObject
     {
-        ["taskId"] = job.Id, ["state"] = job.State, ["fileName"] = job.Percent == 100 ? job.Extra : null,
-        ["bundleCreationTimestamp"] = job.Percent == 100 ? DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() : null
+        ["state"] = job.State, ["fileName"] = done ? job.Extra : null, ["errors"] = new JsonArray(),
+        ["bundleCreationTimestamp"] = done ? job.Finished.ToUnixTimeMilliseconds() : null,
+        ["bundleExpiryTimestamp"] = done ? job.Finished.AddDays(1).ToUnixTimeMilliseconds() : null
     });
+});
+
+app.MapGet("/hybridity/api/sentinelBundles/{tempFolder}/{bundleName}", (string tempFolder, string bundleName) =>
+{
+    // the bundle of a completed task: a small archive naming what it installs
+    if (!state.Jobs.TryGetValue(tempFolder, out var job) || job.Percent != 100 || job.Extra != tempFolder + "/" + bundleName)
+    {
+        return Error(404, "Bundle '" + tempFolder + "/" + bundleName + "' not found.");
+    }
+    return Results.Bytes(System.Text.Encoding.UTF8.GetBytes("sentinel agent bundle " + bundleName + " created " + job.Finished.ToString("o") + "\n"), "application/octet-stream", bundleName);
 });
 
 HcxServer.FeatureConfigRest.MapFeatureConfigRest(app, args);
@@ -921,11 +990,18 @@ class Job
     public int Percent { get; set; }
     public string State => Percent == 100 ? "COMPLETED" : "IN_PROGRESS";
 
+    /// <summary>When the job reached 100 percent.</summary>
+    public DateTimeOffset Finished { get; private set; } = DateTimeOffset.UtcNow;
+
     public Job Advance()
     {
         lock (this)
         {
-            Percent = Math.Min(100, Percent + 50);
+            if (Percent < 100)
+            {
+                Percent = Math.Min(100, Percent + 50);
+                Finished = DateTimeOffset.UtcNow;
+            }
         }
         return this;
     }
@@ -934,11 +1010,6 @@ class Job
     {
         ["jobId"] = Id, ["jobType"] = Kind, ["isDone"] = Percent == 100, ["didFail"] = false, ["isCancelled"] = false,
         ["percentComplete"] = Percent, ["state"] = State
-    };
-
-    public JsonObject ToTask() => new()
-    {
-        ["interconnectTaskId"] = Id, ["workflowType"] = Kind, ["percentComplete"] = Percent, ["state"] = State, ["objectId"] = Extra
     };
 }
 
@@ -1124,6 +1195,110 @@ class HcxState
             if (!destination.Inventory["networks"].Any(n => (string)n["entity_id"] == id))
                 yield return Fail("NETWORK_NOT_FOUND", "Network '" + (string)network?["destNetworkName"] + "' not found at the destination site.");
         }
+    }
+
+    /// <summary>States of the migrations of started mobility groups, by migration id.</summary>
+    public ConcurrentDictionary<string, string> GroupMigrationStates { get; } = new();
+
+    /// <summary>
+    /// Applies migration intents to a group: ADD (or none) adds with a new id, EDIT replaces the
+    /// intent of that migrationId, DELETE drops it.
+    /// </summary>
+    public void ChangeGroupMigrations(JsonObject group, JsonArray intents)
+    {
+        var migrations = (JsonArray)group["migrations"];
+        foreach (var intent in (intents ?? new JsonArray()).OfType<JsonObject>())
+        {
+            var copy = (JsonObject)intent.DeepClone();
+            var operation = (string)copy["operationType"] ?? "ADD";
+            var existing = migrations.OfType<JsonObject>().FirstOrDefault(m => (string)m["migrationId"] == (string)copy["migrationId"]);
+            if (operation == "DELETE" || operation == "EDIT")
+            {
+                if (existing != null) migrations.Remove(existing);
+                if (operation == "DELETE") continue;
+            }
+            else
+            {
+                copy["migrationId"] = NewId("migration");
+            }
+            copy["migrationGroupId"] = (string)group["migrationGroupId"];
+            copy.Remove("operationType");
+            migrations.Add(copy);
+        }
+        group["lastUpdated"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+    }
+
+    /// <summary>
+    /// A group as operations answer it, with the errors of its migrations: the vm not at the
+    /// source site, the destination site not known (the group's defaults fill what an intent
+    /// leaves out).
+    /// </summary>
+    public JsonObject GroupOperationResult(JsonObject group)
+    {
+        var defaults = group["groupDefaults"];
+        var migrations = new JsonArray();
+        var all = new JsonArray();
+        foreach (var migration in (group["migrations"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+        {
+            var source = (string)(migration["source"] ?? defaults?["source"])?["endpointId"];
+            var destination = (string)(migration["destination"] ?? defaults?["destination"])?["endpointId"];
+            var vmId = (string)migration["entity"]?["entityId"];
+            var errors = new JsonArray();
+            if (source == null || !Sites.TryGetValue(source, out var site) || !site.Inventory["vms"].Any(v => (string)v["entity_id"] == vmId))
+                errors.Add(new JsonObject { ["code"] = "VM_NOT_FOUND", ["message"] = "VM '" + (string)migration["entity"]?["entityName"] + "' not found at the source site." });
+            if (destination == null || destination == source || !Sites.ContainsKey(destination))
+                errors.Add(new JsonObject { ["code"] = "DESTINATION_NOT_FOUND", ["message"] = "Destination site '" + destination + "' not found." });
+            foreach (var e in errors) all.Add(e.DeepClone());
+            migrations.Add(new JsonObject
+            {
+                ["migrationId"] = (string)migration["migrationId"], ["migrationGroupId"] = (string)group["migrationGroupId"], ["entityId"] = vmId,
+                ["endpointId"] = source, ["errors"] = errors, ["warnings"] = new JsonArray()
+            });
+        }
+        return new JsonObject
+        {
+            ["migrationGroupId"] = (string)group["migrationGroupId"], ["name"] = (string)group["name"], ["state"] = (string)group["state"],
+            ["migrations"] = migrations, ["errors"] = all, ["warnings"] = new JsonArray()
+        };
+    }
+
+    /// <summary>
+    /// A group with its progress; each read moves its started migrations on one step
+    /// (transfer, then switchover, then completed with the vm at the destination).
+    /// </summary>
+    public JsonObject GroupProgress(JsonObject group)
+    {
+        var defaults = group["groupDefaults"];
+        int transferring = 0, switching = 0, completed = 0, failed = 0;
+        var migrations = (group["migrations"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().ToList();
+        foreach (var migration in migrations)
+        {
+            var id = (string)migration["migrationId"];
+            if (!GroupMigrationStates.TryGetValue(id, out var now)) continue;
+            now = now switch { "TRANSFER_STARTED" => "SWITCHOVER_IN_PROGRESS", "SWITCHOVER_IN_PROGRESS" => "COMPLETED", _ => now };
+            if (now == "COMPLETED" && GroupMigrationStates[id] != "COMPLETED")
+            {
+                MoveVm(new JsonObject { ["entityDetails"] = new JsonObject { ["entityId"] = (string)migration["entity"]?["entityId"] },
+                    ["destination"] = (migration["destination"] ?? defaults?["destination"])?.DeepClone() });
+            }
+            GroupMigrationStates[id] = now;
+            if (now == "SWITCHOVER_IN_PROGRESS") switching++;
+            else if (now == "COMPLETED") completed++;
+            else if (now == "CANCELED") failed++;
+        }
+        if ((string)group["state"] == "STARTED" && migrations.Count > 0 && completed == migrations.Count) group["state"] = "COMPLETED";
+        return new JsonObject
+        {
+            ["id"] = (string)group["migrationGroupId"], ["migrationGroupId"] = (string)group["migrationGroupId"], ["entityName"] = (string)group["name"],
+            ["entityType"] = "MobilityGroup", ["source"] = defaults?["source"]?.DeepClone(), ["destination"] = defaults?["destination"]?.DeepClone(),
+            ["summary"] = new JsonObject { ["numVm"] = migrations.Count },
+            ["progress"] = new JsonObject
+            {
+                ["total"] = new JsonObject { ["count"] = migrations.Count }, ["error"] = new JsonObject { ["count"] = failed },
+                ["transfer"] = new JsonObject { ["count"] = migrations.Count, ["progressCount"] = transferring, ["completedCount"] = switching + completed },
+                ["switchover"] = new JsonObject { ["count"] = migrations.Count, ["progressCount"] = switching, ["completedCount"] = completed }
+            }
+        };
     }
 
     /// <summary>Snapshots taken so far, by replication id.</summary>

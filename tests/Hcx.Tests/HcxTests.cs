@@ -158,6 +158,24 @@ $global:migration", out var created);
       }
 
       [Fact]
+      public void AbortedMigrationLeavesTheVm()
+      {
+         var errors = _hcx.Run(@"
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$m = New-HCXMigration -VM (Get-HCXVM -Name vm6) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -NetworkMapping $map -Confirm:$false
+$s = Start-HCXMigration -Migration $m -Confirm:$false
+Set-HCXMigration -Migration $s -Abort -Confirm:$false", out var aborted);
+         Assert.Empty(errors);
+         Assert.Equal("CANCELED", aborted.Single().Properties["State"].Value);
+         errors = _hcx.Run("Get-HCXMigration -Id " + aborted.Single().Properties["Id"].Value + "; Get-HCXVM -Name vm6 -Site $global:src", out var after);
+         Assert.Empty(errors);
+         Assert.Equal("CANCELED", after[0].Properties["State"].Value);
+         Assert.Equal("vm6", after[1].Properties["Name"].Value);
+      }
+
+      [Fact]
       public void NewStartAndGetReplication()
       {
          var errors = _hcx.Run(@"
@@ -187,6 +205,55 @@ Start-HCXReplication -Replication $global:replication -Confirm:$false", out var 
          errors = _hcx.Run("Start-HCXReplication -Replication $global:replication -Confirm:$false", out var again);
          Assert.Empty(again);
          Assert.Contains(errors, e => e.ToString().Contains("replicated already"));
+
+         // A removed replication is gone from the list.
+         errors = _hcx.Run($"Get-HCXReplication -Id {id} | Remove-HCXReplication -Confirm:$false | Out-Null; Get-HCXReplication -Id {id}", out var left);
+         Assert.Empty(errors);
+         Assert.Empty(left);
+      }
+
+      [Fact]
+      public void AppliancesAndNetworkExtensions()
+      {
+         var errors = _hcx.Run(@"
+$pw = ConvertTo-SecureString Secret1! -AsPlainText -Force
+$cl = Get-HCXInventoryCompute -ClusterComputeResource | Select-Object -First 1
+$ds = Get-HCXInventoryDatastore -Compute $cl | Select-Object -First 1
+$vn = Get-HCXInventoryNetwork | Select-Object -First 1
+New-HCXAppliance -Interconnect -Name a-ix -NetworkIp 10.5.0.10/24 -NetworkGateway 10.5.0.1 -NetworkDns 10.5.0.2 -DestinationSite $global:dst `
+   -ManagementNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -VMotionNetwork $vn -VMotionNetworkIp 10.6.0.10/24 -Datastore $ds `
+   -AdminPassword $pw -RootPassword $pw -Compute $cl -Confirm:$false
+New-HCXAppliance -L2Concentrator -Name a-ne -NetworkIp 10.5.0.11/24 -NetworkGateway 10.5.0.1 -DestinationSite $global:dst -ApplianceManagementNetwork $vn `
+   -Datastore $ds -AdminPassword $pw -RootPassword $pw -Compute $cl -DVS (Get-HCXInventoryDVS | Select-Object -First 1) -Confirm:$false", out var jobs);
+         Assert.Empty(errors);
+         Assert.Equal(2, jobs.Count);
+         Assert.All(jobs, j => Assert.Equal("COMPLETED", j.Properties["State"].Value));
+
+         errors = _hcx.Run("Get-HCXAppliance -Name a-*", out var appliances);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "a-ix:Interconnect", "a-ne:L2Concentrator" },
+            appliances.Select(a => a.Properties["Name"].Value + ":" + a.Properties["Type"].Value).OrderBy(n => n).ToArray());
+
+         // A second interconnect appliance for the same site is refused before anything is sent.
+         errors = _hcx.Run(@"New-HCXAppliance -Interconnect -Name a-ix2 -NetworkIp 10.5.0.12/24 -NetworkGateway 10.5.0.1 -NetworkDns 10.5.0.2 -DestinationSite $global:dst `
+   -ManagementNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -VMotionNetwork (Get-HCXInventoryNetwork | Select-Object -First 1) -VMotionNetworkIp 10.6.0.12/24 `
+   -Datastore (Get-HCXInventoryDatastore -Compute (Get-HCXInventoryCompute -ClusterComputeResource)[0])[0] -AdminPassword (ConvertTo-SecureString x -AsPlainText -Force) `
+   -RootPassword (ConvertTo-SecureString x -AsPlainText -Force) -Compute (Get-HCXInventoryCompute -ClusterComputeResource)[0] -Confirm:$false", out var refused);
+         Assert.Empty(refused);
+         Assert.Contains(errors, e => e.ToString().Contains("already configured"));
+
+         // A network extended over a destination gateway through the L2 concentrator, then removed.
+         errors = _hcx.Run(@"
+New-HCXNetworkExtension -Network (Get-HCXNetwork -Name net2 -Site $global:src) -DestinationGateway (Get-HCXGateway -DestinationSite $global:dst -Name gw1) `
+   -GatewayIp 10.8.0.1 -Netmask 255.255.255.0 -SourceSite $global:src -DestinationSite $global:dst -Appliance (Get-HCXAppliance -Name a-ne) -Confirm:$false | Out-Null
+Get-HCXNetworkExtension", out var extensions);
+         Assert.Empty(errors);
+         var extension = extensions.Single();
+         Assert.Equal("net2", ((dynamic) extension.Properties["Network"].Value).Name);
+         Assert.Equal("L2E_net2", ((dynamic) extension.Properties["DestinationNetwork"].Value).Name);
+         Assert.Equal("gw1", ((dynamic) extension.Properties["DestinationGateway"].Value).Name);
+         errors = _hcx.Run("Get-HCXNetworkExtension | Remove-HCXNetworkExtension -Confirm:$false | Out-Null; Get-HCXNetworkExtension; Get-HCXNetwork -Name L2E_net2 -Site $global:dst", out var left);
+         Assert.Empty(left);
       }
    }
 }

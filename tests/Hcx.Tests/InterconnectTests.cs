@@ -82,6 +82,61 @@ Get-HCXServiceMesh -Name g-mesh", out var meshes);
       }
 
       [Fact]
+      public void MeshAppliancesFollowTheMesh()
+      {
+         // A mesh deploys an appliance per service that needs one; a renamed appliance keeps its
+         // name through a resync, and a service the mesh no longer offers takes its appliance.
+         var errors = _hcx.Run(@"
+$nb = Get-HCXNetworkBacking
+New-HCXNetworkProfile -Name m-mgmt -Network $nb[0] -GatewayAddress 10.7.0.1 -PrefixLength 24 -IPPool 10.7.0.10-10.7.0.19 | Out-Null
+$mgmt = Get-HCXNetworkProfile -Name m-mgmt
+$cl = Get-HCXInventoryCompute -ClusterComputeResource
+$ds = Get-HCXInventoryDatastore -Compute $cl[0]
+$dvs = Get-HCXInventoryDVS -Compute $cl[0]
+foreach ($n in 'm-cp1', 'm-cp2') {
+   New-HCXComputeProfile -Name $n -ManagementNetworkProfile $mgmt -UplinkNetworkProfile $mgmt -Service Interconnect,NetworkExtension -DistributedSwitch $dvs -Datastore $ds[0] -DeploymentResource $cl[0] -ServiceCluster $cl[0] | Out-Null
+}
+$cp = Get-HCXComputeProfile -Name m-cp1, m-cp2 | Sort-Object Name
+New-HCXServiceMesh -Name m-mesh -Destination $global:dst -SourceComputeProfile $cp[0] -DestinationComputeProfile $cp[1] -SourceUplinkNetworkProfile $mgmt -DestinationUplinkNetworkProfile $mgmt -Service Interconnect,NetworkExtension | Out-Null
+$global:mesh = Get-HCXServiceMesh -Name m-mesh
+Get-HCXAppliance -ServiceMesh $global:mesh | Sort-Object Name | ForEach-Object { $_.Name + ':' + $_.Type }
+Get-HCXInterconnectStatus | Where-Object Appliance -like 'm-mesh-*' | Sort-Object Appliance | ForEach-Object { $_.Appliance + ':' + $_.IpAddress + ':' + $_.HostOrCluster }", out var deployed);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "m-mesh-IX-I1:Interconnect", "m-mesh-NE-I1:L2Concentrator", "m-mesh-IX-I1:10.7.0.10:c1", "m-mesh-NE-I1:10.7.0.11:c1" },
+            deployed.Select(d => (string) d.BaseObject));
+
+         errors = _hcx.Run(@"
+Set-HCXAppliance -Appliance (Get-HCXAppliance -Name m-mesh-IX-I1) -Name m-ix -Confirm:$false | Out-Null
+New-HCXServiceMesh -ServiceMesh $global:mesh | Out-Null
+(Get-HCXAppliance -ServiceMesh $global:mesh | Sort-Object Name).Name -join ','
+Set-HCXServiceMesh -ServiceMesh $global:mesh -Service Interconnect | Out-Null
+(Get-HCXAppliance -ServiceMesh $global:mesh).Name -join ','
+(Get-HCXServiceMesh -Name m-mesh).Service -join ','", out var changed);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "m-ix,m-mesh-NE-I1", "m-ix", "Interconnect" }, changed.Select(c => (string) c.BaseObject));
+      }
+
+      [Fact]
+      public void NetworkRolesChangeOneAtATime()
+      {
+         // A network given for a role takes it over from the network that had it; removing a
+         // network for one role leaves its other roles.
+         var errors = _hcx.Run(@"
+$nb = Get-HCXNetworkBacking
+New-HCXNetworkProfile -Name n-a -Network $nb[0] -GatewayAddress 10.8.0.1 -PrefixLength 24 -IPPool 10.8.0.10 | Out-Null
+New-HCXNetworkProfile -Name n-b -Network $nb[1] -GatewayAddress 10.9.0.1 -PrefixLength 24 -IPPool 10.9.0.10 | Out-Null
+$a = Get-HCXNetworkProfile -Name n-a; $b = Get-HCXNetworkProfile -Name n-b
+$cl = Get-HCXInventoryCompute -ClusterComputeResource
+New-HCXComputeProfile -Name n-cp -ManagementNetworkProfile $a -UplinkNetworkProfile $a -vMotionNetworkProfile $a -Service Interconnect,Vmotion -Datastore (Get-HCXInventoryDatastore -Compute $cl[0])[0] -DeploymentResource $cl[0] -ServiceCluster $cl[0] | Out-Null
+Set-HCXComputeProfile -ComputeProfile (Get-HCXComputeProfile -Name n-cp) -UplinkNetworkProfile $b | Out-Null
+$vmotion = (Get-HCXComputeProfile -Name n-cp).Network | Where-Object Name -eq n-a
+Remove-HCXNetworkProfile -NetworkProfile $vmotion -InterconnectNetworkType Vmotion -Confirm:$false | Out-Null
+(Get-HCXComputeProfile -Name n-cp).Network | Sort-Object Name | ForEach-Object { $_.Name + ':' + ($_.InterconnectNetworkType -join ',') }", out var roles);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "n-a:Management", "n-b:Uplink" }, roles.Select(r => (string) r.BaseObject));
+      }
+
+      [Fact]
       public void ServicesOfTheConnection()
       {
          var errors = _hcx.Run("Get-HCXService | ForEach-Object Name", out var names);
