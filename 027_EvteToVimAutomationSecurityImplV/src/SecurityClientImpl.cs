@@ -2,6 +2,8 @@ using EvteTo.VimAutomation.Security.Impl.V1.Service;
 using EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.Service;
+using EvteTo.VimAutomation.Security.Interop.V1.Service.TrustedInfrastructure;
+using EvteTo.VimAutomation.Cis.Core.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Storage.Interop.V1;
 using EvteTo.VimAutomation.Storage.Interop.V1.Service;

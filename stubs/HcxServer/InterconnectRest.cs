@@ -271,6 +271,7 @@ internal static class InterconnectRest
             if (services.Contains("NETWORK_EXTENSION"))
                 for (var i = 0; i < Math.Max(1, (mesh["switchPairCount"] as JsonArray)?.Count ?? 0); i++) kinds.Add(("HCX-NET-EXT", "NE"));
             if (services.Contains("WANOPT")) kinds.Add(("HCX-WAN-OPT", "WO"));
+            if (services.Contains("OS_ASSISTED_MIGRATION")) kinds.Add(("HCX-SGW", "SGW"));
 
             var management = (source["networks"] as JsonArray)?.FirstOrDefault(n => (n?["tags"] as JsonArray)?.Any(t => (string)t == "management") == true);
             var profile = Find(networkProfiles, "objectId", (string)management?["id"]);

@@ -23,11 +23,14 @@
 //    (create and delete answer {"id": <job id>}; an extension adds its network, "L2E_<name>", at
 //    the destination site).
 //  - Migrations: POST /hybridity/api/migrations?action=validate|start|query|cancel|delete;
-//    mobility groups: POST/PUT /hybridity/api/mobility/groups, POST .../groups/query|validate|
-//    start|cancel. A started migration moves on one step (0, 50, 100 percent) at each query and
-//    ends COMPLETED with the vm placed at the destination site.
+//    a started migration moves on one step (0, 50, 100 percent) at each query and ends
+//    COMPLETED with the vm placed at the destination site.
+//  - Mobility groups: POST/PUT /hybridity/api/mobility/groups (PUT changes migrations by
+//    operationType ADD/EDIT/REMOVE), POST .../groups/query (definitions), .../groups/validate|
+//    start|cancel, POST /hybridity/api/migration/queryMobilityGroups (progress; the migrations of
+//    a started group move on at each such query, transfer -> switchover -> completed).
 //  - Replications: POST /hybridity/api/replications?action=validate|protect|query|pause|resume|
-//    remove|syncNow; each query of an active replication takes a snapshot (the last
+//    remove|syncNow|recover|testRecover|testCleanup|reverse; each query of an active replication takes a snapshot (the last
 //    noOfSnapshots are kept).
 //  - Jobs: GET /hybridity/api/jobs/{id}, POST /hybridity/api/jobs/query.
 //  - Sentinel bundles: POST /hybridity/api/sentinelBundles (a bundle task), GET
@@ -626,7 +629,7 @@ app.MapPost("/hybridity/api/mobility/groups", async (HttpContext context) =>
 app.MapPut("/hybridity/api/mobility/groups", async (HttpContext context) =>
 {
     // the same shape with migrationGroupId: a new name / defaults; migrations by operationType
-    // (ADD, EDIT, DELETE)
+    // (ADD, EDIT, REMOVE)
     var items = (await ReadBody(context))?["items"] as JsonArray ?? new JsonArray();
     var results = new JsonArray();
     var groups = state.Objects("groups");
@@ -730,7 +733,8 @@ app.MapPost("/hybridity/api/mobility/groups/{action}", async (string action, Htt
 app.MapPost("/hybridity/api/replications", async (HttpContext context) =>
 {
     // validate: {"replications":[{"replicationIntent":{...}}]}; protect: [{...}, ...];
-    // query: {"type":"report","replicationIds":[...]}; pause|resume|remove|syncNow: [{"replicationId"}]
+    // query: {"type":"report","replicationIds":[...]}; pause|resume|remove|syncNow|recover|
+    // testRecover|testCleanup|reverse: [{"replicationId", "instanceId" ...}]
     var action = context.Request.Query["action"].ToString();
     var body = await ReadBody(context);
     switch (action)
@@ -810,6 +814,10 @@ app.MapPost("/hybridity/api/replications", async (HttpContext context) =>
         case "resume":
         case "remove":
         case "syncNow":
+        case "recover":
+        case "testRecover":
+        case "testCleanup":
+        case "reverse":
         {
             var ids = (body as JsonArray ?? new JsonArray()).Select(n => (string)n?["replicationId"]).ToList();
             var list = state.Objects("replications");
@@ -820,10 +828,36 @@ app.MapPost("/hybridity/api/replications", async (HttpContext context) =>
                 {
                     return Error(404, "Replication '" + missing + "' not found.");
                 }
-                foreach (var replication in list.Where(r => ids.Contains((string)r["replicationId"])).ToList())
+                foreach (var request in (JsonArray)body)
                 {
-                    if (action == "remove") list.Remove(replication);
-                    else if (action != "syncNow") replication["replicationStatusDetails"]["isPaused"] = action == "pause";
+                    var replication = list.First(r => (string)r["replicationId"] == (string)request["replicationId"]);
+                    var status = replication["replicationStatusDetails"];
+                    var instance = (string)request["instanceId"];
+                    switch (action)
+                    {
+                        case "remove": list.Remove(replication); break;
+                        case "pause": case "resume": status["isPaused"] = action == "pause"; break;
+                        case "recover": case "testRecover":
+                            // a recovery (or test recovery) is made from one of the snapshots
+                            if (instance != null && !((JsonArray)status["availableInstances"]).Any(i => (string)i["instanceId"] == instance))
+                                return Error(400, "Snapshot '" + instance + "' of replication '" + (string)replication["replicationId"] + "' not found.");
+                            status[action == "recover" ? "isRecovered" : "isTestRecovered"] = true;
+                            status["isTestCleaned"] = false;
+                            break;
+                        case "testCleanup":
+                            if ((bool?)status["isTestRecovered"] != true)
+                                return Error(400, "Replication '" + (string)replication["replicationId"] + "' has no test recovery to clean up.");
+                            status["isTestRecovered"] = false;
+                            status["isTestCleaned"] = true;
+                            break;
+                        case "reverse":
+                            // after a recovery the replication runs back from the destination
+                            if ((bool?)status["isRecovered"] != true)
+                                return Error(400, "Replication '" + (string)replication["replicationId"] + "' is not recovered.");
+                            (replication["source"], replication["destination"]) = (replication["destination"]?.DeepClone(), replication["source"]?.DeepClone());
+                            status["isRecovered"] = false;
+                            break;
+                    }
                 }
             }
             return Results.Json(new JsonObject { ["tasks"] = new JsonArray(ids.Select(_ => (JsonNode)new JsonObject { ["taskId"] = state.AddJob("Replication", true).Id, ["status"] = "SUCCESS" }).ToArray()) });
@@ -1202,7 +1236,7 @@ class HcxState
 
     /// <summary>
     /// Applies migration intents to a group: ADD (or none) adds with a new id, EDIT replaces the
-    /// intent of that migrationId, DELETE drops it.
+    /// intent of that migrationId, REMOVE drops it.
     /// </summary>
     public void ChangeGroupMigrations(JsonObject group, JsonArray intents)
     {
@@ -1212,16 +1246,18 @@ class HcxState
             var copy = (JsonObject)intent.DeepClone();
             var operation = (string)copy["operationType"] ?? "ADD";
             var existing = migrations.OfType<JsonObject>().FirstOrDefault(m => (string)m["migrationId"] == (string)copy["migrationId"]);
-            if (operation == "DELETE" || operation == "EDIT")
+            if (operation == "REMOVE" || operation == "EDIT")
             {
                 if (existing != null) migrations.Remove(existing);
-                if (operation == "DELETE") continue;
+                if (operation == "REMOVE") continue;
             }
             else
             {
                 copy["migrationId"] = NewId("migration");
             }
             copy["migrationGroupId"] = (string)group["migrationGroupId"];
+            // an intent without its own type takes the group's
+            copy["migrationType"] ??= (string)group["groupDefaults"]?["migrationType"];
             copy.Remove("operationType");
             migrations.Add(copy);
         }

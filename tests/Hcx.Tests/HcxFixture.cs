@@ -35,7 +35,7 @@ namespace Hcx.Tests
                                    "--cluster", "c1", "--cluster", "c2", "--datastore", "ds1", "--datastore", "ds2",
                                    "--dvs", "dvs1", "--dvs", "dvs2", "--network", "net1", "--network", "net2",
                                    "--storage-profile", "sp1", "--storage-profile", "sp2", "--gateway", "gw1", "--gateway", "gw2",
-                                   "--vm", "vm1", "--vm", "vm2:off", "--vm", "vm3", "--vm", "vm4", "--vm", "vm5", "--vm", "vm6",
+                                   "--vm", "vm1", "--vm", "vm2:off", "--vm", "vm3", "--vm", "vm4", "--vm", "vm5", "--vm", "vm6", "--vm", "vm7", "--vm", "vm8", "--vm", "vm9",
                                    "--feature", "MOBILITY_vSphereReplication=" })
             start.ArgumentList.Add(a);
          _server = Process.Start(start);

@@ -213,6 +213,26 @@ Start-HCXReplication -Replication $global:replication -Confirm:$false", out var 
       }
 
       [Fact]
+      public void TestRecoveryOfAReplication()
+      {
+         var errors = _hcx.Run(@"
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$r = New-HCXReplication -VM (Get-HCXVM -Name vm1) -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c2 -Site $global:dst) `
+   -NetworkMapping $map -SnapshotIntervalMinutes 30 -RPOIntervalMinutes 30 -SnapshotNumber 1 -Confirm:$false
+$global:tested = Start-HCXReplication -Replication $r -Confirm:$false | ForEach-Object { Get-HCXReplication -Id $_.Id }
+(Set-HCXReplication -Replication $global:tested -Test -Snapshot ($global:tested | Get-HCXReplicationSnapshot) -Confirm:$false).State
+(Set-HCXReplication -Replication $global:tested -TestCleanup -Confirm:$false).State", out var states);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "COMPLETED", "COMPLETED" }, states.Select(s => (string) s.BaseObject));
+
+         // A replication is reversed only after a recovery; the server refuses it before.
+         errors = _hcx.Run("Set-HCXReplication -Replication $global:tested -Reverse -Confirm:$false", out var reversed);
+         Assert.Empty(reversed);
+         Assert.Contains(errors, e => e.ToString().Contains("is not recovered"));
+      }
+
+      [Fact]
       public void AppliancesAndNetworkExtensions()
       {
          var errors = _hcx.Run(@"
@@ -254,6 +274,92 @@ Get-HCXNetworkExtension", out var extensions);
          Assert.Equal("gw1", ((dynamic) extension.Properties["DestinationGateway"].Value).Name);
          errors = _hcx.Run("Get-HCXNetworkExtension | Remove-HCXNetworkExtension -Confirm:$false | Out-Null; Get-HCXNetworkExtension; Get-HCXNetwork -Name L2E_net2 -Site $global:dst", out var left);
          Assert.Empty(left);
+      }
+
+      [Fact]
+      public void MobilityGroupCreateGetAndStart()
+      {
+         var errors = _hcx.Run(@"
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$global:groupConfig = New-HCXMobilityGroupConfiguration -SourceSite $global:src -DestinationSite $global:dst -MigrationType Bulk -NetworkMapping $map `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -Confirm:$false
+$migrations = 'vm5', 'vm7' | ForEach-Object {
+   New-HCXMigration -MobilityGroupMigration -VM (Get-HCXVM -Name $_) -SourceSite $global:src -DestinationSite $global:dst -NetworkMapping $map -Confirm:$false }
+$global:group = New-HCXMobilityGroup -Name mg1 -GroupConfiguration $global:groupConfig -Migration $migrations -Confirm:$false
+$global:group
+Get-HCXMobilityGroup -Name mg1 -Detailed", out var created);
+         Assert.Empty(errors);
+         Assert.Equal(2, created.Count);
+         Assert.Equal("mg1", created[0].Properties["Name"].Value);
+         Assert.Equal(2L, System.Convert.ToInt64(created[0].Properties["TotalMigrations"].Value));
+         var detailed = created[1];
+         Assert.Equal("127.0.0.2-vc", ((dynamic) detailed.Properties["DestinationSite"].Value).Name);
+         Assert.Equal(new[] { "vm5", "vm7" }, ((object[]) detailed.Properties["Migration"].Value).Select(m => (string) ((dynamic) m).VM.Name).OrderBy(n => n));
+
+         // Started, the group's migrations move on at each query until both vms are at the destination.
+         errors = _hcx.Run(@"Start-HCXMobilityGroupMigration -MobilityGroup $global:group -Confirm:$false | Out-Null
+1..2 | ForEach-Object { Get-HCXMobilityGroup -Id $global:group.Id } | Select-Object -Last 1
+Get-HCXVM -Name vm5, vm7 -Site $global:dst", out var started);
+         Assert.Empty(errors);
+         Assert.Equal(2L, System.Convert.ToInt64(started[0].Properties["CompletedMigrations"].Value));
+         Assert.Equal(new[] { "vm5", "vm7" }, started.Skip(1).Select(v => (string) v.Properties["Name"].Value).OrderBy(n => n));
+
+         // A second group of the same name is refused by the server and reported.
+         errors = _hcx.Run("New-HCXMobilityGroup -Name mg1 -GroupConfiguration $global:groupConfig -Confirm:$false", out var again);
+         Assert.Empty(again);
+         Assert.Contains(errors, e => e.ToString().Contains("exists already"));
+      }
+
+      [Fact]
+      public void ChangeMobilityGroup()
+      {
+         // A group renamed, a migration added, one removed; the changes go in by operation type.
+         var errors = _hcx.Run(@"
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$config = New-HCXMobilityGroupConfiguration -SourceSite $global:src -DestinationSite $global:dst -MigrationType Bulk -NetworkMapping $map `
+   -TargetDatastore (Get-HCXDatastore -Name ds2 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c2 -Site $global:dst) -Confirm:$false
+$m8, $m9 = 'vm8', 'vm9' | ForEach-Object {
+   New-HCXMigration -MobilityGroupMigration -VM (Get-HCXVM -Name $_) -SourceSite $global:src -DestinationSite $global:dst -NetworkMapping $map -Confirm:$false }
+$group = New-HCXMobilityGroup -Name cg1 -GroupConfiguration $config -Migration $m8 -Confirm:$false
+(Set-HCXMobilityGroup -MobilityGroup $group -Name cg2 -Confirm:$false).Name
+(Set-HCXMobilityGroup -MobilityGroup (Get-HCXMobilityGroup -Name cg2) -AddMigration -Migration $m9 -Confirm:$false).TotalMigrations
+$detailed = Get-HCXMobilityGroup -Name cg2 -Detailed
+$vm8 = $detailed.Migration | Where-Object { $_.VM.Name -eq 'vm8' }
+(Set-HCXMobilityGroup -MobilityGroup $detailed -RemoveMigration -Migration $vm8 -Confirm:$false).TotalMigrations
+(Get-HCXMobilityGroup -Name cg2 -Detailed).Migration.VM.Name", out var changed);
+         Assert.Empty(errors);
+         Assert.Equal(new object[] { "cg2", 2L, 1L, "vm9" }, changed.Select(c => c.BaseObject is int i ? (long) i : c.BaseObject).ToArray());
+      }
+
+      [Fact]
+      public void SentinelBundleOfTheMeshGateway()
+      {
+         // A service mesh with OS assisted migration deploys the sentinel gateway (SGW) appliance
+         // whose bundle New-HCXSentinelBundle fetches.
+         var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hcx-sentinel-" + System.Guid.NewGuid().ToString("N") + ".tar.gz");
+         var errors = _hcx.Run(@"
+New-HCXNetworkProfile -Name s-mgmt -Network (Get-HCXNetworkBacking)[0] -GatewayAddress 10.9.0.1 -PrefixLength 24 -IPPool 10.9.0.10-10.9.0.19 | Out-Null
+$mgmt = Get-HCXNetworkProfile -Name s-mgmt
+$cl = Get-HCXInventoryCompute -ClusterComputeResource
+$ds = Get-HCXInventoryDatastore -Compute $cl[0]
+foreach ($n in 's-cp1', 's-cp2') {
+   New-HCXComputeProfile -Name $n -ManagementNetworkProfile $mgmt -UplinkNetworkProfile $mgmt -Service OsAssistedMigration -Datastore $ds[0] -DeploymentResource $cl[0] -ServiceCluster $cl[0] | Out-Null
+}
+$cp = Get-HCXComputeProfile -Name s-cp1, s-cp2 | Sort-Object Name
+New-HCXServiceMesh -Name s-mesh -Destination $global:dst -SourceComputeProfile $cp[0] -DestinationComputeProfile $cp[1] `
+   -SourceUplinkNetworkProfile $mgmt -DestinationUplinkNetworkProfile $mgmt -Service OsAssistedMigration | Out-Null
+New-HCXSentinelBundle -OSType Linux -SGWAppliance (Get-HCXAppliance -Type SentinelGateway) -Path '" + path + "'", out var files);
+         try
+         {
+            Assert.Empty(errors);
+            Assert.Equal(path, ((System.IO.FileInfo) files.Single().BaseObject).FullName);
+            Assert.StartsWith("sentinel agent bundle sentinel-linux-", System.IO.File.ReadAllText(path));
+
+         }
+         finally
+         {
+            System.IO.File.Delete(path);
+         }
       }
    }
 }

@@ -60,6 +60,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
             { "com.evteto.hcx.dr.dr", evteto.hcx.dr.DrDefinitions.__operationDefs },
             { "com.evteto.hcx.appliance.appliance", evteto.hcx.appliance.ApplianceDefinitions.__operationDefs },
             { "com.evteto.hcx.migration.migration", evteto.hcx.migration.MigrationDefinitions.__operationDefs },
+            { "com.evteto.hcx.mobilitygroup.mobilitygroup", evteto.hcx.mobilitygroup.MobilitygroupDefinitions.__operationDefs },
+            { "com.evteto.hcx.mobilityMigration.mobility_migration", evteto.hcx.mobility_migration.MobilityMigrationDefinitions.__operationDefs },
             { "com.evteto.hcx.computeprofile.compute_profile", evteto.hcx.computeprofile.ComputeProfileDefinitions.__operationDefs },
             { "com.evteto.hcx.servicemesh.service_mesh", evteto.hcx.servicemesh.ServiceMeshDefinitions.__operationDefs },
             { "com.evteto.hcx.networkprofile.np", evteto.hcx.networkprofile.NpDefinitions.__operationDefs },

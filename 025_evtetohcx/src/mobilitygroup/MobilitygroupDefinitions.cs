@@ -132,13 +132,13 @@ public class MobilitygroupDefinitions {
     /// constructor fails.
     /// </summary>
     public static readonly List<evteto.vapi.inner.bindings.OperationDef> __operationDefs = new List<evteto.vapi.inner.bindings.OperationDef>() {
-        createMobilityGroupDef = new evteto.vapi.inner.bindings.OperationDef("create_mobility_group", "/hybridity/api/mobility/groups", "POST", "application/json", "application/json"),
-        queryMobilityGroupDef = new evteto.vapi.inner.bindings.OperationDef("query_mobility_group", "/hybridity/api/migration/queryMobilityGroups", "POST", "application/json", "application/json"),
-        queryMobilityGroupDefinitionDef = new evteto.vapi.inner.bindings.OperationDef("query_mobility_group_definition", "/hybridity/api/mobility/groups/query", "POST", "application/json", "application/json"),
-        startMobilityGroupMigrationDef = new evteto.vapi.inner.bindings.OperationDef("start_mobility_group_migration", "/hybridity/api/mobility/groups/start", "POST", "application/json", "application/json"),
-        stopMobilityGroupMigrationDef = new evteto.vapi.inner.bindings.OperationDef("stop_mobility_group_migration", "/hybridity/api/mobility/groups/cancel", "POST", "application/json", "application/json"),
-        updateMobilityGroupDef = new evteto.vapi.inner.bindings.OperationDef("update_mobility_group", "/hybridity/api/mobility/groups", "PUT", "application/json", "application/json"),
-        validateMobilityGroupDef = new evteto.vapi.inner.bindings.OperationDef("validate_mobility_group", "/hybridity/api/mobility/groups/validate", "POST", "application/json", "application/json"),
+        (createMobilityGroupDef = new evteto.vapi.inner.bindings.OperationDef("create_mobility_group", "/hybridity/api/mobility/groups", "POST", "application/json", "application/json")),
+        (queryMobilityGroupDef = new evteto.vapi.inner.bindings.OperationDef("query_mobility_group", "/hybridity/api/migration/queryMobilityGroups", "POST", "application/json", "application/json")),
+        (queryMobilityGroupDefinitionDef = new evteto.vapi.inner.bindings.OperationDef("query_mobility_group_definition", "/hybridity/api/mobility/groups/query", "POST", "application/json", "application/json")),
+        (startMobilityGroupMigrationDef = new evteto.vapi.inner.bindings.OperationDef("start_mobility_group_migration", "/hybridity/api/mobility/groups/start", "POST", "application/json", "application/json")),
+        (stopMobilityGroupMigrationDef = new evteto.vapi.inner.bindings.OperationDef("stop_mobility_group_migration", "/hybridity/api/mobility/groups/cancel", "POST", "application/json", "application/json")),
+        (updateMobilityGroupDef = new evteto.vapi.inner.bindings.OperationDef("update_mobility_group", "/hybridity/api/mobility/groups", "PUT", "application/json", "application/json")),
+        (validateMobilityGroupDef = new evteto.vapi.inner.bindings.OperationDef("validate_mobility_group", "/hybridity/api/mobility/groups/validate", "POST", "application/json", "application/json")),
     };
     /// <summary>
     /// The static constructor runs after every static field initializer, so each *Def field is

@@ -14,7 +14,7 @@ using EvteTo.VimAutomation.Security.Impl.V1.Utils;
 using EvteTo.VimAutomation.Security.Interop.V1.Service;
 using EvteTo.VimAutomation.Security.Types.V1;
 using evteto.vcenter.crypto_manager.kms;
-using evteto.vcenter.crypto_manager.kms.ProvidersTypes;
+using static evteto.vcenter.crypto_manager.kms.ProvidersTypes;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
 using EvteTo.VimAutomation.ViCore.Types.V1.Security;
@@ -177,9 +177,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
       /// </summary>
       private KeyProviderType ConvertFromVapiType(evteto.vcenter.crypto_manager.kms.ProvidersTypes.Type type)
       {
-         switch (type)
+         switch (type.GetEnumValue())
          {
-            case evteto.vcenter.crypto_manager.kms.ProvidersTypes.Type.NATIVE:
+            case evteto.vcenter.crypto_manager.kms.ProvidersTypes.Type.Values.NATIVE:
                return KeyProviderType.Native;
          }
 

@@ -102,7 +102,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
                // An unsupported object type throws and ends enumeration, unlike retrieval errors;
                // results already yielded stay delivered.
                throw ExceptionHelper.NewInvalidArgument(
-                  "Security_Impl_SecurityInfoServiceImpl_UnsupportedObject", "VIObject", entity.Id);
+                  "Security_Impl_SecurityInfoServiceImpl_UnsupportedObject", "VIObject", new[] { entity.Id });
             }
          }
       }

@@ -330,7 +330,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
          {
              result.AddRange(
                 CommonUtil.UpcastStream<TrustAuthorityClusterInterop, NamedObjectInterop>(
-                   client.TAClusterSettingService.GetTrustAuthorityCluster(null)));
+                   client.TAClusterSettingService.GetTrustAuthorityCluster(null, null)));
          }
 
          if (type.IsAssignableFrom(typeof(TrustAuthorityKeyProvider)))

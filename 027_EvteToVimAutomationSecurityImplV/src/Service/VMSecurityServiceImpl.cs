@@ -21,7 +21,6 @@ using WaitForUpdatesExOptions = EvteTo.Vim.WaitForUpdatesExOptions;
 using EvteTo.VimAutomation.Security.Interop.V1.Service;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
-using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.Task;

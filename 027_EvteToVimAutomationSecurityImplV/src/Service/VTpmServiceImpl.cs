@@ -4,8 +4,6 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 
 using EvteTo.Vim;
-using EvteTo.VimAutomation.Cis.Core.Types.V1.Util;
-using EvteTo.VimAutomation.Common.Impl.V1.Util.Task;
 using EvteTo.VimAutomation.Security.Impl.V1.Entity;
 using EvteTo.VimAutomation.Security.Impl.V1.Task;
 using EvteTo.VimAutomation.Security.Impl.V1.Utils;
@@ -17,15 +15,12 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
-using EvteTo.VimAutomation.ViCore.Util10.Collections.Database;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using TaskInfo = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInfo;
 using ViCoreTask = EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 
@@ -85,7 +80,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
          if(type ==  CSRType.RSA)
          {
             algoName = "1.2.840.113549.1.1.1";// OID value for RSA algo
-         } else if (type == CSRType.EC)
+         } else if (type == CSRType.ECC)
          {
             algoName = "1.2.840.10045.2.1"; // OID value for  EC algo
          }
@@ -120,7 +115,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
                string csr;
                // NONE skips ASN.1 parsing, so a malformed request only raises an error when a
                // specific type is asked for.
-               if (type == CSRType.NONE)
+               if (type == CSRType.All)
                {
                   csr = System.Convert.ToBase64String(rawData);
                } 

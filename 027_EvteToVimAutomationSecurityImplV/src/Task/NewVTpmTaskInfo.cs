@@ -2,7 +2,6 @@ using System;
 using EvteTo.VimAutomation.Security.Interop.V1.Entity;
 using EvteTo.VimAutomation.Security.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Util10.Task;
 using System.Collections.Generic;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1.Task

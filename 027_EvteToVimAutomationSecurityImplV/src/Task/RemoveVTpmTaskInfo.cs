@@ -1,6 +1,5 @@
 using EvteTo.VimAutomation.Security.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Util10.Task;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1.Task
 {

@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Util10;
@@ -17,6 +16,8 @@ using evteto.cis.task;
 using evteto.vapi.bindings;
 using evteto.vapi.data;
 using TaskInfo = evteto.cis.task.Info;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1.Task
 {
@@ -24,7 +25,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Task
     /// Helpers that run remote API tasks, wait for them, and turn their failures into the shell's
     /// error types.
     /// </summary>
-    internal class TaskUtils
+    internal partial class TaskUtils
     {
         internal static CmdletTaskInfoProvider GetSdkCmdletTaskInfoProvider(CmdletTaskName taskName, bool isRequestedAsync)
         {
@@ -148,7 +149,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Task
                     null,
                     typeof(VimException),
                     ResourceHelper.ResourceService,
-                    cisClient.ConnectionService.ConnectionId,
+                    cisClient.ConnectionService.CreateConnectionId(),
                     new object[] { task, result.GetStatus() });
             }
         }

@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Task
         {
             // If the task failed, we can skip any shaping that is required and
             // execute the appropriate API-centric exception handling paths.
-            if (taskInfo.State != TaskState.success)
+            if (taskInfo.State != TaskState.Success)
             {
                 // Assumes a failed task always carries a LocalizedMethodFault; any other error
                 // type gives null here.
@@ -79,7 +79,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Task
                 // id.
                 case "CryptoUnlock_Task":
                     {
-                        convertedResult = task.GetClient().MoService.GetMoById<VirtualMachineInterop>(taskInfo.Entity, true);
+                        convertedResult = task.GetClient().MoService.GetMoById<VirtualMachineInterop>(EvteTo.VimAutomation.ViCore.Util10.MoHelper.ConvertToStringId((ManagedObjectReference)taskInfo.Entity), true);
                         handled = true;
                         break;
                     }

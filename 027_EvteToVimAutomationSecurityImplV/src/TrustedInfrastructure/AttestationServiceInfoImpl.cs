@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
-using InventoryService = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryService;
+using InventoryService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.InventoryService;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Impl.V1.Utils;
 using EvteTo.VimAutomation.ViCore.Util10;
@@ -17,7 +17,7 @@ using EvteTo.VimAutomation.Storage.Interop;
 namespace EvteTo.VimAutomation.Security.Impl.V1.TrustedInfrastructure
 {
 #pragma warning disable CS1591
-    internal class AttestationServiceInfoAppliedStatusImpl : TrustedServiceInfoAppliedStatusImpl, AttestationServiceInfoAppliedStatusInterop
+    internal partial class AttestationServiceInfoAppliedStatusImpl : TrustedServiceInfoAppliedStatusImpl, AttestationServiceInfoAppliedStatusInterop
     {
         /// <summary>
         /// The id is KIND + SEPARATOR + "host:port", e.g. "host1:443" for port 443, so two services

@@ -3,11 +3,12 @@ using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
+using EvteTo.VimAutomation.Storage.Interop;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1.TrustedInfrastructure
 {
 #pragma warning disable CS1591
-    internal class KeyProviderServiceInfoAppliedStatusImpl : TrustedServiceInfoAppliedStatusImpl, KeyProviderServiceInfoAppliedStatusInterop
+    internal partial class KeyProviderServiceInfoAppliedStatusImpl : TrustedServiceInfoAppliedStatusImpl, KeyProviderServiceInfoAppliedStatusInterop
     {
         /// <summary>
         /// Same id scheme as the attestation status: KIND + SEPARATOR + "host:port". The port must

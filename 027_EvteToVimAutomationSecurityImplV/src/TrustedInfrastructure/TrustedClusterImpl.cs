@@ -25,15 +25,15 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.TrustedInfrastructure
         {
             this._attest = attestation;
             this._kms = kms;
-            // Trust depends only on attestation services. A null or empty list means Untrusted,
+            // Trust depends only on attestation services. A null or empty list means Disabled,
             // whatever the key-provider list holds.
             if (this._attest != null && this._attest.Length > 0)
             {
-                this._state = TrustedState.Trusted;
+                this._state = TrustedState.Enabled;
             }
             else
             {
-                this._state = TrustedState.Untrusted;
+                this._state = TrustedState.Disabled;
             }
         }
 

@@ -5,6 +5,7 @@ using System.Security;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1.Utils
 {

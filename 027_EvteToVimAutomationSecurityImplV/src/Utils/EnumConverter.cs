@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Utils
         internal static StsPrincipalType ConvertPrincipalType(PrincipalType type)
         {
             // Every value other than Group becomes a user principal.
-            return (type == PrincipalType.Group) ? StsPrincipalType.STS_GROUP : StsPrincipalType.STS_USER;
+            return (type == PrincipalType.STS_GROUP) ? StsPrincipalType.STS_GROUP : StsPrincipalType.STS_USER;
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Utils
         {
             switch(health)
             {
-                case TrustAuthoritySettingsConfigHealth.OK:
+                case TrustAuthoritySettingsConfigHealth.Ok:
                     return evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.os.esx.BaseImagesTypes.Health.OK;
                 case TrustAuthoritySettingsConfigHealth.Error:
                     return evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.os.esx.BaseImagesTypes.Health.ERROR;

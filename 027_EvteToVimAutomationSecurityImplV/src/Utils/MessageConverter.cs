@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Security.Impl.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using evteto.vapi.std;
+using LocalizableMessage = EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure.LocalizableMessage;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1.Utils
 {

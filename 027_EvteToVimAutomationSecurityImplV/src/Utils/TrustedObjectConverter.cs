@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
-using InventoryService = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryService;
+using InventoryService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.InventoryService;
 using EvteTo.VimAutomation.Security.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
+using EvteTo.VimAutomation.Storage.Interop;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1.Utils
 {

@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.Common.Util10
    /// Creates the HttpClients the toolkit talks to servers with; server certificates are checked by
    /// the given validation handler (the platform's own check when there is none).
    /// </summary>
-   public static class HttpClientUtil
+   public static partial class HttpClientUtil
    {
       public static HttpClient CreateHttpClient(IServerCertificateValidationHandler certificateValidationHandler)
       {

@@ -24,6 +24,7 @@ using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
 using EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
 
 using Sdk       = EvteTo.VimAutomation.Sdk;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using stdtask   = evteto.cis.task;
 using tas_tpm2ek = evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2;
 using tas_tpm2cc = evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2;
@@ -490,13 +491,13 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             }
             if (result.GetStatus().Equals(stdtask.Status.SUCCEEDED))
             {
-                var tpm2EKs = TaskUtils.ConvertTaskResult<IDictionary<string, tas_tpm2ek.EndorsementKeysTypes.Info>>((evteto.vapi.data.AnyValue)result.GetResult());
+                var tpm2EKs = TaskUtils.ConvertTaskResult<IDictionary<string, tas_tpm2ek.EndorsementKeysTypes.Info>>((evteto.vapi.data.IDataValue)result.GetResult());
 
                 foreach (var ekey in tpm2EKs)
                 {
                     // An endorsement key is yielded only when this cluster's id appears among its
                     // owners. The dictionary key becomes the key name.
-                    if (ekey.Value.Tpm2EkOwners.Contains(trustedCluster.Id))
+                    if (ekey.Value.Tpm2EkOwners.Contains(trustedCluster.Id.GetMoId()))
                     {
                         yield return new TrustAuthorityTpm2EndorsementKeyImpl(_connectionId, trustedCluster.Id, ekey.Key, ekey.Value);
                     }
@@ -636,7 +637,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         /// <param name="cert">X509 certificate</param>
         private string GetSubjectKeyIdAsName(X509Certificate2 cert)
         {
-            CertificateConverter.ValidateCertificateObject(cert, allowNull: false);
+            CertificateConverter.ValidateCertificateObject(cert, ignoreNull: false);
 
             // Returns the value of the first extension whose friendly name contains "Subject Key
             // Identifier". A certificate without one is rejected as an invalid CA certificate.
@@ -858,13 +859,13 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             }
             if (result.GetStatus().Equals(stdtask.Status.SUCCEEDED))
             {
-                var tpm2CaInfo = TaskUtils.ConvertTaskResult<IDictionary<string, tas_tpm2cc.CaCertificatesTypes.Info>>((evteto.vapi.data.AnyValue)result.GetResult());
+                var tpm2CaInfo = TaskUtils.ConvertTaskResult<IDictionary<string, tas_tpm2cc.CaCertificatesTypes.Info>>((evteto.vapi.data.IDataValue)result.GetResult());
 
                 foreach (var ca in tpm2CaInfo)
                 {
                     // A CA certificate is kept only when this cluster's id is among its owners.
                     // The dictionary key is used as the certificate name.
-                    if (ca.Value.Tpm2CaOwners.Contains(cluster.Id))
+                    if (ca.Value.Tpm2CaOwners.Contains(cluster.Id.GetMoId()))
                     {
                         yield return new TrustAuthorityTpm2CACertificateImpl(_connectionId, cluster.Id, ca.Key, ca.Value);
                     }
@@ -983,7 +984,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                         }
                     }
                     
-                    if (instance.IsEmpty())
+                    if (instance == null)
                     {
                         continue;
                     }
@@ -1104,18 +1105,18 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         {
             var services = _cisClient.ConnectionService.GetService<tas_vmhost.BaseImages>();
 
-            var result = TaskUtils.RunVapiTaskAndWait(_cisClient, services.List_Task, spec);
+            var result = TaskUtils.RunVapiTaskAndWait(_cisClient, services.List_Task, trustedCluster.Id.GetMoId(), spec);
             if (result.GetStatus().Equals(stdtask.Status.SUCCEEDED))
             {
                 var images = TaskUtils.ConvertTaskResult<IDictionary<string, tas_vmhost.BaseImagesTypes.Summary>>(
-                    (evteto.vapi.data.AnyValue)result.GetResult());
+                    (evteto.vapi.data.IDataValue)result.GetResult());
 
                 foreach (var img in images)
                 {
                     TrustAuthorityVMHostBaseImageInterop instance;
 
                     // The image version is used as the object's name.
-                    instance = new TrustAuthorityVMHostBaseImageImpl(img.Value.GetVersion(), _connectionId, trustedCluster.Id, img.Value);
+                    instance = GetTrustedBaseImageDetails(services, trustedCluster.Id, img.Value);
 
                     yield return instance;
                 }

@@ -10,7 +10,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 
-using EvteTo.VimAutomation.Security.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Security.Impl.V1.Utils;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1;
@@ -23,13 +22,12 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
     using Impl = EvteTo.VimAutomation.Security.Impl;
     using Interop = EvteTo.VimAutomation.Security.Interop.V1;
     using TrustedInfrastructure = EvteTo.VimAutomation.Security.Types.V1.TrustedInfrastructure;
-    using ReferenceHelper = EvteTo.VimAutomation.ViCore.Util10Ps.ReferenceHelper;
     using Utils = EvteTo.VimAutomation.Security.Impl.V1.Utils;
     using CisTrustedInfra = evteto.vcenter.trusted_infrastructure;
     using CisTAHost = evteto.vcenter.trusted_infrastructure.trust_authority_hosts;
     using CisTACluster = evteto.vcenter.trusted_infrastructure.trust_authority_clusters;
 
-   internal class TAClusterSettingServiceImpl : Interop.Service.TrustedInfrastructure.TAClusterSettingService
+   internal partial class TAClusterSettingServiceImpl : Interop.Service.TrustedInfrastructure.TAClusterSettingService
     {
         private readonly SecurityClientImpl _client;
         private CisClient _cisClient;
@@ -88,9 +86,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             // The raw id from the summary is passed through as is. The resulting object can
             // therefore represent clusters that have no vCenter inventory counterpart.
             var moId = sum.GetCluster(); //we do NOT use the MoId setter cause that process cannot go for non-VCenter clusters
-            // Lookup failures are silenced here. This line still dereferences .Name, so it depends
-            // on GetNormalCluster returning an object even when the lookup fails.
-            var normName = Utils.TrustedObjectConverter.GetNormalCluster(moId, silentlyContinue: true, client: (Interop.SecurityClient)_client).Name;
+            // The summary's cluster is a managed object id; a cluster the inventory does not hold
+            // makes the lookup throw.
+            var normName = Utils.TrustedObjectConverter.GetNormalCluster(moId, isMorId: true, client: (Interop.SecurityClient)_client).Name;
             var trustAuthorityClusterImpl = new Impl.V1.TrustedInfrastructure.TrustAuthorityClusterImpl(_connectionId, normName, _serverGuid, moId, Utils.EnumConverter.ConvertToTrustedState(sum.GetState()));
 
             return trustAuthorityClusterImpl;
@@ -389,7 +387,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             // Group. Otherwise the type is left as deserialized.
             if(fileContent.Contains("STS_GROUP"))
             {
-                taPrincipal.SetPrincipalType(TrustedInfrastructure.PrincipalType.Group);
+                taPrincipal.SetPrincipalType(TrustedInfrastructure.PrincipalType.STS_GROUP);
             }
             return NewTrustAuthorityPrincipal(taCluster, taPrincipal);
         }
@@ -418,7 +416,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             var moId = Utils.CommonHelper.GetMoId(clusterId);
             var filterSpec = spec;
 
-            System.Collections.IEnumerator getCertEnumerator = TaskUtils.RunVapiTaskWithTryAndWait(_cisClient, taPricipalService.Get_Task, moId, filterSpec).GetEnumerator();
+            System.Collections.IEnumerator getCertEnumerator = (TaskUtils.RunVapiTaskAndWait(_cisClient, taPricipalService.List_Task, moId, filterSpec).GetResult() as evteto.vapi.data.ListValue)?.GetEnumerator();
 
             // A null enumerator means the get task produced no result. That gives an empty
             // sequence rather than an error.

@@ -18,7 +18,6 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
    using System.Security;
    using System.Security.Cryptography.X509Certificates;
    using Task;
-   using Types.V1.ErrorHandling;
    using Utils;
    using ViCore.Util10Ps;
    using evteto.cis.task;
@@ -68,7 +67,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
          var filterByClusters = false;
 
-         var clusterService = clusters == null ? this._client.TAClusterSettingService.GetTrustAuthorityCluster().ToList() : clusters.ToList();
+         var clusterService = clusters == null ? this._client.TAClusterSettingService.GetTrustAuthorityCluster(null, null).ToList() : clusters.ToList();
          if (clusters != null)
          {
             filterByClusters = true;
@@ -165,7 +164,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          var providerService = this._cisClient.ConnectionService.GetService<Providers>();
 
          var clusterService =
-            this._client.TAClusterSettingService.GetTrustAuthorityCluster().ToList();
+            this._client.TAClusterSettingService.GetTrustAuthorityCluster(null, null).ToList();
          var filterByCluster = false;
          // Always scans every cluster returned by the cluster service. Only the first
          // "unauthorized" failure is reported, and all other failures are dropped. When a provider
@@ -290,7 +289,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          keyServerCreateSpec.SetKmipServer(kmipServerCreateSpec);
          // New providers are always created with the standard KMS type. The type can be changed
          // only afterwards through SetKeyProvider.
-         keyServerCreateSpec.SetType(EnumConverter.ConvertKmsType(KmsType.Standard));
+         keyServerCreateSpec.SetType(EnumConverter.ConvertKmsType(KmsType.KMIP));
 
          spec.SetKeyServer(keyServerCreateSpec);
 

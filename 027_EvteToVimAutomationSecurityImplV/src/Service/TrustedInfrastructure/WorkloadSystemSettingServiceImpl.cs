@@ -8,8 +8,8 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
     using System.Security.Cryptography.X509Certificates;
     using EvteTo.VimAutomation.Cis.Core.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Security.Impl.V1.Interop.InternalTypes;
-    using EvteTo.VimAutomation.Security.Impl.V1.SoapInteropHelpers;
+    using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+    using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
     using EvteTo.VimAutomation.Security.Impl.V1.TrustedInfrastructure;
     using EvteTo.VimAutomation.Security.Impl.V1.Utils;
     using EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure;
@@ -28,7 +28,6 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
     using System.Linq;
     using EvteTo.VimAutomation.Security.Interop.V1;
 
-    using EvteTo.VimAutomation.ViCore.Util10.Task;
 
     #endregion << Using >>
 
@@ -104,7 +103,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 // The two leading spaces match the indentation that Formatting.Indented gives to
                 // top-level properties. The trailing comma is needed because another property
                 // always follows the insert point.
-                jsondata = jsondata.Insert(index + 2, "  \"PrincipalType\": \"" + principal.PrincipalType.ToString() + "\"," );
+                jsondata = jsondata.Insert(index + 2, "  \"PrincipalType\": \"" + principal.Type.ToString() + "\"," );
             }
             // Write the JSON string to the file
             File.WriteAllText(exportFile, jsondata);
@@ -320,10 +319,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
         private IEnumerable<AttestationServiceInfoInterop> GetClusterAttestationServiceInfo(string clusterId,
                                                                                         evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.ServicesTypes.FilterSpec spec,
-                                                                                        evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.Services attestd = null)
+                                                                                        evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.Services attestdSvc = null)
         {
             evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.Services attestdService =
-                attestd ?? _cisClient.ConnectionService.GetService<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.Services>();
+                attestdSvc ?? _cisClient.ConnectionService.GetService<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.Services>();
 
             var cId = CommonHelper.GetMoId(clusterId);
             List<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.ServicesTypes.Summary> attestedResult =

@@ -20,7 +20,6 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
    using Interop.V1.Service.TrustedInfrastructure;
    using Security.Types.V1.TrustedInfrastructure;
    using Resources;
-   using Sdk.Interop.V1.CoreServiceFactory;
    using Utils;
    using evteto.cis.task;
    using Sdk.Util10;
@@ -1129,7 +1128,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                {
                   // A creation failure is reported and that service is skipped. The remaining
                   // services are still imported.
-                  CoreService.ErrorService.ProcessError(vex);
+                  Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(vex);
                }
 
                if (addAttest == null)
@@ -1158,7 +1157,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                }
                catch (VimException vex)
                {
-                  CoreService.ErrorService.ProcessError(vex);
+                  Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(vex);
                }
 
                if (newKmxd == null)
@@ -1517,7 +1516,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
             var info = GetKmsServiceAppliedConfigInfo(appliedService, clusterId, service.GetAddress());
 
-            var svc = new KmsServiceInfoAppliedStatusImpl(
+            var svc = new KeyProviderServiceInfoAppliedStatusImpl(
                _connectionId,
                service.GetService(),
                addrSvc,

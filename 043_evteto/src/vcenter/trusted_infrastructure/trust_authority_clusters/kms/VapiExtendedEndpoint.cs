@@ -172,7 +172,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation
     /// Unlike the cluster-wide service, a single entry here is addressed by a network address.
     /// Update and Delete still act on the whole cluster.
     /// </summary>
-    public interface ServicesAppliedConfig : evteto.vapi.bindings.IService
+    public partial interface ServicesAppliedConfig : evteto.vapi.bindings.IService
     {
         string List_Task(string cluster, evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.ServicesAppliedConfigTypes.FilterSpec spec);
         string List_Task(string cluster, evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.ServicesAppliedConfigTypes.FilterSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
@@ -213,7 +213,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms
     /// This mirrors the attestation ServicesAppliedConfig contract, using the KMS NetworkAddress
     /// type.
     /// </summary>
-    public interface ServicesAppliedConfig : evteto.vapi.bindings.IService
+    public partial interface ServicesAppliedConfig : evteto.vapi.bindings.IService
     {
         string List_Task(string cluster, evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.ServicesAppliedConfigTypes.FilterSpec spec);
         string List_Task(string cluster, evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.ServicesAppliedConfigTypes.FilterSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);

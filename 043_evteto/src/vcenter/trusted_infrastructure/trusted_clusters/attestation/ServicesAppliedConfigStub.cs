@@ -16,7 +16,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation {
 /// runtime. Every operation is the asynchronous "$task" form and returns the task identifier
 /// string, not the result itself.
 /// </summary>
-public class ServicesAppliedConfigStub : evteto.vapi.bindings.Stub, ServicesAppliedConfig {
+public partial class ServicesAppliedConfigStub : evteto.vapi.bindings.Stub, ServicesAppliedConfig {
 
     #region MethodIdentifiers
     #endregion

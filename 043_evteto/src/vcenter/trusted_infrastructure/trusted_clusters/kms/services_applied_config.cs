@@ -154,7 +154,7 @@ public class ServicesAppliedConfigDefinitions {
 /// Client stub for the services_applied_config interface. Every operation returns a task identifier
 /// instead of a result.
 /// </summary>
-public class ServicesAppliedConfigStub : evteto.vapi.bindings.Stub, ServicesAppliedConfig, evteto.vapi.bindings.IService {
+public partial class ServicesAppliedConfigStub : evteto.vapi.bindings.Stub, ServicesAppliedConfig, evteto.vapi.bindings.IService {
 
     public ServicesAppliedConfigStub(IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config)
          : base(iApiProvider, typeConverter, new evteto.vapi.core.InterfaceIdentifier("com.evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.services_applied_config"), config) {

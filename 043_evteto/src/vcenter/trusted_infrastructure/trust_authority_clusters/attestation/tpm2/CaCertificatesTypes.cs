@@ -14,7 +14,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
 /// Holds the data structures shared by the CaCertificates calls; RESOURCE_TYPE is the type string
 /// for certificate ids.
 /// </summary>
-public class CaCertificatesTypes {
+public partial class CaCertificatesTypes {
     public static readonly string RESOURCE_TYPE = "com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.CaCertificate";
 
         /**
@@ -344,7 +344,7 @@ public sealed class Health : ApiEnumeration<Health>
  * The ``CaCertificates.Info`` class defines information about a Trusted
  * Platform Module 2(TPM 2.0) CA certificate on a trust authority cluster.
  */
-        public sealed class Info : IStaticStructure {
+        public sealed partial class Info : IStaticStructure {
 
             private X509CertChain certChain;
             private Health health;

@@ -12,7 +12,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
     /// Holds the value types for endorsement keys: an open Health enumeration plus the Summary,
     /// Info and CreateSpec structures that wrap a runtime StructValue.
     /// </summary>
-    public class EndorsementKeysTypes {
+    public partial class EndorsementKeysTypes {
         /// <summary>
         /// Open enumeration: besides the four constants below, ValueOf can produce instances for
         /// names the client does not know, so switch code must handle IsUnknown.
@@ -326,7 +326,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
         /** <summary>
          *  A structure for Info.
         </summary> */
-        public sealed class Info : evteto.vapi.bindings.IStaticStructure {
+        public sealed partial class Info : evteto.vapi.bindings.IStaticStructure {
 
             /// <summary>
             /// All three fields, including the details list, are required by the constructor; the
