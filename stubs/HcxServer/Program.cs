@@ -24,7 +24,9 @@
 //    the destination site).
 //  - Migrations: POST /hybridity/api/migrations?action=validate|start|query|cancel|delete;
 //    a started migration moves on one step (0, 50, 100 percent) at each query and ends
-//    COMPLETED with the vm placed at the destination site.
+//    COMPLETED with the vm placed at the destination site. With the mobility feature the cmdlets
+//    use POST /hybridity/api/mobility/migrations/start and the same query with "options"
+//    (mobility shape; a completed vm takes the host name of its guest customization).
 //  - Mobility groups: POST/PUT /hybridity/api/mobility/groups (PUT changes migrations by
 //    operationType ADD/EDIT/REMOVE), POST .../groups/query (definitions), .../groups/validate|
 //    start|cancel, POST /hybridity/api/migration/queryMobilityGroups (progress; the migrations of
@@ -569,6 +571,29 @@ app.MapPost("/hybridity/api/migrations", async (HttpContext context) =>
             }
             return Results.Json(new JsonObject { ["migrationIds"] = new JsonArray(ids.Select(id => (JsonNode)id).ToArray()) });
         }
+        case "query" when body != null && body["options"] != null:
+        {
+            // the mobility form: {"filter","options":{"resultLevel","compat"},"paging"}
+            var filter = body["filter"];
+            HashSet<string> Set(string name) => (filter?[name] as JsonArray)?.Select(n => (string)n).ToHashSet();
+            var ids = Set("migrationId");
+            var entities = Set("entityId");
+            var states = Set("state");
+            var type = (string)filter?["migrationType"];
+            var found = state.Migrations.Values.Where(m => m.Input["mobility"] != null).OrderBy(m => m.Number)
+                .Where(m => (ids == null || ids.Contains(m.Id)) && (entities == null || entities.Contains((string)m.Input["mobility"]["entity"]?["entityId"])) &&
+                            (type == null || type == (string)m.Input["mobility"]["migrationType"]))
+                .Select(m => m.AdvanceAndShowMobility(state))
+                .Where(m => states == null || states.Contains((string)m["state"]))
+                .ToList();
+            var size = (int?)body["paging"]?["pageSize"] ?? 0;
+            var page = found.Take(size > 0 ? size : found.Count).ToArray();
+            return Results.Json(new JsonObject
+            {
+                ["data"] = new JsonObject { ["items"] = new JsonArray(page) },
+                ["paging"] = new JsonObject { ["offset"] = 0, ["pageSize"] = page.Length, ["totalSize"] = found.Count }
+            });
+        }
         case "query":
         {
             var filter = body?["filter"];
@@ -578,7 +603,7 @@ app.MapPost("/hybridity/api/migrations", async (HttpContext context) =>
             var states = Set("state");
             var users = Set("userName");
             var type = (string)filter?["migrationType"];
-            var found = state.Migrations.Values.OrderBy(m => m.Number)
+            var found = state.Migrations.Values.Where(m => m.Input["mobility"] == null).OrderBy(m => m.Number)
                 .Where(m => (ids == null || ids.Contains(m.Id)) &&
                             (entities == null || entities.Contains((string)m.Input?["input"]?["entityDetails"]?["entityId"])) &&
                             (users == null || users.Contains(m.User)) &&
@@ -598,6 +623,34 @@ app.MapPost("/hybridity/api/migrations", async (HttpContext context) =>
         default:
             return Error(400, "Unknown action '" + action + "'.");
     }
+});
+
+// Mobility migrations (servers with the MOBILITY_vSphereReplication feature): POST
+// /hybridity/api/mobility/migrations/start {"items":[{migrationType, source, destination, entity,
+// placement, storage, networkParams, transferParams, switchoverParams, guestCustomization}]};
+// they are read back through /hybridity/api/migrations?action=query with "options".
+app.MapPost("/hybridity/api/mobility/migrations/start", async (HttpContext context) =>
+{
+    var items = ((await ReadBody(context))?["items"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().ToList();
+    var errors = items.SelectMany(i => state.ValidateMigration(new JsonObject
+    {
+        ["entityDetails"] = new JsonObject { ["entityId"] = (string)i["entity"]?["entityId"], ["entityName"] = (string)i["entity"]?["entityName"] },
+        ["source"] = i["source"]?.DeepClone(), ["destination"] = i["destination"]?.DeepClone(),
+        ["placement"] = i["placement"]?.DeepClone(), ["storage"] = new JsonObject { ["datastoreId"] = (string)i["storage"]?["defaultStorage"]?["id"] }
+    })).ToList();
+    if (items.Count == 0 || errors.Count > 0)
+    {
+        return Results.Json(new JsonObject { ["errors"] = new JsonArray(errors.Count > 0 ? errors.ToArray() : new JsonNode[] { new JsonObject { ["code"] = "400", ["message"] = "No migrations given." } }) }, statusCode: 400);
+    }
+    var started = new JsonArray();
+    foreach (var item in items)
+    {
+        var migration = state.AddMigration(new JsonObject { ["mobility"] = item.DeepClone() }, (string)context.Items["user"]);
+        migration.GroupId = state.NewId("group");
+        migration.State = "TRANSFER_STARTED";
+        started.Add(new JsonObject { ["migrationId"] = migration.Id, ["migrationGroupId"] = migration.GroupId, ["entityId"] = (string)item["entity"]?["entityId"] });
+    }
+    return Results.Json(new JsonObject { ["items"] = started });
 });
 
 // Mobility groups: a group holds its defaults (groupDefaults) and migration intents; validate,
@@ -1052,6 +1105,50 @@ class Job
 /// </summary>
 class Migration
 {
+    /// <summary>
+    /// A mobility migration as the mobility query answers it: a started one moves on one step at
+    /// each query (transfer, switchover, complete); once complete its vm is at the destination,
+    /// with the guest host name its guest customization gave.
+    /// </summary>
+    public JsonObject AdvanceAndShowMobility(HcxState state)
+    {
+        var item = Input["mobility"];
+        lock (this)
+        {
+            if (State == "TRANSFER_STARTED" || State == "SWITCHOVER_IN_PROGRESS")
+            {
+                State = State == "TRANSFER_STARTED" ? "SWITCHOVER_IN_PROGRESS" : "MIGRATION_COMPLETE";
+                Percent = State == "MIGRATION_COMPLETE" ? 100 : 50;
+                Updated = DateTime.UtcNow;
+                if (State == "MIGRATION_COMPLETE")
+                {
+                    var vm = state.MoveVm(new JsonObject { ["entityDetails"] = new JsonObject { ["entityId"] = (string)item["entity"]?["entityId"] }, ["destination"] = item["destination"]?.DeepClone() });
+                    var hostName = (string)item["guestCustomization"]?["identity"]?["name"];
+                    if (vm?["summary"] is JsonObject summary && hostName != null) summary["guestHostName"] = hostName;
+                }
+            }
+        }
+        var switching = State == "SWITCHOVER_IN_PROGRESS" ? 1 : 0;
+        var done = State == "MIGRATION_COMPLETE" ? 1 : 0;
+        var aborted = State == "CANCELED" ? 1 : 0;
+        var result = new JsonObject
+        {
+            ["migrationId"] = Id, ["migrationGroupId"] = GroupId, ["migrationType"] = (string)item["migrationType"], ["state"] = State, ["username"] = User,
+            ["entityId"] = (string)item["entity"]?["entityId"], ["entityType"] = (string)item["entity"]?["entityType"],
+            ["creationDate"] = new DateTimeOffset(Created).ToUnixTimeMilliseconds(), ["lastUpdated"] = new DateTimeOffset(Updated).ToUnixTimeMilliseconds(),
+            ["progress"] = new JsonObject
+            {
+                ["total"] = new JsonObject { ["count"] = 1, ["value"] = 100 },
+                ["transfer"] = new JsonObject { ["count"] = 1, ["value"] = switching + done == 1 ? 100 : 0, ["progressCount"] = State == "TRANSFER_STARTED" ? 1 : 0, ["completedCount"] = switching + done },
+                ["switchover"] = new JsonObject { ["count"] = 1, ["progressCount"] = switching, ["completedCount"] = done, ["completed"] = done * 100 },
+                ["error"] = new JsonObject { ["count"] = 0 }, ["aborted"] = new JsonObject { ["count"] = aborted }
+            }
+        };
+        foreach (var field in new[] { "source", "destination", "entity", "transferParams", "switchoverParams", "placement", "storage", "networkParams" })
+            result[field] = item[field]?.DeepClone();
+        return result;
+    }
+
     public string Id { get; init; }
     public int Number { get; init; }
     /// <summary>The request item: {"input": {...}} as sent.</summary>
@@ -1374,13 +1471,13 @@ class HcxState
     /// A completed migration takes the vm out of the source site's inventory into the
     /// destination's.
     /// </summary>
-    public void MoveVm(JsonNode input)
+    public JsonObject MoveVm(JsonNode input)
     {
         var vmId = (string)input?["entityDetails"]?["entityId"];
         var destinationId = (string)input?["destination"]?["endpointId"];
         if (vmId == null || destinationId == null || !Sites.TryGetValue(destinationId, out var destination))
         {
-            return;
+            return null;
         }
         foreach (var site in Sites.Values.Where(s => s != destination))
         {
@@ -1393,8 +1490,10 @@ class HcxState
                     list.Remove(vm);
                     vm["_origin"] = destination.Origin();
                     destination.Inventory["vms"].Add(vm);
+                    return vm;
                 }
             }
         }
+        return null;
     }
 }

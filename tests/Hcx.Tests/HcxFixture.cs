@@ -17,12 +17,18 @@ namespace Hcx.Tests
    /// user would, connected to the stand-in and paired with a remote site ($global:hcx,
    /// $global:src, $global:dst). Shared by the tests of a class.
    /// </summary>
-   public sealed class HcxFixture : IDisposable
+   public class HcxFixture : IDisposable
    {
       private readonly Process _server;
       private readonly Runspace _runspace;
 
-      public HcxFixture()
+      public HcxFixture() : this("")
+      {
+      }
+
+      /// <param name="mobilityOperations">the operations the server's MOBILITY_vSphereReplication
+      /// feature allows ("ALL": migrations go through the mobility migration service)</param>
+      protected HcxFixture(string mobilityOperations)
       {
          var root = new DirectoryInfo(AppContext.BaseDirectory);
          while (!File.Exists(Path.Combine(root.FullName, "Directory.Build.props")))
@@ -36,7 +42,7 @@ namespace Hcx.Tests
                                    "--dvs", "dvs1", "--dvs", "dvs2", "--network", "net1", "--network", "net2",
                                    "--storage-profile", "sp1", "--storage-profile", "sp2", "--gateway", "gw1", "--gateway", "gw2",
                                    "--vm", "vm1", "--vm", "vm2:off", "--vm", "vm3", "--vm", "vm4", "--vm", "vm5", "--vm", "vm6", "--vm", "vm7", "--vm", "vm8", "--vm", "vm9",
-                                   "--feature", "MOBILITY_vSphereReplication=" })
+                                   "--feature", "MOBILITY_vSphereReplication=" + mobilityOperations })
             start.ArgumentList.Add(a);
          _server = Process.Start(start);
          for (int i = 0; i < 300; i++)
@@ -91,6 +97,20 @@ $global:dst = Get-HCXSite -Destination | Where-Object EndpointName -eq '127.0.0.
          _runspace.Dispose();
          _server.Kill();
          _server.WaitForExit();
+      }
+   }
+}
+
+namespace Hcx.Tests
+{
+   /// <summary>
+   /// The stand-in and runspace of <see cref="HcxFixture"/> with a server whose migrations go
+   /// through the mobility migration service.
+   /// </summary>
+   public sealed class MobilityHcxFixture : HcxFixture
+   {
+      public MobilityHcxFixture() : base("ALL")
+      {
       }
    }
 }

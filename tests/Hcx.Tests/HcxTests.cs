@@ -54,6 +54,10 @@ foreach ($url in 'https://127.0.0.3:443', 'https://127.0.0.4:443') {
          Assert.Empty(errors);
          Assert.Equal(2, jobs.Count);
          Assert.All(jobs, j => Assert.Equal(true, j.Properties["IsDone"].Value));
+         // The jobs are read back by id.
+         errors = _hcx.Run("Get-HCXJob -Id " + jobs[0].Properties["Id"].Value, out var job);
+         Assert.Empty(errors);
+         Assert.Equal("COMPLETED", job.Single().Properties["State"].Value);
 
          errors = _hcx.Run("Get-HCXSitePairing", out var pairings);
          Assert.Empty(errors);
@@ -274,6 +278,11 @@ Get-HCXNetworkExtension", out var extensions);
          Assert.Equal("gw1", ((dynamic) extension.Properties["DestinationGateway"].Value).Name);
          errors = _hcx.Run("Get-HCXNetworkExtension | Remove-HCXNetworkExtension -Confirm:$false | Out-Null; Get-HCXNetworkExtension; Get-HCXNetwork -Name L2E_net2 -Site $global:dst", out var left);
          Assert.Empty(left);
+
+         // The L2 concentrator removed from its site.
+         errors = _hcx.Run("Remove-HCXAppliance -Appliance (Get-HCXAppliance -Name a-ne) -DestinationSite $global:dst -Confirm:$false | Out-Null; (Get-HCXAppliance -Name a-*).Name", out var remaining);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "a-ix" }, remaining.Select(r => (string) r.BaseObject));
       }
 
       [Fact]

@@ -1,0 +1,49 @@
+using System.Linq;
+using Xunit;
+
+namespace Hcx.Tests
+{
+   /// <summary>
+   /// Migrations on a server with the mobility migration feature: the same cmdlets go through the
+   /// mobility migration service, which also takes the guest OS customization.
+   /// </summary>
+   public sealed class MobilityMigrationTests : IClassFixture<MobilityHcxFixture>
+   {
+      private readonly HcxFixture _hcx;
+
+      public MobilityMigrationTests(MobilityHcxFixture hcx)
+      {
+         _hcx = hcx;
+      }
+
+      [Fact]
+      public void MigrationWithGuestOSCustomization()
+      {
+         var errors = _hcx.Run(@"
+$vm = Get-HCXVM -Name vm3
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$nic = New-HCXGuestOSNetworkCustomization -VM $vm -NetworkName net1 -IPAddress 10.0.0.5 -NetMask 255.255.255.0 -Gateways 10.0.0.1 -Confirm:$false
+$os = New-HCXGuestOSCustomization -HostName vm3b -DomainName example.test -NetworkCustomizations $nic -Confirm:$false
+$m = New-HCXMigration -VM $vm -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -NetworkMapping $map -GuestOSCustomization $os -Confirm:$false
+$id = (Start-HCXMigration -Migration $m -Confirm:$false).Id
+1..2 | ForEach-Object { Get-HCXMigration -Id $id } | ForEach-Object State
+(Get-HCXVM -Name vm3 -Site $global:dst).Summary.GuestHostName", out var output);
+         Assert.Empty(errors);
+         // transfer done, switchover running; then migrated, the vm at the destination with the
+         // host name of its customization
+         Assert.Equal(new[] { "SWITCHOVER_STARTED", "MIGRATED", "vm3b" }, output.Select(o => o.BaseObject.ToString()));
+
+         // A vm that is not at the source site any more is refused by the server.
+         errors = _hcx.Run(@"
+$vm = Get-HCXVM -Name vm3 -Site $global:dst
+$m = New-HCXMigration -VM $vm -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -NetworkMapping (New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false) -Confirm:$false
+Start-HCXMigration -Migration $m -Confirm:$false", out var refused);
+         Assert.Empty(refused);
+         Assert.Contains(errors, e => e.ToString().Contains("not found at the source site"));
+      }
+   }
+}
