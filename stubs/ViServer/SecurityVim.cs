@@ -98,8 +98,9 @@ public static partial class VimSoap
             case "RetrieveClientCert":
             {
                 var cluster = KmsClusterOf(inventory, ProviderIdOf(request, "cluster"));
+                // Only a provider whose KMIP servers the server talks to has a client certificate.
                 if (cluster.ManagementType != "vCenter")
-                    throw new VimFaultException("InvalidState", $"The key provider {cluster.Id} is not managed by the server and has no client certificate.");
+                    return Array.Empty<XElement>();
                 EnsureClientCertificate(cluster);
                 return new[] { Write("returnval", cluster.ClientCertificate) };
             }

@@ -380,7 +380,7 @@ public static class TrustedInfraRest
                             ["principal"] = principal.DeepClone(),
                             ["issuer_alias"] = spec["issuer_alias"]?.DeepClone() ?? issuer,
                             ["issuer"] = issuer,
-                            ["certificates"] = certs.DeepClone(),
+                            ["certificates"] = new JsonArray(certs.Select(chain => (JsonNode)PemChain(chain)).ToArray()),
                             ["health"] = "OK",
                             ["message"] = Message("trusted_infrastructure.principal.ok", "The principal is usable."),
                         };
@@ -446,16 +446,18 @@ public static class TrustedInfraRest
                             ["health"] = "OK",
                             ["details"] = new JsonArray(),
                         };
-                        return null;
+                        // The task's result is the version of the imported image.
+                        return version;
                     }
                     case "list":
                     {
+                        // A map: version -> summary.
                         var versions = Strings((c.B("spec") as JsonObject)?["version"]);
-                        var list = new JsonArray();
+                        var map = new JsonObject();
                         foreach (var image in cluster.BaseImages.Values)
                             if (versions == null || versions.Contains(image["version"]!.GetValue<string>()))
-                                list.Add(new JsonObject { ["version"] = image["version"]!.DeepClone(), ["display_name"] = image["display_name"]!.DeepClone(), ["health"] = "OK" });
-                        return list;
+                                map[image["version"]!.GetValue<string>()] = new JsonObject { ["version"] = image["version"]!.DeepClone(), ["display_name"] = image["display_name"]!.DeepClone(), ["health"] = "OK" };
+                        return map;
                     }
                     case "get":
                         return Find(cluster.BaseImages, c.P("version"), "base_image").DeepClone();
@@ -504,10 +506,15 @@ public static class TrustedInfraRest
                 {
                     case "list":
                     {
-                        var list = new JsonArray();
-                        foreach (var item in store.Values)
-                            list.Add(new JsonObject { ["name"] = item["name"]!.DeepClone(), ["health"] = item["health"]!.DeepClone() });
-                        return list;
+                        // A map: name -> info.
+                        var map = new JsonObject();
+                        foreach (var (name, item) in store)
+                        {
+                            var info = (JsonObject)item.DeepClone();
+                            info.Remove("name");
+                            map[name] = info;
+                        }
+                        return map;
                     }
                     case "create":
                     {
@@ -515,11 +522,12 @@ public static class TrustedInfraRest
                         var name = spec["name"]?.GetValue<string>();
                         if (string.IsNullOrEmpty(name)) throw Invalid("spec.name", "The spec needs a name.");
                         if (store.ContainsKey(name)) throw Exists(what, name);
-                        var item = new JsonObject { ["name"] = name, ["health"] = "OK", ["details"] = new JsonArray() };
+                        // Each entry names the trust authority clusters it belongs to.
+                        var item = new JsonObject { ["name"] = name, ["health"] = "OK", ["details"] = new JsonArray(), [isCa ? "tpm2_ca_owners" : "tpm2_ek_owners"] = new JsonArray(cluster.Id) };
                         if (isCa)
                         {
                             CheckChain(spec["cert_chain"], "spec.cert_chain");
-                            item["cert_chain"] = spec["cert_chain"]!.DeepClone();
+                            item["cert_chain"] = PemChain(spec["cert_chain"]);
                         }
                         else
                         {
@@ -531,7 +539,7 @@ public static class TrustedInfraRest
                             {
                                 var cert = ReadPem(certificate, "spec.certificate");
                                 publicKey ??= PemEncoding.WriteString("PUBLIC KEY", cert.PublicKey.ExportSubjectPublicKeyInfo());
-                                item["certificate"] = certificate;
+                                item["certificate"] = cert.ExportCertificatePem();
                             }
                             item["public_key"] = publicKey;
                         }
@@ -652,7 +660,7 @@ public static class TrustedInfraRest
                         }
                         else if (!cert.GetRSAPublicKey()!.ExportSubjectPublicKeyInfo().SequenceEqual(p.Key.ExportSubjectPublicKeyInfo()))
                             throw Invalid("spec.certificate", "The certificate is not signed over the provider's key (no CSR of it was made).");
-                        p.ClientCertificate = pem;
+                        p.ClientCertificate = cert.ExportCertificatePem();
                         return null;
                     }
                 }
@@ -666,7 +674,8 @@ public static class TrustedInfraRest
                 {
                     p.Key = RSA.Create(2048);
                     p.Csr = new CertificateRequest($"CN={p.Name}-client", p.Key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1).CreateSigningRequestPem();
-                    return null;
+                    // The task's result is the new request.
+                    return new JsonObject { ["csr"] = p.Csr };
                 }
                 if (p.Csr == null) throw NotFound("csr", $"Key provider {p.Name} has no certificate signing request.", p.Name);
                 return new JsonObject { ["csr"] = p.Csr };
@@ -690,7 +699,7 @@ public static class TrustedInfraRest
                 var list = new JsonArray();
                 foreach (var (server, pem) in p.ServerCertificates)
                 {
-                    var isTrusted = p.TrustedPeers.Contains(pem);
+                    var isTrusted = p.TrustedPeers.Any(x => SameCertificate(x, pem));
                     if (names != null && !names.Contains(server)) continue;
                     if (trusted != null && trusted != isTrusted) continue;
                     list.Add(new JsonObject { ["server_name"] = server, ["certificate"] = pem, ["error_messages"] = new JsonArray(), ["trusted"] = isTrusted });
@@ -707,7 +716,7 @@ public static class TrustedInfraRest
                 var pems = certs.Select(x => x?.GetValue<string>() ?? "").ToList();
                 foreach (var pem in pems) ReadPem(pem, "spec.certificates");
                 p.TrustedPeers.Clear();
-                p.TrustedPeers.AddRange(pems);
+                p.TrustedPeers.AddRange(pems.Select(x => ReadPem(x, "spec.certificates").ExportCertificatePem()));
                 return null;
             }
 
@@ -791,7 +800,7 @@ public static class TrustedInfraRest
                         store[id] = new JsonObject
                         {
                             ["address"] = new JsonObject { ["hostname"] = hostname, ["port"] = port },
-                            ["trusted_CA"] = spec["trusted_CA"]!.DeepClone(),
+                            ["trusted_CA"] = PemChain(spec["trusted_CA"]),
                             ["group"] = group,
                             ["trust_authority_cluster"] = taCluster,
                         };
@@ -1156,6 +1165,8 @@ public static class TrustedInfraRest
             if (string.IsNullOrEmpty(name) || string.IsNullOrEmpty(server?["address"]?["hostname"]?.GetValue<string>()))
                 throw Invalid("spec.key_server.kmip_server.servers", "Each KMIP server needs a name and an address.");
             if (!names.Add(name)) throw Exists("kmip_server", name);
+            // A KMIP server given without a port listens on the KMIP port.
+            if (server!["address"]!["port"] == null) server["address"]!["port"] = 5696;
         }
     }
 
@@ -1191,7 +1202,7 @@ public static class TrustedInfraRest
         var worst = "OK";
         foreach (var (name, pem) in p.ServerCertificates)
         {
-            var clientTrustServer = p.TrustedPeers.Contains(pem);
+            var clientTrustServer = p.TrustedPeers.Any(x => SameCertificate(x, pem));
             var serverTrustClient = p.ClientCertificate != null;
             var details = new JsonArray();
             if (!clientTrustServer) details.Add(Message("trusted_infrastructure.kms.server_not_trusted", $"The certificate of KMIP server {name} is not trusted.", name));
@@ -1222,8 +1233,20 @@ public static class TrustedInfraRest
 
     private static X509Certificate2 ReadPem(string pem, string field)
     {
-        try { return X509Certificate2.CreateFromPem(pem); }
-        catch (Exception) { throw Invalid(field, "The value is not a PEM certificate."); }
+        // PEM text, or the certificate's DER bytes in base64 without the PEM lines.
+        try { return pem.Contains("-----BEGIN") ? X509Certificate2.CreateFromPem(pem) : X509CertificateLoader.LoadCertificate(Convert.FromBase64String(pem.Trim())); }
+        catch (Exception) { throw Invalid(field, "The value is not a certificate (PEM or base64 DER)."); }
+    }
+
+    /// <summary>A certificate chain as the server keeps and answers it: each certificate as PEM text.</summary>
+    private static JsonObject PemChain(JsonNode? chain) =>
+        new() { ["cert_chain"] = new JsonArray(((JsonArray)chain!["cert_chain"]!).Select(x => (JsonNode)ReadPem(x!.GetValue<string>(), "cert_chain").ExportCertificatePem()).ToArray()) };
+
+    /// <summary>Whether two certificate texts (PEM or base64 DER) hold the same certificate.</summary>
+    private static bool SameCertificate(string a, string b)
+    {
+        try { return ReadPem(a, "").RawData.AsSpan().SequenceEqual(ReadPem(b, "").RawData); }
+        catch (ApiFault) { return false; }
     }
 
     private static int Next() => Interlocked.Increment(ref counter);

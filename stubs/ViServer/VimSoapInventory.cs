@@ -417,7 +417,7 @@ public class VimInventory
     public IEnumerable<VimRef> Descendants(VimRef container, bool recursive)
     {
         if (!Objects.TryGetValue(container.Key, out var obj)) yield break;
-        foreach (var childProp in new[] { "childEntity", "hostFolder", "vmFolder", "host" })
+        foreach (var childProp in new[] { "childEntity", "hostFolder", "vmFolder", "networkFolder", "host" })
         {
             if (!obj.Props.TryGetValue(childProp, out var getter)) continue;
             var value = getter();

@@ -1,6 +1,7 @@
 // VI server stand-in, namespace-management REST part (vAPI REST under /api, sessions of VapiRest.cs):
 // supervisor clusters (enable, get, list, update, set, disable, cluster / distributed switch / edge
-// cluster compatibility) over the clusters of the Vim inventory (VimSoapInventory.cs), and namespaces
+// cluster compatibility) over the clusters, networks and distributed switches of the Vim inventory
+// (VimSoapInventory.cs, WmVim.cs; an enable spec must name known ones), and namespaces
 // with their resource limits, access entries (permissions) and storage specs, held in memory and
 // changed by the calls; the storage policies that namespaces and supervisors name (vcenter storage
 // policies: id, name, description) come from the "storagePolicies" of the --vim-inventory file
@@ -59,6 +60,7 @@ public static class WmRest
                     Policies.Add((Guid.NewGuid().ToString(), policy.GetProperty("name").GetString()!,
                         policy.TryGetProperty("description", out var d) ? d.GetString() ?? "" : ""));
         }
+        WmVim.AddNetworks(VimSoap.Inventory, inventoryFile);
         const string clusters = "/api/vcenter/namespace-management/clusters";
         const string instances = "/api/vcenter/namespaces/instances";
 
@@ -121,11 +123,13 @@ public static class WmRest
             return Results.Json(list);
         }));
 
-        // The Vim inventory has no distributed switches or NSX edge clusters: the lists are empty.
+        // The distributed switches of the cluster's datacenter and the NSX edge clusters (WmVim.cs);
+        // an edge cluster is compatible with the switch it is on.
         app.MapGet("/api/vcenter/namespace-management/distributed-switch-compatibility", (HttpContext ctx) =>
-            Authorized(ctx, () => KnownCluster(ctx.Request.Query["cluster"]) ?? Results.Json(new JsonArray())));
+            Authorized(ctx, () => KnownCluster(ctx.Request.Query["cluster"]) ?? Results.Json(SwitchesOf(ctx.Request.Query["cluster"]))));
         app.MapGet("/api/vcenter/namespace-management/edge-cluster-compatibility", (HttpContext ctx) =>
-            Authorized(ctx, () => KnownCluster(ctx.Request.Query["cluster"]) ?? Results.Json(new JsonArray())));
+            Authorized(ctx, () => KnownCluster(ctx.Request.Query["cluster"]) ??
+                Results.Json(EdgeClustersOf(ctx.Request.Query["cluster"], ctx.Request.Query["distributed_switch"]))));
 
         app.MapGet("/api/vcenter/storage/policies", (HttpContext ctx) => Authorized(ctx, () =>
         {
@@ -209,12 +213,56 @@ public static class WmRest
             return VapiRest.Error(400, "ALREADY_EXISTS", "vcenter.wcp.cluster.enabled", $"Cluster {cluster} is already a supervisor.", cluster);
         if (spec == null || spec["service_cidr"] == null || spec["master_storage_policy"] == null || spec["ephemeral_storage_policy"] == null)
             return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.enable.spec", "The enable spec needs a service CIDR and master and ephemeral storage policies.");
-        var unknown = UnknownPolicy(spec);
+        var unknown = UnknownPolicy(spec) ?? UnknownNetwork(cluster, spec);
         if (unknown != null) return unknown;
         if (VimSoap.Inventory.HostsOf(cluster).Length == 0)
             return VapiRest.Error(400, "UNSUPPORTED", "vcenter.wcp.cluster.no_hosts", $"Cluster {cluster} has no hosts.", cluster);
         Supervisors[cluster] = new Supervisor { Cluster = cluster, Spec = (JsonObject)spec.DeepClone() };
         return Results.NoContent();
+    }
+
+    private static JsonArray EdgeClustersOf(string? cluster, string? distributedSwitch)
+    {
+        var name = WmVim.Switches.FirstOrDefault(s => s.Uuid == distributedSwitch).Name;
+        var list = new JsonArray();
+        if (!SwitchesOf(cluster).Any(s => Str(s as JsonObject, "distributed_switch") == distributedSwitch)) return list;
+        foreach (var edge in WmVim.EdgeClusters)
+            list.Add(new JsonObject { ["edge_cluster"] = edge.Id, ["display_name"] = edge.Name, ["compatible"] = edge.Switch == name });
+        return list;
+    }
+
+    private static JsonArray SwitchesOf(string? cluster)
+    {
+        var dc = WmVim.DatacenterOf(VimSoap.Inventory, "ClusterComputeResource", cluster ?? "");
+        var list = new JsonArray();
+        foreach (var sw in WmVim.Switches.Where(s => s.Datacenter == dc))
+            list.Add(new JsonObject { ["distributed_switch"] = sw.Uuid, ["compatible"] = true });
+        return list;
+    }
+
+    /// <summary>
+    /// The management network, the workload networks' port groups and the NCP distributed switch of
+    /// an enable spec must be in the Vim inventory (the switch in the cluster's datacenter).
+    /// </summary>
+    private static IResult? UnknownNetwork(string cluster, JsonObject spec)
+    {
+        var network = Str(spec["master_management_network"] as JsonObject, "network");
+        if (network == null || !WmVim.IsNetwork(VimSoap.Inventory, network))
+            return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.network.not_found", $"Management network '{network}' was not found.", network ?? "");
+        var workload = spec["workload_networks_spec"] as JsonObject;
+        var portgroups = new[] { workload?["supervisor_primary_workload_network"] }
+            .Concat((workload?["network_list"] as JsonArray) ?? new JsonArray())
+            .Select(n => Str(n?["vsphere_network"] as JsonObject, "portgroup")).Where(p => p != null);
+        foreach (var pg in portgroups)
+            if (!WmVim.IsNetwork(VimSoap.Inventory, pg!, distributedOnly: true))
+                return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.portgroup.not_found", $"Distributed port group '{pg}' was not found.", pg!);
+        var dvs = Str(spec["ncp_cluster_network_spec"] as JsonObject, "cluster_distributed_switch");
+        if (dvs != null && !SwitchesOf(cluster).Any(s => Str(s as JsonObject, "distributed_switch") == dvs))
+            return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.switch.not_found", $"Distributed switch '{dvs}' is not in the datacenter of cluster {cluster}.", dvs);
+        var edge = Str(spec["ncp_cluster_network_spec"] as JsonObject, "nsx_edge_cluster");
+        if (edge != null && !EdgeClustersOf(cluster, dvs).Any(e => Str(e as JsonObject, "edge_cluster") == edge && e!["compatible"]!.GetValue<bool>()))
+            return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.edge.not_compatible", $"NSX edge cluster '{edge}' is not compatible with distributed switch '{dvs}'.", edge);
+        return null;
     }
 
     private static IResult Disable(string cluster)

@@ -27,28 +27,28 @@ namespace Security.Tests
          Assert.Equal(new[] { "esx1.local", "esx2.local" }, services);
 
          var file = Path.Combine(_s.WorkDir, "ta-services.json");
-         _s.Run($"Get-TrustAuthorityCluster -Name TaCluster | Export-TrustAuthorityServicesInfo -FilePath '{file}' -Confirm:$false | Out-Null");
+         _s.Run($"Get-TrustAuthorityCluster -Name TaCluster | Export-TrustAuthorityServicesInfo -FilePath '{file}' | Out-Null");
          var exported = File.ReadAllText(file);
          Assert.Contains("esx1.local", exported);
          Assert.Contains("esx2.local", exported);
 
-         var added = _s.Run("Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster) | Add-AttestationServiceInfo -Confirm:$false");
+         var added = _s.Run("Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster) | Add-AttestationServiceInfo");
          Assert.Equal(2, added.Count);
          Assert.Equal(2, _s.Run("@(Get-AttestationServiceInfo).Count").Single().BaseObject);
 
          var trusted = _s.Run("$info = Get-AttestationServiceInfo | Where-Object ServiceAddress -eq 'esx1.local'; " +
-                              "Get-TrustedCluster -Name Workload | Add-TrustedClusterAttestationServiceInfo -AttestationServiceInfo $info -Confirm:$false").Single();
+                              "Get-TrustedCluster -Name Workload | Add-TrustedClusterAttestationServiceInfo -AttestationServiceInfo $info").Single();
          Assert.Equal("esx1.local", ((object[])SecuritySession.Prop(trusted, "AttestationServiceInfo")).Cast<object>()
             .Select(i => SecuritySession.Prop(new System.Management.Automation.PSObject(i), "ServiceAddress").ToString()).Single());
 
          // The mistake the code checks: a trust authority cluster cannot take attestation services as a trusted cluster.
-         _s.Run("Get-TrustedCluster -Name TaCluster | Add-TrustedClusterAttestationServiceInfo -AttestationServiceInfo (Get-AttestationServiceInfo) -Confirm:$false", out var errors);
+         _s.Run("Get-TrustedCluster -Name TaCluster | Add-TrustedClusterAttestationServiceInfo -AttestationServiceInfo (Get-AttestationServiceInfo)", out var errors);
          Assert.NotEmpty(errors);
          Assert.Contains(errors, e => e.ToString().Contains("Trust Authority Cluster"));
 
-         _s.Run("Get-TrustedCluster -Name Workload | Remove-TrustedClusterAttestationServiceInfo -AttestationServiceInfo (Get-AttestationServiceInfo) -Confirm:$false");
+         _s.Run("Get-TrustedCluster -Name Workload | Remove-TrustedClusterAttestationServiceInfo -AttestationServiceInfo (Get-AttestationServiceInfo)");
          Assert.Equal(0, _s.Run("@((Get-TrustedCluster -Name Workload).AttestationServiceInfo).Count").Single().BaseObject);
-         _s.Run("Get-AttestationServiceInfo | Remove-AttestationServiceInfo -Confirm:$false");
+         _s.Run("Get-AttestationServiceInfo | Remove-AttestationServiceInfo");
          Assert.Equal(0, _s.Run("@(Get-AttestationServiceInfo).Count").Single().BaseObject);
       }
 
@@ -56,7 +56,7 @@ namespace Security.Tests
       public void Tpm2AttestationSettingsAreChangedPerTrustAuthorityCluster()
       {
          var settings = _s.Run("Get-TrustAuthorityCluster -Name TaCluster | Get-TrustAuthorityTpm2AttestationSettings | " +
-                               "Set-TrustAuthorityTpm2AttestationSettings -RequireEndorsementKey -RequireCertificateValidation -Confirm:$false").Single();
+                               "Set-TrustAuthorityTpm2AttestationSettings -RequireEndorsementKey -RequireCertificateValidation").Single();
          Assert.Equal(true, SecuritySession.Prop(settings, "RequireEndorsementKey"));
          Assert.Equal(true, SecuritySession.Prop(settings, "RequireCertificateValidation"));
          // Certificate validation without any TPM CA certificate is reported as a warning.

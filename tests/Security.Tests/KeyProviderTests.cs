@@ -20,22 +20,22 @@ namespace Security.Tests
       public void KeyProvidersAreListedMadeDefaultExportedAndImported()
       {
          Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
-         Assert.Equal("kms2", _s.Run("(Get-KeyProvider -Name kms2 | Set-KeyProvider -Confirm:$false).Name").Single().ToString());
+         Assert.Equal("kms2", _s.Run("(Get-KeyProvider -Name kms2 | Set-KeyProvider).Name").Single().ToString());
 
          // The native provider goes out as a password-protected file and comes back under its name
          // once the server no longer has it.
          var file = Path.Combine(_s.WorkDir, "native1.p12");
-         _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; Get-KeyProvider -Name native1 | Export-KeyProvider -FilePath '{file}' -Password $pw -Confirm:$false | Out-Null");
+         _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; Get-KeyProvider -Name native1 | Export-KeyProvider -FilePath '{file}' -Password $pw | Out-Null");
          Assert.True(new FileInfo(file).Length > 0);
-         _s.Run("Get-KeyProvider -Name native1 | Unregister-KeyProvider -Confirm:$false | Out-Null");
+         _s.Run("Get-KeyProvider -Name native1 | Unregister-KeyProvider | Out-Null");
          Assert.Equal(new[] { "kms1", "kms2" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
 
          // The mistake the code checks: the wrong password for the file.
-         _s.Run($"$pw = ConvertTo-SecureString 'wrong' -AsPlainText -Force; Import-KeyProvider -FilePath '{file}' -Password $pw -Confirm:$false", out var errors);
+         _s.Run($"$pw = ConvertTo-SecureString 'wrong' -AsPlainText -Force; Import-KeyProvider -FilePath '{file}' -Password $pw", out var errors);
          Assert.NotEmpty(errors);
          Assert.Equal(2, _s.Run("@(Get-KeyProvider).Count").Single().BaseObject);
 
-         Assert.Equal("native1", _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; (Import-KeyProvider -FilePath '{file}' -Password $pw -Confirm:$false).Name").Single().ToString());
+         Assert.Equal("native1", _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; (Import-KeyProvider -FilePath '{file}' -Password $pw).Name").Single().ToString());
          Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
       }
    }

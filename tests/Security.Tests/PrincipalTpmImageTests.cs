@@ -27,20 +27,20 @@ namespace Security.Tests
       {
          Assert.Equal("vpxd-extension", _s.Run("(Get-TrustedPrincipal).Name").Single().ToString());
          var file = Path.Combine(_s.WorkDir, "principal.json");
-         _s.Run($"Export-TrustedPrincipal -FilePath '{file}' -Confirm:$false | Out-Null");
+         _s.Run($"Export-TrustedPrincipal -FilePath '{file}' | Out-Null");
          Assert.Contains("vpxd-extension", File.ReadAllText(file));
 
-         _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -FilePath '{file}' -Confirm:$false | Out-Null");
+         _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -FilePath '{file}' | Out-Null");
          _s.Run($"$chain = (Get-TrustedPrincipal).CertificateChain; " +
-                $"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -Name solution-user -Domain vsphere.local -Issuer 'https://sts.other.local' -CertificateChain $chain -Confirm:$false | Out-Null");
+                $"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -Name solution-user -Domain vsphere.local -Issuer 'https://sts.other.local' -CertificateChain $chain | Out-Null");
          var names = _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x);
          Assert.Equal(new[] { "solution-user", "vpxd-extension" }, names);
 
          // The mistake the code checks: the same principal of the same issuer a second time.
-         _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -TrustedPrincipal (Get-TrustedPrincipal) -Confirm:$false", out var errors);
+         _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -TrustedPrincipal (Get-TrustedPrincipal)", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("already exists"));
 
-         _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityPrincipal -Confirm:$false");
+         _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityPrincipal");
          Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 
@@ -49,8 +49,8 @@ namespace Security.Tests
       {
          var ca1 = WriteCertificate("ca1.pem", "CN=TPM CA one");
          var ca2 = WriteCertificate("ca2.pem", "CN=TPM CA two");
-         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca1 -FilePath '{ca1}' -Confirm:$false | Out-Null");
-         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca2 -FilePath '{ca2}' -Confirm:$false | Out-Null");
+         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca1 -FilePath '{ca1}' | Out-Null");
+         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca2 -FilePath '{ca2}' | Out-Null");
          Assert.Equal(new[] { "ca1", "ca2" }, _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
 
          // Each host with a TPM has one; the standalone esx4.local has none (the mistake the code checks: no key, a warning).
@@ -60,7 +60,7 @@ namespace Security.Tests
 
          // The CA that issued a host's endorsement key, fetched from the key certificate's issuer information.
          var zip = Path.Combine(_s.WorkDir, "tpm-ca.zip");
-         _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local | Export-Tpm2CACertificate -FilePath '{zip}' -Confirm:$false | Out-Null");
+         _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local | Export-Tpm2CACertificate -FilePath '{zip}' | Out-Null");
          using (var archive = System.IO.Compression.ZipFile.OpenRead(zip))
          {
             var entry = Assert.Single(archive.Entries);
@@ -70,12 +70,12 @@ namespace Security.Tests
             Assert.Equal("CN=Stand-in TPM Manufacturer CA", X509CertificateLoader.LoadCertificate(buffer.ToArray()).Subject);
          }
 
-         var keys = _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local, esx2.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} -Confirm:$false");
+         var keys = _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local, esx2.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}");
          Assert.Equal(2, keys.Count);
          Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
 
-         _s.Run($"Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2EndorsementKey -Confirm:$false");
-         _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2CACertificate -Confirm:$false");
+         _s.Run($"Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2EndorsementKey");
+         _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2CACertificate");
          Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}).Count + @(Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 
@@ -86,15 +86,15 @@ namespace Security.Tests
          var image2 = Path.Combine(_s.WorkDir, "boot2_imgdb.tgz");
          File.WriteAllBytes(image1, new byte[] { 0x1f, 0x8b, 8, 0, 1, 2, 3, 4 });
          File.WriteAllBytes(image2, new byte[] { 0x1f, 0x8b, 8, 0, 5, 6, 7, 8 });
-         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}' -Confirm:$false | Out-Null");
-         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image2}' -Confirm:$false | Out-Null");
+         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}' | Out-Null");
+         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image2}' | Out-Null");
          Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
 
          // The mistake the code checks: the same image database again.
-         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}' -Confirm:$false", out var errors);
+         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}'", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("already exists"));
 
-         _s.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage -Confirm:$false");
+         _s.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage");
          Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 

@@ -28,24 +28,24 @@ namespace Security.Tests
       [Fact]
       public void EnablingATrustedClusterPublishesTheServicesWhichApplyOnlyOnRemediation()
       {
-         _s.Run("Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster) | Add-AttestationServiceInfo -Confirm:$false | Out-Null");
+         _s.Run("Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster) | Add-AttestationServiceInfo | Out-Null");
          // Enabled without remediation: the services are configured but not yet applied to the hosts.
-         var enabled = _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Enabled -Confirm:$false").Single();
+         var enabled = _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Enabled").Single();
          Assert.Equal("Enabled", SecuritySession.Prop(enabled, "State").ToString());
          Assert.Equal(2, _s.Run("@((Get-TrustedCluster -Name Workload).AttestationServiceInfo).Count").Single().BaseObject);
          Assert.Equal("Error", _s.Run("(Get-TrustedCluster -Name Workload | Get-TrustedClusterAppliedStatus).Health").Single().ToString());
 
-         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -Remediate -Confirm:$false | Out-Null");
+         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -Remediate | Out-Null");
          Assert.Equal("Ok", _s.Run("(Get-TrustedCluster -Name Workload | Get-TrustedClusterAppliedStatus).Health").Single().ToString());
 
-         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Disabled -Confirm:$false | Out-Null");
+         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Disabled | Out-Null");
          Assert.Equal("Disabled", _s.Run("(Get-TrustedCluster -Name Workload).State").Single().ToString());
       }
 
       [Fact]
       public void AKeyProviderHoldingAVmKeyCannotBeUnregistered()
       {
-         _s.Run("Get-KeyProvider -Name kms2 | Unregister-KeyProvider -Confirm:$false", out var errors);
+         _s.Run("Get-KeyProvider -Name kms2 | Unregister-KeyProvider", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("vm4"));
          Assert.Contains("kms2", _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()));
       }
@@ -53,8 +53,8 @@ namespace Security.Tests
       [Fact]
       public void AVTpmThatIsGoneCannotBeRemovedAgain()
       {
-         _s.Run("$global:tpm = Get-VTpm -VM vm5; $global:tpm | Remove-VTpm -Confirm:$false");
-         _s.Run("$global:tpm | Remove-VTpm -Confirm:$false", out var errors);
+         _s.Run("$global:tpm = Get-VTpm -VM vm5; $global:tpm | Remove-VTpm");
+         _s.Run("$global:tpm | Remove-VTpm", out var errors);
          var error = Assert.Single(errors);
          Assert.Contains("DeviceDoesNotExist", error.FullyQualifiedErrorId);
       }

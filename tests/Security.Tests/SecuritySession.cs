@@ -36,6 +36,8 @@ namespace Security.Tests
             _runspace = RunspaceFactory.CreateRunspace(InitialSessionState.CreateDefault2());
             _runspace.Open();
             Run(string.Join("; ", Modules.Select(m => $"Import-Module {m} -ErrorAction Stop")));
+            // The changing cmdlets ask before they act (ConfirmImpact High); a test answers yes to all.
+            Run("$global:ConfirmPreference = 'None'");
             Run($"Connect-VIServer -Server 127.0.0.1 -Port {Server.Port} -Protocol http -User '{SecurityStandIn.User}' -Password '{SecurityStandIn.Password}' | Out-Null");
             WorkDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "security-tests-" + Guid.NewGuid().ToString("N"))).FullName;
          }
@@ -88,7 +90,7 @@ namespace Security.Tests
       {
          try
          {
-            Run("if ($global:DefaultVIServers) { Disconnect-VIServer -Server $global:DefaultVIServers -Force -Confirm:$false }", out _);
+            Run("if ($global:DefaultVIServers) { Disconnect-VIServer -Server $global:DefaultVIServers -Force }", out _);
             _runspace?.Dispose();
             if (WorkDir != null && Directory.Exists(WorkDir))
                Directory.Delete(WorkDir, true);

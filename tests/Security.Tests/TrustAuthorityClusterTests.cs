@@ -25,7 +25,7 @@ namespace Security.Tests
          Assert.Equal(new[] { "TaCluster=Enabled", "TaCluster2=Disabled", "Workload=Disabled", "Workload2=Disabled" }, all);
          Assert.Equal("TaCluster", _s.Run("(Get-TrustAuthorityCluster -State Enabled).Name").Single().ToString());
 
-         var enabled = _s.Run("Get-TrustAuthorityCluster -Name TaCluster2 | Set-TrustAuthorityCluster -State Enabled -Confirm:$false").Single();
+         var enabled = _s.Run("Get-TrustAuthorityCluster -Name TaCluster2 | Set-TrustAuthorityCluster -State Enabled").Single();
          Assert.Equal("Enabled", SecuritySession.Prop(enabled, "State").ToString());
          Assert.Equal(2, _s.Run("@(Get-TrustAuthorityCluster -State Enabled).Count").Single().BaseObject);
 
@@ -40,7 +40,7 @@ namespace Security.Tests
 
          // The mistake the code checks: enabling a trusted cluster while the server knows no
          // attestation service to give it.
-         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Enabled -Confirm:$false", out var errors);
+         _s.Run("Get-TrustedCluster -Name Workload | Set-TrustedCluster -State Enabled", out var errors);
          var error = Assert.Single(errors);
          Assert.Contains("NoAttestationServiceInfoExists", error.FullyQualifiedErrorId);
          Assert.Equal("Disabled", _s.Run("(Get-TrustedCluster -Name Workload).State").Single().ToString());

@@ -23,38 +23,38 @@ namespace Security.Tests
       [Fact]
       public void KeyProvidersAreCreatedGivenServersCertificatesAndRemoved()
       {
-         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -MasterKeyId mk1 -KmipServerAddress kmip1.local -KmipServerPort 5696 | Out-Null");
-         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2 -MasterKeyId mk2 -KmipServerAddress kmip2.local | Out-Null");
+         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -PrimaryKeyId mk1 -KmipServerAddress kmip1.local -KmipServerPort 5696 | Out-Null");
+         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2 -PrimaryKeyId mk2 -KmipServerAddress kmip2.local | Out-Null");
          var names = _s.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x);
          Assert.Equal(new[] { "kp1", "kp2" }, names);
 
          // The mistake the code checks: a second provider of the same name.
-         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -MasterKeyId mk9 -KmipServerAddress kmip9.local", out var errors);
+         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -PrimaryKeyId mk9 -KmipServerAddress kmip9.local", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("already exists"));
 
          var kp1 = $"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1)";
-         Assert.Equal("mk7", _s.Run($"({kp1} | Set-TrustAuthorityKeyProvider -MasterKeyId mk7 -Confirm:$false).MasterKeyId").Single().ToString());
+         Assert.Equal("mk7", _s.Run($"({kp1} | Set-TrustAuthorityKeyProvider -PrimaryKeyId mk7).MasterKeyId").Single().ToString());
 
-         _s.Run($"{kp1} | Add-TrustAuthorityKeyProviderServer -Address kmip1b.local -Name kmip1b -Confirm:$false | Out-Null");
+         _s.Run($"{kp1} | Add-TrustAuthorityKeyProviderServer -Address kmip1b.local -Name kmip1b | Out-Null");
          var servers = _s.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer | ForEach-Object Address").Select(o => o.ToString()).OrderBy(x => x);
          Assert.Equal(new[] { "kmip1.local", "kmip1b.local" }, servers);
-         _s.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer -Address kmip1b.local | Remove-TrustAuthorityKeyProviderServer -Confirm:$false");
+         _s.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer -Address kmip1b.local | Remove-TrustAuthorityKeyProviderServer");
          Assert.Equal(1, _s.Run($"@({kp1} | Get-TrustAuthorityKeyProviderServer).Count").Single().BaseObject);
 
          // Client certificate: made by the server, then read back as a certificate.
-         _s.Run($"{kp1} | New-TrustAuthorityKeyProviderClientCertificate -Confirm:$false | Out-Null");
+         _s.Run($"{kp1} | New-TrustAuthorityKeyProviderClientCertificate | Out-Null");
          Assert.Contains("CN=kp1-client", _s.Run($"({kp1} | Get-TrustAuthorityKeyProviderClientCertificate).Subject").Single().ToString());
          // A CSR for kp2, for a certificate authority to sign.
-         _s.Run($"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2) | New-TrustAuthorityKeyProviderClientCertificateCSR -Confirm:$false | Out-Null");
+         _s.Run($"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2) | New-TrustAuthorityKeyProviderClientCertificateCSR | Out-Null");
          Assert.Contains("BEGIN CERTIFICATE REQUEST", _s.Run($"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2) | Get-TrustAuthorityKeyProviderClientCertificateCSR").Single().ToString());
 
          // The KMIP server presents its certificate; trusting it makes the server trusted.
          var serverCert = $"({kp1} | Get-TrustAuthorityKeyProviderServer | Get-TrustAuthorityKeyProviderServerCertificate)";
          Assert.Equal(false, _s.Run($"{serverCert}.Trusted").Single().BaseObject);
-         _s.Run($"{serverCert} | Add-TrustAuthorityKeyProviderServerCertificate -Confirm:$false | Out-Null");
+         _s.Run($"{serverCert} | Add-TrustAuthorityKeyProviderServerCertificate | Out-Null");
          Assert.Equal(true, _s.Run($"{serverCert}.Trusted").Single().BaseObject);
 
-         _s.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityKeyProvider -Confirm:$false");
+         _s.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityKeyProvider");
          Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 
@@ -65,19 +65,19 @@ namespace Security.Tests
             .Select(o => o.ToString()).OrderBy(x => x).ToArray();
          Assert.Equal(new[] { "esx1.local", "esx2.local" }, services);
 
-         Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityKeyProviderService -TrustAuthorityCluster {Cluster} | Add-KeyProviderServiceInfo -Confirm:$false).Count").Single().BaseObject);
+         Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityKeyProviderService -TrustAuthorityCluster {Cluster} | Add-KeyProviderServiceInfo).Count").Single().BaseObject);
          Assert.Equal(2, _s.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
 
-         _s.Run("Get-TrustedCluster -Name Workload2 | Add-TrustedClusterKeyProviderServiceInfo -KeyProviderServiceInfo (Get-KeyProviderServiceInfo) -Confirm:$false | Out-Null");
+         _s.Run("Get-TrustedCluster -Name Workload2 | Add-TrustedClusterKeyProviderServiceInfo -KeyProviderServiceInfo (Get-KeyProviderServiceInfo) | Out-Null");
          Assert.Equal(2, _s.Run("@((Get-TrustedCluster -Name Workload2).KeyProviderServiceInfo).Count").Single().BaseObject);
 
          // The mistake the code checks: a service still given to a trusted cluster cannot be unregistered.
-         _s.Run("Get-KeyProviderServiceInfo | Select-Object -First 1 | Remove-KeyProviderServiceInfo -Confirm:$false", out var errors);
+         _s.Run("Get-KeyProviderServiceInfo | Select-Object -First 1 | Remove-KeyProviderServiceInfo", out var errors);
          Assert.NotEmpty(errors);
          Assert.Equal(2, _s.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
 
-         _s.Run("Get-TrustedCluster -Name Workload2 | Remove-TrustedClusterKeyProviderServiceInfo -KeyProviderServiceInfo (Get-KeyProviderServiceInfo) -Confirm:$false | Out-Null");
-         _s.Run("Get-KeyProviderServiceInfo | Remove-KeyProviderServiceInfo -Confirm:$false");
+         _s.Run("Get-TrustedCluster -Name Workload2 | Remove-TrustedClusterKeyProviderServiceInfo -KeyProviderServiceInfo (Get-KeyProviderServiceInfo) | Out-Null");
+         _s.Run("Get-KeyProviderServiceInfo | Remove-KeyProviderServiceInfo");
          Assert.Equal(0, _s.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
       }
    }
