@@ -4,6 +4,7 @@ using System.Linq;
 
 using evteto.cis.task;
 using evteto.vapi.std;
+using Progress = evteto.cis.task.Progress;
 using evteto.vapi.bindings;
 using evteto.vapi.data;
 

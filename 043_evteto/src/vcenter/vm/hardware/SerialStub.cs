@@ -56,12 +56,12 @@ namespace evteto.vcenter.vm.hardware
             // while the call is being set up. Read-only operations declare only error, notFound,
             // resourceInaccessible, serviceUnavailable, unauthenticated and unauthorized.
             return base.InvokeMethod<List<SerialTypes.Summary>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), builder, SerialDefinitions.listInput.Value, SerialDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -82,12 +82,12 @@ namespace evteto.vcenter.vm.hardware
             builder.AddStructField("vm", vm);
             // Must keep the same error list as the blocking List.
             return base.InvokeMethodAsync<List<SerialTypes.Summary>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), builder, SerialDefinitions.listInput.Value, SerialDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -107,12 +107,12 @@ namespace evteto.vcenter.vm.hardware
             builder.AddStructField("vm", vm);builder.AddStructField("port", port);
             // Declares the same read-only error set as List.
             return base.InvokeMethod<SerialTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, SerialDefinitions.get_Input.Value, SerialDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task<SerialTypes.Info> GetAsync(string vm, string port)
@@ -128,12 +128,12 @@ namespace evteto.vcenter.vm.hardware
             var builder = new evteto.vapi.bindings.StructValueBuilder(SerialDefinitions.get_Input.Value, converter);
             builder.AddStructField("vm", vm);builder.AddStructField("port", port);
             return base.InvokeMethodAsync<SerialTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, SerialDefinitions.get_Input.Value, SerialDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -157,15 +157,15 @@ namespace evteto.vcenter.vm.hardware
             // unableToAllocateResource and resourceBusy. It is the only operation here that
             // declares unableToAllocateResource.
             return base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), builder, SerialDefinitions.createInput.Value, SerialDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unableToAllocateResource.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task<string> CreateAsync(string vm, SerialTypes.CreateSpec spec)
@@ -180,15 +180,15 @@ namespace evteto.vcenter.vm.hardware
             var builder = new evteto.vapi.bindings.StructValueBuilder(SerialDefinitions.createInput.Value, converter);
             builder.AddStructField("vm", vm);builder.AddStructField("spec", spec);
             return base.InvokeMethodAsync<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), builder, SerialDefinitions.createInput.Value, SerialDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unableToAllocateResource.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -211,14 +211,14 @@ namespace evteto.vcenter.vm.hardware
             // Update declares notAllowedInCurrentState and resourceBusy but not
             // unableToAllocateResource.
             base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), builder, SerialDefinitions.updateInput.Value, SerialDefinitions.updateOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task UpdateAsync(string vm, string port, SerialTypes.UpdateSpec spec)
@@ -235,14 +235,14 @@ namespace evteto.vcenter.vm.hardware
             builder.AddStructField("vm", vm);builder.AddStructField("port", port);builder.AddStructField("spec", spec);
             // Must keep the same error list as the blocking Update.
             return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), builder, SerialDefinitions.updateInput.Value, SerialDefinitions.updateOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -261,14 +261,14 @@ namespace evteto.vcenter.vm.hardware
             builder.AddStructField("vm", vm);builder.AddStructField("port", port);
             // The return value is discarded. Delete declares the same error set as Update.
             base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"), builder, SerialDefinitions.deleteInput.Value, SerialDefinitions.deleteOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task DeleteAsync(string vm, string port)
@@ -284,14 +284,14 @@ namespace evteto.vcenter.vm.hardware
             var builder = new evteto.vapi.bindings.StructValueBuilder(SerialDefinitions.deleteInput.Value, converter);
             builder.AddStructField("vm", vm);builder.AddStructField("port", port);
             return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"), builder, SerialDefinitions.deleteInput.Value, SerialDefinitions.deleteOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -312,15 +312,15 @@ namespace evteto.vcenter.vm.hardware
             // alreadyInDesiredState. Like Update and Delete, they do not declare
             // unableToAllocateResource.
             base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "connect"), builder, SerialDefinitions.connectInput.Value, SerialDefinitions.connectOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.alreadyInDesiredState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task ConnectAsync(string vm, string port)
@@ -335,15 +335,15 @@ namespace evteto.vcenter.vm.hardware
             var builder = new evteto.vapi.bindings.StructValueBuilder(SerialDefinitions.connectInput.Value, converter);
             builder.AddStructField("vm", vm);builder.AddStructField("port", port);
             return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "connect"), builder, SerialDefinitions.connectInput.Value, SerialDefinitions.connectOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.alreadyInDesiredState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -363,15 +363,15 @@ namespace evteto.vcenter.vm.hardware
             builder.AddStructField("vm", vm);builder.AddStructField("port", port);
             // Declares the same error set as Connect, including alreadyInDesiredState.
             base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "disconnect"), builder, SerialDefinitions.disconnectInput.Value, SerialDefinitions.disconnectOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.alreadyInDesiredState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task DisconnectAsync(string vm, string port)
@@ -386,15 +386,15 @@ namespace evteto.vcenter.vm.hardware
             var builder = new evteto.vapi.bindings.StructValueBuilder(SerialDefinitions.disconnectInput.Value, converter);
             builder.AddStructField("vm", vm);builder.AddStructField("port", port);
             return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "disconnect"), builder, SerialDefinitions.disconnectInput.Value, SerialDefinitions.disconnectOutput.Value, new List<evteto.vapi.bindings.type.IType>{
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.alreadyInDesiredState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.notAllowedInCurrentState.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceBusy.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.resourceInaccessible.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.serviceUnavailable.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() =>{return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
             }, _invocationConfig, _progress);
         }
     }
