@@ -1,4 +1,4 @@
-# Module manifest of the ViCore module: Connect-VIServer / Disconnect-VIServer and the ViCore
+# Module manifest of the ViCore module: Connect-VIServer / Disconnect-VIServer, Get-VirtualNetwork and the ViCore
 # core service (VI server connections, their tasks and the lookup of their objects by name).
 @{
    RootModule = 'EvteTo.VimAutomation.ViCore.Cmdlets.dll'
@@ -11,7 +11,7 @@
    PowerShellVersion = '7.6'
    CompatiblePSEditions = @('Core')
    RequiredModules = @('EvteTo.VimAutomation.Sdk', 'EvteTo.VimAutomation.Common')
-   CmdletsToExport = @('Connect-VIServer', 'Disconnect-VIServer')
+   CmdletsToExport = @('Connect-VIServer', 'Disconnect-VIServer', 'Get-VirtualNetwork')
    FunctionsToExport = @()
    AliasesToExport = @()
    VariablesToExport = @()

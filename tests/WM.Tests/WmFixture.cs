@@ -20,10 +20,12 @@ using System.Threading;
 namespace WM.Tests
 {
    /// <summary>
-   /// Starts the VI server stand-in (Vim inventory: one datacenter with two clusters of one host
-   /// each; two storage policies; a vAPI account) on a free 127.0.0.1 port, makes both clusters supervisors through the
-   /// server's REST API, and opens one runspace that imports the WorkloadManagement module and
-   /// connects to the stand-in with Connect-VIServer. Stops both when disposed.
+   /// Starts the VI server stand-in (Vim inventory: one datacenter with three clusters of one host
+   /// each, a standard network and a distributed switch with two port groups; an NSX edge cluster;
+   /// two storage policies; a vAPI account) on a free 127.0.0.1 port, opens one runspace that
+   /// imports the WorkloadManagement module and connects to the stand-in with Connect-VIServer,
+   /// and makes Cluster1 (through the server's REST API) and Cluster2 (with Enable-WMCluster)
+   /// supervisors. Stops both when disposed.
    /// </summary>
    public sealed class WmFixture : IDisposable
    {
@@ -34,10 +36,22 @@ namespace WM.Tests
   ""users"": [ { ""userName"": ""admin@local"", ""password"": ""Secret-1"" } ],
   ""datacenters"": [ {
     ""name"": ""DC1"",
-    ""clusters"": [ { ""name"": ""Cluster1"", ""hosts"": [ ""esx1.local"" ] }, { ""name"": ""Cluster2"", ""hosts"": [ ""esx2.local"" ] } ]
+    ""clusters"": [ { ""name"": ""Cluster1"", ""hosts"": [ ""esx1.local"" ] }, { ""name"": ""Cluster2"", ""hosts"": [ ""esx2.local"" ] },
+                    { ""name"": ""Cluster3"", ""hosts"": [ ""esx3.local"" ] } ],
+    ""networks"": [ ""VM Network"" ],
+    ""distributedSwitches"": [ { ""name"": ""DSwitch1"", ""portgroups"": [ ""Management"", ""Workload"" ] } ]
   } ],
+  ""nsxEdgeClusters"": [ { ""id"": ""edge-cluster-1"", ""name"": ""EdgeCluster1"", ""distributedSwitch"": ""DSwitch1"" } ],
   ""storagePolicies"": [ { ""name"": ""Gold"", ""description"": ""fast disks"" }, { ""name"": ""Silver"", ""description"": ""slower disks"" } ]
 }";
+
+      /// <summary>
+      /// Enable-WMCluster's NCP parameters (supervisor on NSX, the DSwitch1 switch and its edge
+      /// cluster, management network by object) without the cluster and management network.
+      /// </summary>
+      public const string NcpEnableArguments = "-SizeHint Tiny -ManagementNetworkMode Dhcp -MasterStoragePolicy Gold " +
+         "-EphemeralStoragePolicy Gold -ImageStoragePolicy Gold -DistributedSwitch DSwitch1 -NsxEdgeClusterId edge-cluster-1 " +
+         "-PodCIDRs 10.244.0.0/21 -ServiceCIDR 10.96.0.0/23 -ExternalIngressCIDRs 192.168.100.0/24 -ExternalEgressCIDRs 192.168.200.0/24 -Confirm:$false";
 
       private readonly Process _process;
       private readonly string _inventoryFile;
@@ -63,7 +77,6 @@ namespace WM.Tests
          _process.BeginErrorReadLine();
          WaitUntilListening();
          _http = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{Port}/api/") };
-         EnableAllCompatibleClusters();
 
          var modulesDir = Path.Combine(RepoRoot, "out", "Modules");
          var modulePath = Environment.GetEnvironmentVariable("PSModulePath") ?? string.Empty;
@@ -79,7 +92,18 @@ namespace WM.Tests
          [object[]] $Policy)
    $Policy
 }");
+         Run(@"function global:Get-ClusterByName {
+   param([EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.ObnArgumentTransformation([EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster], Critical = $true)]
+         [object[]] $Cluster)
+   $Cluster
+}");
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {Port} -Protocol http -User '{User}' -Password '{Password}' | Out-Null");
+
+         // Two supervisors: Cluster1 enabled through the server's REST API, as another client would,
+         // Cluster2 with Enable-WMCluster (which waits until it runs). Cluster3 stays a plain cluster.
+         EnableThroughRest(Run("(Get-ClusterByName Cluster1).Id").Single().ToString().Replace("ClusterComputeResource-", ""),
+            Run("(Get-VirtualNetwork 'VM Network').Id").Single().ToString().Replace("Network-", ""));
+         Run("Enable-WMCluster -Cluster Cluster2 -ManagementVirtualNetwork (Get-VirtualNetwork Management) " + NcpEnableArguments);
       }
 
       public int Port { get; }
@@ -108,39 +132,33 @@ namespace WM.Tests
       public JsonNode Rest(string path) => JsonNode.Parse(_http.GetStringAsync(path).Result);
 
       /// <summary>
-      /// Enable-WMCluster takes storage policy objects that no module of this project yields yet,
-      /// so the supervisors are enabled through the server's REST API, as another client would.
+      /// Makes the cluster a supervisor on the network through the server's REST API and waits until
+      /// it runs.
       /// </summary>
-      private void EnableAllCompatibleClusters()
+      private void EnableThroughRest(string cluster, string network)
       {
          var http = _http;
          var login = new HttpRequestMessage(HttpMethod.Post, "session");
          login.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":" + Password)));
          var session = JsonNode.Parse(http.Send(login).EnsureSuccessStatusCode().Content.ReadAsStringAsync().Result)!.GetValue<string>();
          http.DefaultRequestHeaders.Add("evteto-api-session-id", session);
-         var clusters = JsonNode.Parse(http.GetStringAsync("vcenter/namespace-management/cluster-compatibility").Result)!.AsArray();
          var policy = JsonNode.Parse(http.GetStringAsync("vcenter/storage/policies").Result)!.AsArray()
             .Single(p => p!["name"]!.GetValue<string>() == "Gold")!["policy"]!.GetValue<string>();
-         foreach (var cluster in clusters.Where(c => c!["compatible"]!.GetValue<bool>()))
+         var spec = new JsonObject
          {
-            var spec = new JsonObject
-            {
-               ["size_hint"] = "TINY",
-               ["service_cidr"] = new JsonObject { ["address"] = "10.96.0.0", ["prefix"] = 23 },
-               ["network_provider"] = "NSXT_CONTAINER_PLUGIN",
-               ["master_management_network"] = new JsonObject { ["mode"] = "DHCP", ["network"] = "network-1" },
-               ["master_storage_policy"] = policy,
-               ["ephemeral_storage_policy"] = policy,
-               ["image_storage"] = new JsonObject { ["storage_policy"] = policy },
-            };
-            var id = cluster!["cluster"]!.GetValue<string>();
-            http.PostAsync($"vcenter/namespace-management/clusters/{id}?action=enable",
-               new StringContent(spec.ToJsonString(), Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
-         }
+            ["size_hint"] = "TINY",
+            ["service_cidr"] = new JsonObject { ["address"] = "10.96.0.0", ["prefix"] = 23 },
+            ["network_provider"] = "NSXT_CONTAINER_PLUGIN",
+            ["master_management_network"] = new JsonObject { ["mode"] = "DHCP", ["network"] = network },
+            ["master_storage_policy"] = policy,
+            ["ephemeral_storage_policy"] = policy,
+            ["image_storage"] = new JsonObject { ["storage_policy"] = policy },
+         };
+         http.PostAsync($"vcenter/namespace-management/clusters/{cluster}?action=enable",
+            new StringContent(spec.ToJsonString(), Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
          // A supervisor takes namespaces once it runs.
          var deadline = DateTime.UtcNow.AddSeconds(30);
-         while (JsonNode.Parse(http.GetStringAsync("vcenter/namespace-management/clusters").Result)!.AsArray()
-                   .Any(c => c!["config_status"]!.GetValue<string>() != "RUNNING") && DateTime.UtcNow < deadline)
+         while (Rest($"vcenter/namespace-management/clusters/{cluster}")["config_status"]!.GetValue<string>() != "RUNNING" && DateTime.UtcNow < deadline)
             Thread.Sleep(200);
       }
 

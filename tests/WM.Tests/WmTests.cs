@@ -38,6 +38,44 @@ namespace WM.Tests
       }
 
       [Fact]
+      public void EnableWMClusterMakesASupervisorOnTheGivenNetworkAndSwitch()
+      {
+         var cluster = _wm.Run("Enable-WMCluster -Cluster Cluster3 -ManagementVirtualNetwork (Get-VirtualNetwork Management) " + WmFixture.NcpEnableArguments).Single();
+         Assert.Equal("Cluster3:Running", $"{cluster.Properties["Name"].Value}:{cluster.Properties["ConfigStatus"].Value}");
+         Assert.Equal("Running", Value("(Get-WMCluster | Where-Object Name -eq Cluster3).ConfigStatus"));
+
+         var info = _wm.Rest("vcenter/namespace-management/clusters/" + Value("(Get-ClusterByName Cluster3).Id").Replace("ClusterComputeResource-", ""));
+         Assert.Equal(Value("(Get-VirtualNetwork Management).Id").Replace("DistributedVirtualPortgroup-", ""), info["master_management_network"]!["network"]!.GetValue<string>());
+         Assert.Equal("edge-cluster-1", info["ncp_cluster_network_info"]!["nsx_edge_cluster"]!.GetValue<string>());
+
+         _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster3 | Disable-WMCluster -Confirm:$false");
+      }
+
+      [Fact]
+      public void ANamespaceNetworkSpecIsMadeForADistributedPortGroup()
+      {
+         var spec = _wm.Run("New-WMNamespaceNetworkSpec -Name workload-1 -Gateway 192.168.10.1 -Subnet 255.255.255.0 " +
+                            "-AddressRanges '192.168.10.100-192.168.10.150' -DistributedPortGroup (Get-VirtualNetwork Workload)").Single();
+
+         Assert.Equal("workload-1:192.168.10.1:255.255.255.0:192.168.10.100-192.168.10.150:Workload",
+            string.Join(":", new[] { "Name", "Gateway", "Subnet", "AddressRanges", "DistributedPortGroup" }
+               .Select(p => p == "AddressRanges" ? string.Join(",", (string[])spec.Properties[p].Value) : spec.Properties[p].Value.ToString())));
+      }
+
+      [Fact]
+      public void EnableWMClusterRefusesTwoSwitchesAndASupervisorEnabledAgain()
+      {
+         _wm.Run("Enable-WMCluster -Cluster Cluster3 -ManagementVirtualNetwork (Get-VirtualNetwork Management) -OpaqueSwitchName nsx-switch " +
+                 WmFixture.NcpEnableArguments, out var twoSwitches);
+         // The cmdlet's own check reports it first (the service refuses the pair as well).
+         Assert.Contains("'OpaqueSwitchName' and 'DistributedSwitch'", twoSwitches.First().ToString());
+
+         _wm.Run("Enable-WMCluster -Cluster Cluster1 -ManagementVirtualNetwork (Get-VirtualNetwork Management) " + WmFixture.NcpEnableArguments, out var again);
+         Assert.Contains("is already a supervisor", Assert.Single(again).ToString());
+         Assert.Empty(_wm.Run("Get-WMCluster | Where-Object Name -eq Cluster3"));
+      }
+
+      [Fact]
       public void NamespacesAreCreatedReadChangedAndRemoved()
       {
          _wm.Run("New-WMNamespace -Name team-a -Cluster Cluster1 -Description 'Team A'; New-WMNamespace -Name team-b -Cluster Cluster1");

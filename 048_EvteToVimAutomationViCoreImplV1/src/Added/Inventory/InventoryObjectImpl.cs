@@ -123,6 +123,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
             DatacenterImpl.Properties, (c, v) => new DatacenterImpl(c, v)),
          new InventoryKind(typeof(Types.V1.Inventory.Folder), typeof(EvteTo.Vim.Folder), "Folder",
             FolderImpl.Properties, (c, v) => new FolderImpl(c, v)),
+         new InventoryKind(typeof(Types.V1.Network.Network), typeof(EvteTo.Vim.Network), "Network",
+            NetworkImpl.Properties, NetworkImpl.Create),
+         new InventoryKind(typeof(Vds.Types.V1.VDPortgroup), typeof(DistributedVirtualPortgroup), "VDPortgroup",
+            VDPortgroupImpl.Properties, (c, v) => new VDPortgroupImpl(c, v)),
+         new InventoryKind(typeof(Vds.Types.V1.VDSwitch), typeof(DistributedVirtualSwitch), "VDSwitch",
+            VDSwitchImpl.Properties, (c, v) => new VDSwitchImpl(c, v)),
       };
    }
 }

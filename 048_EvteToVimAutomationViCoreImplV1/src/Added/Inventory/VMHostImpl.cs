@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    /// </summary>
    public class VMHostImpl : InventoryObjectImpl, VMHostInterop
    {
-      internal static readonly string[] Properties = { "Name", "Parent" };
+      internal static readonly string[] Properties = { "Name", "Parent", "Runtime.CryptoState", "Runtime.CryptoKeyId", "Capability.CryptoSupported", "Hardware.SystemInfo", "Config.FeatureCapability" };
 
       internal VMHostImpl(string connectionId, ManagedEntity view) : base(connectionId, "VMHost", view)
       {

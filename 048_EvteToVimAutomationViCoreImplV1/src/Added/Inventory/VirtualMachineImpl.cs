@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    /// </summary>
    public class VirtualMachineImpl : InventoryObjectImpl, VirtualMachineInterop
    {
-      internal static readonly string[] Properties = { "Name", "Parent", "Runtime.Host" };
+      internal static readonly string[] Properties = { "Name", "Parent", "Runtime.Host", "Runtime.CryptoState", "Runtime.ConnectionState", "Config.KeyId", "Config.MigrateEncryption", "Summary.Config.TpmPresent" };
 
       internal VirtualMachineImpl(string connectionId, ManagedEntity view) : base(connectionId, "VirtualMachine", view)
       {

@@ -107,7 +107,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Tasks
 
       /// <summary>
       /// Reads the info of each remaining task again; the ended ones move to completedTaskList
-      /// with their converted result.
+      /// and are reported with their converted result (a failed task's error).
       /// </summary>
       public void CheckTaskCompletion(List<TaskInterop> remainingTaskList, out List<TaskInterop> completedTaskList, ProgressCallback progressCallback)
       {
@@ -127,7 +127,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Tasks
                {
                   completedTaskList.Add(task);
                   remainingTaskList.Remove(task);
-                  progressCallback?.Invoke(task, null, true);
+                  // The callback gets the converted result; a failed task's error is that result.
+                  object result;
+                  try { result = ConvertResult(task, view.Info); }
+                  catch (VimException ex) { result = ex; }
+                  progressCallback?.Invoke(task, result, true);
                }
                else
                {
