@@ -16,7 +16,7 @@ using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.Security.Impl.V1
 {
-    internal class SecurityObjectImpl : VIObjectImpl, SecurityObjectInterop
+    internal partial class SecurityObjectImpl : VIObjectImpl, SecurityObjectInterop
     {
         #region Private members
 

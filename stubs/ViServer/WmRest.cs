@@ -1,7 +1,7 @@
 // VI server stand-in, namespace-management REST part (vAPI REST under /api, sessions of VapiRest.cs):
 // supervisor clusters (enable, get, list, update, set, disable, cluster / distributed switch / edge
 // cluster compatibility) over the clusters, networks and distributed switches of the Vim inventory
-// (VimSoapInventory.cs, WmVim.cs; an enable spec must name known ones), and namespaces
+// and the content libraries (VimSoapInventory.cs, WmVim.cs, WmContent.cs; an enable spec must name known ones), and namespaces
 // with their resource limits, access entries (permissions) and storage specs, held in memory and
 // changed by the calls; the storage policies that namespaces and supervisors name (vcenter storage
 // policies: id, name, description) come from the "storagePolicies" of the --vim-inventory file
@@ -61,6 +61,7 @@ public static class WmRest
                         policy.TryGetProperty("description", out var d) ? d.GetString() ?? "" : ""));
         }
         WmVim.AddNetworks(VimSoap.Inventory, inventoryFile);
+        WmContent.MapContentLibraries(app, inventoryFile);
         const string clusters = "/api/vcenter/namespace-management/clusters";
         const string instances = "/api/vcenter/namespaces/instances";
 
@@ -213,7 +214,7 @@ public static class WmRest
             return VapiRest.Error(400, "ALREADY_EXISTS", "vcenter.wcp.cluster.enabled", $"Cluster {cluster} is already a supervisor.", cluster);
         if (spec == null || spec["service_cidr"] == null || spec["master_storage_policy"] == null || spec["ephemeral_storage_policy"] == null)
             return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.enable.spec", "The enable spec needs a service CIDR and master and ephemeral storage policies.");
-        var unknown = UnknownPolicy(spec) ?? UnknownNetwork(cluster, spec);
+        var unknown = UnknownPolicy(spec) ?? UnknownNetwork(cluster, spec) ?? UnknownLibrary(spec);
         if (unknown != null) return unknown;
         if (VimSoap.Inventory.HostsOf(cluster).Length == 0)
             return VapiRest.Error(400, "UNSUPPORTED", "vcenter.wcp.cluster.no_hosts", $"Cluster {cluster} has no hosts.", cluster);
@@ -263,6 +264,15 @@ public static class WmRest
         if (edge != null && !EdgeClustersOf(cluster, dvs).Any(e => Str(e as JsonObject, "edge_cluster") == edge && e!["compatible"]!.GetValue<bool>()))
             return VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.edge.not_compatible", $"NSX edge cluster '{edge}' is not compatible with distributed switch '{dvs}'.", edge);
         return null;
+    }
+
+    /// <summary>The default Kubernetes service content library an enable spec names must be known (WmContent.cs).</summary>
+    private static IResult? UnknownLibrary(JsonObject spec)
+    {
+        var library = Str(spec, "default_kubernetes_service_content_library");
+        return library == null || WmContent.Find(library) != null
+            ? null
+            : VapiRest.Error(400, "INVALID_ARGUMENT", "vcenter.wcp.content_library.not_found", $"Content library '{library}' was not found.", library);
     }
 
     private static IResult Disable(string cluster)

@@ -23,7 +23,7 @@ namespace Security.Tests
       {
          // Each host of the trust authority cluster runs an attestation service.
          var services = _s.Run("Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster) | ForEach-Object ServiceAddress")
-            .Select(o => o.ToString()).OrderBy(x => x).ToArray();
+            .Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal).ToArray();
          Assert.Equal(new[] { "esx1.local", "esx2.local" }, services);
 
          var file = Path.Combine(_s.WorkDir, "ta-services.json");

@@ -19,7 +19,7 @@ namespace Security.Tests
       [Fact]
       public void KeyProvidersAreListedMadeDefaultExportedAndImported()
       {
-         Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
+         Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
          Assert.Equal("kms2", _s.Run("(Get-KeyProvider -Name kms2 | Set-KeyProvider).Name").Single().ToString());
 
          // The native provider goes out as a password-protected file and comes back under its name
@@ -28,7 +28,7 @@ namespace Security.Tests
          _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; Get-KeyProvider -Name native1 | Export-KeyProvider -FilePath '{file}' -Password $pw | Out-Null");
          Assert.True(new FileInfo(file).Length > 0);
          _s.Run("Get-KeyProvider -Name native1 | Unregister-KeyProvider | Out-Null");
-         Assert.Equal(new[] { "kms1", "kms2" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
+         Assert.Equal(new[] { "kms1", "kms2" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
 
          // The mistake the code checks: the wrong password for the file.
          _s.Run($"$pw = ConvertTo-SecureString 'wrong' -AsPlainText -Force; Import-KeyProvider -FilePath '{file}' -Password $pw", out var errors);
@@ -36,7 +36,7 @@ namespace Security.Tests
          Assert.Equal(2, _s.Run("@(Get-KeyProvider).Count").Single().BaseObject);
 
          Assert.Equal("native1", _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; (Import-KeyProvider -FilePath '{file}' -Password $pw).Name").Single().ToString());
-         Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
+         Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
       }
    }
 }

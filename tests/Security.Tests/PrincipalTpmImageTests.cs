@@ -33,7 +33,7 @@ namespace Security.Tests
          _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -FilePath '{file}' | Out-Null");
          _s.Run($"$chain = (Get-TrustedPrincipal).CertificateChain; " +
                 $"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -Name solution-user -Domain vsphere.local -Issuer 'https://sts.other.local' -CertificateChain $chain | Out-Null");
-         var names = _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x);
+         var names = _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
          Assert.Equal(new[] { "solution-user", "vpxd-extension" }, names);
 
          // The mistake the code checks: the same principal of the same issuer a second time.
@@ -51,7 +51,7 @@ namespace Security.Tests
          var ca2 = WriteCertificate("ca2.pem", "CN=TPM CA two");
          _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca1 -FilePath '{ca1}' | Out-Null");
          _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca2 -FilePath '{ca2}' | Out-Null");
-         Assert.Equal(new[] { "ca1", "ca2" }, _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x));
+         Assert.Equal(new[] { "ca1", "ca2" }, _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
 
          // Each host with a TPM has one; the standalone esx4.local has none (the mistake the code checks: no key, a warning).
          Assert.Equal(new[] { "2.0", "2.0" }, _s.Run("Get-VMHostTPM -VMHost esx1.local, esx2.local | ForEach-Object Version").Select(o => o.ToString()));

@@ -31,7 +31,7 @@ namespace Security.Tests
 
          // Trusted (workload) clusters start without services, so disabled.
          var trusted = _s.Run("Get-TrustedCluster -Name Workload, Workload2 | ForEach-Object { \"$($_.Name)=$($_.State)\" }")
-            .Select(o => o.ToString()).OrderBy(x => x).ToArray();
+            .Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal).ToArray();
          Assert.Equal(new[] { "Workload2=Disabled", "Workload=Disabled" }, trusted);
 
          // A trusted cluster with no services has nothing to apply: its applied status is healthy.

@@ -25,7 +25,7 @@ namespace Security.Tests
       {
          _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -PrimaryKeyId mk1 -KmipServerAddress kmip1.local -KmipServerPort 5696 | Out-Null");
          _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2 -PrimaryKeyId mk2 -KmipServerAddress kmip2.local | Out-Null");
-         var names = _s.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x);
+         var names = _s.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
          Assert.Equal(new[] { "kp1", "kp2" }, names);
 
          // The mistake the code checks: a second provider of the same name.
@@ -36,7 +36,7 @@ namespace Security.Tests
          Assert.Equal("mk7", _s.Run($"({kp1} | Set-TrustAuthorityKeyProvider -PrimaryKeyId mk7).MasterKeyId").Single().ToString());
 
          _s.Run($"{kp1} | Add-TrustAuthorityKeyProviderServer -Address kmip1b.local -Name kmip1b | Out-Null");
-         var servers = _s.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer | ForEach-Object Address").Select(o => o.ToString()).OrderBy(x => x);
+         var servers = _s.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer | ForEach-Object Address").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
          Assert.Equal(new[] { "kmip1.local", "kmip1b.local" }, servers);
          _s.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer -Address kmip1b.local | Remove-TrustAuthorityKeyProviderServer");
          Assert.Equal(1, _s.Run($"@({kp1} | Get-TrustAuthorityKeyProviderServer).Count").Single().BaseObject);
@@ -62,7 +62,7 @@ namespace Security.Tests
       public void KeyProviderServicesAreRegisteredAndGivenToATrustedCluster()
       {
          var services = _s.Run($"Get-TrustAuthorityKeyProviderService -TrustAuthorityCluster {Cluster} | ForEach-Object ServiceAddress")
-            .Select(o => o.ToString()).OrderBy(x => x).ToArray();
+            .Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal).ToArray();
          Assert.Equal(new[] { "esx1.local", "esx2.local" }, services);
 
          Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityKeyProviderService -TrustAuthorityCluster {Cluster} | Add-KeyProviderServiceInfo).Count").Single().BaseObject);

@@ -20,7 +20,7 @@ namespace Security.Tests
       {
          // vm1 has a vTPM; vm2 (encrypted) gets one.
          _s.Run("New-VTpm -VM vm2 | Out-Null");
-         Assert.Equal(new[] { "vm1", "vm2" }, _s.Run("Get-VTpm -VM vm1, vm2, vm3 | ForEach-Object { $_.Parent.Name }").Select(o => o.ToString()).OrderBy(x => x));
+         Assert.Equal(new[] { "vm1", "vm2" }, _s.Run("Get-VTpm -VM vm1, vm2, vm3 | ForEach-Object { $_.Parent.Name }").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
 
          // The mistake the code checks: a vTPM on a VM that is not encrypted fails its task.
          _s.Run("New-VTpm -VM vm3", out var errors);

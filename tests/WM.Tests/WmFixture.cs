@@ -37,12 +37,13 @@ namespace WM.Tests
   ""datacenters"": [ {
     ""name"": ""DC1"",
     ""clusters"": [ { ""name"": ""Cluster1"", ""hosts"": [ ""esx1.local"" ] }, { ""name"": ""Cluster2"", ""hosts"": [ ""esx2.local"" ] },
-                    { ""name"": ""Cluster3"", ""hosts"": [ ""esx3.local"" ] } ],
+                    { ""name"": ""Cluster3"", ""hosts"": [ ""esx3.local"" ] }, { ""name"": ""Cluster4"", ""hosts"": [ ""esx4.local"" ] } ],
     ""networks"": [ ""VM Network"" ],
     ""distributedSwitches"": [ { ""name"": ""DSwitch1"", ""portgroups"": [ ""Management"", ""Workload"" ] } ]
   } ],
   ""nsxEdgeClusters"": [ { ""id"": ""edge-cluster-1"", ""name"": ""EdgeCluster1"", ""distributedSwitch"": ""DSwitch1"" } ],
-  ""storagePolicies"": [ { ""name"": ""Gold"", ""description"": ""fast disks"" }, { ""name"": ""Silver"", ""description"": ""slower disks"" } ]
+  ""storagePolicies"": [ { ""name"": ""Gold"", ""description"": ""fast disks"" }, { ""name"": ""Silver"", ""description"": ""slower disks"" } ],
+  ""contentLibraries"": [ { ""name"": ""Kubernetes"", ""description"": ""Kubernetes node images"" }, { ""name"": ""Templates"" } ]
 }";
 
       /// <summary>

@@ -52,6 +52,33 @@ namespace WM.Tests
       }
 
       [Fact]
+      public void EnableWMClusterOnVSphereNetworkingTakesWorkloadNetworkSpecsAndAContentLibrary()
+      {
+         var cluster = _wm.Run(
+            "$primary = New-WMNamespaceNetworkSpec -Name primary -Gateway 192.168.10.1 -Subnet 255.255.255.0 " +
+            "-AddressRanges '192.168.10.100-192.168.10.150' -DistributedPortGroup (Get-VirtualNetwork Workload); " +
+            "$second = New-WMNamespaceNetworkSpec -Name workload-2 -Gateway 192.168.20.1 -Subnet 255.255.255.0 " +
+            "-AddressRanges '192.168.20.100-192.168.20.150' -DistributedPortGroup (Get-VirtualNetwork Workload); " +
+            "Enable-WMCluster -Cluster Cluster4 -SizeHint Tiny -ManagementVirtualNetwork (Get-VirtualNetwork Management) " +
+            "-ManagementNetworkMode Dhcp -MasterStoragePolicy Gold -EphemeralStoragePolicy Gold -ImageStoragePolicy Gold " +
+            "-ContentLibrary Kubernetes -ServiceCIDR 10.96.0.0/23 -HAProxyName haproxy-1 -HAProxyDataPlaneAddresses 192.168.50.2:5556 " +
+            "-HAProxyUsername admin -HAProxyPassword Secret-2 -HAProxyAddressRanges '192.168.60.10-192.168.60.50' " +
+            "-HAProxyServerCertificateChain 'CA chain' -PrimaryWorkloadNetworkSpecification $primary " +
+            "-AdditionalWorkloadNetworkSpecifications $second -Confirm:$false").Single();
+         Assert.Equal("Cluster4:Running", $"{cluster.Properties["Name"].Value}:{cluster.Properties["ConfigStatus"].Value}");
+
+         var info = _wm.Rest("vcenter/namespace-management/clusters/" + Value("(Get-ClusterByName Cluster4).Id").Replace("ClusterComputeResource-", ""));
+         var library = _wm.Rest("content/library").AsArray().Select(id => _wm.Rest("content/library/" + id!.GetValue<string>()))
+            .Single(l => l!["name"]!.GetValue<string>() == "Kubernetes");
+         Assert.Equal(library!["id"]!.GetValue<string>(), info["default_kubernetes_service_content_library"]!.GetValue<string>());
+         Assert.Equal("VSPHERE_NETWORK", info["network_provider"]!.GetValue<string>());
+         Assert.Equal("primary,workload-2", string.Join(",", new[] { info["workload_networks"]!["supervisor_primary_workload_network"] }
+            .Concat(info["workload_networks"]!["network_list"]!.AsArray()).Select(n => n!["network"]!.GetValue<string>())));
+
+         _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster4 | Disable-WMCluster -Confirm:$false");
+      }
+
+      [Fact]
       public void ANamespaceNetworkSpecIsMadeForADistributedPortGroup()
       {
          var spec = _wm.Run("New-WMNamespaceNetworkSpec -Name workload-1 -Gateway 192.168.10.1 -Subnet 255.255.255.0 " +

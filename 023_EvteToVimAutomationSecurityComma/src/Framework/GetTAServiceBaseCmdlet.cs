@@ -96,9 +96,9 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.Framework
             _outputHelper.ReportErrorIfNotFound(ServiceAddress, typeof(TrustAuthorityService).GetProperty("ServiceAddress"));
             if (TrustAuthorityCluster != null)
             {
-                // The cluster keys are checked against TrustAuthorityClusterId, so that property
-                // has to use the same "Id:ServerGuid" form.
-                _outputHelper.ReportErrorIfNotFound(_clusterId, typeof(TrustAuthorityService).GetProperty("TrustAuthorityClusterId"));
+                // The cluster keys are checked against each service's TrustAuthorityClusterId and
+                // ServerGuid in the same "Id:ServerGuid" form.
+                _outputHelper.ReportErrorIfNotFound(_clusterId, "TrustAuthorityClusterId", o => ((TrustAuthorityService)o).TrustAuthorityClusterId + ":" + ((TrustAuthorityService)o).ServerGuid);
             }
             _outputHelper.ReportErrorIfNotFound(ServiceGroup, typeof(TrustAuthorityService).GetProperty("ServiceGroup"));
             base.EndProcessingErrorHandled();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Security.Impl.V1.Task;
 using EvteTo.VimAutomation.Security.Interop.V1.Task;
@@ -11,8 +12,8 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
    {
       /// <summary>
       /// Moves the trust authority cluster to <paramref name="state"/> through the server task
-      /// of the trust authority clusters service; the task is the ViCore task of that server task
-      /// (TaskUtils.GetTaskInfo), named Update.TrustAuthorityCluster.
+      /// of the trust authority clusters service (the ViCore task of that server task, named
+      /// Update.TrustAuthorityCluster); the task returned follows it and gives the updated cluster.
       /// </summary>
       public TaskInterop SetTrustAuthorityCluster(TrustAuthorityState state, EvteTo.VimAutomation.Security.Interop.V1.TrustedInfrastructure.TrustAuthorityClusterInterop cluster, bool isRequestedAsync)
       {
@@ -30,10 +31,14 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             throw TaskUtils.ToCisException(ex, "Security_Impl_CisException_error");
          }
 
-         return TaskUtils.GetTaskInfo(
+         var serverTask = TaskUtils.GetTaskInfo(
             _client,
             taskId,
             TaskUtils.GetSdkCmdletTaskInfoProvider(CmdletTaskNameListSecurity.Update_TrustAuthorityCluster, isRequestedAsync));
+
+         // The task's result is the cluster as the server holds it once the update is done.
+         return TaskUtils.GetTaskResult(serverTask, (task, result) =>
+            GetTrustAuthorityCluster(new System.Collections.Generic.List<string> { cluster.Id }).FirstOrDefault());
       }
    }
 }

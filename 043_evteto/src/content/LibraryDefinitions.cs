@@ -9,7 +9,7 @@ using evteto.vapi.protocol;
 
 
 namespace evteto.content{
-public class LibraryDefinitions {
+public partial class LibraryDefinitions {
 
     /// <summary>
     /// Both fields of the find spec are optional, so a spec with neither field set is still a valid

@@ -17,6 +17,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       {
          var viCoreService = ViCoreServiceFactory.ViCoreService;
          CoreServiceFactory.CoreService.AddObjectInteropProvider(viCoreService.ViCoreObjectInteropCoreServiceProvider);
+         CoreServiceFactory.CoreService.AddObjectInteropProvider(new ContentLibrary.ContentLibraryObjectInteropCoreServiceProviderImpl(viCoreService.ClientManager));
          CoreServiceFactory.CoreService.TaskService.AddCustomTaskProvider(viCoreService.TaskProvider);
          ProvidedServices = new ComponentServiceInterop[] { viCoreService };
       }

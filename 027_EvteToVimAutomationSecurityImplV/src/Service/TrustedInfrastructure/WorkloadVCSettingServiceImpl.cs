@@ -1463,6 +1463,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          AttestServicesAppliedConfigTypes.FilterSpec spec =null)
       {
 
+         clusterId = CommonHelper.GetMoId(clusterId);
          var appliedService = _cisClient.ConnectionService.GetService<AttestServicesAppliedConfig>();
 
          foreach (var service in appliedService.List(clusterId, spec))
@@ -1508,6 +1509,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          string clusterId,
          KmsServicesAppliedConfigTypes.FilterSpec spec = null)
       {
+         clusterId = CommonHelper.GetMoId(clusterId);
          var appliedService = _cisClient.ConnectionService.GetService<KmsServicesAppliedConfig>();
 
          foreach (var service in appliedService.List(clusterId, spec))

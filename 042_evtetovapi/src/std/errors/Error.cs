@@ -51,8 +51,7 @@ class Error : evteto.vapi.bindings.Error
     Error(StructValue origStructValue)
             : this(origStructValue, Error.Type.ERROR)
     {
-        // The chained base constructor has already received this value when the check runs. Only
-        // this constructor assigns __origStructValue; the protected one leaves it unset.
+        // The chained base constructor has already received this value when the check runs.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
@@ -63,7 +62,10 @@ class Error : evteto.vapi.bindings.Error
     protected
     Error(StructValue origStructValue, Error.Type errorType)
             : base(origStructValue, errorType)
-    { }
+    {
+        // Subclasses (AlreadyExists, ...) merge into the same value through _GetDataValue.
+        __origStructValue = origStructValue;
+    }
 
     /**
      * @return The {@link evteto.vapi.bindings.type.StructType} corresponding to this structure

@@ -118,6 +118,8 @@ namespace evteto.vcenter.trusted_infrastructure
          };
          byService["com.evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.services_applied_config"] = new List<OperationDef>
          {
+            Def("list", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/attestation/services-applied-config?action=list", "POST"),
+            Def("get", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/attestation/services-applied-config?action=get", "POST"),
             Def("list$task", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/attestation/services-applied-config?action=list&vmw-task=true", "POST"),
             Def("get$task", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/attestation/services-applied-config?action=get&vmw-task=true", "POST"),
             Def("update$task", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/attestation/services-applied-config?action=update&vmw-task=true", "POST"),
@@ -144,6 +146,8 @@ namespace evteto.vcenter.trusted_infrastructure
          };
          byService["com.evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.services_applied_config"] = new List<OperationDef>
          {
+            Def("list", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/kms/services-applied-config?action=list", "POST"),
+            Def("get", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/kms/services-applied-config?action=get", "POST"),
             Def("list$task", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/kms/services-applied-config?action=list&vmw-task=true", "POST"),
             Def("get$task", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/kms/services-applied-config?action=get&vmw-task=true", "POST"),
             Def("update$task", "/vcenter/trusted-infrastructure/trusted-clusters/{cluster}/kms/services-applied-config?action=update&vmw-task=true", "POST"),

@@ -360,7 +360,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
-      /// Writes the tasks (asynchronous run) or waits for them and writes their results.
+      /// Writes the tasks (asynchronous run) or waits for them and writes their results (the errors
+      /// of the failed ones).
       /// </summary>
       private void HandleTasks(List<TaskInterop> tasks)
       {
@@ -398,7 +399,18 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          foreach (var task in tasks)
          {
             object result;
-            if (results.TryGetValue(task, out result) && result != null)
+            results.TryGetValue(task, out result);
+            var error = result as VimException;
+            if (error != null)
+            {
+               // A task that ended in an error: its error, terminating when the converter says so.
+               if (error.IsTerminating)
+               {
+                  throw error;
+               }
+               _messageHelper.WriteNonTerminatingError(error);
+            }
+            else if (result != null)
             {
                WriteObject(result);
             }
