@@ -64,7 +64,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1
         /// </summary>
         /// <param name="uid"></param>
         protected SecurityObjectImpl(string uid)
-            : this(DistinguishedName.GetRdnKey(uid), DistinguishedName.GetRdnValue(uid), null, DistinguishedName.GetRdnKey(uid), DistinguishedName.GetConnectionDn(uid))
+            : this(DistinguishedName.GetRdnValue(uid), null, DistinguishedName.GetRdnKey(uid), DistinguishedName.GetConnectionDn(uid))
         { }
 
         protected SecurityObjectImpl(string uid, string name):

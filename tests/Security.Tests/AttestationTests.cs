@@ -36,8 +36,10 @@ namespace Security.Tests
          Assert.Equal(2, added.Count);
          Assert.Equal(2, _s.Run("@(Get-AttestationServiceInfo).Count").Single().BaseObject);
 
-         var trusted = _s.Run("$info = Get-AttestationServiceInfo | Where-Object ServiceAddress -eq 'esx1.local'; " +
-                              "Get-TrustedCluster -Name Workload | Add-TrustedClusterAttestationServiceInfo -AttestationServiceInfo $info").Single();
+         // The cmdlet writes no output (OutputType void): the trusted cluster is read again.
+         _s.Run("$info = Get-AttestationServiceInfo | Where-Object ServiceAddress -eq 'esx1.local'; " +
+                "Get-TrustedCluster -Name Workload | Add-TrustedClusterAttestationServiceInfo -AttestationServiceInfo $info");
+         var trusted = _s.Run("Get-TrustedCluster -Name Workload").Single();
          Assert.Equal("esx1.local", ((object[])SecuritySession.Prop(trusted, "AttestationServiceInfo")).Cast<object>()
             .Select(i => SecuritySession.Prop(new System.Management.Automation.PSObject(i), "ServiceAddress").ToString()).Single());
 
@@ -46,7 +48,8 @@ namespace Security.Tests
          Assert.NotEmpty(errors);
          Assert.Contains(errors, e => e.ToString().Contains("Trust Authority Cluster"));
 
-         _s.Run("Get-TrustedCluster -Name Workload | Remove-TrustedClusterAttestationServiceInfo -AttestationServiceInfo (Get-AttestationServiceInfo)");
+         // Only services the trusted cluster has may be given to remove (the code refuses the whole list otherwise).
+         _s.Run("Get-TrustedCluster -Name Workload | Remove-TrustedClusterAttestationServiceInfo -AttestationServiceInfo (Get-AttestationServiceInfo | Where-Object ServiceAddress -eq 'esx1.local')");
          Assert.Equal(0, _s.Run("@((Get-TrustedCluster -Name Workload).AttestationServiceInfo).Count").Single().BaseObject);
          _s.Run("Get-AttestationServiceInfo | Remove-AttestationServiceInfo");
          Assert.Equal(0, _s.Run("@(Get-AttestationServiceInfo).Count").Single().BaseObject);

@@ -22,7 +22,9 @@ namespace Security.Tests
       {
          _s.Run("Get-TrustAuthorityKeyProvider -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster2)", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("not enabled as a Trust Authority Cluster"));
-         Assert.Equal(0, _s.Run("@(Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster2)).Count").Single().BaseObject);
+         // It runs no attestation service: none is listed, and the cluster asked for is reported as not found.
+         Assert.Equal(0, _s.Run("@(Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster2)).Count", out var notFound).Single().BaseObject);
+         Assert.Contains(notFound, e => e.ToString().Contains("Could not find") && e.ToString().Contains("TrustAuthorityClusterId"));
       }
 
       [Fact]

@@ -481,9 +481,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             stdtask.Info result;
             try
             {
-                // The list call has no cluster argument, so it returns keys for every cluster. The
-                // loop below keeps only those whose owners include this cluster.
-                result = TaskUtils.RunVapiTaskWithTryAndWait(_cisClient, ekServices.List_Task, null);
+                // The list call is made for this cluster; the loop below keeps only those keys
+                // whose owners include it.
+                result = TaskUtils.RunVapiTaskWithTryAndWait(_cisClient, ekServices.List_Task, trustedCluster.Id.GetMoId());
             } 
             catch (Exception ex)
             {
@@ -851,7 +851,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             stdtask.Info result;
             try
             {
-                result = TaskUtils.RunVapiTaskWithTryAndWait(_cisClient, caServices.List_Task, null);
+                result = TaskUtils.RunVapiTaskWithTryAndWait(_cisClient, caServices.List_Task, cluster.Id.GetMoId());
             }
             catch (Exception ex)
             {
