@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.Storage.Types.V1.Spbm
    /// <summary>
    /// A storage policy of the server's policy-based management, known by its profile id and name.
    /// </summary>
-   public interface SpbmStoragePolicy : VIObject
+   public interface SpbmStoragePolicy : VIObject, ViCore.Types.V1.Storage.StoragePolicy
    {
    }
 }
