@@ -9,9 +9,10 @@ namespace ViCore.Tests
 {
    /// <summary>
    /// Runs the VI server stand-in's built dll on a free 127.0.0.1 port with a small inventory
-   /// file, and stops it when disposed.
+   /// file (this one, or another test project's with its own arguments: the file is linked into
+   /// the WM and Security tests), and stops it when disposed.
    /// </summary>
-   public sealed class ViServerStandIn : IDisposable
+   public class ViServerStandIn : IDisposable
    {
       public const string User = "admin@local";
       public const string Password = "Secret-1";
@@ -41,11 +42,15 @@ namespace ViCore.Tests
       private readonly Process _process;
       private readonly string _inventoryFile;
 
-      public ViServerStandIn()
+      public ViServerStandIn() : this(Inventory)
+      {
+      }
+
+      public ViServerStandIn(string inventory, params string[] arguments)
       {
          Port = FreePort();
          _inventoryFile = Path.Combine(Path.GetTempPath(), "vicore-inventory-" + Guid.NewGuid().ToString("N") + ".json");
-         File.WriteAllText(_inventoryFile, Inventory);
+         File.WriteAllText(_inventoryFile, inventory);
 
          var dll = Path.Combine(RepoRoot, "stubs", "ViServer", "bin", Configuration, "net10.0", "ViServer.dll");
          if (!File.Exists(dll))
@@ -57,6 +62,8 @@ namespace ViCore.Tests
          start.ArgumentList.Add(Port.ToString());
          start.ArgumentList.Add("--vim-inventory");
          start.ArgumentList.Add(_inventoryFile);
+         foreach (var argument in arguments)
+            start.ArgumentList.Add(argument);
          _process = Process.Start(start);
          _process.OutputDataReceived += (s, e) => { };
          _process.ErrorDataReceived += (s, e) => { };
@@ -115,7 +122,7 @@ namespace ViCore.Tests
          return port;
       }
 
-      public void Dispose()
+      public virtual void Dispose()
       {
          try
          {

@@ -1,18 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.Json.Nodes;
 using System.Threading;
+using ViCore.Tests;
 
 // The SDK core services hold the connections of the whole process: tests must not run side by side.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -54,32 +52,16 @@ namespace WM.Tests
          "-EphemeralStoragePolicy Gold -ImageStoragePolicy Gold -DistributedSwitch DSwitch1 -NsxEdgeClusterId edge-cluster-1 " +
          "-PodCIDRs 10.244.0.0/21 -ServiceCIDR 10.96.0.0/23 -ExternalIngressCIDRs 192.168.100.0/24 -ExternalEgressCIDRs 192.168.200.0/24 -Confirm:$false";
 
-      private readonly Process _process;
-      private readonly string _inventoryFile;
+      private readonly ViServerStandIn _server;
       private readonly Runspace _runspace;
       private readonly HttpClient _http;
 
       public WmFixture()
       {
-         Port = FreePort();
-         _inventoryFile = Path.Combine(Path.GetTempPath(), "wm-inventory-" + Guid.NewGuid().ToString("N") + ".json");
-         File.WriteAllText(_inventoryFile, Inventory);
-         var dll = Path.Combine(RepoRoot, "stubs", "ViServer", "bin", Configuration, "net10.0", "ViServer.dll");
-         if (!File.Exists(dll))
-            throw new FileNotFoundException("Build the stand-in first: dotnet build stubs/ViServer", dll);
-         var start = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-         foreach (var argument in new[] { dll, "--port", Port.ToString(), "--vim-inventory", _inventoryFile,
-                     "--vapi-user", User, "--vapi-password", Password, "--wm-config-seconds", "1" })
-            start.ArgumentList.Add(argument);
-         _process = Process.Start(start);
-         _process.OutputDataReceived += (s, e) => { };
-         _process.ErrorDataReceived += (s, e) => { };
-         _process.BeginOutputReadLine();
-         _process.BeginErrorReadLine();
-         WaitUntilListening();
+         _server = new ViServerStandIn(Inventory, "--vapi-user", User, "--vapi-password", Password, "--wm-config-seconds", "1");
          _http = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{Port}/api/") };
 
-         var modulesDir = Path.Combine(RepoRoot, "out", "Modules");
+         var modulesDir = Path.Combine(ViServerStandIn.RepoRoot, "out", "Modules");
          var modulePath = Environment.GetEnvironmentVariable("PSModulePath") ?? string.Empty;
          if (!modulePath.Split(Path.PathSeparator).Contains(modulesDir))
             Environment.SetEnvironmentVariable("PSModulePath", modulesDir + Path.PathSeparator + modulePath);
@@ -107,7 +89,7 @@ namespace WM.Tests
          Run("Enable-WMCluster -Cluster Cluster2 -ManagementVirtualNetwork (Get-VirtualNetwork Management) " + NcpEnableArguments);
       }
 
-      public int Port { get; }
+      public int Port => _server.Port;
 
       public Collection<PSObject> Run(string script, out List<ErrorRecord> errors)
       {
@@ -163,54 +145,6 @@ namespace WM.Tests
             Thread.Sleep(200);
       }
 
-      private static string Configuration =>
-#if DEBUG
-         "Debug";
-#else
-         "Release";
-#endif
-
-      private static string RepoRoot
-      {
-         get
-         {
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "Directory.Build.props")))
-               dir = dir.Parent;
-            return dir?.FullName ?? throw new InvalidOperationException("repository root not found");
-         }
-      }
-
-      private void WaitUntilListening()
-      {
-         var deadline = DateTime.UtcNow.AddSeconds(30);
-         while (DateTime.UtcNow < deadline)
-         {
-            if (_process.HasExited)
-               throw new InvalidOperationException("stand-in exited with code " + _process.ExitCode);
-            try
-            {
-               using var client = new TcpClient();
-               client.Connect(IPAddress.Loopback, Port);
-               return;
-            }
-            catch (SocketException)
-            {
-               Thread.Sleep(100);
-            }
-         }
-         throw new TimeoutException("stand-in did not listen on port " + Port);
-      }
-
-      private static int FreePort()
-      {
-         var listener = new TcpListener(IPAddress.Loopback, 0);
-         listener.Start();
-         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-         listener.Stop();
-         return port;
-      }
-
       public void Dispose()
       {
          try
@@ -218,16 +152,10 @@ namespace WM.Tests
             Run("if ($global:DefaultVIServers) { Disconnect-VIServer -Server $global:DefaultVIServers -Force -Confirm:$false }", out _);
             _runspace.Dispose();
             _http.Dispose();
-            if (!_process.HasExited)
-            {
-               _process.Kill(true);
-               _process.WaitForExit(5000);
-            }
          }
          finally
          {
-            _process.Dispose();
-            File.Delete(_inventoryFile);
+            _server.Dispose();
          }
       }
    }
