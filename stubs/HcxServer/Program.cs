@@ -41,15 +41,14 @@
 //    features given as --feature name=op,op; needs a session or "Authorization: Bearer
 //    <--access-token>"). Other calls also accept that bearer token in place of a session.
 // Unknown ids give 404 with {"errors":[{"code","message"}]}; bad input gives 400 the same way.
-// Start: dotnet HcxServer.dll --port <port> [--https-port <port>] [--user <name>:<password>]... [--trace]
+// Start: dotnet HcxServer.dll --port <port> [--https-port <port>] [--user <name>:<password>]...
 //          [--access-token <token>] [--feature <name>=<op>,<op>]...
 //          [--site <name>] [--cluster <name>]... [--datastore <name>]... [--network <name>]...
 //          [--dvs <name>]... [--vm <name>[:on|off]]... [--storage-profile <name>]... [--gateway <name>]...
 //        (the local site holds the clusters, datastores, networks on the first dvs, dvs, storage
 //        profiles (each fits all datastores) and vms (in the first cluster); a site paired later
 //        holds the same but no vms, and the gateways)
-//        (http on 127.0.0.1; with --https-port also https with a certificate made at start;
-//        --trace prints each request)
+//        (http on 127.0.0.1; with --https-port also https with a certificate made at start)
 using System.Collections.Concurrent;
 using System.Net;
 using System.Security.Cryptography;
@@ -70,11 +69,6 @@ var storageProfiles = new List<string>();
 var gateways = new List<string>();
 for (var i = 0; i + 1 < args.Length; i += 2)
 {
-    if (args[i] == "--trace")
-    {
-        i--;
-        continue;
-    }
     var value = args[i + 1];
     switch (args[i])
     {
@@ -137,16 +131,8 @@ builder.WebHost.ConfigureKestrel(kestrel =>
 var app = builder.Build();
 var sessions = new ConcurrentDictionary<string, string>();
 
-var trace = args.Contains("--trace");
 app.Use(async (context, next) =>
 {
-    if (trace)
-    {
-        context.Request.EnableBuffering();
-        var text = await new StreamReader(context.Request.Body).ReadToEndAsync();
-        context.Request.Body.Position = 0;
-        Console.WriteLine(context.Request.Method + " " + context.Request.Path + context.Request.QueryString + " " + text);
-    }
     var path = context.Request.Path.Value ?? "";
     if (path.StartsWith("/hybridity/api/") && path != "/hybridity/api/sessions")
     {
