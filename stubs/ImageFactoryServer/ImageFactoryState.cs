@@ -379,7 +379,9 @@ public sealed class ImageFactoryState
             Matches(filter, "matchName", p.Name) && Matches(filter, "matchVendor", p.Vendor) && Matches(filter, "matchVersion", p.Version)
             && Matches(filter, "matchAcceptanceLevel", p.AcceptanceLevel) && Matches(filter, "matchChannel", p.Channel)
             && (Values(filter, "matchDepotUrl").Count == 0 || (p.DepotUrl != null && Values(filter, "matchDepotUrl").Contains(p.DepotUrl)))
-            && (Values(filter, "matchTag").Count == 0 || p.Tags.Any(t => Values(filter, "matchTag").Contains(t)))).ToList();
+            && (Values(filter, "matchTag").Count == 0 || p.Tags.Any(t => Values(filter, "matchTag").Any(w => Like(t, w))))
+            && (Text(filter, "matchCreatedAfter") is not { } after || p.ReleaseDate.ToUniversalTime() >= XmlConvert.ToDateTime(after, XmlDateTimeSerializationMode.Utc))
+            && (Text(filter, "matchCreatedBefore") is not { } before || p.ReleaseDate.ToUniversalTime() < XmlConvert.ToDateTime(before, XmlDateTimeSerializationMode.Utc))).ToList();
         if (Text(filter, "matchNewest") == "true")
             packages = packages.GroupBy(p => (p.Name, p.Vendor))
                 .Select(g => g.Aggregate((a, b) => CompareVersions(b.Version, a.Version) > 0 ? b : a)).ToList();
@@ -396,8 +398,12 @@ public sealed class ImageFactoryState
     private static bool Matches(XElement? filter, string name, string? value)
     {
         var wanted = Values(filter, name);
-        return wanted.Count == 0 || (value != null && wanted.Contains(value));
+        return wanted.Count == 0 || (value != null && wanted.Any(w => Like(value, w)));
     }
+
+    // Filter values are patterns: * stands for any run of characters, ? for one.
+    private static bool Like(string value, string pattern) =>
+        System.IO.Enumeration.FileSystemName.MatchesSimpleExpression(pattern, value, ignoreCase: false);
 
     private static List<string> Values(XElement? filter, string name) =>
         filter == null ? new List<string>() : filter.Elements(N + name).Select(e => e.Value).ToList();

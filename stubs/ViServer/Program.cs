@@ -16,6 +16,7 @@ ViServer.SpbmSoap.MapSpbmSoap(app);
 ViServer.VsanSoap.MapVsanSoap(app);
 ViServer.VapiRest.MapVapiRest(app, args);
 ViServer.VapiOrgsRest.MapVapiOrgsRest(app, args);
+ViServer.VapiDraasRest.MapVapiDraasRest(app, args);
 ViServer.WmRest.MapWmRest(app, args);
 ViServer.TrustedInfraRest.MapTrustedInfraRest(app, ViServer.VimSoap.Inventory);
 

@@ -15,7 +15,7 @@ public static class VapiOrgsRest
 
     private static readonly ConcurrentDictionary<string, JsonObject> Orgs = new();
     // org id -> (sddc id -> sddc)
-    private static readonly ConcurrentDictionary<string, ConcurrentDictionary<string, JsonObject>> Sddcs = new();
+    internal static readonly ConcurrentDictionary<string, ConcurrentDictionary<string, JsonObject>> Sddcs = new();
 
     public static void MapVapiOrgsRest(WebApplication app, string[] args)
     {

@@ -86,6 +86,18 @@ namespace ImageBuilder.Tests
       }
 
       [Fact]
+      public void PackagesAndProfilesAreFoundByPatternAndDate()
+      {
+         _session.Run("$null = Add-EsxSoftwareDepot $depot");
+
+         Assert.Equal(new[] { "net-driver 1.0-1", "net-driver 1.1-1" },
+            _session.Run("Get-EsxSoftwarePackage -Name 'net-*' | ForEach-Object { $_.Name + ' ' + $_.Version } | Sort-Object").Select(o => (string) o.BaseObject));
+         Assert.Equal("Acme-standard", _session.Run("(Get-EsxImageProfile -Name 'Acme*').Name").Single().BaseObject);
+         // on or after the first date, before the second
+         Assert.Equal("net-driver 1.0-1", _session.Run("Get-EsxSoftwarePackage -CreatedAfter ([datetime]'2024-02-01T00:00:00Z') -CreatedBefore ([datetime]'2024-03-01T00:00:00Z') | ForEach-Object { $_.Name + ' ' + $_.Version }").Single().BaseObject);
+      }
+
+      [Fact]
       public void DepotProfileIsReadOnlyAndUnknownPackageIsRefused()
       {
          _session.Run("$null = Add-EsxSoftwareDepot $depot");
