@@ -457,9 +457,13 @@ public static class TrustedInfraRest
                     {
                         // A map: version -> summary.
                         var versions = Strings((c.B("spec") as JsonObject)?["version"]);
+                        var names = Strings((c.B("spec") as JsonObject)?["display_name"]);
+                        var healths = Strings((c.B("spec") as JsonObject)?["health"]);
                         var map = new JsonObject();
                         foreach (var image in cluster.BaseImages.Values)
-                            if (versions == null || versions.Contains(image["version"]!.GetValue<string>()))
+                            if ((versions == null || versions.Contains(image["version"]!.GetValue<string>()))
+                                && (names == null || names.Contains(image["display_name"]!.GetValue<string>()))
+                                && (healths == null || healths.Contains(image["health"]!.GetValue<string>())))
                                 map[image["version"]!.GetValue<string>()] = new JsonObject { ["version"] = image["version"]!.DeepClone(), ["display_name"] = image["display_name"]!.DeepClone(), ["health"] = "OK" };
                         return map;
                     }
@@ -769,14 +773,16 @@ public static class TrustedInfraRest
                         var ids = Strings(spec?["services"]);
                         var groups = Strings(spec?["group"]);
                         var clusters = Strings(spec?["trust_authority_cluster"]);
-                        var addresses = (spec?["address"] as JsonArray)?.Select(a => a?["hostname"]?.GetValue<string>()).ToHashSet();
+                        // An address filter without a port matches the host name alone.
+                        var addresses = (spec?["address"] as JsonArray)?.Select(a => (Host: a?["hostname"]?.GetValue<string>(), Port: a?["port"]?.GetValue<long>())).ToList();
                         var list = new JsonArray();
                         foreach (var (id, info) in store)
                         {
                             if (ids != null && !ids.Contains(id)) continue;
                             if (groups != null && !groups.Contains(info["group"]!.GetValue<string>())) continue;
                             if (clusters != null && !clusters.Contains(info["trust_authority_cluster"]!.GetValue<string>())) continue;
-                            if (addresses != null && !addresses.Contains(info["address"]!["hostname"]!.GetValue<string>())) continue;
+                            if (addresses != null && !addresses.Any(a => a.Host == info["address"]!["hostname"]!.GetValue<string>()
+                                                                         && (a.Port == null || a.Port == info["address"]!["port"]!.GetValue<long>()))) continue;
                             list.Add(new JsonObject
                             {
                                 ["service"] = id,

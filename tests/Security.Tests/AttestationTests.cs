@@ -35,6 +35,9 @@ namespace Security.Tests
          var added = _s.Run("Get-TrustAuthorityAttestationService -TrustAuthorityCluster (Get-TrustAuthorityCluster -Name TaCluster) | Add-AttestationServiceInfo");
          Assert.Equal(2, added.Count);
          Assert.Equal(2, _s.Run("@(Get-AttestationServiceInfo).Count").Single().BaseObject);
+         // The address filter takes the port too: esx1.local's service listens on 443 only.
+         Assert.Equal(1, _s.Run("@(Get-AttestationServiceInfo -ServiceAddress esx1.local -ServicePort 443).Count").Single().BaseObject);
+         Assert.Equal(0, _s.Run("@(Get-AttestationServiceInfo -ServiceAddress esx1.local -ServicePort 7443 -ErrorAction SilentlyContinue).Count").Single().BaseObject);
 
          // The cmdlet writes no output (OutputType void): the trusted cluster is read again.
          _s.Run("$info = Get-AttestationServiceInfo | Where-Object ServiceAddress -eq 'esx1.local'; " +

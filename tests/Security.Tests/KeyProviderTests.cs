@@ -38,5 +38,12 @@ namespace Security.Tests
          Assert.Equal("native1", _s.Run($"$pw = ConvertTo-SecureString 'Export-1' -AsPlainText -Force; (Import-KeyProvider -FilePath '{file}' -Password $pw).Name").Single().ToString());
          Assert.Equal(new[] { "kms1", "kms2", "native1" }, _s.Run("Get-KeyProvider | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
       }
+
+      [Fact]
+      public void KeyProviderIsGivenByName()
+      {
+         Assert.Equal("kms1", _s.Run("(Set-KeyProvider -KeyProvider kms1).Name").Single().ToString());
+         Assert.Equal("kms1", _s.Run("(Get-KeyProvider | Where-Object IsDefault).Name").Single().ToString());
+      }
    }
 }

@@ -80,6 +80,26 @@ namespace Security.Tests
       }
 
       [Fact]
+      public void ObjectsAreFoundByTheirOwnIds()
+      {
+         var ca = WriteCertificate("ca-id.pem", "CN=TPM CA by id");
+         var image = Path.Combine(_s.WorkDir, "boot-id_imgdb.tgz");
+         File.WriteAllBytes(image, new byte[] { 0x1f, 0x8b, 8, 0, 9, 9, 9, 9 });
+         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca-id -FilePath '{ca}' | Out-Null");
+         _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Out-Null");
+         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image}' | Out-Null");
+
+         // Each object comes back by its own Id: the cluster's mo id with the object's name.
+         foreach (var kind in new[] { "TrustAuthorityTpm2CACertificate", "TrustAuthorityTpm2EndorsementKey", "TrustAuthorityVMHostBaseImage" })
+            Assert.Equal("True", _s.Run($"$o = Get-{kind} -TrustAuthorityCluster {Cluster}; (Get-{kind} -Id $o.Id).Id -eq $o.Id").Single().ToString());
+         Assert.Equal(new[] { "kms1", "kms2" }, _s.Run("Get-KeyProvider -Id KeyProvider-kms1, KeyProvider-kms2 | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
+
+         _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2CACertificate");
+         _s.Run($"Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2EndorsementKey");
+         _s.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage");
+      }
+
+      [Fact]
       public void BaseImagesAreImportedOnceEachAndRemoved()
       {
          var image1 = Path.Combine(_s.WorkDir, "boot1_imgdb.tgz");
@@ -93,6 +113,11 @@ namespace Security.Tests
          // The mistake the code checks: the same image database again.
          _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}'", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("already exists"));
+
+         // A version filter gives that image alone, so piping it into Remove leaves the other.
+         _s.Run($"$v = (Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster})[0].VMHostVersion; " +
+                $"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -VMHostVersion $v | Remove-TrustAuthorityVMHostBaseImage");
+         Assert.Equal(1, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
 
          _s.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage");
          Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);

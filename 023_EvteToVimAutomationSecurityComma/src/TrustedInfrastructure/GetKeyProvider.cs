@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
    using KeyProvider = EvteTo.VimAutomation.ViCore.Types.V1.Security.KeyProvider;
    /// <summary>
    /// Name filters by key provider name through the Default set; the Id inherited from the base
-   /// class uses the GetById set.
+   /// class uses the ById_Set set.
    /// </summary>
    [Cmdlet(VerbsCommon.Get, "KeyProvider", DefaultParameterSetName = "Default", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(KeyProvider))]
@@ -150,14 +150,14 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
             try
             {
                IEnumerable<KeyProviderInterop> keyProvider = null;
-               // Any parameter set other than Default or GetById leaves keyProvider null, and then
+               // Any parameter set other than Default or ById_Set leaves keyProvider null, and then
                // nothing is written.
                switch (_parameterSet)
                {
                   case ("Default"):
                      keyProvider = Client.WorkloadSystemSettingService.GetKeyProvider(_name);
                      break;
-                  case ("GetById"):
+                  case ("ById_Set"):
                      keyProvider = Client.WorkloadSystemSettingService.GetKeyProviderById(_id);
                      break;
                }

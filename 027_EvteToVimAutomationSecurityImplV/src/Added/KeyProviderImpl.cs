@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1
    /// A key provider (KMS cluster) of the server's crypto manager: its name is the KMS cluster
    /// id; its type follows the cluster's management type.
    /// </summary>
-   internal class KeyProviderImpl : KeyProviderInterop
+   internal class KeyProviderImpl : KeyProviderInterop, NamedObjectInterop
    {
       internal const string KIND = "KeyProvider";
 

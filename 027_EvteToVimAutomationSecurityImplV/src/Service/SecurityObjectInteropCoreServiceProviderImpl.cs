@@ -156,11 +156,12 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
          IList<Type> objectInterfaceTypeList, IList<Object> contextList, String contextRelationName)
       {
          var result = new List<NamedObjectInterop>();
-         // Other requested types are left to other providers, so a request without these three
+         // Other requested types are left to other providers, so a request without these four
          // types returns an empty list.
          if (objectInterfaceTypeList.Contains(typeof (TrustAuthorityCluster)) ||
              objectInterfaceTypeList.Contains(typeof (TrustAuthorityKeyProvider)) ||
-             objectInterfaceTypeList.Contains(typeof (TrustedCluster))
+             objectInterfaceTypeList.Contains(typeof (TrustedCluster)) ||
+             objectInterfaceTypeList.Contains(typeof (KeyProvider))
              )
          {
             var exceptionList = new List<VimException>();
@@ -347,6 +348,12 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
                  result.AddRange(CommonUtil.UpcastStream<TrustAuthorityKeyProviderInterop, NamedObjectInterop>(
                      client.TAKeyProviderSettingService.GetKeyProvider((string[])null)));
              }
+         }
+
+         if (type.IsAssignableFrom(typeof(KeyProvider)))
+         {
+             result.AddRange(CommonUtil.UpcastStream<KeyProviderInterop, NamedObjectInterop>(
+                client.WorkloadSystemSettingService.GetKeyProvider(null)));
          }
 
          return result;

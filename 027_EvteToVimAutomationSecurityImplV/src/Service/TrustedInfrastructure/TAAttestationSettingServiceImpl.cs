@@ -307,9 +307,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     string clusterName;
                     string endorsementKeyName;
 
-                    // The object id splits into the item name first and the cluster second. Ids
+                    // The object id splits into the cluster first and the item name second. Ids
                     // that fail to yield both parts are skipped, not treated as errors.
-                    CommonHelper.ParseTAObjectId(id, out endorsementKeyName, out clusterName);
+                    CommonHelper.ParseTAObjectId(id, out clusterName, out endorsementKeyName);
                     if (string.IsNullOrEmpty(endorsementKeyName) || string.IsNullOrEmpty(clusterName))
                     {
                         continue;
@@ -597,9 +597,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     string clusterName;
                     string caName;
 
-                    // The object id splits into the certificate name first and the cluster second.
+                    // The object id splits into the cluster first and the certificate name second.
                     // Ids missing either part are skipped.
-                    CommonHelper.ParseTAObjectId(id, out caName, out clusterName);
+                    CommonHelper.ParseTAObjectId(id, out clusterName, out caName);
                     if (string.IsNullOrEmpty(caName) || string.IsNullOrEmpty(clusterName))
                     {
                         continue;
@@ -958,9 +958,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     string clusterName;
                     string imgId;
 
-                    // The object id splits into the image id first and the cluster second. Ids
+                    // The object id splits into the cluster first and the image id second. Ids
                     // missing either part are skipped.
-                    CommonHelper.ParseTAObjectId(id, out imgId, out clusterName);
+                    CommonHelper.ParseTAObjectId(id, out clusterName, out imgId);
 
                     if (string.IsNullOrEmpty(imgId) || string.IsNullOrEmpty(clusterName))
                     {
