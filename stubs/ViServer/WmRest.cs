@@ -468,9 +468,23 @@ public static class WmRest
         }
         foreach (var field in new[] { "size_hint", "workload_ntp_servers", "master_management_network", "master_storage_policy",
                      "ephemeral_storage_policy", "login_banner", "image_storage", "default_image_registry", "default_image_repository",
-                     "tls_endpoint_certificate", "default_kubernetes_service_content_library" })
+                     "tls_endpoint_certificate", "default_kubernetes_service_content_library", "master_DNS", "worker_DNS",
+                     "master_DNS_search_domains", "master_NTP_servers", "Master_DNS_names" })
         {
             if (spec[field] != null) info[field] = spec[field]!.DeepClone();
+        }
+        // The load balancer as read back: its create specs become infos, without the password.
+        if (spec["load_balancer_config_spec"] is JsonObject lb)
+        {
+            var balancer = new JsonObject { ["id"] = lb["id"]?.DeepClone(), ["address_ranges"] = lb["address_ranges"]?.DeepClone(), ["provider"] = lb["provider"]?.DeepClone() };
+            foreach (var (create, read) in new[] { ("ha_proxy_config_create_spec", "ha_proxy_info"), ("avi_config_create_spec", "avi_info") })
+                if (lb[create] is JsonObject created)
+                {
+                    var readBack = (JsonObject)created.DeepClone();
+                    readBack.Remove("password");
+                    balancer[read] = readBack;
+                }
+            info["load_balancers"] = new JsonArray(balancer);
         }
         if (spec["workload_networks_spec"] != null) info["workload_networks"] = spec["workload_networks_spec"]!.DeepClone();
         return info;
@@ -513,7 +527,8 @@ public static class WmRest
     private static void Merge(JsonObject target, JsonObject changes)
     {
         foreach (var (key, value) in changes)
-            if (value != null) target[key] = value.DeepClone();
+            if (value is JsonObject inner && target[key] is JsonObject stored) Merge(stored, inner);
+            else if (value != null) target[key] = value.DeepClone();
     }
 
     private static string? Str(JsonObject? o, string name) =>

@@ -61,15 +61,18 @@ namespace ViCore.Tests
       }
 
       [Fact]
-      public void GetTaskWithoutAConnectionGivesTheNotConnectedError()
+      public void GetTaskAndGetVirtualNetworkWithoutAConnectionGiveTheNotConnectedError()
       {
          using var session = new ViCoreSession();
 
-         session.Run("Get-Task", out var errors);
+         foreach (var command in new[] { "Get-Task", "Get-VirtualNetwork" })
+         {
+            session.Run(command, out var errors);
 
-         var error = Assert.Single(errors);
-         Assert.StartsWith("Core_BaseCmdlet_NotConnectedError", error.FullyQualifiedErrorId);
-         Assert.Contains("not currently connected", error.ToString());
+            var error = Assert.Single(errors);
+            Assert.StartsWith("Core_BaseCmdlet_NotConnectedError", error.FullyQualifiedErrorId);
+            Assert.Contains("not currently connected", error.ToString());
+         }
       }
    }
 }

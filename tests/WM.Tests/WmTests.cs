@@ -26,12 +26,16 @@ namespace WM.Tests
          Assert.Equal("Cluster1,Cluster2", Value("(Get-WMCluster | Sort-Object Name | ForEach-Object Name) -join ','"));
          Assert.Equal("Running", Value("(Get-WMCluster -Cluster (Get-WMCluster | Where-Object Name -eq Cluster2).Cluster).ConfigStatus"));
 
-         var set = _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster2 | Set-WMCluster -LoginBanner 'Authorized use only' -MasterStoragePolicy Silver -Confirm:$false").Single();
+         var set = _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster2 | Set-WMCluster -LoginBanner 'Authorized use only' -MasterStoragePolicy Silver " +
+            "-PodCIDRs 10.245.0.0/21 -ExternalIngressCIDRs 192.168.101.0/24 -Confirm:$false").Single();
          Assert.Equal("Cluster2", set.Properties["Name"].Value.ToString());
          var clusterId = Value("(Get-WMCluster | Where-Object Name -eq Cluster2).Cluster.Id").Replace("ClusterComputeResource-", "");
          var info = _wm.Rest("vcenter/namespace-management/clusters/" + clusterId);
          Assert.Equal("Authorized use only", info["login_banner"]!.GetValue<string>());
          Assert.Equal(Value("(Get-Policy Silver).Id"), info["master_storage_policy"]!.GetValue<string>());
+         // What the update left out stays as Enable-WMCluster set it.
+         Assert.Equal("10.245.0.0,192.168.101.0,192.168.200.0,edge-cluster-1,True", Value("$n = (Get-WMCluster | Where-Object Name -eq Cluster2).ExtensionData.Data.GetNcpClusterNetworkInfo(); " +
+            "($n.GetPodCidrs()[0].GetAddress(), $n.GetIngressCidrs()[0].GetAddress(), $n.GetEgressCidrs()[0].GetAddress(), $n.GetNsxEdgeCluster(), [bool]$n.GetClusterDistributedSwitch()) -join ','"));
 
          _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster2 | Disable-WMCluster -Confirm:$false");
          Assert.Equal("Cluster1", Value("(Get-WMCluster | ForEach-Object Name) -join ','"));
@@ -47,6 +51,7 @@ namespace WM.Tests
          var info = _wm.Rest("vcenter/namespace-management/clusters/" + Value("(Get-ClusterByName Cluster3).Id").Replace("ClusterComputeResource-", ""));
          Assert.Equal(Value("(Get-VirtualNetwork Management).Id").Replace("DistributedVirtualPortgroup-", ""), info["master_management_network"]!["network"]!.GetValue<string>());
          Assert.Equal("edge-cluster-1", info["ncp_cluster_network_info"]!["nsx_edge_cluster"]!.GetValue<string>());
+         Assert.Equal(info["master_management_network"]!["network"]!.GetValue<string>(), Value("(Get-VirtualNetwork Management).Key"));
 
          _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster3 | Disable-WMCluster -Confirm:$false");
       }
@@ -63,7 +68,7 @@ namespace WM.Tests
             "-ManagementNetworkMode Dhcp -MasterStoragePolicy Gold -EphemeralStoragePolicy Gold -ImageStoragePolicy Gold " +
             "-ContentLibrary Kubernetes -ServiceCIDR 10.96.0.0/23 -HAProxyName haproxy-1 -HAProxyDataPlaneAddresses 192.168.50.2:5556 " +
             "-HAProxyUsername admin -HAProxyPassword Secret-2 -HAProxyAddressRanges '192.168.60.10-192.168.60.50' " +
-            "-HAProxyServerCertificateChain 'CA chain' -PrimaryWorkloadNetworkSpecification $primary " +
+            "-HAProxyServerCertificateChain 'CA chain' -MasterDnsServerIPAddress 10.0.0.53 -PrimaryWorkloadNetworkSpecification $primary " +
             "-AdditionalWorkloadNetworkSpecifications $second -Confirm:$false").Single();
          Assert.Equal("Cluster4:Running", $"{cluster.Properties["Name"].Value}:{cluster.Properties["ConfigStatus"].Value}");
 
@@ -74,6 +79,7 @@ namespace WM.Tests
          Assert.Equal("VSPHERE_NETWORK", info["network_provider"]!.GetValue<string>());
          Assert.Equal("primary,workload-2", string.Join(",", new[] { info["workload_networks"]!["supervisor_primary_workload_network"] }
             .Concat(info["workload_networks"]!["network_list"]!.AsArray()).Select(n => n!["network"]!.GetValue<string>())));
+         Assert.Equal("haproxy-1:10.0.0.53", Value("$d = (Get-WMCluster | Where-Object Name -eq Cluster4).ExtensionData.Data; '{0}:{1}' -f $d.GetLoadBalancers()[0].GetId(), $d.GetMasterDNS()[0]"));
 
          _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster4 | Disable-WMCluster -Confirm:$false");
       }
@@ -144,8 +150,8 @@ namespace WM.Tests
       public void NamespaceStoragePoliciesAreAddedReadChangedAndRemoved()
       {
          _wm.Run("$ns = New-WMNamespace -Name stored -Cluster Cluster1; " +
-                 "New-WMNamespaceStoragePolicy -Namespace $ns -StoragePolicy (Get-Policy Gold) -LimitMiB 1024; " +
-                 "New-WMNamespaceStoragePolicy -Namespace $ns -StoragePolicy (Get-Policy Silver)");
+                 "New-WMNamespaceStoragePolicy -Namespace $ns -StoragePolicy Gold -LimitMiB 1024; " +
+                 "New-WMNamespaceStoragePolicy -Namespace stored -StoragePolicy Silver");
          Assert.Equal("Gold:1024,Silver:",
             Value("(Get-WMNamespace -Name stored | Get-WMNamespaceStoragePolicy | Sort-Object { $_.StoragePolicy.Name } | ForEach-Object { '{0}:{1}' -f $_.StoragePolicy.Name, $_.LimitMiB }) -join ','"));
 
@@ -158,8 +164,8 @@ namespace WM.Tests
       [Fact]
       public void AStoragePolicyTheNamespaceHasAlreadyIsNotAddedTwice()
       {
-         _wm.Run("New-WMNamespaceStoragePolicy -Namespace (New-WMNamespace -Name doubled -Cluster Cluster1) -StoragePolicy (Get-Policy Gold) -LimitMiB 512");
-         _wm.Run("New-WMNamespaceStoragePolicy -Namespace (Get-WMNamespace -Name doubled) -StoragePolicy (Get-Policy Gold) -LimitMiB 4096", out var errors);
+         _wm.Run("New-WMNamespaceStoragePolicy -Namespace (New-WMNamespace -Name doubled -Cluster Cluster1) -StoragePolicy Gold -LimitMiB 512");
+         _wm.Run("New-WMNamespaceStoragePolicy -Namespace doubled -StoragePolicy Gold -LimitMiB 4096", out var errors);
 
          Assert.Contains("already exists", Assert.Single(errors).ToString());
          Assert.Equal("512", Value("[string](Get-WMNamespace -Name doubled | Get-WMNamespaceStoragePolicy).LimitMiB"));

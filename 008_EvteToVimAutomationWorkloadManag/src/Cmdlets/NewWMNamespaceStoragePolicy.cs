@@ -5,6 +5,7 @@ using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using VimCommands = EvteTo.VimAutomation.WorkloadManagement.Commands;
 using VimCmdlets = EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets;
@@ -59,6 +60,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
       [ValidateVersion(Mandatory = true)]
       [ValidateNotNull]
       [ValidateVersion(ObjectType=VirtualizationObjectType.WMNamespace)]
+      [ObnArgumentTransformation(typeof(WMNamespace))]
       public WMNamespace Namespace
       {
          get; set;
@@ -73,6 +75,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
       [ValidateVersion(Mandatory = true)]
       [ValidateNotNull]
       [ValidateVersion(ObjectType = VirtualizationObjectType.SpbmStoragePolicy)]
+      [ObnArgumentTransformation(typeof(SpbmStoragePolicy))]
       public SpbmStoragePolicy StoragePolicy
       {
          get; set;

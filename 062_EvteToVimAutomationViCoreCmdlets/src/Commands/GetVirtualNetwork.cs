@@ -38,9 +38,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          var servers = Server ?? _sessionManager.GetDefaultSeversFromPSVariable(SessionState);
          var connectionIds = servers.Select(s => s.Uid).ToList();
          var names = Name ?? new[] { "*" };
-         var found = connectionIds.Count == 0
-            ? new List<NamedObjectInterop>()
-            : CoreServiceFactory.CoreService.GetObn(connectionIds, names, new[] { typeof(Network) }, null, null);
+         if (connectionIds.Count == 0)
+            new MessageHelper(this, null).ThrowNotConnectedError();
+         var found = CoreServiceFactory.CoreService.GetObn(connectionIds, names, new[] { typeof(Network) }, null, null);
 
          foreach (var name in names.Where(n => !WildcardPattern.ContainsWildcardCharacters(n)))
          {

@@ -44,8 +44,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 
       protected override string[] ViewProperties => Properties;
 
-      /// <summary>The port group's key on the server.</summary>
-      public string Key => (View as DistributedVirtualPortgroup)?.Key;
+      /// <summary>
+      /// The port group's key on the server. A port group listed among the networks was read with
+      /// the network's properties only, so its key is read when first asked for.
+      /// </summary>
+      public string Key
+      {
+         get
+         {
+            var view = (DistributedVirtualPortgroup) View;
+            if (view.Key == null)
+               view.UpdateViewData(Properties);
+            return view.Key;
+         }
+      }
    }
 
    /// <summary>
