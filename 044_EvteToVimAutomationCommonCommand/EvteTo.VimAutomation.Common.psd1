@@ -12,7 +12,10 @@
         'EvteTo.VimAutomation.ViCore.dll',
         'EvteTo.VimAutomation.Common.Types.V1.dll',
         'EvteTo.VimAutomation.Common.dll',
-        'EvteTo.VimAutomation.Common.Util10Ps.dll')
+        'EvteTo.VimAutomation.Common.Util10Ps.dll',
+        'EvteTo.VimAutomation.Cis.Core.dll',
+        'EvteTo.VimAutomation.ViCore.Util10Ps.dll',
+        'evteto.api.dll')
     ModuleVersion = '1.0.0'
     GUID = '7278f6d0-ac3d-45bf-8f42-01a78e04982d'
     Author = 'EvteTo'

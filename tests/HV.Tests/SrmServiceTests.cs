@@ -118,6 +118,37 @@ namespace HV.Tests
          }
       }
 
+      /// <summary>
+      /// The same connect and disconnect in pwsh itself, started as the README starts it, so that
+      /// an assembly the module layout can't load in pwsh fails here.
+      /// </summary>
+      [Fact]
+      public void SrmService_InPwshItself_ConnectsWithRemoteCredentialsAndDisconnects()
+      {
+         using var srm = StartSrmServer();
+         var start = new ProcessStartInfo(Path.Combine(StandIn.RepoRoot, ".tools", "pwsh"))
+         {
+            UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+         };
+         start.Environment["PSModulePath"] = Path.Combine(StandIn.RepoRoot, "out", "Modules");
+         foreach (var argument in new[] { "-NoProfile", "-Command", "Import-Module EvteTo.VimAutomation.Srm -ErrorAction Stop" + Prelude + $@"
+            $srm = @($srmService.ConnectSrmServers('127.0.0.1', {srm.Port}, 'https', '{ViUser}', (ConvertTo-SecureString '{ViPassword}' -AsPlainText -Force),
+               '{RemoteUser}', (ConvertTo-SecureString '{RemotePassword}' -AsPlainText -Force), $null, $handler))
+            $srm[0].IsConnected
+            (Get-SrmClient $srm[0]).ConnectivityService.Disconnect()
+            $srm[0].IsConnected" })
+            start.ArgumentList.Add(argument);
+
+         using var pwsh = Process.Start(start);
+         var error = pwsh.StandardError.ReadToEndAsync();
+         var output = pwsh.StandardOutput.ReadToEnd();
+         pwsh.WaitForExit();
+
+         Assert.True(string.IsNullOrEmpty(error.Result), error.Result);
+         Assert.Equal(new[] { "True", "False" }, output.Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()));
+         Assert.Empty(SrmSessions(srm));
+      }
+
       [Fact]
       public void SrmService_WrongPassword_GivesTheServersInvalidLoginError()
       {

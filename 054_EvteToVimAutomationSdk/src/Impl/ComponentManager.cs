@@ -184,7 +184,7 @@ namespace EvteTo.VimAutomation.Sdk.Impl
       {
          lock (_lock)
          {
-            foreach (var component in _components)
+            foreach (var component in _components.ToArray())
             {
                try
                {
