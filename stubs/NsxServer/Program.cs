@@ -2,8 +2,11 @@
 // (/policy/api/v1/...) that the NSX policy bindings call. It is generic over resources: PATCH and
 // PUT create or update the object at the request path, POST on a collection creates an object
 // there, GET reads an object or lists the objects directly under a collection path, DELETE removes
-// an object and everything below it. Objects live in memory only. An unknown path answers 404 with
-// the API's error body; requests without the Basic credentials it was started with answer 403.
+// an object and everything below it. The roots /infra and /global-infra always read back. A
+// collection lists (empty or not) when it sits directly under a root or when objects were ever
+// written into a collection of that shape (ids aside); other paths it holds nothing at answer 404
+// with the API's error body. Objects live in memory only. Requests without the Basic credentials
+// it was started with answer 403.
 // Start: dotnet NsxServer.dll --port <port> --user <user> --password <password>
 //        (plain http, listens on 127.0.0.1 only)
 using System.Collections.Concurrent;
@@ -35,6 +38,8 @@ var app = builder.Build();
 // Stored objects by policy path ("/infra/segments/web"), in creation order.
 var store = new ConcurrentDictionary<string, JsonObject>();
 var order = new ConcurrentDictionary<string, long>();
+// Shapes of the collections objects were written into ("/infra/domains/*/groups").
+var collections = new ConcurrentDictionary<string, bool>();
 long sequence = 0;
 const string prefix = "/policy/api/v1";
 
@@ -68,6 +73,17 @@ bool IsCollection(string path)
 
 string Parent(string path) => path.Substring(0, path.LastIndexOf('/'));
 
+// The path with its ids (every second segment below the root) replaced by "*".
+string Shape(string path)
+{
+    var parts = path.Trim('/').Split('/', StringSplitOptions.RemoveEmptyEntries);
+    var skip = parts.Length > 0 && (parts[0] == "infra" || parts[0] == "global-infra") ? 1 : 0;
+    return "/" + string.Join('/', parts.Select((p, i) => i >= skip && (i - skip) % 2 == 1 ? "*" : p));
+}
+
+bool KnownCollection(string path) =>
+    path.Trim('/').Split('/').Length <= 2 || collections.ContainsKey(Shape(path));
+
 JsonObject Stamp(string path, JsonObject body, JsonObject existing)
 {
     var now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
@@ -91,6 +107,7 @@ void Put(string path, JsonObject obj)
 {
     store[path] = obj;
     order.TryAdd(path, Interlocked.Increment(ref sequence));
+    collections.TryAdd(Shape(Parent(path)), true);
 }
 
 // Every tag on every stored object, for the tag listing endpoints.
@@ -144,13 +161,15 @@ app.Map(prefix + "/{**rest}", async (HttpContext context, string rest) =>
                 var scope = request.Query["scope"].ToString();
                 var tag = request.Query["tag"].ToString();
                 var paths = AllTags().Where(t => (scope.Length == 0 || t.Scope == scope) && (tag.Length == 0 || t.Tag == tag))
-                    .Select(t => t.Path).Distinct().Select(p => (JsonNode)JsonValue.Create(p));
+                    .Select(t => t.Path).Distinct().Select(p => (JsonNode)new JsonObject { ["path"] = p });
                 return Results.Json(ListBody(path, paths));
             }
             if (store.TryGetValue(path, out var found))
                 return Results.Json(found);
+            if (path == "/infra" || path == "/global-infra")
+                return Results.Json(new JsonObject { ["id"] = path.Substring(1), ["path"] = path, ["resource_type"] = "Infra" });
             var children = store.Where(kv => Parent(kv.Key) == path).OrderBy(kv => order[kv.Key]).Select(kv => (JsonNode)kv.Value).ToList();
-            if (children.Count > 0 || IsCollection(path))
+            if (children.Count > 0 || (IsCollection(path) && KnownCollection(path)))
                 return Results.Json(ListBody(path, children));
             return Error(404, "NOT_FOUND", 500090, $"The path=[{path}] is invalid.");
 

@@ -73,6 +73,17 @@ namespace Nsx.Tests
       }
 
       [Fact]
+      public void Connect_WrongPassword_FailsAndAddsNoConnection()
+      {
+         using var shell = NewShell();
+         var error = Assert.ThrowsAny<Exception>(() => Run(shell,
+            $"$cred = New-Object pscredential('{NsxServerFixture.User}', (ConvertTo-SecureString 'wrong' -AsPlainText -Force)); " +
+            $"Connect-NsxServer -Server 127.0.0.1 -Port {_server.Port} -Protocol http -Credential $cred"));
+         Assert.Contains("FORBIDDEN", error.Message);
+         Assert.Equal(new object[] { 0 }, Run(shell, "$global:defaultNsxConnections.Count").Select(o => o.BaseObject));
+      }
+
+      [Fact]
       public void CmdletWithoutConnection_FailsWithConnectFirstError()
       {
          using var shell = NewShell();
@@ -98,8 +109,8 @@ namespace Nsx.Tests
          Assert.Contains("seg-web", list.Select(o => o.BaseObject));
 
          // the tag the segment carries is listed with its object
-         var tags = Run(shell, "(Invoke-ListAllTags -Scope tier).Results | ForEach-Object Tag");
-         Assert.Equal(new object[] { "web" }, tags.Select(o => o.BaseObject));
+         var tags = Run(shell, "(Invoke-ListAllTags -Scope tier).Results | ForEach-Object Tag; (Invoke-ListTaggedObjects -Scope tier -Tag web).Results | ForEach-Object Path");
+         Assert.Equal(new object[] { "web", "/global-infra/segments/seg-web" }, tags.Select(o => o.BaseObject));
 
          Run(shell, "Invoke-GlobalInfraForceDeleteInfraSegment -SegmentId seg-web");
          var error = Assert.ThrowsAny<Exception>(() => Run(shell, "Invoke-GlobalInfraReadInfraSegment -SegmentId seg-web"));
@@ -185,15 +196,40 @@ namespace Nsx.Tests
          // that run the operation cmdlet, pipeline input included.
          var got = Run(shell,
             "$g = New-Object EvteTo.Bindings.Nsx.Policy.Model.Group; $g.DisplayName = 'web-vms'; " +
+            "$c = New-Object EvteTo.Bindings.Nsx.Policy.Model.Condition; $c.ResourceType = 'Condition'; $c.Key = 'Tag'; $c.MemberType = 'VirtualMachine'; $c.Operator = 'EQUALS'; $c.Value = 'web'; " +
+            "$ip = New-Object EvteTo.Bindings.Nsx.Policy.Model.IPAddressExpression; $ip.ResourceType = 'IPAddressExpression'; $ip.IpAddresses = [System.Collections.Generic.List[string]]@('10.0.0.1'); " +
+            "$g.Expression = [System.Collections.Generic.List[EvteTo.Bindings.Nsx.Policy.Model.Expression]]@($c, $ip); " +
             "Invoke-PatchGroupForDomain -DomainId default -GroupId grp-web -Group $g; " +
             "(Get-Command Invoke-PatchGroupForDomain).CommandType.ToString(); " +
-            "[pscustomobject]@{ DomainId = 'default'; GroupId = 'grp-web' } | Invoke-ReadGroupForDomain | ForEach-Object DisplayName; " +
+            "$read = [pscustomobject]@{ DomainId = 'default'; GroupId = 'grp-web' } | Invoke-ReadGroupForDomain; $read.DisplayName; " +
+            "$read.Expression[0].GetType().Name; $read.Expression[0].Value; $read.Expression[1].GetType().Name; $read.Expression[1].IpAddresses[0]; " +
             "('default' | Invoke-ListGroupForDomain).Results | ForEach-Object Id");
-         Assert.Equal(new object[] { "Function", "web-vms", "grp-web" }, got.Select(o => o.BaseObject));
+         Assert.Equal(new object[] { "Function", "web-vms", "Condition", "web", "IPAddressExpression", "10.0.0.1", "grp-web" }, got.Select(o => o.BaseObject));
 
          Run(shell, "Invoke-DeleteGroup -DomainId default -GroupId grp-web");
          var error = Assert.ThrowsAny<Exception>(() => Run(shell, "Invoke-ReadGroupForDomain -DomainId default -GroupId grp-web"));
          Assert.Contains("is invalid", error.Message);
+      }
+
+      [Fact]
+      public void CommunityList_ReplaceAndReadBack()
+      {
+         using var shell = NewShell();
+         Connect(shell);
+         var read = Run(shell,
+            "$cl = New-Object EvteTo.Bindings.Nsx.Policy.Model.CommunityList; $cl.DisplayName = 'cl-a'; $cl.Communities = [System.Collections.Generic.List[string]]@('65000:100'); " +
+            "Invoke-CreateOrReplaceCommunityList -Tier0Id t0-cl -CommunityListId cl-a -CommunityList $cl | Out-Null; " +
+            "$r = Invoke-ReadCommunityList -Tier0Id t0-cl -CommunityListId cl-a; $r.DisplayName; $r.Communities[0]");
+         Assert.Equal(new object[] { "cl-a", "65000:100" }, read.Select(o => o.BaseObject));
+      }
+
+      [Fact]
+      public void OptionalParameterLeftOut_IsNotRequiredByTheBinding()
+      {
+         using var shell = NewShell();
+         Connect(shell);
+         var vifs = Run(shell, "(Invoke-ListVifsOnEnforcementPoint -EnforcementPointName default).ResultCount");
+         Assert.Equal(new object[] { 0L }, vifs.Select(o => o.BaseObject));
       }
 
       [Fact]

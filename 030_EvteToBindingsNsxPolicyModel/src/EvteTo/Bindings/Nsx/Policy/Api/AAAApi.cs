@@ -414,7 +414,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/identity-sources/{identity-source-id}/all-stale-role-bindings
+        /// DELETE /infra/all-stale-role-bindings
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void DeleteAllStaleRoleBindings(string cursor, string identitySourceId, string identitySourceType, string includedFields, string name, ulong? pageSize, string role, bool? sortAscending, string sortBy, string type)
@@ -423,16 +423,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/identity-sources/{identity-source-id}/all-stale-role-bindings
+        /// DELETE /infra/all-stale-role-bindings
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
         public EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<Object> DeleteAllStaleRoleBindingsWithHttpInfo(string cursor, string identitySourceId, string identitySourceType, string includedFields, string name, ulong? pageSize, string role, bool? sortAscending, string sortBy, string type)
         {
-            // verify the required parameter 'identitySourceId' is set
-            if (identitySourceId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'identitySourceId' when calling AAAApi->DeleteAllStaleRoleBindings");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -453,7 +449,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("identity-source-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(identitySourceId)); // path parameter
+            if (identitySourceId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_id", identitySourceId)); // query parameter
+            }
             if (identitySourceType != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_type", identitySourceType)); // query parameter
@@ -499,7 +498,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/infra/identity-sources/{identity-source-id}/all-stale-role-bindings", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/infra/all-stale-role-bindings", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -511,7 +510,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/identity-sources/{identity-source-id}/all-stale-role-bindings
+        /// DELETE /infra/all-stale-role-bindings
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -521,16 +520,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/identity-sources/{identity-source-id}/all-stale-role-bindings
+        /// DELETE /infra/all-stale-role-bindings
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<Object>> DeleteAllStaleRoleBindingsWithHttpInfoAsync(string cursor, string identitySourceId, string identitySourceType, string includedFields, string name, ulong? pageSize, string role, bool? sortAscending, string sortBy, string type, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
-            // verify the required parameter 'identitySourceId' is set
-            if (identitySourceId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'identitySourceId' when calling AAAApi->DeleteAllStaleRoleBindings");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -551,7 +546,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("identity-source-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(identitySourceId)); // path parameter
+            if (identitySourceId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_id", identitySourceId)); // query parameter
+            }
             if (identitySourceType != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_type", identitySourceType)); // query parameter
@@ -597,7 +595,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/identity-sources/{identity-source-id}/all-stale-role-bindings", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/all-stale-role-bindings", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -730,7 +728,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/bindings/{binding-id}/identity-sources/{identity-source-id}/role-binding
+        /// DELETE /infra/bindings/{binding-id}/role-binding
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void DeleteRoleBinding(string bindingId, string cursor, string identitySourceId, string identitySourceType, string includedFields, string name, ulong? pageSize, string role, bool? sortAscending, string sortBy, string type)
@@ -739,7 +737,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/bindings/{binding-id}/identity-sources/{identity-source-id}/role-binding
+        /// DELETE /infra/bindings/{binding-id}/role-binding
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -749,10 +747,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (bindingId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'bindingId' when calling AAAApi->DeleteRoleBinding");
 
-            // verify the required parameter 'identitySourceId' is set
-            if (identitySourceId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'identitySourceId' when calling AAAApi->DeleteRoleBinding");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -774,7 +768,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("identity-source-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(identitySourceId)); // path parameter
+            if (identitySourceId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_id", identitySourceId)); // query parameter
+            }
             if (identitySourceType != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_type", identitySourceType)); // query parameter
@@ -820,7 +817,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/infra/bindings/{binding-id}/identity-sources/{identity-source-id}/role-binding", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/infra/bindings/{binding-id}/role-binding", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -832,7 +829,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/bindings/{binding-id}/identity-sources/{identity-source-id}/role-binding
+        /// DELETE /infra/bindings/{binding-id}/role-binding
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -842,7 +839,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// DELETE /infra/bindings/{binding-id}/identity-sources/{identity-source-id}/role-binding
+        /// DELETE /infra/bindings/{binding-id}/role-binding
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -851,10 +848,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'bindingId' is set
             if (bindingId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'bindingId' when calling AAAApi->DeleteRoleBinding");
-
-            // verify the required parameter 'identitySourceId' is set
-            if (identitySourceId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'identitySourceId' when calling AAAApi->DeleteRoleBinding");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -877,7 +870,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("identity-source-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(identitySourceId)); // path parameter
+            if (identitySourceId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_id", identitySourceId)); // query parameter
+            }
             if (identitySourceType != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_type", identitySourceType)); // query parameter
@@ -923,7 +919,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/bindings/{binding-id}/identity-sources/{identity-source-id}/role-binding", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/infra/bindings/{binding-id}/role-binding", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -935,7 +931,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/identity-sources/{identity-source-id}/all-role-bindings
+        /// GET /infra/all-role-bindings
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>RoleBindingListResult</returns>
@@ -946,16 +942,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/identity-sources/{identity-source-id}/all-role-bindings
+        /// GET /infra/all-role-bindings
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of RoleBindingListResult</returns>
         public EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<RoleBindingListResult> GetAllRoleBindingsWithHttpInfo(string cursor, string identitySourceId, string identitySourceType, string includedFields, string name, ulong? pageSize, string role, bool? sortAscending, string sortBy, string type)
         {
-            // verify the required parameter 'identitySourceId' is set
-            if (identitySourceId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'identitySourceId' when calling AAAApi->GetAllRoleBindings");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -976,7 +968,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("identity-source-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(identitySourceId)); // path parameter
+            if (identitySourceId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_id", identitySourceId)); // query parameter
+            }
             if (identitySourceType != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_type", identitySourceType)); // query parameter
@@ -1022,7 +1017,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<RoleBindingListResult>("/infra/identity-sources/{identity-source-id}/all-role-bindings", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<RoleBindingListResult>("/infra/all-role-bindings", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1034,7 +1029,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/identity-sources/{identity-source-id}/all-role-bindings
+        /// GET /infra/all-role-bindings
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of RoleBindingListResult</returns>
@@ -1045,16 +1040,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/identity-sources/{identity-source-id}/all-role-bindings
+        /// GET /infra/all-role-bindings
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (RoleBindingListResult)</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<RoleBindingListResult>> GetAllRoleBindingsWithHttpInfoAsync(string cursor, string identitySourceId, string identitySourceType, string includedFields, string name, ulong? pageSize, string role, bool? sortAscending, string sortBy, string type, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
-            // verify the required parameter 'identitySourceId' is set
-            if (identitySourceId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'identitySourceId' when calling AAAApi->GetAllRoleBindings");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1075,7 +1066,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("identity-source-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(identitySourceId)); // path parameter
+            if (identitySourceId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_id", identitySourceId)); // query parameter
+            }
             if (identitySourceType != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "identity_source_type", identitySourceType)); // query parameter
@@ -1121,7 +1115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<RoleBindingListResult>("/infra/identity-sources/{identity-source-id}/all-role-bindings", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<RoleBindingListResult>("/infra/all-role-bindings", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class BackupConfigurationApi
     {
         /// <summary>
-        /// POST /infra/sites/{site-id}?action=configure_backup_config
+        /// POST /infra?action=configure_backup_config
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>BackupConfiguration</returns>
@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// POST /infra/sites/{site-id}?action=configure_backup_config
+        /// POST /infra?action=configure_backup_config
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of BackupConfiguration</returns>
@@ -34,10 +34,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'backupConfiguration' is set
             if (backupConfiguration == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'backupConfiguration' when calling BackupConfigurationApi->ConfigureBackupConfig");
-
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling BackupConfigurationApi->ConfigureBackupConfig");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -61,7 +57,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "frame_type", frameType)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -75,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<BackupConfiguration>("/infra/sites/{site-id}?action=configure_backup_config", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<BackupConfiguration>("/infra?action=configure_backup_config", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// POST /infra/sites/{site-id}?action=configure_backup_config
+        /// POST /infra?action=configure_backup_config
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of BackupConfiguration</returns>
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// POST /infra/sites/{site-id}?action=configure_backup_config
+        /// POST /infra?action=configure_backup_config
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (BackupConfiguration)</returns>
@@ -107,10 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'backupConfiguration' is set
             if (backupConfiguration == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'backupConfiguration' when calling BackupConfigurationApi->ConfigureBackupConfig");
-
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling BackupConfigurationApi->ConfigureBackupConfig");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -134,7 +129,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "frame_type", frameType)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<BackupConfiguration>("/infra/sites/{site-id}?action=configure_backup_config", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<BackupConfiguration>("/infra?action=configure_backup_config", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -520,7 +518,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/backup-overview
+        /// GET /infra/backup-overview
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>BackupOverview</returns>
@@ -531,16 +529,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/backup-overview
+        /// GET /infra/backup-overview
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of BackupOverview</returns>
         public EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<BackupOverview> GetBackupOverviewWithHttpInfo(string cursor, string frameType, string includedFields, ulong? pageSize, bool? showBackupsList, string siteId, bool? sortAscending, string sortBy)
         {
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling BackupConfigurationApi->GetBackupOverview");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -577,7 +571,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "show_backups_list", showBackupsList)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -599,7 +596,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<BackupOverview>("/infra/sites/{site-id}/backup-overview", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<BackupOverview>("/infra/backup-overview", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -611,7 +608,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/backup-overview
+        /// GET /infra/backup-overview
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of BackupOverview</returns>
@@ -622,16 +619,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/backup-overview
+        /// GET /infra/backup-overview
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (BackupOverview)</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<BackupOverview>> GetBackupOverviewWithHttpInfoAsync(string cursor, string frameType, string includedFields, ulong? pageSize, bool? showBackupsList, string siteId, bool? sortAscending, string sortBy, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling BackupConfigurationApi->GetBackupOverview");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -668,7 +661,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "show_backups_list", showBackupsList)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -690,7 +686,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<BackupOverview>("/infra/sites/{site-id}/backup-overview", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<BackupOverview>("/infra/backup-overview", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1062,7 +1058,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// POST /infra/sites/{site-id}?action=request_onetime_backup
+        /// POST /infra?action=request_onetime_backup
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void RequestOnetimeBackup(string frameType, string siteId)
@@ -1071,16 +1067,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// POST /infra/sites/{site-id}?action=request_onetime_backup
+        /// POST /infra?action=request_onetime_backup
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
         public EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<Object> RequestOnetimeBackupWithHttpInfo(string frameType, string siteId)
         {
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling BackupConfigurationApi->RequestOnetimeBackup");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1101,7 +1093,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "frame_type", frameType)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -1115,7 +1110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<Object>("/infra/sites/{site-id}?action=request_onetime_backup", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Object>("/infra?action=request_onetime_backup", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1127,7 +1122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// POST /infra/sites/{site-id}?action=request_onetime_backup
+        /// POST /infra?action=request_onetime_backup
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -1137,16 +1132,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// POST /infra/sites/{site-id}?action=request_onetime_backup
+        /// POST /infra?action=request_onetime_backup
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<Object>> RequestOnetimeBackupWithHttpInfoAsync(string frameType, string siteId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling BackupConfigurationApi->RequestOnetimeBackup");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1167,7 +1158,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "frame_type", frameType)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -1181,7 +1175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra/sites/{site-id}?action=request_onetime_backup", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra?action=request_onetime_backup", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

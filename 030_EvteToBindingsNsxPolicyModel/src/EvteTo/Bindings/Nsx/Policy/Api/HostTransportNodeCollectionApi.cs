@@ -770,7 +770,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/compute-collections/{compute-collection-id}/host-transport-node-collections
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-node-collections
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>HostTransportNodeCollectionListResult</returns>
@@ -781,7 +781,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/compute-collections/{compute-collection-id}/host-transport-node-collections
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-node-collections
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of HostTransportNodeCollectionListResult</returns>
@@ -795,10 +795,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (enforcementpointId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'enforcementpointId' when calling HostTransportNodeCollectionApi->ListHostTransportNodeCollections");
 
-            // verify the required parameter 'computeCollectionId' is set
-            if (computeCollectionId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'computeCollectionId' when calling HostTransportNodeCollectionApi->ListHostTransportNodeCollections");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -821,7 +817,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cluster_moid", clusterMoid)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("compute-collection-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(computeCollectionId)); // path parameter
+            if (computeCollectionId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "compute_collection_id", computeCollectionId)); // query parameter
+            }
             if (vcInstanceUuid != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "vc_instance_uuid", vcInstanceUuid)); // query parameter
@@ -839,7 +838,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<HostTransportNodeCollectionListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/compute-collections/{compute-collection-id}/host-transport-node-collections", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<HostTransportNodeCollectionListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-node-collections", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -851,7 +850,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/compute-collections/{compute-collection-id}/host-transport-node-collections
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-node-collections
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of HostTransportNodeCollectionListResult</returns>
@@ -862,7 +861,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/compute-collections/{compute-collection-id}/host-transport-node-collections
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-node-collections
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (HostTransportNodeCollectionListResult)</returns>
@@ -876,10 +875,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (enforcementpointId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'enforcementpointId' when calling HostTransportNodeCollectionApi->ListHostTransportNodeCollections");
 
-            // verify the required parameter 'computeCollectionId' is set
-            if (computeCollectionId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'computeCollectionId' when calling HostTransportNodeCollectionApi->ListHostTransportNodeCollections");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -902,7 +897,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cluster_moid", clusterMoid)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("compute-collection-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(computeCollectionId)); // path parameter
+            if (computeCollectionId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "compute_collection_id", computeCollectionId)); // query parameter
+            }
             if (vcInstanceUuid != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "vc_instance_uuid", vcInstanceUuid)); // query parameter
@@ -920,7 +918,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<HostTransportNodeCollectionListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/compute-collections/{compute-collection-id}/host-transport-node-collections", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<HostTransportNodeCollectionListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-node-collections", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -27431,7 +27431,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}/prefixs
+        /// GET /global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PrefixList</returns>
@@ -27442,7 +27442,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}/prefixs
+        /// GET /global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PrefixList</returns>
@@ -27487,7 +27487,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PrefixList>("/global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}/prefixs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PrefixList>("/global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -27499,7 +27499,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}/prefixs
+        /// GET /global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PrefixList</returns>
@@ -27510,7 +27510,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}/prefixs
+        /// GET /global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PrefixList)</returns>
@@ -27555,7 +27555,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PrefixList>("/global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}/prefixs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PrefixList>("/global-infra/tier-0s/{tier-0-id}/prefix-lists/{prefix-list-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -41316,7 +41316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}/communities
+        /// GET /infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>CommunityList</returns>
@@ -41327,7 +41327,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}/communities
+        /// GET /infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of CommunityList</returns>
@@ -41372,7 +41372,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<CommunityList>("/infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}/communities", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<CommunityList>("/infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -41384,7 +41384,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}/communities
+        /// GET /infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of CommunityList</returns>
@@ -41395,7 +41395,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}/communities
+        /// GET /infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (CommunityList)</returns>
@@ -41440,7 +41440,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<CommunityList>("/infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}/communities", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<CommunityList>("/infra/tier-0s/{tier-0-id}/community-lists/{community-list-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

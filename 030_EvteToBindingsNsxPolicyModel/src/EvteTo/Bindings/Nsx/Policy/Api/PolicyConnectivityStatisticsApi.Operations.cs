@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyConnectivityStatisticsApi
     {
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /infra/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /infra/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -34,10 +34,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForInfraSegment");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForInfraSegment");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -84,7 +80,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/segments/{segment-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /infra/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /infra/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -130,10 +129,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForInfraSegment");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForInfraSegment");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -180,7 +175,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -194,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/segments/{segment-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -206,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -217,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -226,10 +224,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForInfraSegmentInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForInfraSegmentInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -256,7 +250,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -270,7 +267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/segments/{segment-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -282,7 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -293,7 +290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -302,10 +299,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForInfraSegmentInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForInfraSegmentInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -332,7 +325,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -346,7 +342,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/segments/{segment-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -358,7 +354,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -369,7 +365,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -383,10 +379,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForTier1Segment");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForTier1Segment");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -433,7 +425,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -447,7 +442,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -459,7 +454,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -470,7 +465,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -484,10 +479,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForTier1Segment");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForTier1Segment");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -534,7 +525,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -548,7 +542,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -560,7 +554,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -571,7 +565,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -585,10 +579,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForTier1SegmentInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForTier1SegmentInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -615,7 +605,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -629,7 +622,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -641,7 +634,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -652,7 +645,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -666,10 +659,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForTier1SegmentInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetDownlinkPortArpProxiesForTier1SegmentInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -696,7 +685,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -710,7 +702,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -2681,7 +2673,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table
+        /// GET /infra/segments/{segment-id}/infra-segment-mac-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -2692,7 +2684,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table
+        /// GET /infra/segments/{segment-id}/infra-segment-mac-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -2701,10 +2693,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentMacTable");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentMacTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -2751,7 +2739,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -2765,7 +2756,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/infra/segments/{segment-id}/infra-segment-mac-table", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -2777,7 +2768,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table
+        /// GET /infra/segments/{segment-id}/infra-segment-mac-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -2788,7 +2779,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table
+        /// GET /infra/segments/{segment-id}/infra-segment-mac-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -2797,10 +2788,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentMacTable");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentMacTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -2847,7 +2834,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -2861,7 +2851,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/segments/{segment-id}/infra-segment-mac-table", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -2873,7 +2863,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table-in-csv
+        /// GET /infra/segments/{segment-id}/infra-segment-mac-table-in-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -2884,7 +2874,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table-in-csv
+        /// GET /infra/segments/{segment-id}/infra-segment-mac-table-in-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -2893,10 +2883,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentMacTableInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentMacTableInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -2923,7 +2909,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -2937,7 +2926,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table-in-csv", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/infra/segments/{segment-id}/infra-segment-mac-table-in-csv", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -2949,7 +2938,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table-in-csv
+        /// GET /infra/segments/{segment-id}/infra-segment-mac-table-in-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -2960,7 +2949,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table-in-csv
+        /// GET /infra/segments/{segment-id}/infra-segment-mac-table-in-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -2969,10 +2958,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentMacTableInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentMacTableInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -2999,7 +2984,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -3013,7 +3001,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/infra-segment-mac-table-in-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/segments/{segment-id}/infra-segment-mac-table-in-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3025,7 +3013,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table
+        /// GET /infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -3036,7 +3024,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table
+        /// GET /infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -3050,10 +3038,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentPortMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentPortMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -3100,7 +3084,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -3114,7 +3101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3126,7 +3113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table
+        /// GET /infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -3137,7 +3124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table
+        /// GET /infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -3151,10 +3138,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentPortMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentPortMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -3201,7 +3184,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -3215,7 +3201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3227,7 +3213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table-in-csv
+        /// GET /infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table-in-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -3238,7 +3224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table-in-csv
+        /// GET /infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table-in-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -3252,10 +3238,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentPortMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentPortMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -3282,7 +3264,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -3296,7 +3281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table-in-csv", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table-in-csv", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3308,7 +3293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table-in-csv
+        /// GET /infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table-in-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -3319,7 +3304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table-in-csv
+        /// GET /infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table-in-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -3333,10 +3318,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentPortMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentPortMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -3363,7 +3344,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -3377,7 +3361,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/infra-segment-port-mac-table-in-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/infra/segments/{segment-id}/ports/{port-id}/infra-segment-port-mac-table-in-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4321,7 +4305,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /infra/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyTepListResult</returns>
@@ -4332,7 +4316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /infra/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyTepListResult</returns>
@@ -4341,10 +4325,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentTepTable");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentTepTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -4391,7 +4371,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -4405,7 +4388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyTepListResult>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyTepListResult>("/infra/segments/{segment-id}/policy-teps", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -4417,7 +4400,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /infra/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyTepListResult</returns>
@@ -4428,7 +4411,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /infra/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyTepListResult)</returns>
@@ -4437,10 +4420,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentTepTable");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentTepTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -4487,7 +4466,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -4501,7 +4483,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepListResult>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepListResult>("/infra/segments/{segment-id}/policy-teps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4513,7 +4495,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /infra/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyTepCsvListResult</returns>
@@ -4524,7 +4506,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /infra/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyTepCsvListResult</returns>
@@ -4533,10 +4515,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentTepTableInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentTepTableInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -4563,7 +4541,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -4577,7 +4558,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyTepCsvListResult>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyTepCsvListResult>("/infra/segments/{segment-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -4589,7 +4570,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /infra/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyTepCsvListResult</returns>
@@ -4600,7 +4581,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /infra/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyTepCsvListResult)</returns>
@@ -4609,10 +4590,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentTepTableInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetInfraSegmentTepTableInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -4639,7 +4616,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -4653,7 +4633,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepCsvListResult>("/infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepCsvListResult>("/infra/segments/{segment-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4805,7 +4785,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/policy-ospf-databases
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/policy-ospf-databases
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyOspfDatabaseListResult</returns>
@@ -4816,7 +4796,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/policy-ospf-databases
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/policy-ospf-databases
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyOspfDatabaseListResult</returns>
@@ -4830,10 +4810,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GetOspfDatabase");
 
-            // verify the required parameter 'areaId' is set
-            if (areaId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'areaId' when calling PolicyConnectivityStatisticsApi->GetOspfDatabase");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -4852,7 +4828,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("tier-0-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(tier0Id)); // path parameter
             localVarRequestOptions.PathParameters.Add("locale-service-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(localeServiceId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("area-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(areaId)); // path parameter
+            if (areaId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "area_id", areaId)); // query parameter
+            }
             if (cursor != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
@@ -4890,7 +4869,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyOspfDatabaseListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/policy-ospf-databases", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyOspfDatabaseListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/policy-ospf-databases", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -4902,7 +4881,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/policy-ospf-databases
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/policy-ospf-databases
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyOspfDatabaseListResult</returns>
@@ -4913,7 +4892,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/policy-ospf-databases
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/policy-ospf-databases
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyOspfDatabaseListResult)</returns>
@@ -4927,10 +4906,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GetOspfDatabase");
 
-            // verify the required parameter 'areaId' is set
-            if (areaId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'areaId' when calling PolicyConnectivityStatisticsApi->GetOspfDatabase");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -4949,7 +4924,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("tier-0-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(tier0Id)); // path parameter
             localVarRequestOptions.PathParameters.Add("locale-service-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(localeServiceId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("area-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(areaId)); // path parameter
+            if (areaId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "area_id", areaId)); // query parameter
+            }
             if (cursor != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
@@ -4987,7 +4965,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyOspfDatabaseListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/policy-ospf-databases", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyOspfDatabaseListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/policy-ospf-databases", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4999,7 +4977,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/ospf-database-in-csv-format
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf-database-in-csv-format
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>OspfDatabaseListResultInCsvFormat</returns>
@@ -5010,7 +4988,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/ospf-database-in-csv-format
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf-database-in-csv-format
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of OspfDatabaseListResultInCsvFormat</returns>
@@ -5024,10 +5002,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GetOspfDatabaseInCsvFormat");
 
-            // verify the required parameter 'areaId' is set
-            if (areaId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'areaId' when calling PolicyConnectivityStatisticsApi->GetOspfDatabaseInCsvFormat");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -5046,7 +5020,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("tier-0-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(tier0Id)); // path parameter
             localVarRequestOptions.PathParameters.Add("locale-service-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(localeServiceId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("area-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(areaId)); // path parameter
+            if (areaId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "area_id", areaId)); // query parameter
+            }
             if (cursor != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
@@ -5084,7 +5061,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<OspfDatabaseListResultInCsvFormat>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/ospf-database-in-csv-format", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<OspfDatabaseListResultInCsvFormat>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf-database-in-csv-format", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -5096,7 +5073,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/ospf-database-in-csv-format
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf-database-in-csv-format
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of OspfDatabaseListResultInCsvFormat</returns>
@@ -5107,7 +5084,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/ospf-database-in-csv-format
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf-database-in-csv-format
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (OspfDatabaseListResultInCsvFormat)</returns>
@@ -5121,10 +5098,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GetOspfDatabaseInCsvFormat");
 
-            // verify the required parameter 'areaId' is set
-            if (areaId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'areaId' when calling PolicyConnectivityStatisticsApi->GetOspfDatabaseInCsvFormat");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -5143,7 +5116,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("tier-0-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(tier0Id)); // path parameter
             localVarRequestOptions.PathParameters.Add("locale-service-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(localeServiceId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("area-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(areaId)); // path parameter
+            if (areaId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "area_id", areaId)); // query parameter
+            }
             if (cursor != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
@@ -5181,7 +5157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<OspfDatabaseListResultInCsvFormat>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/areas/{area-id}/ospf-database-in-csv-format", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<OspfDatabaseListResultInCsvFormat>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ospf-database-in-csv-format", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -8188,7 +8164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/tier-0-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -8199,7 +8175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/tier-0-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -8213,10 +8189,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServicesId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServicesId' when calling PolicyConnectivityStatisticsApi->GetTier0ArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0ArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -8263,7 +8235,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -8277,7 +8252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/tier-0-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -8289,7 +8264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/tier-0-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -8300,7 +8275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/tier-0-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -8314,10 +8289,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServicesId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServicesId' when calling PolicyConnectivityStatisticsApi->GetTier0ArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0ArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -8364,7 +8335,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -8378,7 +8352,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}/tier-0-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -9398,7 +9372,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables
+        /// GET /infra/tier-0s/{tier-0-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>RoutingTableListResult</returns>
@@ -9409,7 +9383,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables
+        /// GET /infra/tier-0s/{tier-0-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of RoutingTableListResult</returns>
@@ -9418,10 +9392,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0ForwardingTable");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier0ForwardingTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -9444,7 +9414,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -9490,7 +9463,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<RoutingTableListResult>("/infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<RoutingTableListResult>("/infra/tier-0s/{tier-0-id}/routing-tables", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -9502,7 +9475,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables
+        /// GET /infra/tier-0s/{tier-0-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of RoutingTableListResult</returns>
@@ -9513,7 +9486,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables
+        /// GET /infra/tier-0s/{tier-0-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (RoutingTableListResult)</returns>
@@ -9522,10 +9495,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0ForwardingTable");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier0ForwardingTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -9548,7 +9517,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -9594,7 +9566,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<RoutingTableListResult>("/infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<RoutingTableListResult>("/infra/tier-0s/{tier-0-id}/routing-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -9606,7 +9578,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>GatewayRouteTableInCsvFormat</returns>
@@ -9617,7 +9589,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of GatewayRouteTableInCsvFormat</returns>
@@ -9626,10 +9598,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0ForwardingTableCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier0ForwardingTableCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -9652,7 +9620,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -9698,7 +9669,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<GatewayRouteTableInCsvFormat>("/infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<GatewayRouteTableInCsvFormat>("/infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -9710,7 +9681,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of GatewayRouteTableInCsvFormat</returns>
@@ -9721,7 +9692,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (GatewayRouteTableInCsvFormat)</returns>
@@ -9730,10 +9701,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0ForwardingTableCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier0ForwardingTableCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -9756,7 +9723,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -9802,7 +9772,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayRouteTableInCsvFormat>("/infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayRouteTableInCsvFormat>("/infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -9814,7 +9784,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -9825,7 +9795,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -9834,10 +9804,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0GatewayArpProxies");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0GatewayArpProxies");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -9884,7 +9850,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -9898,7 +9867,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -9910,7 +9879,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -9921,7 +9890,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -9930,10 +9899,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0GatewayArpProxies");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0GatewayArpProxies");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -9980,7 +9945,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -9994,7 +9962,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -10006,7 +9974,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -10017,7 +9985,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -10026,10 +9994,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0GatewayArpProxiesInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0GatewayArpProxiesInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -10056,7 +10020,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -10070,7 +10037,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -10082,7 +10049,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -10093,7 +10060,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -10102,10 +10069,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0GatewayArpProxiesInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0GatewayArpProxiesInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -10132,7 +10095,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -10146,7 +10112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -10158,7 +10124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -10169,7 +10135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -10187,10 +10153,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GetTier0InterfaceArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0InterfaceArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -10238,7 +10200,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -10252,7 +10217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -10264,7 +10229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -10275,7 +10240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -10293,10 +10258,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GetTier0InterfaceArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0InterfaceArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -10344,7 +10305,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -10358,7 +10322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -10370,7 +10334,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -10381,7 +10345,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -10399,10 +10363,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GetTier0InterfaceArpProxiesInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0InterfaceArpProxiesInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -10430,7 +10390,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -10444,7 +10407,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -10456,7 +10419,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -10467,7 +10430,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -10485,10 +10448,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GetTier0InterfaceArpProxiesInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier0InterfaceArpProxiesInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -10516,7 +10475,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -10530,7 +10492,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -12312,7 +12274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-routes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>RoutingTableListResult</returns>
@@ -12323,7 +12285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-routes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of RoutingTableListResult</returns>
@@ -12332,10 +12294,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0Routes");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier0Routes");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -12358,7 +12316,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -12404,7 +12365,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<RoutingTableListResult>("/infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<RoutingTableListResult>("/infra/tier-0s/{tier-0-id}/tier-0-routes", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -12416,7 +12377,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-routes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of RoutingTableListResult</returns>
@@ -12427,7 +12388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-routes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (RoutingTableListResult)</returns>
@@ -12436,10 +12397,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0Routes");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier0Routes");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -12462,7 +12419,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -12508,7 +12468,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<RoutingTableListResult>("/infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<RoutingTableListResult>("/infra/tier-0s/{tier-0-id}/tier-0-routes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -12520,7 +12480,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-routes-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>GatewayRouteTableInCsvFormat</returns>
@@ -12531,7 +12491,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-routes-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of GatewayRouteTableInCsvFormat</returns>
@@ -12540,10 +12500,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0RoutesCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier0RoutesCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -12566,7 +12522,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -12612,7 +12571,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<GatewayRouteTableInCsvFormat>("/infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<GatewayRouteTableInCsvFormat>("/infra/tier-0s/{tier-0-id}/tier-0-routes-csv", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -12624,7 +12583,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-routes-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of GatewayRouteTableInCsvFormat</returns>
@@ -12635,7 +12594,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv
+        /// GET /infra/tier-0s/{tier-0-id}/tier-0-routes-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (GatewayRouteTableInCsvFormat)</returns>
@@ -12644,10 +12603,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GetTier0RoutesCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier0RoutesCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -12670,7 +12625,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -12716,7 +12674,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayRouteTableInCsvFormat>("/infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayRouteTableInCsvFormat>("/infra/tier-0s/{tier-0-id}/tier-0-routes-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -12918,7 +12876,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -12929,7 +12887,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -12943,10 +12901,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GetTier1ArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1ArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -12993,7 +12947,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -13007,7 +12964,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -13019,7 +12976,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -13030,7 +12987,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -13044,10 +13001,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GetTier1ArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1ArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -13094,7 +13047,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -13108,7 +13064,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -13120,7 +13076,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/edges/{edge-id}/routing-tables
+        /// GET /infra/tier-1s/{tier-1-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>RoutingTableListResult</returns>
@@ -13131,7 +13087,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/edges/{edge-id}/routing-tables
+        /// GET /infra/tier-1s/{tier-1-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of RoutingTableListResult</returns>
@@ -13140,10 +13096,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GetTier1ForwardingTable");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier1ForwardingTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -13166,7 +13118,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -13212,7 +13167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<RoutingTableListResult>("/infra/tier-1s/{tier-1-id}/edges/{edge-id}/routing-tables", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<RoutingTableListResult>("/infra/tier-1s/{tier-1-id}/routing-tables", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -13224,7 +13179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/edges/{edge-id}/routing-tables
+        /// GET /infra/tier-1s/{tier-1-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of RoutingTableListResult</returns>
@@ -13235,7 +13190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/edges/{edge-id}/routing-tables
+        /// GET /infra/tier-1s/{tier-1-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (RoutingTableListResult)</returns>
@@ -13244,10 +13199,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GetTier1ForwardingTable");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier1ForwardingTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -13270,7 +13221,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -13316,7 +13270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<RoutingTableListResult>("/infra/tier-1s/{tier-1-id}/edges/{edge-id}/routing-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<RoutingTableListResult>("/infra/tier-1s/{tier-1-id}/routing-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -13328,7 +13282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv
+        /// GET /infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>GatewayRouteTableInCsvFormat</returns>
@@ -13339,7 +13293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv
+        /// GET /infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of GatewayRouteTableInCsvFormat</returns>
@@ -13348,10 +13302,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GetTier1ForwardingTableCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier1ForwardingTableCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -13374,7 +13324,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -13420,7 +13373,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<GatewayRouteTableInCsvFormat>("/infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<GatewayRouteTableInCsvFormat>("/infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -13432,7 +13385,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv
+        /// GET /infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of GatewayRouteTableInCsvFormat</returns>
@@ -13443,7 +13396,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv
+        /// GET /infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (GatewayRouteTableInCsvFormat)</returns>
@@ -13452,10 +13405,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GetTier1ForwardingTableCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GetTier1ForwardingTableCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -13478,7 +13427,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -13524,7 +13476,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayRouteTableInCsvFormat>("/infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayRouteTableInCsvFormat>("/infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -13536,7 +13488,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -13547,7 +13499,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -13556,10 +13508,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GetTier1GatewayArpProxies");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1GatewayArpProxies");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -13606,7 +13554,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -13620,7 +13571,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -13632,7 +13583,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -13643,7 +13594,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -13652,10 +13603,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GetTier1GatewayArpProxies");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1GatewayArpProxies");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -13702,7 +13649,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -13716,7 +13666,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -13728,7 +13678,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -13739,7 +13689,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -13748,10 +13698,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GetTier1GatewayArpProxiesInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1GatewayArpProxiesInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -13778,7 +13724,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -13792,7 +13741,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -13804,7 +13753,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -13815,7 +13764,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -13824,10 +13773,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GetTier1GatewayArpProxiesInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1GatewayArpProxiesInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -13854,7 +13799,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -13868,7 +13816,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -13880,7 +13828,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -13891,7 +13839,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -13909,10 +13857,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GetTier1InterfaceArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1InterfaceArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -13960,7 +13904,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -13974,7 +13921,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -13986,7 +13933,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -13997,7 +13944,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -14015,10 +13962,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GetTier1InterfaceArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1InterfaceArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -14066,7 +14009,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -14080,7 +14026,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -14092,7 +14038,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -14103,7 +14049,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -14121,10 +14067,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GetTier1InterfaceArpProxiesInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1InterfaceArpProxiesInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -14152,7 +14094,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -14166,7 +14111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -14178,7 +14123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -14189,7 +14134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -14207,10 +14152,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GetTier1InterfaceArpProxiesInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1InterfaceArpProxiesInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -14238,7 +14179,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -14252,7 +14196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -16722,7 +16666,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentMacAddressListResult</returns>
@@ -16733,7 +16677,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentMacAddressListResult</returns>
@@ -16747,10 +16691,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -16797,7 +16737,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -16811,7 +16754,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentMacAddressListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentMacAddressListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -16823,7 +16766,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentMacAddressListResult</returns>
@@ -16834,7 +16777,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentMacAddressListResult)</returns>
@@ -16848,10 +16791,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -16898,7 +16837,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -16912,7 +16854,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentMacAddressListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentMacAddressListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -16924,7 +16866,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>MacAddressCsvListResult</returns>
@@ -16935,7 +16877,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of MacAddressCsvListResult</returns>
@@ -16949,10 +16891,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -16979,7 +16917,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -16993,7 +16934,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<MacAddressCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<MacAddressCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -17005,7 +16946,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of MacAddressCsvListResult</returns>
@@ -17016,7 +16957,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (MacAddressCsvListResult)</returns>
@@ -17030,10 +16971,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17060,7 +16997,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17074,7 +17014,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<MacAddressCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<MacAddressCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -17086,7 +17026,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentPortMacAddressListResult</returns>
@@ -17097,7 +17037,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentPortMacAddressListResult</returns>
@@ -17115,10 +17055,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentPortMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentPortMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17166,7 +17102,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17180,7 +17119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentPortMacAddressListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentPortMacAddressListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -17192,7 +17131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentPortMacAddressListResult</returns>
@@ -17203,7 +17142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentPortMacAddressListResult)</returns>
@@ -17221,10 +17160,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentPortMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentPortMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17272,7 +17207,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17286,7 +17224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -17298,7 +17236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentPortMacAddressCsvListResult</returns>
@@ -17309,7 +17247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentPortMacAddressCsvListResult</returns>
@@ -17327,10 +17265,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentPortMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentPortMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17358,7 +17292,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17372,7 +17309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentPortMacAddressCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentPortMacAddressCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -17384,7 +17321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentPortMacAddressCsvListResult</returns>
@@ -17395,7 +17332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentPortMacAddressCsvListResult)</returns>
@@ -17413,10 +17350,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentPortMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentPortMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17444,7 +17377,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17458,7 +17394,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -17632,7 +17568,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyTepListResult</returns>
@@ -17643,7 +17579,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyTepListResult</returns>
@@ -17657,10 +17593,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentTepTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentTepTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17707,7 +17639,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17721,7 +17656,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyTepListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyTepListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -17733,7 +17668,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyTepListResult</returns>
@@ -17744,7 +17679,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyTepListResult)</returns>
@@ -17758,10 +17693,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentTepTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentTepTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17808,7 +17739,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17822,7 +17756,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -17834,7 +17768,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyTepCsvListResult</returns>
@@ -17845,7 +17779,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyTepCsvListResult</returns>
@@ -17859,10 +17793,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentTepTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentTepTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17889,7 +17819,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17903,7 +17836,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyTepCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyTepCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -17915,7 +17848,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyTepCsvListResult</returns>
@@ -17926,7 +17859,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyTepCsvListResult)</returns>
@@ -17940,10 +17873,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentTepTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GetTier1SegmentTepTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -17970,7 +17899,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -17984,7 +17916,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepCsvListResult>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -18336,7 +18268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /global-infra/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -18347,7 +18279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /global-infra/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -18356,10 +18288,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForInfraSegment");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForInfraSegment");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -18406,7 +18334,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -18420,7 +18351,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/segments/{segment-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -18432,7 +18363,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /global-infra/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -18443,7 +18374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /global-infra/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -18452,10 +18383,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForInfraSegment");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForInfraSegment");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -18502,7 +18429,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -18516,7 +18446,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/segments/{segment-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -18528,7 +18458,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -18539,7 +18469,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -18548,10 +18478,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -18578,7 +18504,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -18592,7 +18521,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/segments/{segment-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -18604,7 +18533,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -18615,7 +18544,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -18624,10 +18553,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -18654,7 +18579,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -18668,7 +18596,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/segments/{segment-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -18680,7 +18608,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -18691,7 +18619,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -18705,10 +18633,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForTier1Segment");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForTier1Segment");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -18755,7 +18679,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -18769,7 +18696,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -18781,7 +18708,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -18792,7 +18719,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -18806,10 +18733,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForTier1Segment");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForTier1Segment");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -18856,7 +18779,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -18870,7 +18796,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -18882,7 +18808,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -18893,7 +18819,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -18907,10 +18833,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForTier1SegmentInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForTier1SegmentInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -18937,7 +18859,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -18951,7 +18876,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -18963,7 +18888,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -18974,7 +18899,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -18988,10 +18913,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForTier1SegmentInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetDownlinkPortArpProxiesForTier1SegmentInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -19018,7 +18939,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -19032,7 +18956,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -21562,7 +21486,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /global-infra/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentMacAddressListResult</returns>
@@ -21573,7 +21497,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /global-infra/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentMacAddressListResult</returns>
@@ -21582,10 +21506,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentMacTable");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentMacTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -21632,7 +21552,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -21646,7 +21569,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentMacAddressListResult>("/global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentMacAddressListResult>("/global-infra/segments/{segment-id}/segment-mac-address", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -21658,7 +21581,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /global-infra/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentMacAddressListResult</returns>
@@ -21669,7 +21592,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /global-infra/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentMacAddressListResult)</returns>
@@ -21678,10 +21601,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentMacTable");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentMacTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -21728,7 +21647,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -21742,7 +21664,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentMacAddressListResult>("/global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentMacAddressListResult>("/global-infra/segments/{segment-id}/segment-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -21754,7 +21676,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /global-infra/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>MacAddressCsvListResult</returns>
@@ -21765,7 +21687,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /global-infra/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of MacAddressCsvListResult</returns>
@@ -21774,10 +21696,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentMacTableInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentMacTableInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -21804,7 +21722,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -21818,7 +21739,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<MacAddressCsvListResult>("/global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<MacAddressCsvListResult>("/global-infra/segments/{segment-id}/mac-address-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -21830,7 +21751,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /global-infra/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of MacAddressCsvListResult</returns>
@@ -21841,7 +21762,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /global-infra/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (MacAddressCsvListResult)</returns>
@@ -21850,10 +21771,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'segmentId' is set
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentMacTableInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentMacTableInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -21880,7 +21797,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -21894,7 +21814,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<MacAddressCsvListResult>("/global-infra/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<MacAddressCsvListResult>("/global-infra/segments/{segment-id}/mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -21906,7 +21826,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentPortMacAddressListResult</returns>
@@ -21917,7 +21837,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentPortMacAddressListResult</returns>
@@ -21931,10 +21851,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentPortMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentPortMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -21981,7 +21897,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -21995,7 +21914,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentPortMacAddressListResult>("/global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentPortMacAddressListResult>("/global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -22007,7 +21926,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentPortMacAddressListResult</returns>
@@ -22018,7 +21937,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentPortMacAddressListResult)</returns>
@@ -22032,10 +21951,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentPortMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentPortMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -22082,7 +21997,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -22096,7 +22014,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressListResult>("/global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressListResult>("/global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -22108,7 +22026,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentPortMacAddressCsvListResult</returns>
@@ -22119,7 +22037,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentPortMacAddressCsvListResult</returns>
@@ -22133,10 +22051,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentPortMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentPortMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -22163,7 +22077,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -22177,7 +22094,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentPortMacAddressCsvListResult>("/global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentPortMacAddressCsvListResult>("/global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -22189,7 +22106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentPortMacAddressCsvListResult</returns>
@@ -22200,7 +22117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentPortMacAddressCsvListResult)</returns>
@@ -22214,10 +22131,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentPortMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetInfraSegmentPortMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -22244,7 +22157,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -22258,7 +22174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressCsvListResult>("/global-infra/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressCsvListResult>("/global-infra/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -25674,7 +25590,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -25685,7 +25601,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -25699,10 +25615,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -25749,7 +25661,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -25763,7 +25678,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -25775,7 +25690,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -25786,7 +25701,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -25800,10 +25715,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -25850,7 +25761,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -25864,7 +25778,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-0-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -26884,7 +26798,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables
+        /// GET /global-infra/tier-0s/{tier-0-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>RoutingTableListResult</returns>
@@ -26895,7 +26809,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables
+        /// GET /global-infra/tier-0s/{tier-0-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of RoutingTableListResult</returns>
@@ -26904,10 +26818,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ForwardingTable");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ForwardingTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -26930,7 +26840,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -26976,7 +26889,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<RoutingTableListResult>("/global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<RoutingTableListResult>("/global-infra/tier-0s/{tier-0-id}/routing-tables", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -26988,7 +26901,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables
+        /// GET /global-infra/tier-0s/{tier-0-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of RoutingTableListResult</returns>
@@ -26999,7 +26912,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables
+        /// GET /global-infra/tier-0s/{tier-0-id}/routing-tables
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (RoutingTableListResult)</returns>
@@ -27008,10 +26921,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ForwardingTable");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ForwardingTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -27034,7 +26943,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -27080,7 +26992,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<RoutingTableListResult>("/global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/routing-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<RoutingTableListResult>("/global-infra/tier-0s/{tier-0-id}/routing-tables", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -27092,7 +27004,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>GatewayRouteTableInCsvFormat</returns>
@@ -27103,7 +27015,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of GatewayRouteTableInCsvFormat</returns>
@@ -27112,10 +27024,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ForwardingTableCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ForwardingTableCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -27138,7 +27046,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -27184,7 +27095,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<GatewayRouteTableInCsvFormat>("/global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<GatewayRouteTableInCsvFormat>("/global-infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -27196,7 +27107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of GatewayRouteTableInCsvFormat</returns>
@@ -27207,7 +27118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (GatewayRouteTableInCsvFormat)</returns>
@@ -27216,10 +27127,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ForwardingTableCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0ForwardingTableCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -27242,7 +27149,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -27288,7 +27198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayRouteTableInCsvFormat>("/global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-forwarding-table-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<GatewayRouteTableInCsvFormat>("/global-infra/tier-0s/{tier-0-id}/tier-0-forwarding-table-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -27300,7 +27210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -27311,7 +27221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -27320,10 +27230,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0GatewayArpProxies");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0GatewayArpProxies");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -27370,7 +27276,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -27384,7 +27293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -27396,7 +27305,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -27407,7 +27316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -27416,10 +27325,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0GatewayArpProxies");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0GatewayArpProxies");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -27466,7 +27371,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -27480,7 +27388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/tier-0-gateway-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/tier-0-gateway-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -27492,7 +27400,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -27503,7 +27411,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -27512,10 +27420,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0GatewayArpProxiesInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0GatewayArpProxiesInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -27542,7 +27446,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -27556,7 +27463,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -27568,7 +27475,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -27579,7 +27486,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -27588,10 +27495,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0GatewayArpProxiesInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0GatewayArpProxiesInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -27618,7 +27521,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -27632,7 +27538,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-0s/{tier-0-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-0s/{tier-0-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -27644,7 +27550,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -27655,7 +27561,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -27673,10 +27579,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0InterfaceArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0InterfaceArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -27724,7 +27626,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -27738,7 +27643,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -27750,7 +27655,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -27761,7 +27666,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -27779,10 +27684,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0InterfaceArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0InterfaceArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -27830,7 +27731,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -27844,7 +27748,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-0-interface-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-0-interface-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -27856,7 +27760,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -27867,7 +27771,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -27885,10 +27789,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0InterfaceArpProxiesInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0InterfaceArpProxiesInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -27916,7 +27816,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -27930,7 +27833,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -27942,7 +27845,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -27953,7 +27856,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -27971,10 +27874,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0InterfaceArpProxiesInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0InterfaceArpProxiesInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -28002,7 +27901,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -28016,7 +27918,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -29798,7 +29700,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-routes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -29809,7 +29711,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-routes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -29818,10 +29720,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0Routes");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0Routes");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -29844,7 +29742,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -29890,7 +29791,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-0s/{tier-0-id}/tier-0-routes", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -29902,7 +29803,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-routes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -29913,7 +29814,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-routes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -29922,10 +29823,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0Routes");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0Routes");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -29948,7 +29845,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -29994,7 +29894,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-0s/{tier-0-id}/tier-0-routes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -30006,7 +29906,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-routes-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -30017,7 +29917,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-routes-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -30026,10 +29926,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0RoutesCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0RoutesCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -30052,7 +29948,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -30098,7 +29997,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-0s/{tier-0-id}/tier-0-routes-csv", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -30110,7 +30009,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-routes-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -30121,7 +30020,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv
+        /// GET /global-infra/tier-0s/{tier-0-id}/tier-0-routes-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -30130,10 +30029,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0RoutesCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier0RoutesCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -30156,7 +30051,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -30202,7 +30100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-0s/{tier-0-id}/edges/{edge-id}/tier-0-routes-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-0s/{tier-0-id}/tier-0-routes-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -30404,7 +30302,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -30415,7 +30313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -30429,10 +30327,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -30479,7 +30373,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -30493,7 +30390,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -30505,7 +30402,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -30516,7 +30413,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -30530,10 +30427,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localeServiceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -30580,7 +30473,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -30594,7 +30490,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/transport-nodes/{transport-node-id}/tier-1-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/tier-1-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -30606,7 +30502,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -30617,7 +30513,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -30626,10 +30522,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ForwardingTable");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ForwardingTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -30652,7 +30544,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -30698,7 +30593,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -30710,7 +30605,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -30721,7 +30616,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -30730,10 +30625,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ForwardingTable");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ForwardingTable");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -30756,7 +30647,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -30802,7 +30696,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -30814,7 +30708,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -30825,7 +30719,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -30834,10 +30728,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ForwardingTableCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ForwardingTableCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -30860,7 +30750,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -30906,7 +30799,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -30918,7 +30811,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -30929,7 +30822,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -30938,10 +30831,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ForwardingTableCsv");
-
-            // verify the required parameter 'edgeId' is set
-            if (edgeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'edgeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1ForwardingTableCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -30964,7 +30853,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("edge-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(edgeId)); // path parameter
+            if (edgeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_id", edgeId)); // query parameter
+            }
             if (edgePath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "edge_path", edgePath)); // query parameter
@@ -31010,7 +30902,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-1s/{tier-1-id}/edges/{edge-id}/tier-1-forwarding-table-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-1s/{tier-1-id}/tier-1-forwarding-table-csv", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -31022,7 +30914,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -31033,7 +30925,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -31042,10 +30934,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1GatewayArpProxies");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1GatewayArpProxies");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -31092,7 +30980,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -31106,7 +30997,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/global-infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -31118,7 +31009,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -31129,7 +31020,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -31138,10 +31029,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1GatewayArpProxies");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1GatewayArpProxies");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -31188,7 +31075,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -31202,7 +31092,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/tier-1-gateway-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/tier-1s/{tier-1-id}/tier-1-gateway-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -31214,7 +31104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -31225,7 +31115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -31234,10 +31124,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1GatewayArpProxiesInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1GatewayArpProxiesInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -31264,7 +31150,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -31278,7 +31167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -31290,7 +31179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -31301,7 +31190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -31310,10 +31199,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1GatewayArpProxiesInCsv");
-
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1GatewayArpProxiesInCsv");
 
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
@@ -31340,7 +31225,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -31354,7 +31242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -31366,7 +31254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableListResult</returns>
@@ -31377,7 +31265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableListResult</returns>
@@ -31395,10 +31283,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1InterfaceArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1InterfaceArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -31446,7 +31330,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -31460,7 +31347,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableListResult>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -31472,7 +31359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
@@ -31483,7 +31370,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
@@ -31501,10 +31388,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1InterfaceArpProxies");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1InterfaceArpProxies");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -31552,7 +31435,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -31566,7 +31452,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/tier-1-interface-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableListResult>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/tier-1-interface-arp-proxies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -31578,7 +31464,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyArpProxyTableCsvListResult</returns>
@@ -31589,7 +31475,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyArpProxyTableCsvListResult</returns>
@@ -31607,10 +31493,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1InterfaceArpProxiesInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1InterfaceArpProxiesInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -31638,7 +31520,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -31652,7 +31537,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -31664,7 +31549,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyArpProxyTableCsvListResult</returns>
@@ -31675,7 +31560,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableCsvListResult)</returns>
@@ -31693,10 +31578,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (interfaceId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1InterfaceArpProxiesInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1InterfaceArpProxiesInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -31724,7 +31605,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -31738,7 +31622,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/transport-nodes/{transport-node-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyArpProxyTableCsvListResult>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/interfaces/{interface-id}/policy-arp-proxy-table-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -33472,7 +33356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentMacAddressListResult</returns>
@@ -33483,7 +33367,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentMacAddressListResult</returns>
@@ -33497,10 +33381,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -33547,7 +33427,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -33561,7 +33444,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentMacAddressListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentMacAddressListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -33573,7 +33456,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentMacAddressListResult</returns>
@@ -33584,7 +33467,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentMacAddressListResult)</returns>
@@ -33598,10 +33481,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -33648,7 +33527,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -33662,7 +33544,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentMacAddressListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/segment-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentMacAddressListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -33674,7 +33556,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>MacAddressCsvListResult</returns>
@@ -33685,7 +33567,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of MacAddressCsvListResult</returns>
@@ -33699,10 +33581,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -33729,7 +33607,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -33743,7 +33624,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<MacAddressCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<MacAddressCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -33755,7 +33636,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of MacAddressCsvListResult</returns>
@@ -33766,7 +33647,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (MacAddressCsvListResult)</returns>
@@ -33780,10 +33661,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -33810,7 +33687,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -33824,7 +33704,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<MacAddressCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<MacAddressCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -33836,7 +33716,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentPortMacAddressListResult</returns>
@@ -33847,7 +33727,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentPortMacAddressListResult</returns>
@@ -33865,10 +33745,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentPortMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentPortMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -33916,7 +33792,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -33930,7 +33809,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentPortMacAddressListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentPortMacAddressListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -33942,7 +33821,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentPortMacAddressListResult</returns>
@@ -33953,7 +33832,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentPortMacAddressListResult)</returns>
@@ -33971,10 +33850,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentPortMacTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentPortMacTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -34022,7 +33897,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -34036,7 +33914,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -34048,7 +33926,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>SegmentPortMacAddressCsvListResult</returns>
@@ -34059,7 +33937,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of SegmentPortMacAddressCsvListResult</returns>
@@ -34077,10 +33955,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentPortMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentPortMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -34108,7 +33982,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -34122,7 +33999,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<SegmentPortMacAddressCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<SegmentPortMacAddressCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -34134,7 +34011,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of SegmentPortMacAddressCsvListResult</returns>
@@ -34145,7 +34022,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (SegmentPortMacAddressCsvListResult)</returns>
@@ -34163,10 +34040,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (portId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentPortMacTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentPortMacTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -34194,7 +34067,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -34208,7 +34084,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/transport-nodes/{transport-node-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<SegmentPortMacAddressCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/segment-port-mac-address-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -34382,7 +34258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyTepListResult</returns>
@@ -34393,7 +34269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyTepListResult</returns>
@@ -34407,10 +34283,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentTepTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentTepTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -34457,7 +34329,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -34471,7 +34346,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyTepListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyTepListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -34483,7 +34358,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyTepListResult</returns>
@@ -34494,7 +34369,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyTepListResult)</returns>
@@ -34508,10 +34383,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentTepTable");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentTepTable");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -34558,7 +34429,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -34572,7 +34446,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-teps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-teps", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -34584,7 +34458,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyTepCsvListResult</returns>
@@ -34595,7 +34469,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyTepCsvListResult</returns>
@@ -34609,10 +34483,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentTepTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentTepTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -34639,7 +34509,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -34653,7 +34526,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyTepCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyTepCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -34665,7 +34538,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyTepCsvListResult</returns>
@@ -34676,7 +34549,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs
+        /// GET /global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyTepCsvListResult)</returns>
@@ -34690,10 +34563,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (segmentId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentTepTableInCsv");
 
-            // verify the required parameter 'transportNodeId' is set
-            if (transportNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'transportNodeId' when calling PolicyConnectivityStatisticsApi->GlobalInfraGetTier1SegmentTepTableInCsv");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -34720,7 +34589,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "source", source)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("transport-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(transportNodeId)); // path parameter
+            if (transportNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "transport_node_id", transportNodeId)); // query parameter
+            }
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) || !string.IsNullOrEmpty(this.Configuration.Password))
@@ -34734,7 +34606,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/transport-nodes/{transport-node-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyTepCsvListResult>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/policy-tep-csvs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

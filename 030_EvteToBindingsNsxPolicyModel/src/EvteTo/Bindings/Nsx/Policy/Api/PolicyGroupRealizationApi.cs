@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyGroupRealizationApi
     {
         /// <summary>
-        /// GET /infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members
+        /// GET /infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ConsolidatedEffectiveIPAddressMemberListResult</returns>
@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members
+        /// GET /infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of ConsolidatedEffectiveIPAddressMemberListResult</returns>
@@ -39,10 +39,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (groupId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyGroupRealizationApi->GetConsolidatedEffectiveIPMembers");
 
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling PolicyGroupRealizationApi->GetConsolidatedEffectiveIPMembers");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -81,7 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<ConsolidatedEffectiveIPAddressMemberListResult>("/infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<ConsolidatedEffectiveIPAddressMemberListResult>("/infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members
+        /// GET /infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ConsolidatedEffectiveIPAddressMemberListResult</returns>
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members
+        /// GET /infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (ConsolidatedEffectiveIPAddressMemberListResult)</returns>
@@ -140,10 +139,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (groupId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyGroupRealizationApi->GetConsolidatedEffectiveIPMembers");
 
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling PolicyGroupRealizationApi->GetConsolidatedEffectiveIPMembers");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -182,7 +177,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -204,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<ConsolidatedEffectiveIPAddressMemberListResult>("/infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<ConsolidatedEffectiveIPAddressMemberListResult>("/infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1176,7 +1174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members
+        /// GET /infra/domains/{domain-id}/groups/{group-id}/group-pod-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyContainerGroupMembersListResult</returns>
@@ -1187,7 +1185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members
+        /// GET /infra/domains/{domain-id}/groups/{group-id}/group-pod-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyContainerGroupMembersListResult</returns>
@@ -1201,10 +1199,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (groupId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyGroupRealizationApi->GetGroupPodMembers");
 
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'clusterId' when calling PolicyGroupRealizationApi->GetGroupPodMembers");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1223,7 +1217,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("domain-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(domainId)); // path parameter
             localVarRequestOptions.PathParameters.Add("group-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(groupId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("cluster-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
+            if (clusterId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cluster_id", clusterId)); // query parameter
+            }
             if (cursor != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
@@ -1265,7 +1262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyContainerGroupMembersListResult>("/infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyContainerGroupMembersListResult>("/infra/domains/{domain-id}/groups/{group-id}/group-pod-members", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1277,7 +1274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members
+        /// GET /infra/domains/{domain-id}/groups/{group-id}/group-pod-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyContainerGroupMembersListResult</returns>
@@ -1288,7 +1285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members
+        /// GET /infra/domains/{domain-id}/groups/{group-id}/group-pod-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyContainerGroupMembersListResult)</returns>
@@ -1302,10 +1299,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (groupId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyGroupRealizationApi->GetGroupPodMembers");
 
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'clusterId' when calling PolicyGroupRealizationApi->GetGroupPodMembers");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1324,7 +1317,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("domain-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(domainId)); // path parameter
             localVarRequestOptions.PathParameters.Add("group-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(groupId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("cluster-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
+            if (clusterId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cluster_id", clusterId)); // query parameter
+            }
             if (cursor != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
@@ -1366,7 +1362,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyContainerGroupMembersListResult>("/infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyContainerGroupMembersListResult>("/infra/domains/{domain-id}/groups/{group-id}/group-pod-members", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -3744,7 +3740,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members
+        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
@@ -3755,7 +3751,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members
+        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -3769,10 +3765,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (groupId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyGroupRealizationApi->GlobalInfraGetConsolidatedEffectiveIPMembers");
 
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling PolicyGroupRealizationApi->GlobalInfraGetConsolidatedEffectiveIPMembers");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -3811,7 +3803,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -3833,7 +3828,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Object>("/global-infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Object>("/global-infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3845,7 +3840,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members
+        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of Object</returns>
@@ -3856,7 +3851,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members
+        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -3870,10 +3865,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (groupId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyGroupRealizationApi->GlobalInfraGetConsolidatedEffectiveIPMembers");
 
-            // verify the required parameter 'siteId' is set
-            if (siteId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'siteId' when calling PolicyGroupRealizationApi->GlobalInfraGetConsolidatedEffectiveIPMembers");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -3912,7 +3903,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("site-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(siteId)); // path parameter
+            if (siteId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "site_id", siteId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -3934,7 +3928,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/domains/{domain-id}/groups/{group-id}/sites/{site-id}/consolidated-effective-ip-members", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Object>("/global-infra/domains/{domain-id}/groups/{group-id}/consolidated-effective-ip-members", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4906,7 +4900,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members
+        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/group-pod-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PolicyContainerGroupMembersListResult</returns>
@@ -4917,7 +4911,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members
+        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/group-pod-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PolicyContainerGroupMembersListResult</returns>
@@ -4931,10 +4925,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (groupId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyGroupRealizationApi->GlobalInfraGetGroupPodMembers");
 
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'clusterId' when calling PolicyGroupRealizationApi->GlobalInfraGetGroupPodMembers");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -4953,7 +4943,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("domain-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(domainId)); // path parameter
             localVarRequestOptions.PathParameters.Add("group-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(groupId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("cluster-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
+            if (clusterId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cluster_id", clusterId)); // query parameter
+            }
             if (cursor != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
@@ -4995,7 +4988,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<PolicyContainerGroupMembersListResult>("/global-infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<PolicyContainerGroupMembersListResult>("/global-infra/domains/{domain-id}/groups/{group-id}/group-pod-members", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -5007,7 +5000,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members
+        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/group-pod-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of PolicyContainerGroupMembersListResult</returns>
@@ -5018,7 +5011,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members
+        /// GET /global-infra/domains/{domain-id}/groups/{group-id}/group-pod-members
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (PolicyContainerGroupMembersListResult)</returns>
@@ -5032,10 +5025,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (groupId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyGroupRealizationApi->GlobalInfraGetGroupPodMembers");
 
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'clusterId' when calling PolicyGroupRealizationApi->GlobalInfraGetGroupPodMembers");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -5054,7 +5043,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("domain-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(domainId)); // path parameter
             localVarRequestOptions.PathParameters.Add("group-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(groupId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("cluster-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
+            if (clusterId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cluster_id", clusterId)); // query parameter
+            }
             if (cursor != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
@@ -5096,7 +5088,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyContainerGroupMembersListResult>("/global-infra/domains/{domain-id}/groups/{group-id}/clusters/{cluster-id}/group-pod-members", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PolicyContainerGroupMembersListResult>("/global-infra/domains/{domain-id}/groups/{group-id}/group-pod-members", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

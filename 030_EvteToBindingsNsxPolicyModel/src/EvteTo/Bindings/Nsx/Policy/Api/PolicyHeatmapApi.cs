@@ -2179,7 +2179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/remote-nodes/{remote-node-id}/tunnels
+        /// GET /infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/tunnels
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>TunnelList</returns>
@@ -2190,7 +2190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/remote-nodes/{remote-node-id}/tunnels
+        /// GET /infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/tunnels
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of TunnelList</returns>
@@ -2208,10 +2208,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (nodeId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'nodeId' when calling PolicyHeatmapApi->GetTunnels");
 
-            // verify the required parameter 'remoteNodeId' is set
-            if (remoteNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'remoteNodeId' when calling PolicyHeatmapApi->GetTunnels");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -2247,7 +2243,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("remote-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(remoteNodeId)); // path parameter
+            if (remoteNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "remote_node_id", remoteNodeId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -2277,7 +2276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<TunnelList>("/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/remote-nodes/{remote-node-id}/tunnels", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<TunnelList>("/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/tunnels", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -2289,7 +2288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/remote-nodes/{remote-node-id}/tunnels
+        /// GET /infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/tunnels
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of TunnelList</returns>
@@ -2300,7 +2299,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/remote-nodes/{remote-node-id}/tunnels
+        /// GET /infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/tunnels
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (TunnelList)</returns>
@@ -2318,10 +2317,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (nodeId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'nodeId' when calling PolicyHeatmapApi->GetTunnels");
 
-            // verify the required parameter 'remoteNodeId' is set
-            if (remoteNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'remoteNodeId' when calling PolicyHeatmapApi->GetTunnels");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -2357,7 +2352,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("remote-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(remoteNodeId)); // path parameter
+            if (remoteNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "remote_node_id", remoteNodeId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -2387,7 +2385,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<TunnelList>("/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/remote-nodes/{remote-node-id}/tunnels", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<TunnelList>("/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/nodes/{node-id}/tunnels", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -452,7 +452,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/discovered-nodes/{discovered-node-id}/host-transport-nodes
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>HostTransportNodeListResult</returns>
@@ -463,7 +463,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/discovered-nodes/{discovered-node-id}/host-transport-nodes
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of HostTransportNodeListResult</returns>
@@ -477,10 +477,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (enforcementpointId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'enforcementpointId' when calling PolicyHostTransportNodeApi->ListHostTransportNodes");
 
-            // verify the required parameter 'discoveredNodeId' is set
-            if (discoveredNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'discoveredNodeId' when calling PolicyHostTransportNodeApi->ListHostTransportNodes");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -503,7 +499,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("discovered-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(discoveredNodeId)); // path parameter
+            if (discoveredNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "discovered_node_id", discoveredNodeId)); // query parameter
+            }
             if (inMaintenanceMode != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "in_maintenance_mode", inMaintenanceMode)); // query parameter
@@ -549,7 +548,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<HostTransportNodeListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/discovered-nodes/{discovered-node-id}/host-transport-nodes", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<HostTransportNodeListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -561,7 +560,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/discovered-nodes/{discovered-node-id}/host-transport-nodes
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of HostTransportNodeListResult</returns>
@@ -572,7 +571,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/discovered-nodes/{discovered-node-id}/host-transport-nodes
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (HostTransportNodeListResult)</returns>
@@ -586,10 +585,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (enforcementpointId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'enforcementpointId' when calling PolicyHostTransportNodeApi->ListHostTransportNodes");
 
-            // verify the required parameter 'discoveredNodeId' is set
-            if (discoveredNodeId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'discoveredNodeId' when calling PolicyHostTransportNodeApi->ListHostTransportNodes");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -612,7 +607,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("discovered-node-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(discoveredNodeId)); // path parameter
+            if (discoveredNodeId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "discovered_node_id", discoveredNodeId)); // query parameter
+            }
             if (inMaintenanceMode != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "in_maintenance_mode", inMaintenanceMode)); // query parameter
@@ -658,7 +656,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<HostTransportNodeListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/discovered-nodes/{discovered-node-id}/host-transport-nodes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<HostTransportNodeListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -830,7 +828,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/host-switchs/{host-switch-id}/segments/{segment-id}/discovered-vif-states
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/discovered-vif-states
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>DiscoveredVifStateListResult</returns>
@@ -841,7 +839,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/host-switchs/{host-switch-id}/segments/{segment-id}/discovered-vif-states
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/discovered-vif-states
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of DiscoveredVifStateListResult</returns>
@@ -859,14 +857,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (hostTransportNodeId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'hostTransportNodeId' when calling PolicyHostTransportNodeApi->ListVdsVifsOnTransportNode");
 
-            // verify the required parameter 'hostSwitchId' is set
-            if (hostSwitchId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'hostSwitchId' when calling PolicyHostTransportNodeApi->ListVdsVifsOnTransportNode");
-
-            // verify the required parameter 'segmentId' is set
-            if (segmentId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyHostTransportNodeApi->ListVdsVifsOnTransportNode");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -890,7 +880,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("host-switch-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(hostSwitchId)); // path parameter
+            if (hostSwitchId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "host_switch_id", hostSwitchId)); // query parameter
+            }
             if (includedFields != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
@@ -899,7 +892,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("segment-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(segmentId)); // path parameter
+            if (segmentId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "segment_id", segmentId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -921,7 +917,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<DiscoveredVifStateListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/host-switchs/{host-switch-id}/segments/{segment-id}/discovered-vif-states", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<DiscoveredVifStateListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/discovered-vif-states", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -933,7 +929,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/host-switchs/{host-switch-id}/segments/{segment-id}/discovered-vif-states
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/discovered-vif-states
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of DiscoveredVifStateListResult</returns>
@@ -944,7 +940,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/host-switchs/{host-switch-id}/segments/{segment-id}/discovered-vif-states
+        /// GET /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/discovered-vif-states
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (DiscoveredVifStateListResult)</returns>
@@ -962,14 +958,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (hostTransportNodeId == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'hostTransportNodeId' when calling PolicyHostTransportNodeApi->ListVdsVifsOnTransportNode");
 
-            // verify the required parameter 'hostSwitchId' is set
-            if (hostSwitchId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'hostSwitchId' when calling PolicyHostTransportNodeApi->ListVdsVifsOnTransportNode");
-
-            // verify the required parameter 'segmentId' is set
-            if (segmentId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyHostTransportNodeApi->ListVdsVifsOnTransportNode");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -993,7 +981,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("host-switch-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(hostSwitchId)); // path parameter
+            if (hostSwitchId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "host_switch_id", hostSwitchId)); // query parameter
+            }
             if (includedFields != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
@@ -1002,7 +993,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("segment-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(segmentId)); // path parameter
+            if (segmentId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "segment_id", segmentId)); // query parameter
+            }
             if (sortAscending != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
@@ -1024,7 +1018,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<DiscoveredVifStateListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/host-switchs/{host-switch-id}/segments/{segment-id}/discovered-vif-states", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<DiscoveredVifStateListResult>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/discovered-vif-states", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -1036,7 +1030,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/ifs/{if-id}/host-transport-node
+        /// PATCH /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         public void PatchHostTransportNode(string siteId, string enforcementpointId, string hostTransportNodeId, HostTransportNode hostTransportNode, string esxMgmtIfMigrationDest, string ifId, string pingIp, bool? skipValidation, string vnic, string vnicMigrationDest)
@@ -1045,7 +1039,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/ifs/{if-id}/host-transport-node
+        /// PATCH /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Object</returns>
@@ -1067,10 +1061,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (hostTransportNode == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'hostTransportNode' when calling PolicyHostTransportNodeApi->PatchHostTransportNode");
 
-            // verify the required parameter 'ifId' is set
-            if (ifId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'ifId' when calling PolicyHostTransportNodeApi->PatchHostTransportNode");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1096,7 +1086,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "esx_mgmt_if_migration_dest", esxMgmtIfMigrationDest)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("if-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(ifId)); // path parameter
+            if (ifId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "if_id", ifId)); // query parameter
+            }
             if (pingIp != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "ping_ip", pingIp)); // query parameter
@@ -1126,7 +1119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/ifs/{if-id}/host-transport-node", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1138,7 +1131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/ifs/{if-id}/host-transport-node
+        /// PATCH /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of void</returns>
@@ -1148,7 +1141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// PATCH /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/ifs/{if-id}/host-transport-node
+        /// PATCH /infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (Object)</returns>
@@ -1170,10 +1163,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (hostTransportNode == null)
                 throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'hostTransportNode' when calling PolicyHostTransportNodeApi->PatchHostTransportNode");
 
-            // verify the required parameter 'ifId' is set
-            if (ifId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'ifId' when calling PolicyHostTransportNodeApi->PatchHostTransportNode");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1199,7 +1188,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "esx_mgmt_if_migration_dest", esxMgmtIfMigrationDest)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("if-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(ifId)); // path parameter
+            if (ifId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "if_id", ifId)); // query parameter
+            }
             if (pingIp != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "ping_ip", pingIp)); // query parameter
@@ -1229,7 +1221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/ifs/{if-id}/host-transport-node", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/sites/{site-id}/enforcementpoints/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -3492,7 +3492,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-0-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>IPSecVpnSession</returns>
@@ -3503,7 +3503,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-0-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of IPSecVpnSession</returns>
@@ -3558,7 +3558,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<IPSecVpnSession>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-0-ip-sec-vpn-session-with-sensitive-data", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<IPSecVpnSession>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -3570,7 +3570,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-0-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of IPSecVpnSession</returns>
@@ -3581,7 +3581,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-0-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (IPSecVpnSession)</returns>
@@ -3636,7 +3636,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<IPSecVpnSession>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-0-ip-sec-vpn-session-with-sensitive-data", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<IPSecVpnSession>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
@@ -4270,7 +4270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-1-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>IPSecVpnSession</returns>
@@ -4281,7 +4281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-1-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of IPSecVpnSession</returns>
@@ -4336,7 +4336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<IPSecVpnSession>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-1-ip-sec-vpn-session-with-sensitive-data", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<IPSecVpnSession>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -4348,7 +4348,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-1-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of IPSecVpnSession</returns>
@@ -4359,7 +4359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-1-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (IPSecVpnSession)</returns>
@@ -4414,7 +4414,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<IPSecVpnSession>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}/tier-1-ip-sec-vpn-session-with-sensitive-data", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<IPSecVpnSession>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

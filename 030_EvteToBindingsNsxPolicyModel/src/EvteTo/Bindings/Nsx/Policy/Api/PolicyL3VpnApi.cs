@@ -1098,7 +1098,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}/with-sensitive-data
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>L3Vpn</returns>
@@ -1109,7 +1109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}/with-sensitive-data
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of L3Vpn</returns>
@@ -1159,7 +1159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<L3Vpn>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}/with-sensitive-data", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<L3Vpn>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}?action=show_sensitive_data", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1171,7 +1171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}/with-sensitive-data
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of L3Vpn</returns>
@@ -1182,7 +1182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}/with-sensitive-data
+        /// GET /infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (L3Vpn)</returns>
@@ -1232,7 +1232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<L3Vpn>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}/with-sensitive-data", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<L3Vpn>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l-3-vpns/{l-3-vpn-id}?action=show_sensitive_data", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -966,7 +966,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/lport-attachments/{lport-attachment-id}/vifs
+        /// GET /infra/vifs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>VirtualNetworkInterfaceListResult</returns>
@@ -977,16 +977,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/lport-attachments/{lport-attachment-id}/vifs
+        /// GET /infra/vifs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of VirtualNetworkInterfaceListResult</returns>
         public EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<VirtualNetworkInterfaceListResult> ListVifsOnEnforcementPointWithHttpInfo(string enforcementPointName, string cursor, string includedFields, string lportAttachmentId, ulong? pageSize, bool? sortAscending, string sortBy)
         {
-            // verify the required parameter 'lportAttachmentId' is set
-            if (lportAttachmentId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'lportAttachmentId' when calling PolicyRealizedStateApi->ListVifsOnEnforcementPoint");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1015,7 +1011,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("lport-attachment-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(lportAttachmentId)); // path parameter
+            if (lportAttachmentId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "lport_attachment_id", lportAttachmentId)); // query parameter
+            }
             if (pageSize != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
@@ -1041,7 +1040,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<VirtualNetworkInterfaceListResult>("/infra/lport-attachments/{lport-attachment-id}/vifs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<VirtualNetworkInterfaceListResult>("/infra/vifs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -1053,7 +1052,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/lport-attachments/{lport-attachment-id}/vifs
+        /// GET /infra/vifs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of VirtualNetworkInterfaceListResult</returns>
@@ -1064,16 +1063,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/lport-attachments/{lport-attachment-id}/vifs
+        /// GET /infra/vifs
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (VirtualNetworkInterfaceListResult)</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<VirtualNetworkInterfaceListResult>> ListVifsOnEnforcementPointWithHttpInfoAsync(string enforcementPointName, string cursor, string includedFields, string lportAttachmentId, ulong? pageSize, bool? sortAscending, string sortBy, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
-            // verify the required parameter 'lportAttachmentId' is set
-            if (lportAttachmentId == null)
-                throw new EvteTo.Bindings.Nsx.Policy.Client.ApiException(400, "Missing required parameter 'lportAttachmentId' when calling PolicyRealizedStateApi->ListVifsOnEnforcementPoint");
-
             EvteTo.Bindings.Nsx.Policy.Client.RequestOptions localVarRequestOptions = new EvteTo.Bindings.Nsx.Policy.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -1102,7 +1097,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
             }
-            localVarRequestOptions.PathParameters.Add("lport-attachment-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(lportAttachmentId)); // path parameter
+            if (lportAttachmentId != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "lport_attachment_id", lportAttachmentId)); // query parameter
+            }
             if (pageSize != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
@@ -1128,7 +1126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<VirtualNetworkInterfaceListResult>("/infra/lport-attachments/{lport-attachment-id}/vifs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<VirtualNetworkInterfaceListResult>("/infra/vifs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

@@ -596,7 +596,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}/tier-1-vpn-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>IPSecVpnSession</returns>
@@ -607,7 +607,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}/tier-1-vpn-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of IPSecVpnSession</returns>
@@ -657,7 +657,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<IPSecVpnSession>("/infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}/tier-1-vpn-ip-sec-vpn-session-with-sensitive-data", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<IPSecVpnSession>("/infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -669,7 +669,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}/tier-1-vpn-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of IPSecVpnSession</returns>
@@ -680,7 +680,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
-        /// GET /infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}/tier-1-vpn-ip-sec-vpn-session-with-sensitive-data
+        /// GET /infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data
         /// </summary>
         /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task of ApiResponse (IPSecVpnSession)</returns>
@@ -730,7 +730,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<IPSecVpnSession>("/infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}/tier-1-vpn-ip-sec-vpn-session-with-sensitive-data", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<IPSecVpnSession>("/infra/tier-1s/{tier-1-id}/services/{service-id}/sessions/{session-id}?action=show_sensitive_data", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {

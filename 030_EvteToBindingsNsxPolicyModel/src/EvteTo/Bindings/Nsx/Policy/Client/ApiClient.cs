@@ -15,6 +15,53 @@ using Newtonsoft.Json.Serialization;
 namespace EvteTo.Bindings.Nsx.Policy.Client
 {
     /// <summary>
+    /// The model's JsonSubtypes attributes name the discriminator by its model property
+    /// ("ResourceType"), while JsonSubtypes looks that name up among the JSON properties, where
+    /// the property goes by its DataMember name ("resource_type"): such types read through
+    /// DiscriminatorJsonSubtypes.
+    /// </summary>
+    internal class DiscriminatorContractResolver : DefaultContractResolver
+    {
+        protected override JsonConverter ResolveContractConverter(Type objectType)
+        {
+            var attribute = (JsonConverterAttribute)Attribute.GetCustomAttribute(objectType, typeof(JsonConverterAttribute), true);
+            var modelName = attribute?.ConverterType == typeof(JsonSubTypes.JsonSubtypes) && attribute.ConverterParameters?.Length == 1 ? attribute.ConverterParameters[0] as string : null;
+            var property = modelName == null ? null : objectType.GetProperties().FirstOrDefault(p => p.Name == modelName);
+            var jsonName = (property?.GetCustomAttributes(typeof(System.Runtime.Serialization.DataMemberAttribute), true).FirstOrDefault() as System.Runtime.Serialization.DataMemberAttribute)?.Name;
+            return jsonName != null && jsonName != modelName ? new DiscriminatorJsonSubtypes(modelName, jsonName) : base.ResolveContractConverter(objectType);
+        }
+    }
+
+    /// <summary>
+    /// JsonSubtypes over a JSON object that also carries its discriminator under the model
+    /// property's name, so that the base and the subtypes (whose attributes JsonSubtypes reads
+    /// for the next level) find it.
+    /// </summary>
+    internal class DiscriminatorJsonSubtypes : JsonSubTypes.JsonSubtypes
+    {
+        private readonly string _modelName;
+        private readonly string _jsonName;
+
+        public DiscriminatorJsonSubtypes(string modelName, string jsonName) : base(modelName)
+        {
+            _modelName = modelName;
+            _jsonName = jsonName;
+        }
+
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            if (reader.TokenType != JsonToken.StartObject)
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            var json = Newtonsoft.Json.Linq.JObject.Load(reader);
+            if (json[_jsonName] != null && json[_modelName] == null)
+                json[_modelName] = json[_jsonName].DeepClone();
+            var copy = json.CreateReader();
+            copy.Read();
+            return base.ReadJson(copy, objectType, existingValue, serializer);
+        }
+    }
+
+    /// <summary>
     /// To Serialize/Deserialize JSON using our custom logic, but only when ContentType is JSON.
     /// </summary>
     internal class CustomJsonCodec
@@ -25,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Client
         {
             // OpenAPI generated types generally hide default constructors.
             ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor,
-            ContractResolver = new DefaultContractResolver
+            ContractResolver = new DiscriminatorContractResolver
             {
                 NamingStrategy = new CamelCaseNamingStrategy
                 {
@@ -156,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Client
         {
             // OpenAPI generated types generally hide default constructors.
             ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor,
-            ContractResolver = new DefaultContractResolver
+            ContractResolver = new DiscriminatorContractResolver
             {
                 NamingStrategy = new CamelCaseNamingStrategy
                 {

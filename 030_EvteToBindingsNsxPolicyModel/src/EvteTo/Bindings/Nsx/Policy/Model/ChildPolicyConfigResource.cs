@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyConfigResource
     /// </summary>
     [DataContract(Name = "ChildPolicyConfigResource")]
-    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
     [JsonSubtypes.KnownSubType(typeof(ChildALBAlertScriptConfig), "ChildALBAlertScriptConfig")]
     [JsonSubtypes.KnownSubType(typeof(ChildALBAnalyticsProfile), "ChildALBAnalyticsProfile")]
     [JsonSubtypes.KnownSubType(typeof(ChildALBApplicationPersistenceProfile), "ChildALBApplicationPersistenceProfile")]

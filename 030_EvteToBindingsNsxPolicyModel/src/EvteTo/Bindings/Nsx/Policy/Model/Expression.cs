@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Expression
     /// </summary>
     [DataContract(Name = "Expression")]
-    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
     [JsonSubtypes.KnownSubType(typeof(Condition), "Condition")]
     [JsonSubtypes.KnownSubType(typeof(ConjunctionOperator), "ConjunctionOperator")]
     [JsonSubtypes.KnownSubType(typeof(IPAddressExpression), "IPAddressExpression")]

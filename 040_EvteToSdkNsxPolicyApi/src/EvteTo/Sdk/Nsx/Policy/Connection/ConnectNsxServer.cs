@@ -31,6 +31,15 @@ namespace EvteTo.Sdk.Nsx.Policy {
         {
             NetworkCredential credential = Credential.GetNetworkCredential();
             var connection = new NsxServerConnection(Server, Port, Protocol, Credential.UserName, credential.Password);
+            try
+            {
+                connection.Connect();
+            }
+            catch (Exception)
+            {
+                connection.Dispose();
+                throw;
+            }
             var connections = SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
             if (connections == null)
             {

@@ -27,7 +27,6 @@ namespace EvteTo.Sdk.Nsx.Policy {
                 Username = user,
                 Password = password
             };
-            IsConnected = true;
         }
 
         public Uri ServerUri { get; }
@@ -51,6 +50,30 @@ namespace EvteTo.Sdk.Nsx.Policy {
         }
 
         /// <summary>
+        /// Reads the infra root with the credentials, so that a wrong password or an unreachable
+        /// server is the connect's own error, then keeps the session alive.
+        /// </summary>
+        public void Connect()
+        {
+            using (var response = ReadInfra())
+            {
+                if (!response.IsSuccessStatusCode)
+                    throw new ApiException((int)response.StatusCode, "Error connecting to " + Name + ": " + response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
+            }
+            IsConnected = true;
+            StartKeepAlive();
+        }
+
+        private HttpResponseMessage ReadInfra()
+        {
+            using (var request = new HttpRequestMessage(HttpMethod.Get, _configuration.BasePath + "/infra"))
+            {
+                request.Headers.Add("Authorization", "Basic " + ClientUtils.Base64Encode(_configuration.Username + ":" + _configuration.Password));
+                return _client.SendAsync(request).GetAwaiter().GetResult();
+            }
+        }
+
+        /// <summary>
         /// Reads the infra root every ten minutes so that idle sessions on the server side stay
         /// alive; failures of a keep-alive read are ignored.
         /// </summary>
@@ -61,11 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy {
             {
                 try
                 {
-                    using (var request = new HttpRequestMessage(HttpMethod.Get, _configuration.BasePath + "/infra"))
-                    {
-                        request.Headers.Add("Authorization", "Basic " + ClientUtils.Base64Encode(_configuration.Username + ":" + _configuration.Password));
-                        _client.SendAsync(request).GetAwaiter().GetResult().Dispose();
-                    }
+                    ReadInfra().Dispose();
                 }
                 catch (Exception) { }
             }, null, TimeSpan.FromMinutes(10), TimeSpan.FromMinutes(10));
