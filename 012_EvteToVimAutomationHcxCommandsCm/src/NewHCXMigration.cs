@@ -241,14 +241,14 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             return null;
          }
 
-         // Both network checks run in both parameter sets, and each reads NetworkMapping.Length or
-         // iterates it.
-         if (!IsNetworkMappingValid()) {
+         // Both network checks run in both parameter sets when mappings are given; they are
+         // optional for group members.
+         if (NetworkMapping != null && !IsNetworkMappingValid()) {
             MessageHelper.WriteNonTerminatingError(new Exception("All source networks are not mapped to target!"), context.ConnectionId);
             return null;
          }
 
-         if (NetworkMappingHasMultiplePrimaryNics()) {
+         if (NetworkMapping != null && NetworkMappingHasMultiplePrimaryNics()) {
             MessageHelper.WriteNonTerminatingError(new Exception("Multiple NICs are set as primary, only one Primary NIC is allowed!"), context.ConnectionId);
             return null;
          }

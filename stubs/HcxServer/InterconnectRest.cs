@@ -12,7 +12,7 @@
 //  - Service meshes: GET/POST /hybridity/api/interconnect/serviceMesh, GET/PUT/DELETE .../{id}
 //    [?force=]; a mesh joins two known compute profiles and offers only services both have.
 //  - Interconnect appliances: a service mesh deploys one per service that needs one (HCX-WAN-IX
-//    for Interconnect, HCX-NET-EXT per switch pair for NetworkExtension, HCX-WAN-OPT for
+//    for Interconnect, HCX-NET-EXT per switch pair (on its source switch) for NetworkExtension, HCX-WAN-OPT for
 //    WANOptimization) on the source profile's deployment cluster, datastore and management network
 //    (an address from its IP pool); POST /hybridity/api/interconnect/appliances/query
 //    {"filter":{"serviceMeshId","applianceType","endpointId"}}, PUT .../appliances/{id}
@@ -291,9 +291,13 @@ internal static class InterconnectRest
                         appliances.Add(same);
                         continue;
                     }
+                    // a network extension appliance extends the source switch of its switch pair
+                    // (else the source profile's first switch)
+                    var dvs = type == "HCX-NET-EXT" ? ((mesh["switchPairCount"] as JsonArray)?.ElementAtOrDefault(count[suffix] - 1)?["switches"] as JsonArray ?? source["switches"] as JsonArray)?.FirstOrDefault() : null;
                     appliances.Add(new JsonObject
                     {
                         ["applianceId"] = state.NewId("appliance"), ["applianceType"] = type,
+                        ["dvsId"] = (string)dvs?["id"], ["dvsName"] = (string)dvs?["name"],
                         ["applianceName"] = (string)mesh["name"] + "-" + suffix + "-I" + count[suffix],
                         ["serviceMeshId"] = id, ["computeProfileId"] = (string)source["computeProfileId"],
                         ["endpointId"] = (string)source["location"], ["location"] = (string)source["locationName"],

@@ -18,15 +18,18 @@
 //    vc/dvs, vc/compute; POST vc/dvs/list, vc/datastores/list; PUT vc/calculatePlacement.
 //  - Interconnect: network profiles, compute profiles, service meshes and the interconnect
 //    tasks their changes start: InterconnectRest.cs.
-//  - Appliances: POST /hybridity/api/service/hcx/list ({"fleet":{"appliances"}}), /deploy, /remove.
+//  - Appliances: POST /hybridity/api/service/hcx/list ({"fleet":{"appliances"}}), /deploy, /remove,
+//    /redeploy, /forcesync; PUT .../inventory/vc/calculatePlacement places an appliance given no
+//    compute or datastore on the first cluster and datastore of the local site.
 //  - Network extensions: GET/POST /hybridity/api/l2Extensions, GET/DELETE .../{extensionId}
 //    (create and delete answer {"id": <job id>}; an extension adds its network, "L2E_<name>", at
 //    the destination site).
-//  - Migrations: POST /hybridity/api/migrations?action=validate|start|query|cancel|delete;
+//  - Migrations: POST /hybridity/api/migrations?action=validate|start|query|cancel|delete|reschedule;
 //    a started migration moves on one step (0, 50, 100 percent) at each query and ends
 //    COMPLETED with the vm placed at the destination site. With the mobility feature the cmdlets
-//    use POST /hybridity/api/mobility/migrations/start and the same query with "options"
-//    (mobility shape; a completed vm takes the host name of its guest customization).
+//    use POST /hybridity/api/mobility/migrations/start, PUT /hybridity/api/mobility/migrations (a
+//    new switchover schedule), POST .../mobility/migrations/cancel and the same query with
+//    "options" (mobility shape; a completed vm takes the host name of its guest customization).
 //  - Mobility groups: POST/PUT /hybridity/api/mobility/groups (PUT changes migrations by
 //    operationType ADD/EDIT/REMOVE), POST .../groups/query (definitions), .../groups/validate|
 //    start|cancel, POST /hybridity/api/migration/queryMobilityGroups (progress; the migrations of
@@ -34,7 +37,8 @@
 //  - Replications: POST /hybridity/api/replications?action=validate|protect|query|pause|resume|
 //    remove|syncNow|recover|testRecover|testCleanup|reverse; each query of an active replication takes a snapshot (the last
 //    noOfSnapshots are kept).
-//  - Jobs: GET /hybridity/api/jobs/{id}, POST /hybridity/api/jobs/query.
+//  - Jobs: GET /hybridity/api/jobs/{id}, POST /hybridity/api/jobs/query (no or an empty jobId
+//    list: all jobs).
 //  - Sentinel bundles: POST /hybridity/api/sentinelBundles (a bundle task), GET
 //    /hybridity/api/sentinelBundles/tasks/{taskId}.
 //  - Feature configuration: POST /hybridity/api/featureConfig/query (FeatureConfigRest.cs; the
@@ -358,12 +362,24 @@ app.MapPost("/hybridity/api/service/hcx/list", () =>
 
 app.MapPut("/hybridity/api/service/inventory/vc/calculatePlacement", async (HttpContext context) =>
 {
-    // {"fleet":{"appliances":[...],"destinationCloud":{...}}}: the compute and datastore must be
-    // the local vCenter's; the fleet comes back as placed.
+    // {"fleet":{"appliances":[...],"destinationCloud":{...}}}: a compute and datastore given must
+    // be the local vCenter's; an appliance given none is placed on the first cluster and
+    // datastore; the fleet comes back as placed.
     var body = await ReadBody(context);
     var local = state.Sites.Values.First(s => s.IsLocal);
     foreach (var appliance in body?["fleet"]?["appliances"] as JsonArray ?? new JsonArray())
     {
+        if (string.IsNullOrEmpty((string)appliance?["compute"]) && local.Inventory["containers"].FirstOrDefault(c => (string)c["entityType"] == "cluster") is { } cluster)
+        {
+            appliance["compute"] = (string)cluster["entity_id"];
+            appliance["computeName"] = (string)cluster["name"];
+            appliance["computeType"] = "ClusterComputeResource";
+        }
+        if (string.IsNullOrEmpty((string)appliance?["datastore"]) && local.Inventory["datastores"].FirstOrDefault() is { } first)
+        {
+            appliance["datastore"] = (string)first["entity_id"];
+            appliance["datastoreName"] = (string)first["name"];
+        }
         var compute = (string)appliance?["compute"];
         var datastore = (string)appliance?["datastore"];
         if (!local.Inventory["containers"].Any(c => (string)c["entity_id"] == compute))
@@ -430,6 +446,29 @@ app.MapPost("/hybridity/api/service/hcx/remove", async (HttpContext context) =>
     }
     return Results.Json(new JsonObject { ["jobId"] = state.AddJob("RemoveAppliance", true).Id, ["success"] = true });
 });
+
+foreach (var action in new[] { "redeploy", "forcesync" })
+{
+    // {"applianceId","orgUrl"[,"force"]}: the appliance is redeployed / synchronized with its
+    // peer at orgUrl; its state tells the last of these.
+    app.MapPost("/hybridity/api/service/hcx/" + action, async (HttpContext context) =>
+    {
+        var body = await ReadBody(context);
+        var id = (string)body?["applianceId"];
+        var list = state.Objects("appliances");
+        lock (list)
+        {
+            var found = list.FirstOrDefault(o => (string)o["applianceId"] == id);
+            if (found == null)
+                return Results.Json(new JsonObject { ["success"] = false, ["reason"] = "Appliance '" + id + "' not found." });
+            if ((string)body?["orgUrl"] != (string)found["cloudUrl"])
+                return Results.Json(new JsonObject { ["success"] = false, ["reason"] = "Appliance '" + (string)found["applianceName"] + "' is not paired with '" + (string)body?["orgUrl"] + "'." });
+            found["state"] = new JsonArray(new JsonObject { ["state"] = "DEPLOYED", ["message"] = action == "redeploy" ? "Redeployed." : "Synchronized." });
+            found["lastUpdated"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'");
+        }
+        return Results.Json(new JsonObject { ["jobId"] = state.AddJob(action == "redeploy" ? "RedeployAppliance" : "ForceSyncAppliance", true).Id, ["success"] = true });
+    });
+}
 
 // Network extensions
 app.MapGet("/hybridity/api/l2Extensions", () =>
@@ -557,6 +596,24 @@ app.MapPost("/hybridity/api/migrations", async (HttpContext context) =>
             }
             return Results.Json(new JsonObject { ["migrationIds"] = new JsonArray(ids.Select(id => (JsonNode)id).ToArray()) });
         }
+        case "reschedule":
+        {
+            // {"migrations":[{"migrationId","schedule":{...}}]}: each migration takes its new schedule
+            var items = (body?["migrations"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().ToList();
+            var missing = items.Select(i => (string)i["migrationId"]).FirstOrDefault(id => id == null || !state.Migrations.TryGetValue(id, out var m) || m.Input["input"] == null);
+            if (items.Count == 0 || missing != null)
+            {
+                return Error(404, "Migration '" + missing + "' not found.");
+            }
+            var answers = new JsonArray();
+            foreach (var item in items)
+            {
+                var migration = state.Migrations[(string)item["migrationId"]];
+                lock (migration) migration.Input["input"]["schedule"] = item["schedule"]?.DeepClone();
+                answers.Add(new JsonObject { ["migrationId"] = migration.Id, ["schedule"] = item["schedule"]?.DeepClone() });
+            }
+            return Results.Json(new JsonObject { ["migrations"] = answers });
+        }
         case "query" when body != null && body["options"] != null:
         {
             // the mobility form: {"filter","options":{"resultLevel","compat"},"paging"}
@@ -565,10 +622,11 @@ app.MapPost("/hybridity/api/migrations", async (HttpContext context) =>
             var ids = Set("migrationId");
             var entities = Set("entityId");
             var states = Set("state");
+            var users = Set("userName");
             var type = (string)filter?["migrationType"];
             var found = state.Migrations.Values.Where(m => m.Input["mobility"] != null).OrderBy(m => m.Number)
                 .Where(m => (ids == null || ids.Contains(m.Id)) && (entities == null || entities.Contains((string)m.Input["mobility"]["entity"]?["entityId"])) &&
-                            (type == null || type == (string)m.Input["mobility"]["migrationType"]))
+                            (users == null || users.Contains(m.User)) && (type == null || type == (string)m.Input["mobility"]["migrationType"]))
                 .Select(m => m.AdvanceAndShowMobility(state))
                 .Where(m => states == null || states.Contains((string)m["state"]))
                 .ToList();
@@ -638,6 +696,51 @@ app.MapPost("/hybridity/api/mobility/migrations/start", async (HttpContext conte
     }
     return Results.Json(new JsonObject { ["items"] = started });
 });
+
+// A new switchover schedule: {"items":[{"migrationId","switchoverParams":{"schedule":{"startTime",
+// "expiryTime"}},...}]}; cancel: {"items":[{"migrationId"}]} (a migration not yet complete ends
+// MIGRATION_CANCELLED).
+app.MapPut("/hybridity/api/mobility/migrations", async (HttpContext context) =>
+{
+    var body = await ReadBody(context);
+    return ChangeMobilityMigrations(body, (migration, item) =>
+    {
+        var stored = (JsonObject)migration.Input["mobility"];
+        if (stored["switchoverParams"] is not JsonObject switchover) stored["switchoverParams"] = switchover = new JsonObject();
+        switchover["schedule"] = item["switchoverParams"]?["schedule"]?.DeepClone();
+    });
+});
+
+app.MapPost("/hybridity/api/mobility/migrations/cancel", async (HttpContext context) =>
+{
+    var body = await ReadBody(context);
+    return ChangeMobilityMigrations(body, (migration, _) =>
+    {
+        if (migration.State != "MIGRATION_COMPLETE") migration.State = "MIGRATION_CANCELLED";
+    });
+});
+
+IResult ChangeMobilityMigrations(JsonNode body, Action<Migration, JsonObject> change)
+{
+    var items = (body?["items"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().ToList();
+    var missing = items.Select(i => (string)i["migrationId"]).FirstOrDefault(id => id == null || !state.Migrations.TryGetValue(id, out var m) || m.Input["mobility"] == null);
+    if (items.Count == 0 || missing != null)
+    {
+        return Error(404, "Migration '" + missing + "' not found.");
+    }
+    var answers = new JsonArray();
+    foreach (var item in items)
+    {
+        var migration = state.Migrations[(string)item["migrationId"]];
+        lock (migration)
+        {
+            change(migration, item);
+            migration.Updated = DateTime.UtcNow;
+        }
+        answers.Add(new JsonObject { ["migrationId"] = migration.Id, ["migrationGroupId"] = migration.GroupId, ["entityId"] = (string)migration.Input["mobility"]["entity"]?["entityId"] });
+    }
+    return Results.Json(new JsonObject { ["items"] = answers });
+}
 
 // Mobility groups: a group holds its defaults (groupDefaults) and migration intents; validate,
 // start (its migrations move on one step at each query of the group) and cancel.
@@ -912,9 +1015,9 @@ app.MapGet("/hybridity/api/jobs/{id}", (string id) =>
 
 app.MapPost("/hybridity/api/jobs/query", async (HttpContext context) =>
 {
-    // filter.jobId: the jobs asked for (all when absent), each as {jobInfo, jobData}.
+    // filter.jobId: the jobs asked for (all when absent or empty), each as {jobInfo, jobData}.
     var ids = ((await ReadBody(context))?["filter"]?["jobId"] as JsonArray)?.Select(n => (string)n).ToList();
-    var jobs = ids == null ? state.Jobs.Values.ToList() : ids.Where(state.Jobs.ContainsKey).Select(id => state.Jobs[id]).ToList();
+    var jobs = ids == null || ids.Count == 0 ? state.Jobs.Values.ToList() : ids.Where(state.Jobs.ContainsKey).Select(id => state.Jobs[id]).ToList();
     return Data(new JsonArray(jobs.Select(j => (JsonNode)new JsonObject { ["jobInfo"] = j.ToJob(), ["jobData"] = new JsonObject() }).ToArray()));
 });
 
@@ -1116,7 +1219,7 @@ class Migration
         }
         var switching = State == "SWITCHOVER_IN_PROGRESS" ? 1 : 0;
         var done = State == "MIGRATION_COMPLETE" ? 1 : 0;
-        var aborted = State == "CANCELED" ? 1 : 0;
+        var aborted = State == "MIGRATION_CANCELLED" ? 1 : 0;
         var result = new JsonObject
         {
             ["migrationId"] = Id, ["migrationGroupId"] = GroupId, ["migrationType"] = (string)item["migrationType"], ["state"] = State, ["username"] = User,

@@ -58,6 +58,10 @@ foreach ($url in 'https://127.0.0.3:443', 'https://127.0.0.4:443') {
          errors = _hcx.Run("Get-HCXJob -Id " + jobs[0].Properties["Id"].Value, out var job);
          Assert.Empty(errors);
          Assert.Equal("COMPLETED", job.Single().Properties["State"].Value);
+         // Without parameters every job is listed.
+         errors = _hcx.Run("(Get-HCXJob).Id", out var all);
+         Assert.Empty(errors);
+         Assert.Contains(jobs[1].Properties["Id"].Value, all.Select(j => j.BaseObject));
 
          errors = _hcx.Run("Get-HCXSitePairing", out var pairings);
          Assert.Empty(errors);
@@ -105,6 +109,12 @@ foreach ($url in 'https://127.0.0.3:443', 'https://127.0.0.4:443') {
          var failed = _hcx.Run("Get-HCXVM -Name nosuch", out var none);
          Assert.Empty(none);
          Assert.Contains(failed, e => e.ToString() == "No virtual machines found");
+
+         // A Uid that is no distinguished name, or one without the site's levels (a switch's own
+         // Uid), is reported as invalid.
+         failed = _hcx.Run("Get-HCXVM -Uid not-a-uid; Get-HCXInventoryDVS -Uid (Get-HCXInventoryDVS)[0].Uid", out none);
+         Assert.Empty(none);
+         Assert.Equal(2, failed.Count(e => e.ToString().StartsWith("Invalid Uid: '")));
       }
 
       [Fact]
@@ -152,6 +162,10 @@ $global:migration", out var created);
          errors = _hcx.Run("Get-HCXVM -Name vm3 -Site $global:dst", out var moved);
          Assert.Empty(errors);
          Assert.Single(moved);
+         // The type filter finds it as Bulk, not as RAV.
+         errors = _hcx.Run($"@(Get-HCXMigration -MigrationType Bulk).Id -contains '{id}'; @(Get-HCXMigration -MigrationType RAV).Id -contains '{id}'", out var byType);
+         Assert.Empty(errors);
+         Assert.Equal(new object[] { true, false }, byType.Select(b => b.BaseObject));
 
          // A bulk migration of a powered off vm is refused before anything is sent.
          errors = _hcx.Run(@"New-HCXMigration -VM (Get-HCXVM -Name vm2) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
@@ -162,18 +176,23 @@ $global:migration", out var created);
       }
 
       [Fact]
-      public void AbortedMigrationLeavesTheVm()
+      public void RescheduledAndAbortedMigrationLeavesTheVm()
       {
+         // A new switchover window is kept with the migration; aborted, it stays at the source.
          var errors = _hcx.Run(@"
 $map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
 $m = New-HCXMigration -VM (Get-HCXVM -Name vm6) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
    -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
    -NetworkMapping $map -Confirm:$false
 $s = Start-HCXMigration -Migration $m -Confirm:$false
-Set-HCXMigration -Migration $s -Abort -Confirm:$false", out var aborted);
+Set-HCXMigration -Migration $s -ScheduleStartTime ([datetime] '2030-01-02 03:04') -ScheduleEndTime ([datetime] '2030-01-03 05:06') -Confirm:$false | Out-Null
+$r = Get-HCXMigration -Id $s.Id
+$r.ScheduleStartTime.ToString('yyyy-MM-dd HH:mm') + '/' + $r.ScheduleEndTime.ToString('yyyy-MM-dd HH:mm')
+Set-HCXMigration -Migration $r -Abort -Confirm:$false", out var aborted);
          Assert.Empty(errors);
-         Assert.Equal("CANCELED", aborted.Single().Properties["State"].Value);
-         errors = _hcx.Run("Get-HCXMigration -Id " + aborted.Single().Properties["Id"].Value + "; Get-HCXVM -Name vm6 -Site $global:src", out var after);
+         Assert.Equal("2030-01-02 03:04/2030-01-03 05:06", aborted[0].BaseObject);
+         Assert.Equal("CANCELED", aborted[1].Properties["State"].Value);
+         errors = _hcx.Run("Get-HCXMigration -Id " + aborted[1].Properties["Id"].Value + "; Get-HCXVM -Name vm6 -Site $global:src", out var after);
          Assert.Empty(errors);
          Assert.Equal("CANCELED", after[0].Properties["State"].Value);
          Assert.Equal("vm6", after[1].Properties["Name"].Value);
@@ -266,6 +285,16 @@ New-HCXAppliance -L2Concentrator -Name a-ne -NetworkIp 10.5.0.11/24 -NetworkGate
          Assert.Empty(refused);
          Assert.Contains(errors, e => e.ToString().Contains("already configured"));
 
+         // A WAN optimization appliance, given no compute, is placed by the server; fleet
+         // appliances are redeployed and synchronized with their site.
+         errors = _hcx.Run(@"
+(New-HCXAppliance -WANOptimization -Name w-wo -DestinationSite $global:dst -Confirm:$false).State
+(New-HCXAppliance -Redeploy -Appliance (Get-HCXAppliance -Name w-wo) -DestinationSite $global:dst -Confirm:$false).State
+(Set-HCXAppliance -Appliance (Get-HCXAppliance -Name a-ix) -StartSync -DestinationSite $global:dst -Confirm:$false).State
+[string] (Get-HCXAppliance -Name w-wo).Type", out var fleet);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "COMPLETED", "COMPLETED", "COMPLETED", "WANOptimization" }, fleet.Select(f => (string) f.BaseObject));
+
          // A network extended over a destination gateway through the L2 concentrator, then removed.
          errors = _hcx.Run(@"
 New-HCXNetworkExtension -Network (Get-HCXNetwork -Name net2 -Site $global:src) -DestinationGateway (Get-HCXGateway -DestinationSite $global:dst -Name gw1) `
@@ -317,6 +346,37 @@ Get-HCXVM -Name vm5, vm7 -Site $global:dst", out var started);
          errors = _hcx.Run("New-HCXMobilityGroup -Name mg1 -GroupConfiguration $global:groupConfig -Confirm:$false", out var again);
          Assert.Empty(again);
          Assert.Contains(errors, e => e.ToString().Contains("exists already"));
+      }
+
+      [Fact]
+      public void MobilityGroupTypesAndDefaults()
+      {
+         // Migration types read back as given, a migration without its own type (and without
+         // network mappings) takes the group's.
+         var errors = _hcx.Run(@"
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$config = New-HCXMobilityGroupConfiguration -SourceSite $global:src -DestinationSite $global:dst -MigrationType Bulk -NetworkMapping $map `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -Confirm:$false
+$global:typed = ('vm1', 'vMotion'), ('vm2', 'Cold'), ('vm8', 'RAV') | ForEach-Object {
+   New-HCXMigration -MobilityGroupMigration -VM (Get-HCXVM -Name $_[0]) -MigrationType $_[1] -SourceSite $global:src -DestinationSite $global:dst -NetworkMapping $map -Confirm:$false }
+$plain = New-HCXMigration -MobilityGroupMigration -VM (Get-HCXVM -Name vm9) -SourceSite $global:src -DestinationSite $global:dst -Confirm:$false
+New-HCXMobilityGroup -Name tg1 -GroupConfiguration $config -Migration ($global:typed + $plain) -Confirm:$false | Out-Null
+$g = Get-HCXMobilityGroup -Name tg1 -Detailed
+$g.GroupConfiguration.MigrationType
+$g.Migration | ForEach-Object { $_.VM.Name + ':' + $_.MigrationType } | Sort-Object", out var types);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "Bulk", "vm1:vMotion", "vm2:Cold", "vm8:RAV", "vm9:Bulk" }, types.Select(t => (string) t.BaseObject));
+
+         // A group made without a configuration is read back; a new datastore for the group
+         // keeps its container.
+         errors = _hcx.Run(@"
+New-HCXMobilityGroup -Name tg2 -Migration $global:typed[2] -Confirm:$false | Out-Null
+(Get-HCXMobilityGroup -Name tg2).Migration.VM.Name
+Set-HCXMobilityGroupConfiguration -MobilityGroup (Get-HCXMobilityGroup -Name tg1 -Detailed) -TargetDatastore (Get-HCXDatastore -Name ds2 -Site $global:dst) -Confirm:$false | Out-Null
+$c = (Get-HCXMobilityGroup -Name tg1 -Detailed).GroupConfiguration
+$c.TargetComputeContainer.Name + ':' + $c.TargetDatastore.Name + ':' + $c.MigrationType", out var defaults);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "vm8", "c1:ds2:Bulk" }, defaults.Select(d => (string) d.BaseObject));
       }
 
       [Fact]

@@ -100,9 +100,11 @@ $cp = Get-HCXComputeProfile -Name m-cp1, m-cp2 | Sort-Object Name
 New-HCXServiceMesh -Name m-mesh -Destination $global:dst -SourceComputeProfile $cp[0] -DestinationComputeProfile $cp[1] -SourceUplinkNetworkProfile $mgmt -DestinationUplinkNetworkProfile $mgmt -Service Interconnect,NetworkExtension | Out-Null
 $global:mesh = Get-HCXServiceMesh -Name m-mesh
 Get-HCXAppliance -ServiceMesh $global:mesh | Sort-Object Name | ForEach-Object { $_.Name + ':' + $_.Type }
-Get-HCXInterconnectStatus | Where-Object Appliance -like 'm-mesh-*' | Sort-Object Appliance | ForEach-Object { $_.Appliance + ':' + $_.IpAddress + ':' + $_.HostOrCluster }", out var deployed);
+Get-HCXInterconnectStatus | Where-Object Appliance -like 'm-mesh-*' | Sort-Object Appliance | ForEach-Object { $_.Appliance + ':' + $_.IpAddress + ':' + $_.HostOrCluster }
+(Get-HCXNetwork -ForExtension -Appliance (Get-HCXAppliance -Name m-mesh-NE-I1)).Name -join ','", out var deployed);
          Assert.Empty(errors);
-         Assert.Equal(new[] { "m-mesh-IX-I1:Interconnect", "m-mesh-NE-I1:L2Concentrator", "m-mesh-IX-I1:10.7.0.10:c1", "m-mesh-NE-I1:10.7.0.11:c1" },
+         // the network extension appliance extends the networks of its switch
+         Assert.Equal(new[] { "m-mesh-IX-I1:Interconnect", "m-mesh-NE-I1:L2Concentrator", "m-mesh-IX-I1:10.7.0.10:c1", "m-mesh-NE-I1:10.7.0.11:c1", "net1,net2" },
             deployed.Select(d => (string) d.BaseObject));
 
          errors = _hcx.Run(@"

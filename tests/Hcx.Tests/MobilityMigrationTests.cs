@@ -45,5 +45,28 @@ Start-HCXMigration -Migration $m -Confirm:$false", out var refused);
          Assert.Empty(refused);
          Assert.Contains(errors, e => e.ToString().Contains("not found at the source site"));
       }
+
+      [Fact]
+      public void RescheduleAbortAndFilterMigrations()
+      {
+         // A new switchover window is kept with the migration; aborted, the vm stays at the
+         // source; the migration is found by its type and user only.
+         var errors = _hcx.Run(@"
+$m = New-HCXMigration -VM (Get-HCXVM -Name vm4) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -NetworkMapping (New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false) -Confirm:$false
+$s = Start-HCXMigration -Migration $m -Confirm:$false
+$utc = { param($t) [datetime]::SpecifyKind([datetime] $t, 'Utc') }
+Set-HCXMigration -Migration $s -ScheduleStartTime (& $utc '2030-01-02 03:04') -ScheduleEndTime (& $utc '2030-01-03 05:06') -Confirm:$false | Out-Null
+$r = Get-HCXMigration -Id $s.Id
+$r.ScheduleStartTime.ToString('yyyy-MM-dd HH:mm') + '/' + $r.ScheduleEndTime.ToString('yyyy-MM-dd HH:mm')
+(Set-HCXMigration -Migration $r -Abort -Confirm:$false).State
+(Get-HCXVM -Name vm4 -Site $global:src).Name
+foreach ($filter in @{ MigrationType = 'Bulk' }, @{ MigrationType = 'RAV' }, @{ Username = 'admin' }, @{ Username = 'viewer' }) {
+   @(Get-HCXMigration @filter).Id -contains $s.Id
+}", out var output);
+         Assert.Empty(errors);
+         Assert.Equal(new object[] { "2030-01-02 03:04/2030-01-03 05:06", "CANCELED", "vm4", true, false, true, false }, output.Select(o => o.BaseObject));
+      }
    }
 }

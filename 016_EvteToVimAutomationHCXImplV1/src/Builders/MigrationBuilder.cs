@@ -605,6 +605,11 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
          {
             type = "Bulk";
          }
+         // Cold migrations go as "ColdMigration" (MigrationRequestBuilder) and read back as Cold.
+         else if (type.Equals("ColdMigration"))
+         {
+            type = "Cold";
+         }
          return type;
       }
 

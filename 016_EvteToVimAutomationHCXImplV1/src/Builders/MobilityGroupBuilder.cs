@@ -77,7 +77,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
          if (groupDetails?.GetMigrations() != null) {
             // There should be only 1 migration in request payload
             var migrationIntent = groupDetails.GetMigrations().First();
-            migrationType = migrationIntent.GetMigrationType();
+            migrationType = GetMigrationType(migrationIntent.GetMigrationType());
             vm = this.VmBuilder.FromMobilityGroupMigration(
                migrationIntent.GetEntity(), source);
          }
@@ -138,14 +138,16 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
          long failedMigrations = 0,
          long completedMigration = 0) {
 
-         var source = this.SiteBuilder.FromMobilityGroupSite(item.GetGroupDefaults().GetSource());
-         var destination = this.SiteBuilder.FromMobilityGroupSite(item.GetGroupDefaults().GetDestination());
-         // The last-updated timestamp is required, and a missing value throws. Group defaults are
-         // also used before the null check below, so defaults must be present.
+         // The last-updated timestamp is required, and a missing value throws. A group made
+         // without defaults has no sites and no configuration.
          var lastUpdated = HcxUtil.convertUnixTimeStampToDateTime(item.GetLastUpdated().Value);
 
+         HCXSite source = null;
+         HCXSite destination = null;
          HCXMobilityGroupConfiguration configuration = null;
          if (item.GetGroupDefaults() != null) {
+            source = this.SiteBuilder.FromMobilityGroupSite(item.GetGroupDefaults().GetSource());
+            destination = this.SiteBuilder.FromMobilityGroupSite(item.GetGroupDefaults().GetDestination());
             configuration = convertToHCXMobilityGroupConfiguration(item.GetGroupDefaults());
          }
 
@@ -240,7 +242,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
          }
 
          return new HCXMobilityGroupConfigurationImpl(source, destination, cluster, folder, datastore,
-            groupConfig.GetMigrationType(), diskProvisionType, decisionRules, switchoverStartTime,
+            GetMigrationType(groupConfig.GetMigrationType()), diskProvisionType, decisionRules, switchoverStartTime,
             switchoverEndTime, networkMappings, Client, null, null);
       }
 
@@ -314,10 +316,9 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
          }
 
          // Transfer and switchover params are dereferenced directly here, so both must be present.
-         // GetMigrationType also requires a non-null type string.
          return new HCXMobilityGroupMigrationImpl(item.GetMigrationId(), item.GetMigrationGroupId(), source, destination, vm,
             cluster, folder, datastore, null, GetNetworkMapping(item.GetNetworkParams(), source, destination),
-            switchoverStartTime, switchoverEndTime, GetMigrationType(item.GetMigrationType()).ToString(),
+            switchoverStartTime, switchoverEndTime, GetMigrationType(item.GetMigrationType()),
             diskProvisionType, GetDecisionRules(item.GetTransferParams().GetTransferProfile(),
             item.GetSwitchoverParams().GetSwitchoverProfile()), null, Client);
       }
@@ -337,23 +338,22 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
       }
 
       /// <summary>
-      /// Matching is exact and case-sensitive. An unmatched string maps to null, and a null string
-      /// throws.
+      /// The names MobilityGroupRequestBuilder sends, read back as the migration types, as
+      /// MigrationBuilder reads single mobility migrations: "vSphereReplication" (or "VR") is
+      /// Bulk, "ColdMigration" is Cold, "CloudMotion" is RAV. Matching is exact; other names,
+      /// and null, pass as sent.
       /// </summary>
-      private MigrationType? GetMigrationType(string migrationType) {
-         if (migrationType.Equals("vSphereReplication") || migrationType.Equals("VR"))
-            return MigrationType.RAV;
+      private static string GetMigrationType(string migrationType) {
+         if (migrationType == "vSphereReplication" || migrationType == "VR")
+            return MigrationType.Bulk.ToString();
 
-         if (migrationType.Equals("vMotion"))
-            return MigrationType.Bulk;
+         if (migrationType == "ColdMigration")
+            return MigrationType.Cold.ToString();
 
-         if (migrationType.Equals("RAV") || migrationType.Equals("CloudMotion"))
-            return MigrationType.RAV;
+         if (migrationType == "CloudMotion")
+            return MigrationType.RAV.ToString();
 
-         if (migrationType.Equals("Cold") || migrationType.Equals("ColdMigration"))
-            return MigrationType.Cold;
-
-         return null;
+         return migrationType;
       }
 
       private HCXDecisionRules GetDecisionRules(List<Profile> transferProfile, List<Profile> switchoverProfile) {

@@ -95,9 +95,9 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
             groupConfig.SetSource(createSite(oldGroupConfig.SourceSite));
             groupConfig.SetDestination(createSite(oldGroupConfig.DestinationSite));
             // The old configuration is applied first and the new one on top of it. Transfer,
-            // switchover, storage, placement and guest customization are always replaced by the
-            // new configuration's values, even when those are null. Migration type and network
-            // mappings keep their old values unless the new configuration sets them.
+            // switchover, storage and guest customization are always replaced by the new
+            // configuration's values, even when those are null. Migration type, placement and
+            // network mappings keep their old values unless the new configuration sets them.
             groupConfig = GetMobilityGroupConfigurationRequest(oldGroupConfig, groupConfig);
 
             mobilityGroupItems.SetGroupDefaults(GetMobilityGroupConfigurationRequest(newGroupConfig, groupConfig));
@@ -117,14 +117,15 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
 
             if (hcxMigration.MigrationType != null)
             {
-                // The migration type is mapped as follows: Cold sends "vSphereReplication",
-                // Replication sends "ColdMigration", and every other type name is sent unchanged.
-                // GetMobilityGroupConfigurationRequest uses the same mapping for group defaults.
-                if (hcxMigration.MigrationType.Equals(MigrationType.Cold.ToString()))
+                // The migration type is mapped as for single mobility migrations: Bulk sends
+                // "vSphereReplication", Cold sends "ColdMigration", and every other type name is
+                // sent unchanged. GetMobilityGroupConfigurationRequest uses the same mapping for
+                // group defaults.
+                if (hcxMigration.MigrationType.Equals(MigrationType.Bulk.ToString()))
                 {
                     mobilityGroupMigration.SetMigrationType("vSphereReplication");
                 }
-                else if (hcxMigration.MigrationType.Equals(MigrationType.RAV.ToString()))
+                else if (hcxMigration.MigrationType.Equals(MigrationType.Cold.ToString()))
                 {
                     mobilityGroupMigration.SetMigrationType("ColdMigration");
                 }
@@ -218,11 +219,11 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
             // older value.
             if (!string.IsNullOrEmpty(hcxGroupConfig.MigrationType))
             {
-                if (hcxGroupConfig.MigrationType.Equals(MigrationType.Cold.ToString()))
+                if (hcxGroupConfig.MigrationType.Equals(MigrationType.Bulk.ToString()))
                 {
                     groupConfig.SetMigrationType("vSphereReplication");
                 }
-                else if (hcxGroupConfig.MigrationType.Equals(MigrationType.RAV.ToString()))
+                else if (hcxGroupConfig.MigrationType.Equals(MigrationType.Cold.ToString()))
                 {
                     groupConfig.SetMigrationType("ColdMigration");
                 }  
@@ -278,7 +279,10 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
             groupConfig.SetTransferParams(transferParams);
             groupConfig.SetSwitchoverParams(switchoverParams);
             groupConfig.SetStorage(storage);
-            groupConfig.SetPlacement(placements);
+            if (placements != null)
+            {
+                groupConfig.SetPlacement(placements);
+            }
             groupConfig.SetGuestCustomization(guestOSCustomizationParams);
 
             return groupConfig;

@@ -577,7 +577,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          }
          if (migrationType != null)
          {
-            if (migrationType.Equals(MigrationType.RAV))
+            if (migrationType.Equals(MigrationType.Bulk))
             {
                filter.SetMigrationType("VR");
             }
@@ -720,11 +720,15 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          }
          if (migrationType != null)
          {
-            // RAV is named differently per interface: vSphereReplication here, and VR in the
-            // legacy filter.
-            if (migrationType.Equals(MigrationType.RAV))
+            // Bulk is named differently per interface: vSphereReplication here, and VR in the
+            // legacy filter; Cold is ColdMigration here, as creation sends them.
+            if (migrationType.Equals(MigrationType.Bulk))
             {
                filter.SetMigrationType("vSphereReplication");
+            }
+            else if (migrationType.Equals(MigrationType.Cold))
+            {
+               filter.SetMigrationType("ColdMigration");
             }
             else
             {

@@ -42,8 +42,15 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
          return RootDn + parts[0] + Separator;
       }
 
+      /// <summary>
+      /// The dn of the parent: the root for a one-part dn, empty for the root (or no dn).
+      /// </summary>
       public static string GetParentDn(this string dn)
       {
+         if (string.IsNullOrEmpty(dn) || dn == RootDn)
+         {
+            return string.Empty;
+         }
          var parts = Split(dn);
          if (parts.Count == 1)
          {

@@ -93,7 +93,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Invalid {0}: &apos;{1}&apos;..
+        ///   Looks up a localized string similar to Invalid Uid: &apos;{0}&apos;..
         /// </summary>
         internal static string HcxInventoryServiceImpl_GetSiteIdsFromItemUids_InvalidUId {
             get {
