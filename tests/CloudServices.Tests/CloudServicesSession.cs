@@ -4,13 +4,14 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
+using System.Management.Automation.Host;
 using System.Management.Automation.Runspaces;
 
 namespace CloudServices.Tests
 {
    /// <summary>
    /// A PowerShell runspace that imports the built cloud services module from out/Modules, as a
-   /// user would, and runs scripts in it.
+   /// user would, with the browser stand-in (stubs/Browser) on PATH, and runs scripts in it.
    /// </summary>
    public sealed class CloudServicesSession : IDisposable
    {
@@ -18,17 +19,21 @@ namespace CloudServices.Tests
 
       private readonly Runspace _runspace;
 
-      public CloudServicesSession()
+      public CloudServicesSession(PSHost host = null)
       {
          // The module's RequiredModules (Sdk, Common) are found by name on the module path.
          var modulesDir = Path.Combine(VcsServerStandIn.RepoRoot, "out", "Modules");
          var path = Environment.GetEnvironmentVariable("PSModulePath") ?? "";
          if (!path.Split(Path.PathSeparator).Contains(modulesDir))
             Environment.SetEnvironmentVariable("PSModulePath", modulesDir + Path.PathSeparator + path);
+         var browserDir = Path.Combine(VcsServerStandIn.RepoRoot, "stubs", "Browser");
+         path = Environment.GetEnvironmentVariable("PATH") ?? "";
+         if (!path.Split(Path.PathSeparator).Contains(browserDir))
+            Environment.SetEnvironmentVariable("PATH", browserDir + Path.PathSeparator + path);
          var state = InitialSessionState.CreateDefault2();
          state.ImportPSModule(new[] { Path.Combine(modulesDir, Module, Module + ".psd1") });
          state.ThrowOnRunspaceOpenError = true;
-         _runspace = RunspaceFactory.CreateRunspace(state);
+         _runspace = host == null ? RunspaceFactory.CreateRunspace(state) : RunspaceFactory.CreateRunspace(host, state);
          _runspace.Open();
       }
 

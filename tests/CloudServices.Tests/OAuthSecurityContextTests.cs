@@ -45,6 +45,24 @@ namespace CloudServices.Tests
       }
 
       [Fact]
+      public void BrowserSignIn_GivesAContextOfTheSignedInUser_AndAWrongAppSecretTheServersError()
+      {
+         using var session = new CloudServicesSession();
+         var signIn = $"New-VcsOAuthSecurityContext -VcsServer 127.0.0.1 -AppId '{VcsServerStandIn.AppId}' -RedirectUrl http://127.0.0.1:{{0}}/callback/ " +
+                      $"-OrganizationId '{VcsServerStandIn.Org}' -IgnoreSslValidationErrors -AppSecret ";
+         var server = session.Run("$ctx = " + string.Format(signIn, VcsServerStandIn.FreePort()) + $"'{VcsServerStandIn.AppSecret}'; $ctx.Type.ToString(); " +
+                                  $"(Connect-Vcs -Server '{_server.Server}' -OAuthSecurityContext $ctx).User").Select(o => o.BaseObject.ToString());
+         Assert.Equal(new[] { "WebBrowser", "alice@example.com" }, server);
+         session.Run("Disconnect-Vcs -Confirm:$false");
+
+         var output = session.Run(string.Format(signIn, VcsServerStandIn.FreePort()) + "'wrong'", out var errors);
+         Assert.Empty(output);
+         var error = Assert.Single(errors);
+         Assert.StartsWith("VcsAuthenticationServiceImpl_ToVcsException_VcsError", error.FullyQualifiedErrorId);
+         Assert.Contains("invalid_client", error.ToString());
+      }
+
+      [Fact]
       public void AWrongApiTokenOrAppSecret_GivesTheServersErrorAndNoContext()
       {
          using var session = new CloudServicesSession();

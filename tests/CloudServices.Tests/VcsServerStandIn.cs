@@ -89,7 +89,7 @@ namespace CloudServices.Tests
          }
       }
 
-      private static int FreePort()
+      internal static int FreePort()
       {
          var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
          listener.Start();

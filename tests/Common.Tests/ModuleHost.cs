@@ -9,7 +9,7 @@ namespace Common.Tests
 {
    /// <summary>
    /// Runs PowerShell in a runspace of this process with the built modules (out/Modules) on the
-   /// module path, as a user's pwsh session would.
+   /// module path and the browser stand-in on PATH, as a user's pwsh session would.
    /// </summary>
    internal sealed class ModuleHost : IDisposable
    {
@@ -22,6 +22,13 @@ namespace Common.Tests
          if (!current.Split(Path.PathSeparator).Contains(ModulesDir))
          {
             Environment.SetEnvironmentVariable("PSModulePath", ModulesDir + Path.PathSeparator + current);
+         }
+         // The browser stand-in (stubs/Browser/xdg-open) is the browser the sign-in flows open.
+         var browserDir = Path.Combine(RepoRoot, "stubs", "Browser");
+         var path = Environment.GetEnvironmentVariable("PATH") ?? "";
+         if (!path.Split(Path.PathSeparator).Contains(browserDir))
+         {
+            Environment.SetEnvironmentVariable("PATH", browserDir + Path.PathSeparator + path);
          }
       }
 

@@ -45,6 +45,33 @@ namespace Common.Tests
       }
 
       [Fact]
+      public void AuthorizationCode_TheBrowserSignInGivesAContextOfTheUser_AndAWrongSecretTheCommonOAuthError()
+      {
+         var signIn = "New-OAuthSecurityContext -TokenEndpointUrl $url -AuthorizationEndpointUrl ($url -replace 'token$', 'authorize') " +
+                      "-RedirectUrl http://127.0.0.1:{0}/authcode -ClientId $clientId -ClientSecret {1}";
+         var (output, errors) = Run("$c = " + string.Format(signIn, FreePort(), "$secret") + "; $c.GrantType.ToString(); $c.GetOAuth2BearerToken().AccessToken");
+
+         Assert.Empty(errors);
+         Assert.Equal("AuthorizationCode", output[0].ToString());
+         Assert.Equal(OAuthServerFixture.UserName, _server.Introspect(output[1].ToString()).GetProperty("username").GetString());
+
+         (output, errors) = Run(string.Format(signIn, FreePort(), "wrong"));
+         Assert.Empty(output);
+         var error = Assert.Single(errors);
+         Assert.StartsWith("Common_Commands_NewOAuthSecurityContext_CommonError", error.FullyQualifiedErrorId);
+         Assert.Contains("invalid_client", error.Exception.Message);
+      }
+
+      private static int FreePort()
+      {
+         var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+         listener.Start();
+         var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+         listener.Stop();
+         return port;
+      }
+
+      [Fact]
       public void WrongSecret_GivesTheCommonOAuthError()
       {
          var (output, errors) = Run("New-OAuthSecurityContext -TokenEndpointUrl $url -ClientId $clientId -ClientSecret 'wrong'");

@@ -297,7 +297,7 @@ namespace EvteTo.VimAutomation.Common.Commands.Cmdlets
             {
                 // Opens the authorization URL in the default browser; GetResult then blocks until
                 // the redirect arrives or the flow is cancelled.
-                System.Diagnostics.Process.Start(_flow.Start().ToString());
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(_flow.Start().ToString()) { UseShellExecute = true });
                 try
                 {
                     var innerContext = _flow.GetResult();

@@ -36,8 +36,17 @@ namespace EvteTo.VimAutomation.Common.Impl.V1.OAuth
       {
          // GetResult of the wrapped flow supplies the refresh token; the resulting context only
          // ever refreshes and never repeats the browser sign-in.
-         SecureString refreshToken =
-            CommonUtil.ConvertStringToSecureString(_flow.GetResult().RefreshToken);
+         SecureString refreshToken;
+         try
+         {
+            refreshToken = CommonUtil.ConvertStringToSecureString(_flow.GetResult().RefreshToken);
+         }
+         catch (EvteTo.Util.OAuth2.OAuthException exception)
+         {
+            // Rewrapped as in BaseOAuth2SecurityContext, so callers see only the common exception.
+            throw new CommonOAuthException(exception.HttpErrorBody, exception.HttpErrorCode,
+               exception.Details, exception);
+         }
 
          // The refresh flow gets no extra arguments, and the scope comes from the constructor,
          // which may be null.

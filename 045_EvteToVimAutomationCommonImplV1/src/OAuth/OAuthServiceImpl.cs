@@ -192,7 +192,7 @@ namespace EvteTo.VimAutomation.Common.Impl.V1.OAuth
             Uri authorizationGrantUrl = job.Start();
 
             // Open the url in the default browser.
-            Process.Start(authorizationGrantUrl.ToString());
+            Process.Start(new ProcessStartInfo(authorizationGrantUrl.ToString()) { UseShellExecute = true });
 
             // Wait for the flow.
             return WaitWithPropertyBasedCancel(job, isCanceled);

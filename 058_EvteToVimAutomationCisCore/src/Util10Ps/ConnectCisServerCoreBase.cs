@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Security;
+using EvteTo.Security.CredentialStore;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10Ps.Cmdlet;
@@ -18,7 +19,8 @@ namespace EvteTo.VimAutomation.Cis.Core.Util10Ps
    /// Base of the Connect cmdlets of the REST modules. For each server it takes the credentials
    /// (ExtractCredentials), connects on a worker thread while the cmdlet thread answers the
    /// certificate prompts (ConnectSingleServer), writes the server object and, unless NotDefault
-   /// is given, puts it first in the module's default servers variable. A server may be given as
+   /// is given, puts it first in the module's default servers variable; with SaveCredentials it
+   /// saves the credentials used for the server in the credential store. A server may be given as
    /// "host:port"; without a port, Port or 443 is used.
    /// </summary>
    public abstract class ConnectCisServerCoreBase : ErrorCallbackCmdletBase
@@ -152,6 +154,11 @@ namespace EvteTo.VimAutomation.Cis.Core.Util10Ps
                   if (result.Value != null)
                   {
                      OnConnected(result.Value, serverName);
+                     if (SaveCredentials.IsPresent && LastExtractedCredential != null)
+                     {
+                        CredentialStoreFactory.CreateCredentialStore().AddPassword(server,
+                           LastExtractedCredential.UserName, LastExtractedCredential.GetNetworkCredential().Password.ToCharArray());
+                     }
                   }
                });
          }

@@ -24,7 +24,7 @@ namespace EvteTo.CloudServices.Commands.Cmdlets.Connection
    public class ConnectVcsServer : ConnectCisServerCoreBase
    {
       /// <summary>
-      /// Set only in the Default set; stays null for OAuth connections.
+      /// Set in the Default and Manual sets; stays null for OAuth connections.
       /// </summary>
       private string _authenticationUrl;
 
@@ -134,7 +134,6 @@ namespace EvteTo.CloudServices.Commands.Cmdlets.Connection
       /// </summary>
       protected override void BeginProcessingErrorHandled()
       {
-         // The Manual set falls through with no defaults assigned.
          switch (ParameterSetName)
          {
             case OAuthContextParamSetName:
@@ -150,6 +149,10 @@ namespace EvteTo.CloudServices.Commands.Cmdlets.Connection
                // or the default.
                GetParametersFromPsVariables();
 
+               break;
+            case "Manual":
+               // The menu gives the server; the authentication URL comes from the variable or the default.
+               _authenticationUrl = GetPsVariableValue(vcsAuthenticationUrlVariableName, defaultValue: defaultAuthenticationUrl);
                break;
          }
       }

@@ -265,7 +265,7 @@ namespace EvteTo.CloudServices.Commands.Cmdlets.Connection
                 // The browser is opened only after Start returns the authorization URL; GetResult
                 // below then waits for the redirect carrying the result, so the two calls must
                 // stay in this order.
-                System.Diagnostics.Process.Start(flowUri.ToString());
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(flowUri.ToString()) { UseShellExecute = true });
 
                 try
                 {
