@@ -140,7 +140,8 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
             (Domain == null && Name != null))
          {
             throw ExceptionHelper.CreateClientSideException(
-            errorId: "Security_GetTrustAuthorityPrincipal_RequireBothDomainAndName");
+            errorId: "Security_GetTrustAuthorityPrincipal_RequireBothDomainAndName",
+            resourceService: ResourceHelper.ResourceService);
          }
       }
 

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
+using System.Reflection;
 using System.Security;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
@@ -25,8 +26,9 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
    /// <summary>
    /// Object by name (OBN): a string given to the parameter is looked up as the name of an object of
    /// one of the types, on the open connections (wildcards allowed). A name that matches nothing
-   /// becomes the wrapper object registered for the type, if any; otherwise it is an error, one
-   /// that stops the binding when Critical.
+   /// stops the binding when Critical; otherwise it becomes a StringWrapper (the wrapper type
+   /// registered for the type, else an ObnNameWrapper of the type), which BaseCmdlet looks up on
+   /// its servers when it processes the record, writing the error for a name that finds nothing.
    /// </summary>
    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
    public class ObnArgumentTransformationAttribute : ArgumentTransformationAttribute
@@ -43,6 +45,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       public bool Critical { get; set; }
+
+      internal Type[] Types => _types;
 
       /// <summary>
       /// The name of the cmdlet's parameter whose objects the names belong to (e.g. the cluster of a
@@ -83,24 +87,20 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                continue;
             }
 
-            var wrapperType = _types.Select(coreService.GetWrapperType).FirstOrDefault(t => t != null);
-            if (wrapperType != null)
-            {
-               result.Add(Activator.CreateInstance(wrapperType, name));
-               continue;
-            }
-
-            var message = $"Could not find {string.Join(" or ", _types.Select(t => t.Name))} with name '{name}'.";
             if (Critical)
             {
-               throw new ArgumentTransformationMetadataException(message);
+               throw new ArgumentTransformationMetadataException(NotFoundMessage(name));
             }
-            coreService.ErrorService.ProcessErrorEnsureNonTerminating(
-               new Types.V1.ErrorHandling.VimException.VimException("Core_ObnSelector_SelectObjectByNameCore_ObjectNotFound",
-                  Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound, message));
+            var wrapperType = _types.Select(coreService.GetWrapperType).FirstOrDefault(t => t != null);
+            result.Add(wrapperType != null ? Activator.CreateInstance(wrapperType, name) : ObnNameWrapper.Create(_types[0], name));
          }
          // One name that found one object binds to a single-object parameter as that object.
          return items.Count == 1 && result.Count == 1 ? result[0] : result.ToArray();
+      }
+
+      internal string NotFoundMessage(string name)
+      {
+         return $"Could not find {string.Join(" or ", _types.Select(t => t.Name))} with name '{name}'.";
       }
 
       private static IEnumerable<object> Flatten(object inputData)
@@ -115,6 +115,29 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          {
             yield return item is PSObject psItem ? psItem.BaseObject : item;
          }
+      }
+   }
+
+   /// <summary>
+   /// The StringWrapper of a name for an object interface that has no wrapper type registered: an
+   /// object of that interface (so that the parameter takes it) whose members are not supported.
+   /// </summary>
+   internal class ObnNameWrapper : DispatchProxy, StringWrapper
+   {
+      public string String { get; private set; }
+
+      public object ExtendedInfo { get; set; }
+
+      internal static object Create(Type interfaceType, string name)
+      {
+         var wrapper = (ObnNameWrapper)DispatchProxy.Create(interfaceType, typeof(ObnNameWrapper));
+         wrapper.String = name;
+         return wrapper;
+      }
+
+      protected override object Invoke(MethodInfo targetMethod, object[] args)
+      {
+         throw new NotSupportedException($"'{targetMethod.Name}' is not supported on the name '{String}'.");
       }
    }
 

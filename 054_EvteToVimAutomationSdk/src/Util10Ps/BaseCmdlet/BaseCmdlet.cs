@@ -207,7 +207,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          base.ProcessRecordErrorHandled();
          try
          {
-            if (!TryValidateParameterListEx_OnProcessRecord())
+            if (!ResolveObnNames() || !TryValidateParameterListEx_OnProcessRecord())
             {
                return;
             }
@@ -415,6 +415,57 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                WriteObject(result);
             }
          }
+      }
+
+      /// <summary>
+      /// Looks the names that an OBN parameter could not find while binding (its StringWrappers) up
+      /// on the cmdlet's servers: the objects found take their places, a name that finds none is
+      /// written as an error. False (the record is not processed) when a parameter is left without
+      /// objects.
+      /// </summary>
+      private bool ResolveObnNames()
+      {
+         var resolved = true;
+         foreach (var property in GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
+         {
+            var obn = property.GetCustomAttribute<ObnArgumentTransformationAttribute>(true);
+            var value = obn == null ? null : property.GetValue(this);
+            var values = value as object[] ?? new[] { value };
+            if (!values.Any(v => v is StringWrapper))
+            {
+               continue;
+            }
+            var connectionIds = (ConnectionListFromParameter ?? TryGetDefaultConnectionList() ?? new List<VIConnection>())
+               .Select(c => c.Uid).ToList();
+            var objects = new List<object>();
+            foreach (var item in values)
+            {
+               var wrapper = item as StringWrapper;
+               if (wrapper == null)
+               {
+                  objects.Add(item);
+                  continue;
+               }
+               var found = connectionIds.Count == 0 ? new List<NamedObjectInterop>() :
+                  CoreServiceFactory.CoreService.GetObn(connectionIds, new[] { wrapper.String }, obn.Types, null, null);
+               if (found.Count == 0)
+               {
+                  _messageHelper.WriteNonTerminatingError(new VimException("Core_ObnSelector_SelectObjectByNameCore_ObjectNotFound",
+                     ErrorCategory.ObjectNotFound, obn.NotFoundMessage(wrapper.String), VimExceptionSeverity.Error, wrapper.String));
+               }
+               objects.AddRange(found);
+            }
+            resolved &= objects.Count > 0;
+            if (!property.PropertyType.IsArray)
+            {
+               property.SetValue(this, objects.FirstOrDefault());
+               continue;
+            }
+            var array = Array.CreateInstance(property.PropertyType.GetElementType(), objects.Count);
+            objects.ToArray().CopyTo(array, 0);
+            property.SetValue(this, array);
+         }
+         return resolved;
       }
 
       /// <summary>

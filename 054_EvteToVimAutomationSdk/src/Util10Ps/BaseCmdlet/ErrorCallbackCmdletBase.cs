@@ -11,13 +11,15 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
    /// and EndProcessing run (through their *ErrorHandled forms), the errors that the core error
    /// service processes come here. A terminating error ends the cmdlet; the others are written to
    /// the pipeline as non-terminating errors (from another thread, they wait until the cmdlet's
-   /// thread writes them).
+   /// thread writes them). An error thrown by BeginProcessing ends the command's processing: no
+   /// record is processed after it.
    /// </summary>
    public abstract partial class ErrorCallbackCmdletBase : PSCmdlet, ErrorCallback
    {
       private readonly ErrorCallback _defaultErrorCallback;
       private readonly Queue<VimException> _pendingErrors = new Queue<VimException>();
       private Thread _cmdletThread;
+      private bool _processingEnded;
 
       protected ErrorCallbackCmdletBase()
       {
@@ -61,17 +63,23 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
 
       protected override void BeginProcessing()
       {
-         RunErrorHandled(BeginProcessingErrorHandled);
+         _processingEnded = !RunErrorHandled(BeginProcessingErrorHandled);
       }
 
       protected override void ProcessRecord()
       {
-         RunErrorHandled(ProcessRecordErrorHandled);
+         if (!_processingEnded)
+         {
+            RunErrorHandled(ProcessRecordErrorHandled);
+         }
       }
 
       protected override void EndProcessing()
       {
-         RunErrorHandled(EndProcessingErrorHandled);
+         if (!_processingEnded)
+         {
+            RunErrorHandled(EndProcessingErrorHandled);
+         }
       }
 
       /// <summary>
@@ -82,7 +90,10 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          get { return _cmdletThread == Thread.CurrentThread; }
       }
 
-      private void RunErrorHandled(System.Action step)
+      /// <summary>
+      /// Runs the step; false when it threw an error (which is then written).
+      /// </summary>
+      private bool RunErrorHandled(System.Action step)
       {
          var previousThread = _cmdletThread;
          _cmdletThread = Thread.CurrentThread;
@@ -101,12 +112,14 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                ThrowTerminatingError(ex.ToErrorRecord());
             }
             WriteNonTerminatingEventToUi(ex);
+            return false;
          }
          finally
          {
             WritePendingErrors();
             _cmdletThread = previousThread;
          }
+         return true;
       }
 
       /// <summary>
