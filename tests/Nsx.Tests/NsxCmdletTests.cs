@@ -224,6 +224,21 @@ namespace Nsx.Tests
       }
 
       [Fact]
+      public void Services_WithAndWithoutPortEntry_ListAndReadBackTheEntryAsItsSubtype()
+      {
+         using var shell = NewShell();
+         Connect(shell);
+         var got = Run(shell,
+            "$e = New-Object EvteTo.Bindings.Nsx.Policy.Model.L4PortSetServiceEntry; $e.ResourceType = 'L4PortSetServiceEntry'; $e.DisplayName = 'tcp-8443'; " +
+            "$s = New-Object EvteTo.Bindings.Nsx.Policy.Model.Service; $s.DisplayName = 'web'; $s.ServiceEntries = [System.Collections.Generic.List[EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry]]@($e); " +
+            "Invoke-PatchServiceForTenant -ServiceId svc-web -Service $s; " +
+            "$p = New-Object EvteTo.Bindings.Nsx.Policy.Model.Service; $p.DisplayName = 'plain'; Invoke-PatchServiceForTenant -ServiceId svc-plain -Service $p; " +
+            "(Invoke-ListServicesForTenant).Results | Sort-Object Id | ForEach-Object { \"$($_.Id)=$($_.ServiceEntries.Count)\" }; " +
+            "$r = (Invoke-ReadServiceForTenant -ServiceId svc-web).ServiceEntries[0]; $r.GetType().Name; $r.DisplayName; $r -is [EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry]");
+         Assert.Equal(new object[] { "svc-plain=0", "svc-web=1", "L4PortSetServiceEntry", "tcp-8443", true }, got.Select(o => o.BaseObject));
+      }
+
+      [Fact]
       public void OptionalParameterLeftOut_IsNotRequiredByTheBinding()
       {
          using var shell = NewShell();

@@ -68,5 +68,15 @@ namespace Nsx.Tests
          Assert.Equal(400, error.ErrorCode);
          Assert.Contains("tier1Id", error.Message);
       }
+
+      [Fact]
+      public void EveryKnownSubType_DerivesFromTheBaseThatNamesIt()
+      {
+         var wrong = typeof(ServiceEntry).Assembly.GetTypes()
+            .SelectMany(b => b.GetCustomAttributes(typeof(JsonSubTypes.JsonSubtypes.KnownSubTypeAttribute), false)
+               .Cast<JsonSubTypes.JsonSubtypes.KnownSubTypeAttribute>()
+               .Where(a => !b.IsAssignableFrom(a.SubType)).Select(a => b.Name + " -> " + a.SubType.Name));
+         Assert.Empty(wrong);
+      }
    }
 }

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ContainerClusterNode
     /// </summary>
     [DataContract(Name = "ContainerClusterNode")]
-    public partial class ContainerClusterNode : ManagedResource, IEquatable<ContainerClusterNode>, IValidatableObject
+    public partial class ContainerClusterNode : DiscoveredResource, IEquatable<ContainerClusterNode>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ContainerClusterNode" /> class.
@@ -61,12 +61,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             [EnumMember(Value = "UNHEALTHY")]
             UNHEALTHY = 2
         }
-
-        /// <summary>
-        /// Gets or Sets Scope
-        /// </summary>
-        [DataMember(Name = "scope", EmitDefaultValue = false)]
-        public System.Collections.Generic.List<DiscoveredResourceScope> Scope { get; set; }
 
         /// <summary>
         /// Gets or Sets CniAgentStatus
@@ -135,7 +129,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             return base.Equals(input) && 
-                (this.Scope == input.Scope || (this.Scope != null && this.Scope.Equals(input.Scope))) && 
                 (this.CniAgentStatus == input.CniAgentStatus || (this.CniAgentStatus != null && this.CniAgentStatus.Equals(input.CniAgentStatus))) && 
                 (this.ContainerClusterId == input.ContainerClusterId || (this.ContainerClusterId != null && this.ContainerClusterId.Equals(input.ContainerClusterId))) && 
                 (this.ExternalId == input.ExternalId || (this.ExternalId != null && this.ExternalId.Equals(input.ExternalId))) && 
@@ -151,8 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                if (this.Scope != null)
-                    hashCode = hashCode * 59 + this.Scope.GetHashCode();
                 if (this.CniAgentStatus != null)
                     hashCode = hashCode * 59 + this.CniAgentStatus.GetHashCode();
                 if (this.ContainerClusterId != null)

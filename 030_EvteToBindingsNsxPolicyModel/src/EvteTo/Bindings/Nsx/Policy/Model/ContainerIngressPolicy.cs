@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ContainerIngressPolicy
     /// </summary>
     [DataContract(Name = "ContainerIngressPolicy")]
-    public partial class ContainerIngressPolicy : ManagedResource, IEquatable<ContainerIngressPolicy>, IValidatableObject
+    public partial class ContainerIngressPolicy : DiscoveredResource, IEquatable<ContainerIngressPolicy>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ContainerIngressPolicy" /> class.
@@ -38,12 +38,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             [EnumMember(Value = "UNHEALTHY")]
             UNHEALTHY = 2
         }
-
-        /// <summary>
-        /// Gets or Sets Scope
-        /// </summary>
-        [DataMember(Name = "scope", EmitDefaultValue = false)]
-        public List<DiscoveredResourceScope> Scope { get; set; }
 
         /// <summary>
         /// Gets or Sets ContainerApplicationIds
@@ -112,7 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             return base.Equals(input) && 
-                (this.Scope == input.Scope || this.Scope != null && input.Scope != null && this.Scope.SequenceEqual(input.Scope)) && 
                 (this.ContainerApplicationIds == input.ContainerApplicationIds || this.ContainerApplicationIds != null && input.ContainerApplicationIds != null && this.ContainerApplicationIds.SequenceEqual(input.ContainerApplicationIds)) && 
                 (this.ContainerClusterId == input.ContainerClusterId || (this.ContainerClusterId != null && this.ContainerClusterId.Equals(input.ContainerClusterId))) && 
                 (this.ContainerProjectId == input.ContainerProjectId || (this.ContainerProjectId != null && this.ContainerProjectId.Equals(input.ContainerProjectId))) && 
@@ -128,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                if (this.Scope != null)
-                    hashCode = hashCode * 59 + this.Scope.GetHashCode();
                 if (this.ContainerApplicationIds != null)
                     hashCode = hashCode * 59 + this.ContainerApplicationIds.GetHashCode();
                 if (this.ContainerClusterId != null)

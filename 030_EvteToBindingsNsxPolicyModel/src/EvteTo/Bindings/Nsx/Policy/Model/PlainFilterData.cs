@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// PlainFilterData
     /// </summary>
     [DataContract(Name = "PlainFilterData")]
-    public partial class PlainFilterData : IEquatable<PlainFilterData>, IValidatableObject
+    public partial class PlainFilterData : LiveTraceFilterData, IEquatable<PlainFilterData>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="PlainFilterData" /> class.
@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Returns the JSON string presentation of the object
         /// </summary>
-        public virtual string ToJson()
+        public override string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
@@ -39,21 +39,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return true;
+            return base.Equals(input);
         }
 
         public override int GetHashCode()
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hashCode = 41;
+                int hashCode = base.GetHashCode();
                 return hashCode;
             }
         }
 
-        public virtual IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
-            yield break;
+            return base.Validate(validationContext);
         }
     }
 }
