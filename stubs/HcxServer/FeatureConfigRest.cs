@@ -1,6 +1,7 @@
 // HCX server stand-in, feature configuration: the features the server was started with
 // (--feature name=op,op) and the operations each allows, as the hcx feature_config bindings
-// query them. Calls need a session or the bearer token given as --access-token.
+// query them; a queried feature the server wasn't started with has no operations. Calls need a
+// session or the bearer token given as --access-token.
 using System.Text.Json.Nodes;
 
 namespace HcxServer;
@@ -31,7 +32,9 @@ public static class FeatureConfigRest
             var items = new JsonArray();
             foreach (var name in requested.Select(f => f?.GetValue<string>()))
             {
-                if (name == null || !features.TryGetValue(name, out var operations)) continue;
+                if (name == null) continue;
+                // a feature the server wasn't started with is answered with no operations
+                var operations = features.GetValueOrDefault(name) ?? new List<string>();
                 items.Add(new JsonObject { ["feature"] = name, ["operations"] = new JsonArray(operations.Select(o => (JsonNode)o).ToArray()) });
             }
             return Results.Json(new JsonObject { ["items"] = items });

@@ -22,12 +22,13 @@ namespace Hcx.Tests
       private readonly Process _server;
       private readonly Runspace _runspace;
 
-      public HcxFixture() : this("")
+      public HcxFixture() : this(null)
       {
       }
 
       /// <param name="mobilityOperations">the operations the server's MOBILITY_vSphereReplication
-      /// feature allows ("ALL": migrations go through the mobility migration service)</param>
+      /// feature allows ("ALL": migrations go through the mobility migration service); null starts
+      /// the server without --feature, as the README does (migrations go the legacy way)</param>
       protected HcxFixture(string mobilityOperations)
       {
          var root = new DirectoryInfo(AppContext.BaseDirectory);
@@ -41,9 +42,13 @@ namespace Hcx.Tests
                                    "--cluster", "c1", "--cluster", "c2", "--datastore", "ds1", "--datastore", "ds2",
                                    "--dvs", "dvs1", "--dvs", "dvs2", "--network", "net1", "--network", "net2",
                                    "--storage-profile", "sp1", "--storage-profile", "sp2", "--gateway", "gw1", "--gateway", "gw2",
-                                   "--vm", "vm1", "--vm", "vm2:off", "--vm", "vm3", "--vm", "vm4", "--vm", "vm5", "--vm", "vm6", "--vm", "vm7", "--vm", "vm8", "--vm", "vm9",
-                                   "--feature", "MOBILITY_vSphereReplication=" + mobilityOperations })
+                                   "--vm", "vm1", "--vm", "vm2:off", "--vm", "vm3", "--vm", "vm4", "--vm", "vm5", "--vm", "vm6", "--vm", "vm7", "--vm", "vm8", "--vm", "vm9" })
             start.ArgumentList.Add(a);
+         if (mobilityOperations != null)
+         {
+            start.ArgumentList.Add("--feature");
+            start.ArgumentList.Add("MOBILITY_vSphereReplication=" + mobilityOperations);
+         }
          _server = Process.Start(start);
          for (int i = 0; i < 300; i++)
          {

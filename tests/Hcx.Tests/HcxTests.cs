@@ -136,6 +136,7 @@ foreach ($url in 'https://127.0.0.3:443', 'https://127.0.0.4:443') {
       [Fact]
       public void NewAndStartMigration()
       {
+         // The stand-in was started without --feature: migrations go through the legacy API.
          var errors = _hcx.Run(@"
 $vm = Get-HCXVM -Name vm3
 $map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false

@@ -119,6 +119,46 @@ Set-HCXServiceMesh -ServiceMesh $global:mesh -Service Interconnect | Out-Null
       }
 
       [Fact]
+      public void FleetAppliancesBesideAMesh()
+      {
+         // The appliances of a mesh block no fleet appliance of their type; a second fleet
+         // appliance of a type for the same site is refused.
+         var errors = _hcx.Run(@"
+$nb = Get-HCXNetworkBacking
+New-HCXNetworkProfile -Name f-mgmt -Network $nb[0] -GatewayAddress 10.4.0.1 -PrefixLength 24 -IPPool 10.4.0.10-10.4.0.19 | Out-Null
+$mgmt = Get-HCXNetworkProfile -Name f-mgmt
+$global:cl = Get-HCXInventoryCompute -ClusterComputeResource
+$global:ds = Get-HCXInventoryDatastore -Compute $cl[0]
+foreach ($n in 'f-cp1', 'f-cp2') {
+   New-HCXComputeProfile -Name $n -ManagementNetworkProfile $mgmt -UplinkNetworkProfile $mgmt -Service Interconnect,WANOptimization -Datastore $ds[0] -DeploymentResource $cl[0] -ServiceCluster $cl[0] | Out-Null
+}
+$cp = Get-HCXComputeProfile -Name f-cp1, f-cp2 | Sort-Object Name
+New-HCXServiceMesh -Name f-mesh -Destination $global:dst -SourceComputeProfile $cp[0] -DestinationComputeProfile $cp[1] -SourceUplinkNetworkProfile $mgmt -DestinationUplinkNetworkProfile $mgmt -Service Interconnect,WANOptimization | Out-Null
+$global:pw = ConvertTo-SecureString Secret1! -AsPlainText -Force
+(New-HCXAppliance -Interconnect -Name ix-fleet -NetworkIp 10.4.1.10/24 -NetworkGateway 10.4.1.1 -NetworkDns 10.4.1.2 -DestinationSite $global:dst `
+   -ManagementNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -Datastore $ds[0] -AdminPassword $pw -RootPassword $pw -Compute $cl[0] -Confirm:$false).State
+(New-HCXAppliance -WANOptimization -Name wo-fleet -Bandwidth 100 -DestinationSite $global:dst -Confirm:$false).State
+Get-HCXAppliance -Name f-mesh-*, *-fleet | Sort-Object Name | ForEach-Object { $_.Name + ':' + $_.Type }", out var deployed);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "COMPLETED", "COMPLETED", "f-mesh-IX-I1:Interconnect", "f-mesh-WO-I1:WANOptimization", "ix-fleet:Interconnect", "wo-fleet:WANOptimization" },
+            deployed.Select(d => d.BaseObject.ToString()));
+
+         errors = _hcx.Run(@"
+New-HCXAppliance -Interconnect -Name ix-fleet2 -NetworkIp 10.4.1.11/24 -NetworkGateway 10.4.1.1 -NetworkDns 10.4.1.2 -DestinationSite $global:dst `
+   -ManagementNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -Datastore $global:ds[0] -AdminPassword $global:pw -RootPassword $global:pw -Compute $global:cl[0] -Confirm:$false
+New-HCXAppliance -WANOptimization -Name wo-fleet2 -Bandwidth 100 -DestinationSite $global:dst -Confirm:$false", out var refused);
+         Assert.Empty(refused);
+         Assert.Equal(new[] { "Cannot initialize the Interconnect appliance, as appliance ix-fleet is already configured.",
+                              "Cannot initialize the WANOptimization appliance, as appliance wo-fleet is already configured." },
+            errors.Select(e => e.Exception.Message));
+
+         // Removed again: the other tests of the group see no fleet appliance.
+         errors = _hcx.Run("Get-HCXAppliance -Name *-fleet | ForEach-Object { Remove-HCXAppliance -Appliance $_ -DestinationSite $global:dst -Confirm:$false } | Out-Null; Get-HCXAppliance -Name *-fleet", out var left);
+         Assert.Empty(errors);
+         Assert.Empty(left);
+      }
+
+      [Fact]
       public void NetworkRolesChangeOneAtATime()
       {
          // A network given for a role takes it over from the network that had it; removing a

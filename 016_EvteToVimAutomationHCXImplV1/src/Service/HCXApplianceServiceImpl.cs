@@ -576,7 +576,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
             // An appliance counts as a duplicate only when both its type and its cloud URL match
             // the destination. The same type on another site does not block the deploy.
             if (ap.Type == type &&
-                ap.CloudUrl.Equals(destination.EndpointUrl))
+                ap.CloudUrl?.Equals(destination.EndpointUrl) == true)
             {
 
                // This CisException is caught by the calling Deploy* method and returned as a
