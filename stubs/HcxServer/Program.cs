@@ -20,7 +20,8 @@
 //    tasks their changes start: InterconnectRest.cs.
 //  - Appliances: POST /hybridity/api/service/hcx/list ({"fleet":{"appliances"}}), /deploy, /remove,
 //    /redeploy, /forcesync; PUT .../inventory/vc/calculatePlacement places an appliance given no
-//    compute or datastore on the first cluster and datastore of the local site.
+//    compute or datastore on the first cluster and datastore of the local site; POST
+//    /hybridity/api/metrics/fleet {"filter":{"cloud":[<endpointId>]}}: their status per paired site.
 //  - Network extensions: GET/POST /hybridity/api/l2Extensions, GET/DELETE .../{extensionId}
 //    (create and delete answer {"id": <job id>}; an extension adds its network, "L2E_<name>", at
 //    the destination site).
@@ -469,6 +470,56 @@ foreach (var action in new[] { "redeploy", "forcesync" })
         return Results.Json(new JsonObject { ["jobId"] = state.AddJob(action == "redeploy" ? "RedeployAppliance" : "ForceSyncAppliance", true).Id, ["success"] = true });
     });
 }
+
+// Metrics of the appliances above: {"filter":{"cloud":[<endpointId>...]}} (no list: every paired
+// site) gives one item per site, its appliances as rows of cloudGateway (GATEWAY), l2c (L2C_HT)
+// and wanOpt (WANOPT); a deployed appliance is UP with its tunnel, another one DOWN.
+app.MapPost("/hybridity/api/metrics/fleet", async (HttpContext context) =>
+{
+    var clouds = ((await ReadBody(context))?["filter"]?["cloud"] as JsonArray)?.Select(n => (string)n).ToList()
+                 ?? state.Sites.Values.Where(s => !s.IsLocal).Select(s => s.EndpointId).ToList();
+    foreach (var cloud in clouds)
+        if (cloud == null || !state.Sites.TryGetValue(cloud, out var site) || site.IsLocal)
+            return Error(404, "Paired site '" + cloud + "' not found.");
+    var now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+    var list = state.Objects("appliances");
+    List<JsonObject> fleet;
+    lock (list) fleet = list.Select(o => (JsonObject)o.DeepClone()).ToList();
+    JsonArray Transport(string status) => new(new JsonObject
+    {
+        ["name"] = "uplink", ["totalTunnelCount"] = 1, ["totalActiveTunnelCount"] = status == "UP" ? 1 : 0, ["aggregatedTunnelStatus"] = status
+    });
+    // cloudGateway rows carry a numeric timestamp and a gateway summary, l2c and wanOpt rows a string one
+    JsonObject Block(string endpointId, string type)
+    {
+        var gateway = type == "GATEWAY";
+        var rows = fleet.Where(a => (string)a["endpointId"] == endpointId && (string)a["applianceType"] == type).Select(a =>
+        {
+            var status = (string)(a["state"] as JsonArray)?.LastOrDefault()?["state"] == "DEPLOYED" ? "UP" : "DOWN";
+            var summary = new JsonObject
+            {
+                ["overallStatus"] = status, ["overallTransportStatus"] = status, ["overallEncryptionTunnelStatus"] = status, ["transportSummary"] = Transport(status)
+            };
+            if (gateway)
+            {
+                summary["servicePipelineStatus"] = status;
+                summary["encryptionTunnelSummary"] = new JsonObject { ["totalTunnelCount"] = 1, ["totalActiveTunnelCount"] = status == "UP" ? 1 : 0, ["aggregatedTunnelStatus"] = status };
+            }
+            return (JsonNode)new JsonObject
+            {
+                ["timestamp"] = gateway ? now : now.ToString(), ["vdc"] = (string)a["resourceName"], ["resourceId"] = (string)a["resourceId"],
+                ["applianceId"] = (string)a["applianceId"], ["applianceName"] = (string)a["applianceName"],
+                ["summary"] = summary, ["statistics"] = new JsonObject { ["tunnelStatus"] = status }
+            };
+        }).ToArray();
+        return new JsonObject { ["count"] = rows.Length, ["rows"] = new JsonArray(rows) };
+    }
+    var items = clouds.Select(cloud => (JsonNode)new JsonObject
+    {
+        ["cloudGateway"] = Block(cloud, "GATEWAY"), ["l2c"] = Block(cloud, "L2C_HT"), ["wanOpt"] = Block(cloud, "WANOPT")
+    }).ToArray();
+    return Results.Json(new JsonObject { ["success"] = true, ["completed"] = true, ["time"] = now, ["data"] = new JsonObject { ["items"] = new JsonArray(items) } });
+});
 
 // Network extensions
 app.MapGet("/hybridity/api/l2Extensions", () =>

@@ -152,10 +152,13 @@ New-HCXAppliance -WANOptimization -Name wo-fleet2 -Bandwidth 100 -DestinationSit
                               "Cannot initialize the WANOptimization appliance, as appliance wo-fleet is already configured." },
             errors.Select(e => e.Exception.Message));
 
-         // Removed again: the other tests of the group see no fleet appliance.
-         errors = _hcx.Run("Get-HCXAppliance -Name *-fleet | ForEach-Object { Remove-HCXAppliance -Appliance $_ -DestinationSite $global:dst -Confirm:$false } | Out-Null; Get-HCXAppliance -Name *-fleet", out var left);
+         // With the fleet appliances in place the status lists the fleet's interconnect (from the
+         // fleet metrics: status and tunnel) beside the mesh appliances.
+         errors = _hcx.Run(@"Get-HCXInterconnectStatus | Where-Object { $_.Appliance -like 'f-mesh-*' -or $_.Appliance -like '*-fleet' } | Sort-Object Appliance |
+   ForEach-Object { $_.Appliance + ':' + $_.ServiceComponent + ':' + $_.Status + ':' + $_.Tunnel }", out var status);
          Assert.Empty(errors);
-         Assert.Empty(left);
+         Assert.Equal(new[] { "f-mesh-IX-I1:Interconnect:UP:UP", "f-mesh-WO-I1:WANOptimization:UP:UP", "ix-fleet:Interconnect:UP:UP" },
+            status.Select(s => (string) s.BaseObject));
       }
 
       [Fact]

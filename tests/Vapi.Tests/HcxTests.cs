@@ -35,9 +35,9 @@ namespace Vapi.Tests
 
             var response = featureConfig.FeatureConfig("application/json", "application/json", body);
 
-            var item = Assert.Single(response.GetItems());
-            Assert.Equal("vMotion", item.GetFeature());
-            Assert.Equal(new List<string> { "migrate", "cancel" }, item.GetOperations());
+            // A feature the server wasn't started with comes back with no operations.
+            Assert.Equal(new[] { "vMotion:migrate,cancel", "replication:" },
+               response.GetItems().Select(i => i.GetFeature() + ":" + string.Join(",", i.GetOperations())));
          }
       }
    }
