@@ -41,11 +41,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Used to ease serialization of the enumeration into the resource_type field
         /// </summary>
-        /// <returns>false</returns>
+        /// <returns>true</returns>
         public bool ShouldSerializeResourceType() {
-            // Always returning false keeps Newtonsoft.Json from writing the ResourceType enum
-            // property through this member.
-            return false;
+            // resource_type is required and names the subtype, so it is always written.
+            return true;
         }
 
         /// <summary>

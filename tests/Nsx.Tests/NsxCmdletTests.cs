@@ -173,7 +173,7 @@ namespace Nsx.Tests
       }
 
       [Fact]
-      public void DashboardView_UpdateGetListDelete()
+      public void DashboardViewAndWidgets_UpdateGetListDelete()
       {
          using var shell = NewShell();
          Connect(shell);
@@ -182,6 +182,16 @@ namespace Nsx.Tests
             "Invoke-UpdateView -ViewId view-1 -View $v | Out-Null; " +
             "(Invoke-GetView -ViewId view-1).DisplayName; (Invoke-ListViews).Views | ForEach-Object Id");
          Assert.Equal(new object[] { "ops-view", "view-1" }, got.Select(o => o.BaseObject));
+
+         var widgets = Run(shell,
+            "foreach ($w in @(@('cpu', 10, 4), @('mem', 20, 6))) { $c = New-Object EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration; " +
+            "$c.ResourceType = 'LabelValueConfiguration'; $c.DisplayName = $w[0]; $c.Weight = $w[1]; $c.Span = $w[2]; " +
+            "Invoke-UpdateWidgetConfiguration -ViewId view-1 -WidgetconfigurationId $w[0] -WidgetConfiguration $c | Out-Null }; " +
+            "(Invoke-ListWidgetConfigurations -ViewId view-1).Widgetconfigurations | ForEach-Object Id; " +
+            "$r = Invoke-GetWidgetConfiguration -ViewId view-1 -WidgetconfigurationId mem; $r.GetType().Name; $r.Weight; $r.Span");
+         Assert.Equal(new object[] { "cpu", "mem", "LabelValueConfiguration", 20, 6 }, widgets.Select(o => o.BaseObject));
+         var unknown = Assert.ThrowsAny<Exception>(() => Run(shell, "Invoke-GetWidgetConfiguration -ViewId nosuch -WidgetconfigurationId cpu"));
+         Assert.Contains("is invalid", unknown.Message);
 
          Run(shell, "Invoke-DeletView -ViewId view-1");
          var error = Assert.ThrowsAny<Exception>(() => Run(shell, "Invoke-GetView -ViewId view-1"));
