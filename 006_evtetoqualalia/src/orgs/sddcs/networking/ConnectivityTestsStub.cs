@@ -40,9 +40,9 @@ namespace evteto.qualalia.orgs.sddcs.networking {
                 // request_info refers to a single connectivityValidationGroup, while get returns
                 // the plural connectivityValidationGroups.
                 fields.Add("request_info", new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.qualalia.model.StructDefinitions.connectivityValidationGroup.Value)));
-                // action is a plain string with no allowed set declared here, so any value gets
-                // past this type.
-                fields.Add("action", new StringType());
+                // action is an optional plain string with no allowed set declared here, so any
+                // value, or none, gets past this type.
+                fields.Add("action", new OptionalType(new StringType()));
                 System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
                 return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>) null);
             });
