@@ -62,7 +62,8 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
         private void CleanupDisconnectedServers()
         {
             var disconnectedDefaultServers = SessionManager
-                .GetDefaultSeversFromPSVariable(SessionState).Where(server => !server.IsConnected);
+                .GetDefaultSeversFromPSVariable(SessionState)?.Where(server => !server.IsConnected)
+                ?? Enumerable.Empty<CisServer>();
             foreach (var server in disconnectedDefaultServers)
             {
                 SessionManager.RemoveServerFromDefaultServersPSVariables(server, SessionState, Host);
