@@ -67,12 +67,14 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
          }
          var result = context.Client.InventoryService.GetVirtualMachines(Name, context.TryGetParameters<HCXSite>(), PowerState, Container, Offset, Limit);
 
-         // The fault check runs only when items came back. An empty or faulted response with no
-         // items always ends up on the "No virtual machines found" path, so its own fault is never
-         // raised.
-         if(result != null && result.Result != null && result.Result.Any())
+         // The fault check runs on every response, so a faulted response with no items raises its
+         // own fault before the "No virtual machines found" path is reached.
+         if(result != null)
          {
             HandleFaultedServiceResult(result);
+         }
+         if(result != null && result.Result != null && result.Result.Any())
+         {
             return result.Result;
          }
 
