@@ -104,7 +104,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
       {
          // A storage profile is checked against the datastore only when its type is not "default";
          // a default profile passes with any datastore.
-         if (this.TargetStorageProfile != null && !this.TargetStorageProfile.CompatibleDatastoreIds.Contains(this.TargetDatastore.Id) && !this.TargetStorageProfile.Type.Equals("default"))
+         if (this.TargetStorageProfile != null && this.TargetDatastore != null && !this.TargetStorageProfile.CompatibleDatastoreIds.Contains(this.TargetDatastore.Id) && !this.TargetStorageProfile.Type.Equals("default"))
          {
             this.MessageHelper.WriteNonTerminatingError(new CisException("NewHCXMobilityGroupConfiguration_TargetDatastore_NotMatching",
                Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, string.Format(Strings.TargetDatastore_NotMatching, this.MigrationType), Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, null, null,
