@@ -70,7 +70,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
         public InterconnectServiceType[] Service { get; set; }
 
         /// <summary>
-        /// Has no parameter set and is not registered in CreateParameterCollector, yet DoWork reads
+        /// Has no parameter set. It is registered in CreateParameterCollector, and DoWork reads
         /// it through TryGetParameter.
         /// </summary>
         [Parameter(ValueFromPipeline = true)]
@@ -103,6 +103,11 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
                   nameof(ManagementNetworkProfile),
                   ManagementNetworkProfile,
                   DEFAULT_PARAMETER_SET);
+
+            collector.AddParameter(
+                nameof(GuestNetworkProfile),
+                GuestNetworkProfile,
+                DEFAULT_PARAMETER_SET);
 
             collector.AddParameter(
                 nameof(DVS),
@@ -235,7 +240,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
         public string Name { get; set; }
 
         /// <summary>
-        /// Appliance is registered for StartSync and SetPasswords, and DestinationSite only for
+        /// Appliance is registered for StartSync, SetPasswords and Rename, and DestinationSite only for
         /// StartSync.
         /// </summary>
         protected override IParameterCollector CreateParameterCollector()
@@ -245,7 +250,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             collector.AddParameter(
                 nameof(Appliance),
                  Appliance,
-                STARTSYNC_PARAMETER_SET, SETPASSWORDS_PARAMETER_SET);
+                STARTSYNC_PARAMETER_SET, SETPASSWORDS_PARAMETER_SET, RENAME_PARAMETER_SET);
 
             collector.AddParameter(
                 nameof(DestinationSite),
