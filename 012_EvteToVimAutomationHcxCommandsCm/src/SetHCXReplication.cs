@@ -105,6 +105,11 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
       {
          var result = null as Hcx.Interop.V1.Service.ServiceCallResult<IEnumerable<HCXJob>>;
 
+         if (!ShouldProcess(Strings.SetHCXReplication_DoWork_ActionMessage, Strings.SetHCXReplication_DoWork_ActionMessage, Strings.Confirm_Question_Message))
+         {
+            return null;
+         }
+
          // If no branch matches, result stays null, and the null-conditional return below yields
          // null instead of throwing.
          if (ParameterSetName == RECOVER_PARAMETER_SET)
