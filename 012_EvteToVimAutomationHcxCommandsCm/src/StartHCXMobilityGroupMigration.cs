@@ -56,12 +56,17 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             id = context.TryGetParameter<HCXMobilityGroup>().Id;
          }
 
+         if (!ShouldProcess(id))
+         {
+            yield break;
+         }
+
          result = context.Client.MobilityGroupService.StartMobilityGroupMigration(id);
 
          HandleFaultedServiceResult(result);
 
          // Because this is an iterator, the service call runs only when the result is enumerated,
-         // and it yields exactly one item.
+         // and it yields at most one item.
          yield return result.Result;
       }
       #endregion
