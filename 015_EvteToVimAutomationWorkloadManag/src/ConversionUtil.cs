@@ -105,7 +105,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
             throw new ArgumentException($"Invalid end IP address - {ipStrs[1]} ");
          }
          var startIpNumber = ToNumber(startIPAddress);
-         var rangeSize = ToNumber(endIPAddress) - startIpNumber;
+         var rangeSize = ToNumber(endIPAddress) - startIpNumber + 1;
          var ipRange = new IPRange();
          ipRange.SetAddress(startIPAddress.ToString());
          ipRange.SetCount(rangeSize);
