@@ -31,9 +31,9 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
             {
                 this.ValidateServerObject(placement);
 
-                // Compares the server's container-type value with the ContainerType enum through
-                // Equals, so the branch is taken only when the two values are equal as objects.
-                if (placement.GetContainerType().Equals(Types.ContainerType.Folder) || placement.GetContainerType().Equals(Types.ContainerType.VApp))
+                // Compares the server's container-type value with the ContainerType enum names as
+                // text, with case ignored.
+                if (string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase))
                     return new HCXFolderContainerImpl(
                         id: placement.GetContainerId(),
                         name: "folder-container",
@@ -103,7 +103,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
             {
                 this.ValidateServerObject(placement);
                  
-                if (placement.GetContainerType().Equals(Types.ContainerType.Folder) || placement.GetContainerType().Equals(Types.ContainerType.VApp))
+                if (string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase))
                     return new HCXFolderContainerImpl(
                         id: placement.GetContainerId(),
                         name: "folder-container",
