@@ -237,7 +237,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
             long? scheduleStartTime = item.GetSwitchoverParams().GetSchedule().GetStartTime();
             // Both a nonzero start and a nonzero expiry are required. A zero value in either means
             // there is no switchover window, so both dates stay null.
-            if (scheduleStartTime.HasValue && scheduleStartTime != 0 && item.GetSwitchoverParams().GetSchedule().GetExpiryTime() != 0)
+            if (scheduleStartTime.HasValue && scheduleStartTime != 0 && item.GetSwitchoverParams().GetSchedule().GetExpiryTime().GetValueOrDefault() != 0)
             {
                startDate = unixStart.AddSeconds(item.GetSwitchoverParams().GetSchedule().GetStartTime().Value / 1000.0);
                endDate = unixStart.AddSeconds(item.GetSwitchoverParams().GetSchedule().GetExpiryTime().Value / 1000.0);
