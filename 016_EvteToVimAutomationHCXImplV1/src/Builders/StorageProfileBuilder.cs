@@ -78,7 +78,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
                     {
                         storageProfile = new HCXStorageProfileImpl(
                             id: item.GetName(),
-                            name: item.GetType().ToString(),
+                            name: item.GetName(),
                             site: site,
                             client: Client);
 
