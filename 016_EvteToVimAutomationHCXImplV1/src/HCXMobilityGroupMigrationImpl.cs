@@ -274,6 +274,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
          EnableSeedCheckpoint = decisionRules.EnableSeedCheckpoint;
          MigrateCustomAttributes = decisionRules.MigrateCustomAttributes;
          MigrationGroupId = migrationGroupId;
+         TargetStorageProfile = storageProfile;
          GuestOSCustomization = guestOSCustomization;
       }
 
