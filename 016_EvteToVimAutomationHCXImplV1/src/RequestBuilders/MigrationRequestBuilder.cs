@@ -198,10 +198,10 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
 
                 reqSchedule.SetScheduledFailover(true);
 
-                // The offset is taken for the current moment, not for the scheduled time. It is
+                // The offset is taken for the scheduled start time. It is
                 // sent negated. For example, a machine at UTC+02:00 gives 120 minutes and sends
                 // -120, and one at UTC-05:00 sends 300.
-                TimeSpan localTimeDifference = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow);
+                TimeSpan localTimeDifference = TimeZoneInfo.Local.GetUtcOffset(hcxMigration.ScheduleStartTime.Value);
                 double offset = localTimeDifference.TotalMinutes;
                 reqSchedule.SetTimezoneOffset(-(long)offset);
 
@@ -448,8 +448,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                 reqSubNetworkMapping.SetSrcNetworkValue(mapping.SourceNetworkValue);
                 reqSubNetworkMapping.SetSrcNetworkHref(mapping.SourceNetworkValue);
                 reqSubNetworkMapping.SetDestNetworkDisplayName(mapping.DestinationNetworkName);
-                reqSubNetworkMapping.SetDestNetworkValue(mapping.SourceNetworkValue);
-                reqSubNetworkMapping.SetDestNetworkHref(mapping.SourceNetworkValue);
+                reqSubNetworkMapping.SetDestNetworkValue(mapping.DestinationNetworkValue);
+                reqSubNetworkMapping.SetDestNetworkHref(mapping.DestinationNetworkValue);
                 reqSubNetworkMapping.SetIsPrimaryNic(mapping.PrimaryNic);
 
                 // Network mapping request
