@@ -198,9 +198,9 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service {
             try {
                 response = service.ValidateMobilityGroup(queryRequest);
             } catch (Exception e) {
-                ServiceCallResultImpl<HCXMobilityGroup>.FromException(
+                var serverException =
                     Client.Components.InvocationHandler.ConvertServerException(e,
-                                                                               "EvteTo.VimAutomation.Hcx.Impl.V1.Service.HCXMobilityGroupService.ValidateNonExistingMobilityGroup"));
+                                                                               "EvteTo.VimAutomation.Hcx.Impl.V1.Service.HCXMobilityGroupService.ValidateNonExistingMobilityGroup");
                 // The validation endpoint reports validation failures by throwing, with the
                 // details inside the inner exception's message. This block recovers a normal
                 // operation response from that text. It assumes InnerException is not null; if it
@@ -212,12 +212,14 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service {
                        .GetMobilityGroupOperationResponse();
                 } catch (Exception) {
                     // When the text cannot be parsed, a placeholder group with status
-                    // "VALIDATION_ERROR" is returned instead of an exception. Its single Error has
-                    // code "0" and carries the raw inner message. The total count is the number of
+                    // "VALIDATION_ERROR" is returned together with the converted server error. Its
+                    // single Error has code "0" and carries the raw inner message, or the outer
+                    // message when there is no inner exception. The total count is the number of
                     // migrations passed in, and the completed, running and failed counts are zero.
-                    // "exceptions" is still empty at this point.
+                    // "exceptions" holds only the converted server error at this point.
+                    exceptions.Add(serverException);
                     var error = new List<Error>();
-                    error.Add(new ErrorImpl("0", e.InnerException.Message));
+                    error.Add(new ErrorImpl("0", (e.InnerException ?? e).Message));
                     return ServiceCallResultImpl<HCXMobilityGroup>.FromResultWithExceptions(
                         new HCXMobilityGroupImpl("VALIDATION_ERROR",
                                                  "There are one or more validation Errors/Warngins", null,
@@ -268,10 +270,10 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service {
             try {
                 response = service.ValidateMobilityGroup(mGroup);
             } catch (Exception e) {
-                ServiceCallResultImpl<HCXMobilityGroup>.FromException(
+                var serverException =
                     Client.Components.InvocationHandler.ConvertServerException(e,
                                                                                "EvteTo.VimAutomation.Hcx.Impl.V1.Service.HCXMobilityGroupService.ValidateMobilityGroup",
-                                                                               id));
+                                                                               id);
                 // Same recovery as in ValidateNonExistingMobilityGroup. Here the fallback total is
                 // the number of migrations in the queried group definition's first item.
                 try {
@@ -280,8 +282,9 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service {
                        .DeserializeObject<HCXMobilityMigrationValidationResponse>(rawMessageJson).Data
                        .GetMobilityGroupOperationResponse();
                 } catch (Exception) {
+                    exceptions.Add(serverException);
                     var error = new List<Error>();
-                    error.Add(new ErrorImpl("0", e.InnerException.Message));
+                    error.Add(new ErrorImpl("0", (e.InnerException ?? e).Message));
                     return ServiceCallResultImpl<HCXMobilityGroup>.FromResultWithExceptions(
                         new HCXMobilityGroupImpl("VALIDATION_ERROR",
                                                  "There are one or more validation Errors/Warnings", null,
