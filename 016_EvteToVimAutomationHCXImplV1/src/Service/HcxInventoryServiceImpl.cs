@@ -441,7 +441,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
 
             // A gateway query that includes the source site, matched on both id and endpoint id,
             // is rejected with an exception rather than a faulted result.
-            if (sites.Any(s => s.Id == sourceSite.Id && s.EndpointId == sourceSite.EndpointId))
+            if (sites != null && sites.Any(s => s.Id == sourceSite.Id && s.EndpointId == sourceSite.EndpointId))
             {
                 throw new CisException(
                     "EvteTo.VimAutomation.Hcx.Impl.V1.Service.HCXInventoryService",
@@ -1267,9 +1267,14 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
                 {
                     foreach (var dataItem in ResourceListResults)
                     {
-                        // A null VDC detail or profile list makes the foreach throw, because the
-                        // ?. chain yields null and foreach cannot iterate over it.
-                        foreach (var element in dataItem.GetVdcDetails()?.GetStorageProfiles()?.GetVdcStorageProfile())
+                        // An item with a null VDC detail or profile list is skipped.
+                        var vdcStorageProfiles = dataItem.GetVdcDetails()?.GetStorageProfiles()?.GetVdcStorageProfile();
+                        if (vdcStorageProfiles == null)
+                        {
+                            continue;
+                        }
+
+                        foreach (var element in vdcStorageProfiles)
                         {
                             try
                             {
@@ -1540,20 +1545,25 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
                     containerIdsList.Add(container.Id);
                 }
 
-                // Child containers are found in a single pass over the site's container list, so
-                // only containers whose parent id is in the list at that moment are added.
-                // Children added during the pass can match later items, so how many levels get
-                // included depends on the order the server returns.
+                // Child containers are found by repeated passes over the site's container list
+                // until a pass adds nothing, so every descendant is included whatever order the
+                // server returns.
                 var response1 = this.GetResponse(site, null, inventory.GetContainers);
                 var containerInventory = response1.GetData().GetItems();
 
-                foreach (var child in containerInventory)
+                int previousCount;
+                do
                 {
-                    if (containerIdsList.Contains(child.GetParent()?.GetValue()))
+                    previousCount = containerIdsList.Count;
+                    foreach (var child in containerInventory)
                     {
-                        containerIdsList.Add(child.GetEntityId());
+                        if (containerIdsList.Contains(child.GetParent()?.GetValue()) && !containerIdsList.Contains(child.GetEntityId()))
+                        {
+                            containerIdsList.Add(child.GetEntityId());
+                        }
                     }
                 }
+                while (containerIdsList.Count != previousCount);
             }
 
             var response = new List<VirtualMachineDataItems>();
@@ -1575,10 +1585,10 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
             {
                 // Fetch every page when no valid offset/limit was given. resultCount starts at 0
                 // so the first page's summary count is read once; later pages never overwrite it.
-                // Each pass sets offset to the previous limit and raises limit by 500, so the
-                // first pass asks for offset 0, limit 500 and the second for offset 500, limit
-                // 1000. The loop runs while the reported total exceeds the running limit: with
-                // 1200 VMs it issues three requests (limits 500, 1000, 1500). If the summary count
+                // Each pass sets offset to the previous limit and raises limit by 500, and asks for
+                // a page of 500 from offset, so the first pass asks for offset 0 and the second for
+                // offset 500. The loop runs while the reported total exceeds the running limit: with
+                // 1200 VMs it issues three requests (offsets 0, 500, 1000). If the summary count
                 // is null, the comparison is false and only one page is fetched.
                 long? resultCount = 0;
                 limit = 0;
@@ -1588,7 +1598,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
                     offset = limit;
                     limit += 500;
 
-                    var resultPerPageQuery = this.GetResponse(site, ids, containerIdsList, offset, limit, inventory.GetVirtualMachines);
+                    var resultPerPageQuery = this.GetResponse(site, ids, containerIdsList, offset, 500, inventory.GetVirtualMachines);
 
                     // The total is taken from the first page's summary only; a 0 here means it has
                     // not been read yet.
