@@ -50,9 +50,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
                     elapsedTime = DateTime.Now.Subtract(startTime);
                 }
 
-                // Select is deferred, so GetJobResult runs only when the caller enumerates the
-                // results, outside this try block.
-                jobResults = jobOps.Select(op => op.GetJobResult());
+                // ToList runs GetJobResult for every job once, here inside this try block.
+                jobResults = jobOps.Select(op => op.GetJobResult()).ToList();
             }
             catch (CisException ex)
             {
