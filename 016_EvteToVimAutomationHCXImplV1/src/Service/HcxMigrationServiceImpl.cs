@@ -144,10 +144,9 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          schedule.SetEndMinute(ScheduleEndTime.Minute);
          schedule.SetScheduledFailover(ScheduleFailOver);
 
-         // The offset is taken for the current instant, not for the schedule dates. A window that
-         // crosses a daylight-saving change is therefore sent with today's offset. The sign is
+         // The offset is taken for the schedule start time, not for the current instant. The sign is
          // flipped, so UTC+2 is sent as -120 minutes.
-         TimeSpan offset = TimeZoneInfo.Local.GetUtcOffset( DateTime.UtcNow);
+         TimeSpan offset = TimeZoneInfo.Local.GetUtcOffset( ScheduleStartTime);
          double offsetTimeInMins = offset.TotalMinutes;
          schedule.SetTimezoneOffset(-(long)offsetTimeInMins);
 
