@@ -239,19 +239,23 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          var sitePairings = new List<HCXSitePairing>();
          var exceptions = new List<Exception>();
 
-         // The response data is dereferenced without a null check, so a response with no data
-         // fails before any pairing is built.
-         foreach (var item in response.GetData().GetItems())
+         // A response with no data or no items builds no pairing.
+         var items = response.GetData()?.GetItems();
+
+         if (items != null)
          {
-            try
+            foreach (var item in items)
             {
-               sitePairings.Add(
-                  new HCXSitePairingImpl(item.GetUrl(), item.GetEndpointId(), item.GetCloudType(), item.GetUsername(),
-                     item.GetStatus(), Client));
-            }
-            catch (CisException e)
-            {
-               exceptions.Add(e);
+               try
+               {
+                  sitePairings.Add(
+                     new HCXSitePairingImpl(item.GetUrl(), item.GetEndpointId(), item.GetCloudType(), item.GetUsername(),
+                        item.GetStatus(), Client));
+               }
+               catch (CisException e)
+               {
+                  exceptions.Add(e);
+               }
             }
          }
 
