@@ -15,7 +15,7 @@ namespace EvteTo.ImageBuilder.Commands {
    public class NewImageProfile : PSCmdlet {
       /// <summary>
       /// Parameters bind into this scratch profile; in the clone set its non-null fields become
-      /// overrides and it is then replaced by the clone.
+      /// overrides and it is then replaced by the clone for the current record only.
       /// </summary>
       private ImageProfile profile = new ImageProfile();
       private ImageProfile cloneProfile;
@@ -102,6 +102,7 @@ namespace EvteTo.ImageBuilder.Commands {
       protected override void ProcessRecord () {
          DepotManager depotManager = IfServer.Instance.DepotManager;
          ImageProfileEngine engine = IfServer.Instance.ImageProfileEngine;
+         ImageProfile scratch = profile;
 
          switch (ParameterSetName) {
             case "NewProfile":
@@ -157,7 +158,7 @@ namespace EvteTo.ImageBuilder.Commands {
                                        profile));
          }
 
-         if (validationErrs.GetLength(0) == 0) {
+         if (validationErrs.GetLength(0) == 0 && ShouldProcess(profile.Name)) {
             profile.ServerSync(depotManager, false, true);
 
             // After syncing, the configured depots are republished into the session variable
@@ -173,6 +174,7 @@ namespace EvteTo.ImageBuilder.Commands {
 
             WriteObject(profile);
          }
+         profile = scratch;
       }
    }
 }
