@@ -23,8 +23,10 @@ namespace EvteTo.ImageBuilder.Commands {
         foreach (ImageProfile profile in profilesToRemove) {
           // Profiles are removed on the server by id in the user channel; collected ids are not
           // used further.
-          removedProfiles.Add(profile.Guid);
-          dm.RemoveProfile(profile.Guid, EvteTo.ImageBuilder.Types.SoftwareChannel.userChannel);
+          if (ShouldProcess(profile.Name)) {
+            removedProfiles.Add(profile.Guid);
+            dm.RemoveProfile(profile.Guid, EvteTo.ImageBuilder.Types.SoftwareChannel.userChannel);
+          }
         }
       }
     }
