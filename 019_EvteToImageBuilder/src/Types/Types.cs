@@ -29,8 +29,7 @@ namespace EvteTo.ImageBuilder.Types {
       this.releaseDate = wsdlBaseImage.releaseDate;
       this.schemaVersion = wsdlBaseImage.schemaVersion;
       this.versionSpec = new VersionSpec(wsdlBaseImage.versionSpec);
-      // A null components array leaves this.components null, so ToWsdl on such an object throws at
-      // its foreach.
+      // A null components array leaves this.components null; ToWsdl then treats it as empty.
       if (wsdlBaseImage.components != null) {
         this.components = new ComponentSpec[wsdlBaseImage.components.Length];
         for (int i = 0; i < wsdlBaseImage.components.Length; ++i) {
@@ -59,7 +58,7 @@ namespace EvteTo.ImageBuilder.Types {
       wsdlBaseImage.schemaVersion = this.schemaVersion;
       wsdlBaseImage.versionSpec = this.versionSpec.ToWsdl();
       List<ImagefactoryApi.ImagefactoryPkgImageProfileReleaseUnitComponentSpec> wsdlCompSpecs = new System.Collections.Generic.List<ImagefactoryApi.ImagefactoryPkgImageProfileReleaseUnitComponentSpec>();
-      foreach (ComponentSpec compSpec in this.components) {
+      foreach (ComponentSpec compSpec in this.components ?? new ComponentSpec[0]) {
         wsdlCompSpecs.Add(compSpec.ToWsdl());
       }
       wsdlBaseImage.components = wsdlCompSpecs.ToArray();
@@ -124,7 +123,7 @@ namespace EvteTo.ImageBuilder.Types {
       wsdlAddon.schemaVersion   = this.schemaVersion;
       wsdlAddon.versionSpec     = this.versionSpec.ToWsdl();
       List<ImagefactoryApi.ImagefactoryPkgImageProfileReleaseUnitComponentSpec> wsdlCompSpecs = new System.Collections.Generic.List<ImagefactoryApi.ImagefactoryPkgImageProfileReleaseUnitComponentSpec>();
-      foreach (ComponentSpec compSpec in this.components) {
+      foreach (ComponentSpec compSpec in this.components ?? new ComponentSpec[0]) {
         wsdlCompSpecs.Add(compSpec.ToWsdl());
       }
       wsdlAddon.components = wsdlCompSpecs.ToArray();
@@ -232,7 +231,7 @@ namespace EvteTo.ImageBuilder.Types {
       this.modifiedDate = origProfile.modifiedDate;
       this.read_only = origProfile.read_only;
       this.acceptanceLevel = origProfile.acceptanceLevel;
-      this.viblist = new System.Collections.Generic.List <SoftwarePackage>(origProfile.viblist).ToArray();
+      this.viblist = origProfile.viblist == null ? null : new System.Collections.Generic.List <SoftwarePackage>(origProfile.viblist).ToArray();
       this.serialno = origProfile.serialno;
       this.profileId = System.Guid.NewGuid().ToString();
       this.rules = origProfile.rules;
@@ -285,7 +284,7 @@ namespace EvteTo.ImageBuilder.Types {
     }
 
     /// <summary>
-    /// viblist must be non-null here or the foreach throws.
+    /// A null viblist is sent as an empty package list.
     /// </summary>
     public ImagefactoryApi.ImagefactoryPkgImageProfile ToWsdlImageProfile() {
       ImagefactoryApi.ImagefactoryPkgImageProfile  wsdlProfile = new ImagefactoryApi.ImagefactoryPkgImageProfile();
@@ -298,7 +297,7 @@ namespace EvteTo.ImageBuilder.Types {
       wsdlProfile.read_only = this.read_only;
       wsdlProfile.acceptanceLevel = Enum.GetName(typeof(AcceptanceLevels), this.acceptanceLevel);
       List <ImagefactoryApi.ImagefactoryPkgComponentSpec> compSpecList = new System.Collections.Generic.List <ImagefactoryApi.ImagefactoryPkgComponentSpec>();
-      foreach(SoftwarePackage pkg in this.viblist) {
+      foreach(SoftwarePackage pkg in this.viblist ?? new SoftwarePackage[0]) {
         compSpecList.Add(pkg.ToComponentSpec());
       }
       wsdlProfile.viblist = compSpecList.ToArray();
@@ -419,7 +418,7 @@ namespace EvteTo.ImageBuilder.Types {
 
       Dictionary <string,int> packMap = new System.Collections.Generic.Dictionary<string,int>();
 
-      foreach(SoftwarePackage pack in this.viblist) {
+      foreach(SoftwarePackage pack in this.viblist ?? new SoftwarePackage[0]) {
         // Add throws on a duplicate Guid, so a profile listing the same package twice cannot be
         // compared.
         packMap.Add(pack.Guid, 1);
@@ -427,10 +426,10 @@ namespace EvteTo.ImageBuilder.Types {
 
       // Equal counts plus every comp Guid present in this map means the sets match, given comp has
       // no duplicates.
-      if (packMap.Count != comp.viblist.Length) {
+      if (packMap.Count != (comp.viblist == null ? 0 : comp.viblist.Length)) {
         return false;
       }
-      foreach (SoftwarePackage pack in comp.viblist) {
+      foreach (SoftwarePackage pack in comp.viblist ?? new SoftwarePackage[0]) {
         if (! packMap.ContainsKey(pack.Guid)) {
           return false;
         }
@@ -441,7 +440,7 @@ namespace EvteTo.ImageBuilder.Types {
     public override int GetHashCode() {
       List <string>  hashFodder = new System.Collections.Generic.List<string>();
       hashFodder.Add(this.acceptanceLevel.ToString());
-      foreach(SoftwarePackage pack in this.viblist) {
+      foreach(SoftwarePackage pack in this.viblist ?? new SoftwarePackage[0]) {
         hashFodder.Add(pack.Guid);
       }
       // Sorting makes the hash independent of package order, matching Equals; e.g. Guids b,a with
