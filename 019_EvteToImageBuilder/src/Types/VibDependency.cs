@@ -129,9 +129,10 @@ namespace EvteTo.ImageBuilder.Types {
           * we ignore the release level of the provide when making comparisons
           */
          if (dep_version.Release.Length == 0) {
-            // Here both Version strings are compared as plain strings with the culture-aware
-            // string.CompareTo, not as SimpleVersions, so for example "10" sorts before "9".
-            comp = dep_version.Version.CompareTo(prov_version.Version);
+            // Here both Version strings are reparsed without a release part and compared as
+            // SoftwareVersions, so for example "10" sorts after "9".
+            comp = new SoftwareVersion(dep_version.Version).CompareTo(
+               new SoftwareVersion(prov_version.Version));
          }
          else {
             comp = dep_version.CompareTo(prov_version);
