@@ -143,15 +143,17 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
             client.StorageClient.VIClient.ConnectivityService.TryValidateEsxConnection();
 
             List<TaskInterop> taskList = new List<TaskInterop>();
-            // Single() throws unless exactly one host reaches this call, even though VMHost is
-            // declared as an array.
-            VMHostInterop vmHost = moList.Single() as VMHostInterop;
-
-            string shouldProcessMessage = string.Format(ResourceHelper.ResourceService.GetString("Security_ExportTpm2EK_DoWork_ShouldProcessMessage"), vmHost.Name);
-            string whatIfMessage = string.Format(ResourceHelper.ResourceService.GetString("Security_ExportTpm2EK_DoWork_WhatIfMessage"), vmHost.Name);
-            if (ShouldProcess(whatIfMessage, shouldProcessMessage, ResourceHelper.ResourceService.GetString("Security_DoWork_ActionCaption")))
+            // Every host that reaches this call is confirmed and exported in turn.
+            foreach (var mo in moList)
             {
-                WriteObject(client.WorkloadVMHostSettingService.ExportTpm2EndorsementKey(vmHost, FilePath, Force));
+                VMHostInterop vmHost = mo as VMHostInterop;
+
+                string shouldProcessMessage = string.Format(ResourceHelper.ResourceService.GetString("Security_ExportTpm2EK_DoWork_ShouldProcessMessage"), vmHost.Name);
+                string whatIfMessage = string.Format(ResourceHelper.ResourceService.GetString("Security_ExportTpm2EK_DoWork_WhatIfMessage"), vmHost.Name);
+                if (ShouldProcess(whatIfMessage, shouldProcessMessage, ResourceHelper.ResourceService.GetString("Security_DoWork_ActionCaption")))
+                {
+                    WriteObject(client.WorkloadVMHostSettingService.ExportTpm2EndorsementKey(vmHost, FilePath, Force));
+                }
             }
 
             // The export runs synchronously and its result is written directly, so the returned
