@@ -39,7 +39,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
       /// <summary>
       /// The servers on which the command runs.
       /// </summary>
-      [Parameter(ParameterSetName = "Default", Position = 0, Mandatory = false, ValueFromPipeline = true)]
+      [Parameter(ParameterSetName = "Default", Mandatory = false, ValueFromPipeline = true)]
       [ValidateNotNullOrEmpty]
       [ObnArgumentTransformation(typeof(VIServer), Critical = true)]
       public VIServer[] Server { get; set; }
