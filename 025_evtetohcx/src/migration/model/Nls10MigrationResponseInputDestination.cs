@@ -237,8 +237,8 @@ namespace evteto.hcx.migration.model {
         /// A string for display of contents.
         /// </returns>
         public override string ToString() {
-            // The backing value may be stale until _GetDataValue runs again after a setter.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            // The backing value is refreshed from the current fields before formatting.
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
             
         /// <summary>
