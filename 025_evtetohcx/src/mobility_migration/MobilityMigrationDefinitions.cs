@@ -29,7 +29,7 @@ namespace evteto.hcx.mobility_migration {
         public static System.Lazy<evteto.vapi.bindings.type.IType> cancelMobilityMigrationOutput = new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
             return new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => model.StructDefinitions.mobilityMigrationResponse.Value));
         });
-        public static evteto.vapi.inner.bindings.OperationDef cancelMobilityMigrationDef = new OperationDef("cancel_mobility_migration", "hybridity/api/mobility/migrations/cancel", "POST", "application/json", "application/json");
+        public static evteto.vapi.inner.bindings.OperationDef cancelMobilityMigrationDef = new OperationDef("cancel_mobility_migration", "/hybridity/api/mobility/migrations/cancel", "POST", "application/json", "application/json");
         public static System.Lazy<evteto.vapi.bindings.type.StructType> queryMigrationInput = new System.Lazy<StructType>(() => {  
             System.Collections.Generic.Dictionary<String, evteto.vapi.bindings.type.IType> fieldsQueryMigrationInput = new System.Collections.Generic.Dictionary<String, evteto.vapi.bindings.type.IType>();
             fieldsQueryMigrationInput.Add("query_migration_request", new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => model.StructDefinitions.queryMigrationRequest.Value)));
