@@ -141,9 +141,9 @@ public sealed class NetworkProfilePayloadIpPools : evteto.vapi.bindings.IStaticS
   /// The string representation.
   /// </returns>
   public override string ToString() {
-    // Uses the backing struct value as it was last written; setter changes made after the last
-    // _GetDataValue call may not show here.
-    return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+    // Writes the current field values into the backing struct value first, so setter changes
+    // always show here.
+    return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
   }
   private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
     // The struct value is named after the registered type definition so that name checks and
