@@ -70,15 +70,14 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.SecurityInfo
          get
          {
             MessageHelper.WriteObsoleteWarning(ResourceHelper.ResourceService.GetString("Security_SecurityInfo_KmsClusterIdObsolete"), true);
-            // This getter reads _backingInfo without a null check, so a disk that is not a
-            // FlatVer2 backing fails here.
-            return _backingInfo.KeyId?.ProviderId?.Id;
+            // A disk that is not a FlatVer2 backing has no backing info and reads as null.
+            return _backingInfo?.KeyId?.ProviderId?.Id;
          }
       }
 
-      public string KeyProviderId => _backingInfo.KeyId?.ProviderId?.Id;
+      public string KeyProviderId => _backingInfo?.KeyId?.ProviderId?.Id;
 
-      public string EncryptionKeyId => _backingInfo.KeyId?.KeyId;
+      public string EncryptionKeyId => _backingInfo?.KeyId?.KeyId;
 
       public VIObject Parent => _parent;
    }
