@@ -639,13 +639,13 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         {
             CertificateConverter.ValidateCertificateObject(cert, ignoreNull: false);
 
-            // Returns the value of the first extension whose friendly name contains "Subject Key
-            // Identifier". A certificate without one is rejected as an invalid CA certificate.
+            // Returns the value of the first subject key identifier extension. A certificate
+            // without one is rejected as an invalid CA certificate.
             var extension = cert.Extensions.GetEnumerator();
             while (extension.MoveNext())
             {
                 var ext = extension.Current;
-                if (ext.Oid.FriendlyName.Contains("Subject Key Identifier"))
+                if (ext is X509SubjectKeyIdentifierExtension)
                 {
                     return (ext as X509SubjectKeyIdentifierExtension).SubjectKeyIdentifier;
                 }
