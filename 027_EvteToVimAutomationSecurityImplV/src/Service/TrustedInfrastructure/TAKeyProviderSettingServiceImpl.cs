@@ -492,7 +492,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                {
                   servercertificates =
                      AddServerCertificate(s.First().TrustAuthorityClusterId, s.First().KeyProviderId,
-                        s.Select(c => c.Certificate).ToArray());
+                        s.Select(c => c.Certificate).ToArray()).ToList();
                }
                catch (VimException e)
                {
