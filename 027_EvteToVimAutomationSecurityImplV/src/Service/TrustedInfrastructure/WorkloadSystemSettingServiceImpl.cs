@@ -134,11 +134,11 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             // below is lazy, so it only runs once the caller begins enumerating.
             string existingCluster = this.GetTAServiceInfoClusterId();
 
-            // The helper's return value is discarded here and at line 133. Execution continues
-            // after these checks unless the helper throws by itself.
+            // The exception created by the helper is thrown here and in the check below, so
+            // execution stops when either check fails.
             if (string.IsNullOrEmpty(tacluster))
             {
-                EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
+                throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
                     "Security_WorkloadServiceImpl_ImportTAServicesInfo_TAClusterNotFound",
                     VimException.ErrorCategory.InvalidArgument,
                     null,
@@ -156,7 +156,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 keyProviderServices.Any(k => !k.TrustAuthorityClusterId.Equals(tacluster)))
                 )
             {
-                EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
+                throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
                     "Security_WorkloadServiceImpl_ImportTAServicesInfo_MultipleTAClusters",
                     VimException.ErrorCategory.InvalidArgument,
                     null,
@@ -166,8 +166,17 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     null);
             }
 
-            // tacluster was already required to be non-empty above, so the branch that compares
-            // against existingCluster is reached only if that check did not stop execution.
+            // The server's services carry the bare managed-object id of their cluster.
+            if (!(string.IsNullOrEmpty(existingCluster) || existingCluster.Equals(CommonHelper.GetMoId(tacluster))))
+            {
+                MessageHelper.WriteWarning("Existing TrustAuthorityServicesInfo is not from the same TrustAuthorityCluster " +
+                                           "with the ones in the given file; please remove the existing " +
+                                           "TrustAuthorityServicesInfo configurations first before applying new ones!");
+                yield break;
+            }
+
+            // tacluster was already required to be non-empty and compared against existingCluster
+            // above, so the branch below that sets it is never taken.
             foreach (var attestClient in attestationServices)
             {
                 if (string.IsNullOrEmpty(tacluster))
@@ -716,18 +725,18 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             //Step1. validate the local file
             string sourceUrl = GetBaseImageUrl(vmhost);
 
+            // If the path is an existing folder, the file goes inside it under the server's own
+            // file name.
+            if (Directory.Exists(imageFilePath))
+            {
+                imageFilePath = Path.Combine(imageFilePath, "boot_imgdb.tgz");
+            }
+
             imageFilePath = FileHelper.ValidateFilePath(imageFilePath,
                                                      force,
                                                      _serverAddr,
                                                      "BaseImage",
                                                      ".tgz");
-
-            // If the validated path is an existing folder, the file goes inside it under the
-            // server's own file name.
-            if (Directory.Exists(imageFilePath))
-            {
-                imageFilePath = Path.Combine(imageFilePath, "boot_imgdb.tgz");
-            }
 
             var downloadActionCompletedCallback = new TaskCompletedCallback((ClientSideTask task, object taskResult) =>
             {
@@ -1012,17 +1021,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 throw new Exception("Failed to find out the CA authority info from the given certificate!");
             }
 
-            var certDataStr = caExtension.Format(false);
-
-            // extract the CA authority info URL from the Information Access
-            string caUrl = null;
-            // Takes everything from the first "http" to the end of the formatted text. With
-            // Format(false) that should be a single entry, so the URL is the tail of the string.
-            if (certDataStr.Contains("http"))
-            {
-                var startIndex = certDataStr.IndexOf("http");
-                caUrl = certDataStr.Substring(startIndex);
-            }
+            // extract the CA issuer http URL from the Information Access; OCSP entries are skipped
+            string caUrl = new X509AuthorityInformationAccessExtension(caExtension.RawData, caExtension.Critical)
+                .EnumerateCAIssuersUris().FirstOrDefault(u => u.StartsWith("http"));
 
 
             if (string.IsNullOrEmpty(caUrl))
@@ -1030,13 +1031,18 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 throw new Exception("Failed to find out the CA authority URL from the given certificate!");
             }
 
+            // The session secret is only sent to the connected server itself.
+            var caSessionSecret = string.Equals(new Uri(caUrl).Host, _serverAddr, StringComparison.OrdinalIgnoreCase)
+                ? _client.StorageClient.VIClient.ConnectivityService.ViNetClient.SessionSecret
+                : null;
+
             // download the file
             using (var unused = ErrorCallbackScope.CreateTerminatingScope())
             {
                 this._client.StorageClient.VIClient.TaskService.WaitForTask(
                     this._client.StorageClient.VIClient.StorageService.DownloadFile(
                         caUrl, file,
-                        _client.StorageClient.VIClient.ConnectivityService.ViNetClient.SessionSecret, null, null,
+                        caSessionSecret, null, null,
                         this._client.StorageClient.VIClient.ConnectivityService.GetValidationHandlerForCurrentServer()),
                     EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.ErrorReportingProgressCallback);
             }
