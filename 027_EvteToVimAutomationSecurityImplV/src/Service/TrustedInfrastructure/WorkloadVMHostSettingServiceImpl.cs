@@ -407,7 +407,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 _client.StorageClient.VIClient.StorageService.DownloadFile(
                     uri,
                     file,
-                    _client.StorageClient.VIClient.ConnectivityService.ViNetClient.SessionSecret,
+                    (Uri.TryCreate(uri, UriKind.Absolute, out var issuerUri) && string.Equals(issuerUri.Host, _serverAddr, StringComparison.OrdinalIgnoreCase))
+                        ? _client.StorageClient.VIClient.ConnectivityService.ViNetClient.SessionSecret
+                        : null,
                     null,
                     null,
                     _client.StorageClient.VIClient.ConnectivityService.GetValidationHandlerForCurrentServer()),
