@@ -442,14 +442,16 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
 
       private bool RemoveVTpmResultConverter(ViCoreTask.TaskInterop task, TaskInfo info, out object result)
       {
-         // An error is reported only when both Result and Error are set. In every case the removal
-         // yields null and reports success.
-         if (info != null && info.Result != null && info.Error != null)
+         // An error is reported whenever Error is set, and the conversion then fails. The removal
+         // always yields null.
+         if (info != null && info.Error != null)
          {
             var e = new VimException.VimException("Security_Impl_VTpmService_RemoveVTpmResultConverter",
                VimException.ErrorCategory.InvalidOperation,
                info.Error.ToString(), VimException.VimExceptionSeverity.Error);
             CoreServiceFactory.CoreService.ErrorService.ProcessError(e);
+            result = null;
+            return false;
          }
 
          result = null;
