@@ -70,9 +70,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.TrustedInfrastructure
 
          _connectionTimeout = info.GetKeyServer().GetConnectionTimeout();
          
-         // Fails when the key server has no KMIP servers, because ToArray runs on the null that
-         // ConvertVAPIKmipServers returns for a null list.
-         _servers = ConvertVAPIKmipServers(CommonHelper.GetMoId(clusterId, null) + "-" + pId, info.GetKeyServer().GetKmipServer().GetServers()).ToArray();
+         // When the key server has no KMIP servers, ConvertVAPIKmipServers returns null for the
+         // null list and the server array stays null.
+         _servers = ConvertVAPIKmipServers(CommonHelper.GetMoId(clusterId, null) + "-" + pId, info.GetKeyServer().GetKmipServer().GetServers())?.ToArray();
          
          _kmsUser = info.GetKeyServer().GetKmipServer().GetUsername();
          _status = new TrustAuthorityKeyProviderStatusImpl(CommonHelper.GetMoId(clusterId, null) + "-" + pId, info.GetStatus());
