@@ -112,7 +112,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Utils
             // as bare base64.
             if (certStr.StartsWith(CERT_HEADER))
             {
-                formattedCertStr = RemoveCertHeaderAndFooter(new List<string>() { certStr }).First();
+                formattedCertStr = RemoveNewLines(RemoveCertHeaderAndFooter(new List<string>() { certStr }).First());
             }
             return ConvertToCertFormat(formattedCertStr);
         }
