@@ -29,11 +29,13 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Utils
             
             #region Validate Path when Directory information is provided
 
-            // An existing directory given without a trailing separator is returned as given, not
-            // made absolute, and no file name is added to it.
+            // An existing directory given without a trailing separator gets a generated file name
+            // added to it, built the same way as above.
             if (Directory.Exists(filePath))
             {
-                return filePath;
+                string fileName = server + "-" + service + "-" + RandomString(8) + extension;
+                filePath = Path.Combine(filePath, fileName);
+                fileInfo = new FileInfo(filePath);
             }
             
             if (fileInfo.Exists)
