@@ -28,6 +28,8 @@ namespace Evteto.PhClient.Audit
 
         private static string AuditPath = null;
 
+        private static string AuditFileName = null;
+
         private static long MaxAuditDirectorySize = 0;
 
         private static Timer TruncateTimer;
@@ -120,6 +122,7 @@ namespace Evteto.PhClient.Audit
                 {
                     FileInfo fileInfo = new FileInfo(filename);
                     AuditPath = fileInfo.DirectoryName;
+                    AuditFileName = fileInfo.Name;
                 }
                 catch (Exception e)
                 {
@@ -153,7 +156,7 @@ namespace Evteto.PhClient.Audit
                 try
                 {
                     //make sure it is the oldest file in directory
-                    var sortedFileList = new DirectoryInfo(AuditPath).GetFiles().OrderBy(f => f.LastWriteTime).ToList();
+                    var sortedFileList = new DirectoryInfo(AuditPath).GetFiles().Where(f => f.Name.StartsWith(AuditFileName, StringComparison.OrdinalIgnoreCase)).OrderBy(f => f.LastWriteTime).ToList();
                     long directorySize = 0;
                     foreach (var file in sortedFileList)
                     {
