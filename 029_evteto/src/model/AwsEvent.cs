@@ -12,10 +12,10 @@ namespace evteto.model {
         public static readonly string _TYPE_IDENTIFIER = "AwsEvent";
 
         /// <summary>
-        /// The field starts as the literal "AwsEvent", not null, and the builder never sets it, so
-        /// built events serialize that value unless SetInstanceId is called.
+        /// The field starts as null and the builder never sets it, so built events leave it unset
+        /// unless SetInstanceId is called.
         /// </summary>
-        private string instanceId = "AwsEvent";
+        private string instanceId;
 
         private System.DateTimeOffset startTime;
 
@@ -249,8 +249,7 @@ namespace evteto.model {
             }
         
             /// <summary>
-            /// Instance id is not copied here, so every built event keeps the default set at the
-            /// field declaration.
+            /// Instance id is not copied here, so every built event leaves it unset.
             /// </summary>
             public AwsEvent Build() {
                 AwsEvent newObj = new AwsEvent();
