@@ -210,11 +210,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     hashCode = (hashCode * 59) + this.ClientInsightsSampling.GetHashCode();
                 }
-                // The list is hashed through the list's own GetHashCode, while Equals compares its
+                // The list is hashed item by item in order, matching Equals, which compares its
                 // items in order.
                 if (this.ClientLogFilters != null)
                 {
-                    hashCode = (hashCode * 59) + this.ClientLogFilters.GetHashCode();
+                    foreach (var filter in this.ClientLogFilters)
+                    {
+                        hashCode = (hashCode * 59) + (filter != null ? filter.GetHashCode() : 0);
+                    }
                 }
                 if (this.FullClientLogs != null)
                 {
