@@ -263,7 +263,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Markers != null)
                 {
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var marker in this.Markers)
+                    {
+                        hashCode = (hashCode * 59) + (marker != null ? marker.GetHashCode() : 0);
+                    }
                 }
                 // The three bool flags always feed the hash, false included.
                 hashCode = (hashCode * 59) + this.PreserveClientIp.GetHashCode();
