@@ -110,10 +110,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.CacheExpirationTime.GetHashCode();
                 if (this.RequestHeader != null)
                     hashCode = (hashCode * 59) + this.RequestHeader.GetHashCode();
-                // This is the hash of the list object itself, not of its items. Two lists that
-                // Equals finds equal can still hash differently.
+                // This folds in the hash of each item in order, so two lists that Equals finds
+                // equal hash the same.
                 if (this.RequireUserGroups != null)
-                    hashCode = (hashCode * 59) + this.RequireUserGroups.GetHashCode();
+                    foreach (var group in this.RequireUserGroups)
+                        hashCode = (hashCode * 59) + (group != null ? group.GetHashCode() : 0);
                 return hashCode;
             }
         }
