@@ -90,12 +90,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 // The hash starts from the base hash, and the lists add the hashes of their
-                // references, not of their items.
+                // items, in order.
                 int hashCode = base.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ScriptParams != null)
-                    hashCode = (hashCode * 59) + this.ScriptParams.GetHashCode();
+                    foreach (var item in this.ScriptParams)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
