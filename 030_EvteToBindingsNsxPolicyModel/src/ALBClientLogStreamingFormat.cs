@@ -105,7 +105,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Format is always mixed in. A null IncludedFields list is skipped.
                 hashCode = hashCode * 59 + this.Format.GetHashCode();
                 if (this.IncludedFields != null)
-                    hashCode = hashCode * 59 + this.IncludedFields.GetHashCode();
+                    foreach (string field in this.IncludedFields)
+                        hashCode = hashCode * 59 + (field == null ? 0 : field.GetHashCode());
                 return hashCode;
             }
         }
