@@ -227,11 +227,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.DevicesPath.GetHashCode();
                 hashCode = hashCode * 59 + this.Index.GetHashCode();
                 if (this.IpAddrPrefixes != null)
-                    hashCode = hashCode * 59 + this.IpAddrPrefixes.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.IpAddrPrefixes);
                 if (this.IpAddrRanges != null)
-                    hashCode = hashCode * 59 + this.IpAddrRanges.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.IpAddrRanges);
                 if (this.IpAddrs != null)
-                    hashCode = hashCode * 59 + this.IpAddrs.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.IpAddrs);
                 if (this.IpAddrsPath != null)
                     hashCode = hashCode * 59 + this.IpAddrsPath.GetHashCode();
                 hashCode = hashCode * 59 + this.Level.GetHashCode();
@@ -239,8 +239,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.UserAgent != null)
-                    hashCode = hashCode * 59 + this.UserAgent.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.UserAgent);
                 return hashCode;
+            }
+        }
+
+        private static int ListHashCode<T>(List<T> list) {
+            unchecked {
+                int hash = 41;
+                foreach (T item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
  
