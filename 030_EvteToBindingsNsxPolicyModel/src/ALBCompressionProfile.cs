@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.CompressibleContentPath.GetHashCode();
                 hashCode = hashCode * 59 + this.Compression.GetHashCode();
                 if (this.Filter != null)
-                    hashCode = hashCode * 59 + this.Filter.GetHashCode();
+                    hashCode = hashCode * 59 + this.Filter.Aggregate(0, (h, f) => unchecked(h * 31 + (f == null ? 0 : f.GetHashCode())));
                 hashCode = hashCode * 59 + this.RemoveAcceptEncodingHeader.GetHashCode();
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 return hashCode;
