@@ -428,28 +428,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                                     hashCode = (hashCode * 59) + this.Delegated.GetHashCode();
                                     if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
-                                    // A List contributes the hash of the list object itself, not
-                                    // of its elements.
+                                    // A List contributes a hash built from its elements in order,
+                                    // not the hash of the list object itself.
                                     if (this.Fqdn != null)
-                    hashCode = (hashCode * 59) + this.Fqdn.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.Fqdn);
                                     if (this.Ip6Address != null)
-                    hashCode = (hashCode * 59) + this.Ip6Address.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.Ip6Address);
                                     if (this.IpAddress != null)
-                    hashCode = (hashCode * 59) + this.IpAddress.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.IpAddress);
                                     if (this.Metadata != null)
                     hashCode = (hashCode * 59) + this.Metadata.GetHashCode();
                                     if (this.MxRecords != null)
-                    hashCode = (hashCode * 59) + this.MxRecords.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.MxRecords);
                                     if (this.Ns != null)
-                    hashCode = (hashCode * 59) + this.Ns.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.Ns);
                                     if (this.NumRecordsInResponse != null)
                     hashCode = (hashCode * 59) + this.NumRecordsInResponse.GetHashCode();
                                     if (this.ServiceLocator != null)
-                    hashCode = (hashCode * 59) + this.ServiceLocator.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.ServiceLocator);
                                     if (this.Ttl != null)
                     hashCode = (hashCode * 59) + this.Ttl.GetHashCode();
                                     if (this.TxtRecords != null)
-                    hashCode = (hashCode * 59) + this.TxtRecords.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.TxtRecords);
                                       // Type is a non-nullable enum and always contributes a step.
                                       hashCode = (hashCode * 59) + this.Type.GetHashCode();
                                     if (this.WildcardMatch != null)
@@ -457,6 +457,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                                     // The result depends on the member order above, so reordering
                                     // these steps changes every hash value produced.
                                     return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 0;
+                foreach (var e in list)
+                    h = (h * 31) + (e == null ? 0 : e.GetHashCode());
+                return h;
             }
         }
 
