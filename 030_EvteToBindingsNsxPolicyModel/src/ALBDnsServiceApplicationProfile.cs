@@ -252,16 +252,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.AdminEmail != null)
                     hashCode = hashCode * 59 + this.AdminEmail.GetHashCode();
             hashCode = hashCode * 59 + this.DnsOverTcpEnabled.GetHashCode();
-                    // The lists add their reference hash, not a hash of their items, so two equal
-                    // profiles with separate lists usually hash differently.
+                    // The lists add a hash of their items in order, so two equal profiles with
+                    // separate lists hash alike.
                     if (this.DnsZones != null)
-                    hashCode = hashCode * 59 + this.DnsZones.GetHashCode();
+                    foreach (var item in this.DnsZones)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.EcsStrippingEnabled.GetHashCode();
             hashCode = hashCode * 59 + this.Edns.GetHashCode();
-            // A freshly built profile holds 0 here, which is left out on serialization but fails
-            // the minimum check below.
+            // A freshly built profile holds 0 here, which is left out on serialization and is
+            // skipped by the minimum check below.
             hashCode = hashCode * 59 + this.EdnsClientSubnetPrefixLen.GetHashCode();
             hashCode = hashCode * 59 + this.ErrorResponse.GetHashCode();
                     if (this.NameServer != null)
@@ -290,10 +292,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // EdnsClientSubnetPrefixLen (long) minimum
-            if(this.EdnsClientSubnetPrefixLen < (long)1)
+            if(this.EdnsClientSubnetPrefixLen != 0 && this.EdnsClientSubnetPrefixLen < (long)1)
             {
-                // A default 0 fails this check, so a caller must set a value from 1 to 32 before
-                // validation passes.
+                // A default 0 means unset and is skipped; any other value below 1 fails this
+                // check.
                 yield return new ValidationResult("Invalid value for EdnsClientSubnetPrefixLen, must be a value greater than or equal to 1.", new [] { "EdnsClientSubnetPrefixLen" });
             }
 
