@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// [optional] [min=1] [max=1800] Time period over which Threshold is evaluated (in seconds). Time unit for the value is seconds.
     /// </summary>
     /// <value>[optional] [min=1] [max=1800] Time period over which Threshold is evaluated (in seconds). Time unit for the value is seconds.</value>
-    [DataMember(Name = "thresh_period", IsRequired = true, EmitDefaultValue = false)]
+    [DataMember(Name = "thresh_period", EmitDefaultValue = false)]
     public long ThreshPeriod { get; set; }
 
     /// <summary>
@@ -83,10 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode() {
       unchecked // Overflow is fine, just wrap
       {
-        // The list contributes its own GetHashCode, which is not built from the elements.
+        // The list contributes the hash codes of its elements, in order.
         int hashCode = 41;
         if (this.ThreshInfo != null)
-          hashCode = hashCode * 59 + this.ThreshInfo.GetHashCode();
+          foreach (var item in this.ThreshInfo) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           hashCode = hashCode * 59 + this.ThreshPeriod.GetHashCode();
         return hashCode;
       }
