@@ -71,10 +71,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode() {
       unchecked // Overflow is fine, just wrap
       {
-        // The list contributes its own GetHashCode, which is not built from its elements.
+        // Each label contributes its own hash code, in order.
         int hashCode = 41;
         if (this.Labels != null)
-          hashCode = hashCode * 59 + this.Labels.GetHashCode();
+          foreach (var label in this.Labels)
+            hashCode = hashCode * 59 + (label == null ? 0 : label.GetHashCode());
         return hashCode;
       }
     }
