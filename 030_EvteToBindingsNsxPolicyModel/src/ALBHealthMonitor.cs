@@ -526,11 +526,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ImapsMonitor != null)
                     hashCode = hashCode * 59 + this.ImapsMonitor.GetHashCode();
                     hashCode = hashCode * 59 + this.IsFederated.GetHashCode();
-                // Markers contributes its list reference hash, not its contents. Monitors that are
-                // equal under Equals but hold distinct Markers lists will usually hash
-                // differently.
+                // Markers contributes the hash of each element in order, matching the
+                // SequenceEqual comparison in Equals.
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var marker in this.Markers)
+                        hashCode = hashCode * 59 + (marker != null ? marker.GetHashCode() : 0);
                 // MonitorPort is nullable, and a null port is skipped rather than hashed. Null
                 // therefore hashes like an absent field, not like port 0.
                 if (this.MonitorPort != null)
