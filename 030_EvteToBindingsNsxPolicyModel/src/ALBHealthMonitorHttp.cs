@@ -266,12 +266,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.HttpRequestBody.GetHashCode();
                 if (this.HttpResponse != null)
                     hashCode = (hashCode * 59) + this.HttpResponse.GetHashCode();
-                // Uses the List's own GetHashCode, which for List<T> is reference-based.
+                // Hashes each element in order, matching the SequenceEqual comparison.
                 if (this.HttpResponseCode != null)
-                    hashCode = (hashCode * 59) + this.HttpResponseCode.GetHashCode();
-                // Uses the List's own GetHashCode, which is reference-based.
+                    foreach (var item in this.HttpResponseCode)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
+                // Hashes each element in order, matching the SequenceEqual comparison.
                 if (this.MaintenanceCode != null)
-                    hashCode = (hashCode * 59) + this.MaintenanceCode.GetHashCode();
+                    foreach (var item in this.MaintenanceCode)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.MaintenanceResponse != null)
                     hashCode = (hashCode * 59) + this.MaintenanceResponse.GetHashCode();
                 // long always contributes, including when it is 0.
@@ -299,10 +301,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // ResponseSize (long?) minimum
-            if(this.ResponseSize < (long?)2048)
+            if(this.ResponseSize != 0 && this.ResponseSize < (long?)2048)
             {
                 // The lower bound is inclusive: 2048 passes and 2047 fails. A ResponseSize left at
-                // 0 also lands here.
+                // 0 is treated as unset, as in serialization, and is skipped.
                 yield return new ValidationResult("Invalid value for ResponseSize, must be a value greater than or equal to 2048.", new [] { "ResponseSize" });
             }
 
