@@ -141,9 +141,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Domainname.GetHashCode();
                 if (this.MailData != null)
                     hashCode = (hashCode * 59) + this.MailData.GetHashCode();
-                // Uses the List's reference-based GetHashCode, not its contents.
+                // Mixes in each recipient in order, matching the element-wise comparison in Equals.
                 if (this.RecipientsIds != null)
-                    hashCode = (hashCode * 59) + this.RecipientsIds.GetHashCode();
+                    foreach (var id in this.RecipientsIds)
+                        hashCode = (hashCode * 59) + (id == null ? 0 : id.GetHashCode());
                 if (this.SenderId != null)
                     hashCode = (hashCode * 59) + this.SenderId.GetHashCode();
                 if (this.SslAttributes != null)
