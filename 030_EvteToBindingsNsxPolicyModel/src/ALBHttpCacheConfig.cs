@@ -291,13 +291,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.MaxObjectSize.GetHashCode();
                 // A null list is skipped rather than hashed, so a null member adds no step at all.
                 if (this.MimeTypesBlockGroupPaths != null)
-                    hashCode = (hashCode * 59) + this.MimeTypesBlockGroupPaths.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHashCode(this.MimeTypesBlockGroupPaths);
                 if (this.MimeTypesBlockLists != null)
-                    hashCode = (hashCode * 59) + this.MimeTypesBlockLists.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHashCode(this.MimeTypesBlockLists);
                 if (this.MimeTypesGroupPaths != null)
-                    hashCode = (hashCode * 59) + this.MimeTypesGroupPaths.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHashCode(this.MimeTypesGroupPaths);
                 if (this.MimeTypesList != null)
-                    hashCode = (hashCode * 59) + this.MimeTypesList.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHashCode(this.MimeTypesList);
                 hashCode = (hashCode * 59) + this.MinObjectSize.GetHashCode();
                 hashCode = (hashCode * 59) + this.QueryCacheable.GetHashCode();
                 // A null UriNonCacheable contributes nothing, in the same way as the null lists.
@@ -305,6 +305,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.UriNonCacheable.GetHashCode();
                 hashCode = (hashCode * 59) + this.XcacheHeader.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Gets a hash code from the elements of a list, in order
+        /// </summary>
+        /// <param name="list">List to hash</param>
+        /// <returns>Hash code</returns>
+        private static int ListHashCode(List<string> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (string item in list)
+                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
