@@ -204,9 +204,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.MatchCriteria.GetHashCode();
                 if (this.Value != null)
                 {
-                    // The list's reference hash is used, so equal Value contents in separate lists
-                    // can hash differently.
-                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                    // Each element is hashed in order, so equal Value contents in separate lists
+                    // hash alike.
+                    foreach (string item in this.Value)
+                    {
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
+                    }
                 }
                 return hashCode;
             }
