@@ -947,7 +947,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ApicEpgName.GetHashCode();                    if (this.ApplicationPersistenceProfilePath != null)
                     hashCode = hashCode * 59 + this.ApplicationPersistenceProfilePath.GetHashCode();                    if (this.AutoscaleLaunchConfigPath != null)
                     hashCode = hashCode * 59 + this.AutoscaleLaunchConfigPath.GetHashCode();                    if (this.AutoscaleNetworks != null)
-                    hashCode = hashCode * 59 + this.AutoscaleNetworks.GetHashCode();                    if (this.AutoscalePolicyPath != null)
+                    hashCode = hashCode * 59 + ListHashCode(this.AutoscaleNetworks);                    if (this.AutoscalePolicyPath != null)
                     hashCode = hashCode * 59 + this.AutoscalePolicyPath.GetHashCode();                    
                     // Value-type members have no null check and are always mixed in. A false bool
                     // still contributes one multiply-and-add step.
@@ -966,10 +966,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     
                     // Always mixed in, including false.
                     hashCode = hashCode * 59 + this.DeleteServerOnDnsRefresh.GetHashCode();
-                    // The list contributes its own GetHashCode, not a hash built from its
-                    // elements.
+                    // The list contributes a hash built from its elements in order.
                     if (this.DomainName != null)
-                    hashCode = hashCode * 59 + this.DomainName.GetHashCode();                    
+                    hashCode = hashCode * 59 + ListHashCode(this.DomainName);                    
                     // Always mixed in, including false.
                     hashCode = hashCode * 59 + this.EastWest.GetHashCode();
                     
@@ -978,24 +977,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     
                     // Always mixed in, including false.
                     hashCode = hashCode * 59 + this.Enabled.GetHashCode();
-                    // Each list contributes its own GetHashCode. Each nested model contributes
-                    // whatever its GetHashCode returns.
+                    // Each list contributes a hash built from its elements in order. Each nested
+                    // model contributes whatever its GetHashCode returns.
                     if (this.ExternalAutoscaleGroups != null)
-                    hashCode = hashCode * 59 + this.ExternalAutoscaleGroups.GetHashCode();                    if (this.FailAction != null)
+                    hashCode = hashCode * 59 + ListHashCode(this.ExternalAutoscaleGroups);                    if (this.FailAction != null)
                     hashCode = hashCode * 59 + this.FailAction.GetHashCode();                    
                     // Always mixed in, including 0.
                     hashCode = hashCode * 59 + this.FewestTasksFeedbackDelay.GetHashCode();
                     
                     // Always mixed in, including the -1 that Validate allows.
                     hashCode = hashCode * 59 + this.GracefulDisableTimeout.GetHashCode();
-                    // The list contributes its own GetHashCode.
+                    // The list contributes a hash built from its elements in order.
                     if (this.GroupPaths != null)
-                    hashCode = hashCode * 59 + this.GroupPaths.GetHashCode();                    
+                    hashCode = hashCode * 59 + ListHashCode(this.GroupPaths);                    
                     // Always mixed in, including false.
                     hashCode = hashCode * 59 + this.GslbSpEnabled.GetHashCode();
-                    // The list contributes its own GetHashCode.
+                    // The list contributes a hash built from its elements in order.
                     if (this.HealthMonitorPaths != null)
-                    hashCode = hashCode * 59 + this.HealthMonitorPaths.GetHashCode();                    
+                    hashCode = hashCode * 59 + ListHashCode(this.HealthMonitorPaths);                    
                     // Always mixed in, including false.
                     hashCode = hashCode * 59 + this.HostCheckEnabled.GetHashCode();
                     
@@ -1021,9 +1020,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     
                     // Always mixed in, including false.
                     hashCode = hashCode * 59 + this.LookupServerByName.GetHashCode();
-                    // The list contributes its own GetHashCode.
+                    // The list contributes a hash built from its elements in order.
                     if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();                    
+                    hashCode = hashCode * 59 + ListHashCode(this.Markers);                    
                     // Always mixed in, including 0.
                     hashCode = hashCode * 59 + this.MaxConcurrentConnectionsPerServer.GetHashCode();
                     // Skipped when null.
@@ -1034,12 +1033,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     
                     // Always mixed in, including 0.
                     hashCode = hashCode * 59 + this.MinServersUp.GetHashCode();
-                    // Lists contribute their own GetHashCode. The string path is skipped when
-                    // null.
+                    // Lists contribute a hash built from their elements in order. The string path
+                    // is skipped when null.
                     if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();                    if (this.PkiProfilePath != null)
+                    hashCode = hashCode * 59 + ListHashCode(this.Networks);                    if (this.PkiProfilePath != null)
                     hashCode = hashCode * 59 + this.PkiProfilePath.GetHashCode();                    if (this.PlacementNetworks != null)
-                    hashCode = hashCode * 59 + this.PlacementNetworks.GetHashCode();                    
+                    hashCode = hashCode * 59 + ListHashCode(this.PlacementNetworks);                    
                     // Always mixed in, including 0.
                     hashCode = hashCode * 59 + this.RequestQueueDepth.GetHashCode();
                     
@@ -1055,12 +1054,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // Always mixed in, including false.
                     hashCode = hashCode * 59 + this.RoutingPool.GetHashCode();
                     // Reference and nullable members in this run are each skipped when null.
-                    // Servers contributes the list's own GetHashCode.
+                    // Servers contributes a hash built from the list's elements in order.
                     if (this.ServerName != null)
                     hashCode = hashCode * 59 + this.ServerName.GetHashCode();                    if (this.ServerReselect != null)
                     hashCode = hashCode * 59 + this.ServerReselect.GetHashCode();                    if (this.ServerTimeout != null)
                     hashCode = hashCode * 59 + this.ServerTimeout.GetHashCode();                    if (this.Servers != null)
-                    hashCode = hashCode * 59 + this.Servers.GetHashCode();                    if (this.ServiceMetadata != null)
+                    hashCode = hashCode * 59 + ListHashCode(this.Servers);                    if (this.ServiceMetadata != null)
                     hashCode = hashCode * 59 + this.ServiceMetadata.GetHashCode();                    
                     // Always mixed in, including false.
                     hashCode = hashCode * 59 + this.SniEnabled.GetHashCode();
@@ -1075,6 +1074,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // in.
                     if (this.VrfName != null)
                     hashCode = hashCode * 59 + this.VrfName.GetHashCode();                    return hashCode;
+            }
+        }
+
+        private static int ListHashCode<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (var item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
