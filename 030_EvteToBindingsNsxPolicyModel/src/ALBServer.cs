@@ -316,11 +316,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.DiscoveredNetworks != null)
                 {
-                    // This is the hash of the list reference, not of its elements. Two servers
-                    // with different list instances holding equal networks compare equal but
-                    // usually hash differently, so as dictionary or set keys they would not be
-                    // found as matches.
-                    hashCode = (hashCode * 59) + this.DiscoveredNetworks.GetHashCode();
+                    // Each network's hash is mixed in order, so servers with different list
+                    // instances holding equal networks hash alike, matching Equals.
+                    foreach (var network in this.DiscoveredNetworks)
+                    {
+                        hashCode = (hashCode * 59) + (network != null ? network.GetHashCode() : 0);
+                    }
                 }
                 // Enabled is a non-nullable bool, so it is always mixed in: true and false give
                 // different contributions.
