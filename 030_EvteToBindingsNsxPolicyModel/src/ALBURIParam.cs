@@ -104,10 +104,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked 
             {
                 int hashCode = 41;
-                // The hash takes the list object's own GetHashCode, not a combination of its
-                // elements.
+                // The hash combines the hash codes of the list's elements, in order.
                 if (this.Tokens != null)
-                    hashCode = (hashCode * 59) + this.Tokens.GetHashCode();
+                {
+                    foreach (var token in this.Tokens)
+                        hashCode = (hashCode * 59) + (token == null ? 0 : token.GetHashCode());
+                }
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 return hashCode;
             }
