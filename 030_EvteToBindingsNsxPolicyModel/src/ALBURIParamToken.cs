@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Start index of the token, required for all tokens.
         /// </summary>
         /// <value>Start index of the token, required for all tokens.</value>
-        [DataMember(Name = "start_index", EmitDefaultValue = false)]
+        [DataMember(Name = "start_index", EmitDefaultValue = true)]
         public long StartIndex { get; set; }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual string ToJson()
         {
             // Type is written as its EnumMember text, for example "URI_TOKEN_TYPE_REGEX". EndIndex
-            // is left out when null, and StartIndex is left out when it is 0.
+            // is left out when null, and StartIndex is always written.
             return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
