@@ -192,26 +192,36 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // member and an absent one hash the same.
                 if (CreatedBy != null)
                     hashCode = (hashCode * 59) + CreatedBy.GetHashCode();
-                // Lists hash by reference, not by content, so sets that are equal by content can
-                // still hash differently and this hash is not a dependable key for them.
+                // Lists hash by content, in order, matching the element-by-element comparison in Equals.
                 if (Datascript != null)
-                    hashCode = (hashCode * 59) + Datascript.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(Datascript);
                 if (IpgroupPaths != null)
-                    hashCode = (hashCode * 59) + IpgroupPaths.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(IpgroupPaths);
                 if (Markers != null)
-                    hashCode = (hashCode * 59) + Markers.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(Markers);
                 if (PoolGroupPaths != null)
-                    hashCode = (hashCode * 59) + PoolGroupPaths.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(PoolGroupPaths);
                 if (PoolPaths != null)
-                    hashCode = (hashCode * 59) + PoolPaths.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(PoolPaths);
                 if (ProtocolParserPaths != null)
-                    hashCode = (hashCode * 59) + ProtocolParserPaths.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(ProtocolParserPaths);
                 if (RateLimiters != null)
-                    hashCode = (hashCode * 59) + RateLimiters.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(RateLimiters);
                 if (StringGroupPaths != null)
-                    hashCode = (hashCode * 59) + StringGroupPaths.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(StringGroupPaths);
                 return hashCode;
             }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            int h = 0;
+            unchecked
+            {
+                foreach (var item in list)
+                    h = (h * 59) + (item == null ? 0 : item.GetHashCode());
+            }
+            return h;
         }
 
         /// <summary>
