@@ -653,15 +653,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 41 is the seed and 59 the multiplier. Starting from 41 and folding in one
                 // property hash h gives 41*59 + h = 2419 + h, before any wrapping.
                 int hashCode = 41;
-                // This uses List<T>.GetHashCode, which is reference identity. Two instances with
-                // equal list contents, which Equals treats as equal, can therefore get different
-                // hash codes. As a result, dictionary or set lookups by value can miss.
+                // List fields fold in their elements in order. Two instances with equal list
+                // contents, which Equals treats as equal, therefore get the same hash code.
                 if (this.AllowedHttpVersions != null)
-                    hashCode = (hashCode * 59) + this.AllowedHttpVersions.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.AllowedHttpVersions);
                 if (this.AllowedMethods != null)
-                    hashCode = (hashCode * 59) + this.AllowedMethods.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.AllowedMethods);
                 if (this.AllowedRequestContentTypes != null)
-                    hashCode = (hashCode * 59) + this.AllowedRequestContentTypes.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.AllowedRequestContentTypes);
                 // A null reference field is skipped rather than folded in, so a null field and a
                 // field that is absent from the sum hash the same.
                 if (this.ArgumentSeparator != null)
@@ -670,7 +669,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // because long and bool cannot be null.
                     hashCode = (hashCode * 59) + this.ClientRequestMaxBodySize.GetHashCode();
                 // A nullable ulong has a content-based hash. Equal values on two instances
-                // therefore give the same contribution here, unlike the list fields.
+                // therefore give the same contribution here.
                 if (this.CookieFormatVersion != null)
                     hashCode = (hashCode * 59) + this.CookieFormatVersion.GetHashCode();
                     hashCode = (hashCode * 59) + this.IgnoreIncompleteRequestBodyError.GetHashCode();
@@ -687,17 +686,33 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ResponseHdrDefaultAction != null)
                     hashCode = (hashCode * 59) + this.ResponseHdrDefaultAction.GetHashCode();
                 if (this.RestrictedExtensions != null)
-                    hashCode = (hashCode * 59) + this.RestrictedExtensions.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.RestrictedExtensions);
                 if (this.RestrictedHeaders != null)
-                    hashCode = (hashCode * 59) + this.RestrictedHeaders.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.RestrictedHeaders);
                     hashCode = (hashCode * 59) + this.ServerResponseMaxBodySize.GetHashCode();
                 if (this.StaticExtensions != null)
-                    hashCode = (hashCode * 59) + this.StaticExtensions.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.StaticExtensions);
                     // This line has no null guard, but a null Nullable<T> returns 0 from
                     // GetHashCode and does not throw.
                     hashCode = (hashCode * 59) + this.StatusCodeForRejectedRequests.GetHashCode();
                     hashCode = (hashCode * 59) + this.XmlXxeProtection.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Gets a hash code from the elements of a list, in order
+        /// </summary>
+        /// <param name="list">List to hash</param>
+        /// <returns>Hash code</returns>
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (T item in list)
+                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
