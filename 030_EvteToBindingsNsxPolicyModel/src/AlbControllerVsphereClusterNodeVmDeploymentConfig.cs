@@ -268,17 +268,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.ComputeId != null)
                     hashCode = hashCode * 59 + this.ComputeId.GetHashCode();
-                // List members add their reference hash, not their contents, so two configs equal
-                // by Equals can still hash differently.
+                // List members add a hash of their contents in order, matching the item-by-item
+                // comparison in Equals.
                 if (this.DefaultGatewayAddresses != null)
-                    hashCode = hashCode * 59 + this.DefaultGatewayAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.DefaultGatewayAddresses);
                 // DiskProvisioning is nullable; an unset value contributes zero rather than being
                 // skipped.
                 hashCode = hashCode * 59 + this.DiskProvisioning.GetHashCode();
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.DnsServers);
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 if (this.Hostname != null)
@@ -286,9 +286,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ManagementNetworkId != null)
                     hashCode = hashCode * 59 + this.ManagementNetworkId.GetHashCode();
                 if (this.ManagementPortSubnets != null)
-                    hashCode = hashCode * 59 + this.ManagementPortSubnets.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.ManagementPortSubnets);
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.NtpServers);
                 if (this.StorageId != null)
                     hashCode = hashCode * 59 + this.StorageId.GetHashCode();
                 if (this.StoragePolicyId != null)
@@ -297,6 +297,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.VcId.GetHashCode();
                 // There is no unchecked block, so overflow follows the project's checking setting.
                 return hashCode;
+        }
+
+        private static int ListHashCode<T>(List<T> list)
+        {
+            int hash = 17;
+            unchecked
+            {
+                foreach (var item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+            }
+            return hash;
         }
 
         /// <summary>
