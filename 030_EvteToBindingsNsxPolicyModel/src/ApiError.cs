@@ -78,7 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Starts from the base hash; a null RelatedErrors leaves it unchanged.
             int hashCode = base.GetHashCode();
                 if (this.RelatedErrors != null)
-                    hashCode = hashCode * 59 + this.RelatedErrors.GetHashCode();
+                    foreach (var relatedError in this.RelatedErrors)
+                        hashCode = hashCode * 59 + (relatedError == null ? 0 : relatedError.GetHashCode());
                 return hashCode;
         }
 
