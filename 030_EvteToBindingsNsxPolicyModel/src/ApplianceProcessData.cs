@@ -184,12 +184,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // hash by 59.
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 hashCode = hashCode * 59 + this.TopProcessByCpuCount.GetHashCode();
-                // The list adds its own GetHashCode, not one built from each item.
+                // Each list adds a hash built from its items in order.
                 if (this.TopProcessByCpuList != null)
-                    hashCode = hashCode * 59 + this.TopProcessByCpuList.GetHashCode();
+                    hashCode = hashCode * 59 + this.TopProcessByCpuList.Aggregate(0, (h, p) => unchecked(h * 59 + (p == null ? 0 : p.GetHashCode())));
                 hashCode = hashCode * 59 + this.TopProcessByMemCount.GetHashCode();
                 if (this.TopProcessByMemList != null)
-                    hashCode = hashCode * 59 + this.TopProcessByMemList.GetHashCode();
+                    hashCode = hashCode * 59 + this.TopProcessByMemList.Aggregate(0, (h, p) => unchecked(h * 59 + (p == null ? 0 : p.GetHashCode())));
                 return hashCode;
             }
         }
