@@ -185,7 +185,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
                 hashCode = hashCode * 59 + this.Multivalue.GetHashCode();
                 if (this.Values != null)
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    foreach (var value in this.Values)
+                        hashCode = hashCode * 59 + (value != null ? value.GetHashCode() : 0);
                 return hashCode;
             }
         }
