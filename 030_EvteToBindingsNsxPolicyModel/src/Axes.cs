@@ -146,20 +146,30 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.XLabel != null)
                     hashCode = hashCode * 59 + this.XLabel.GetHashCode();
-                // List hashes come from List<T>.GetHashCode, which is reference based, so two Axes
-                // objects that compare equal can still hash differently when they hold separate
-                // list instances.
+                // List hashes are computed from the elements in order, matching the
+                // SequenceEqual comparison used in Equals.
                 if (this.XLabels != null)
-                    hashCode = hashCode * 59 + this.XLabels.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.XLabels);
                 if (this.YAxisUnitLabels != null)
-                    hashCode = hashCode * 59 + this.YAxisUnitLabels.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.YAxisUnitLabels);
                 if (this.YAxisUnits != null)
-                    hashCode = hashCode * 59 + this.YAxisUnits.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.YAxisUnits);
                 if (this.YLabel != null)
                     hashCode = hashCode * 59 + this.YLabel.GetHashCode();
                 if (this.YLabels != null)
-                    hashCode = hashCode * 59 + this.YLabels.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.YLabels);
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (var item in items)
+                    hash = hash * 31 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
