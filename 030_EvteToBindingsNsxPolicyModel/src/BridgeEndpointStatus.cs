@@ -135,13 +135,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // ActiveNodes hashes by list reference, unlike the sequence comparison in Equals.
+            // ActiveNodes hashes by its elements in order, matching the sequence comparison in Equals.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.ActiveNodes != null)
                 {
-                    hashCode = (hashCode * 59) + this.ActiveNodes.GetHashCode();
+                    foreach (string node in this.ActiveNodes)
+                    {
+                        hashCode = (hashCode * 59) + (node == null ? 0 : node.GetHashCode());
+                    }
                 }
                 if (this.EndpointId != null)
                 {
