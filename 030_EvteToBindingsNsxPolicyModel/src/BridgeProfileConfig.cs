@@ -132,8 +132,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.VlanIds != null)
                 {
-                    // VlanIds hashes by list reference, not by its contents.
-                    hashCode = (hashCode * 59) + this.VlanIds.GetHashCode();
+                    // VlanIds hashes by its contents, in order.
+                    foreach (string vlanId in this.VlanIds)
+                    {
+                        hashCode = (hashCode * 59) + (vlanId != null ? vlanId.GetHashCode() : 0);
+                    }
                 }
                 if (this.VlanTransportZonePath != null)
                 {
