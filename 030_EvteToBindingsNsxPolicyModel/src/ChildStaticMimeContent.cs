@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Get or Sets TlsProfile
         /// </summary>
-        [DataMember(Name = "TlsProfile", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "StaticMimeContent", IsRequired = true, EmitDefaultValue = false)]
         public StaticMimeContent TlsProfile { get; set; }
   
         /// <summary>
