@@ -144,9 +144,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                 if (this.IngressEndpoint != null)
                     {
-                            // The endpoint and range lists hash by reference, so value-equal
-                            // instances may hash differently.
-                            hashCode = hashCode * 59 + this.IngressEndpoint.GetHashCode();
+                            // The endpoint and range lists hash by their items, in line with
+                            // the item-by-item comparison in Equals.
+                            hashCode = hashCode * 59 + ListHashCode(this.IngressEndpoint);
                     }
                 if (this.KafkaCertificate != null)
                     {
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                 if (this.KafkaEndpoint != null)
                     {
-                            hashCode = hashCode * 59 + this.KafkaEndpoint.GetHashCode();
+                            hashCode = hashCode * 59 + ListHashCode(this.KafkaEndpoint);
                     }
                 if (this.NsxClusterId != null)
                     {
@@ -162,13 +162,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                 if (this.PrivateIpRange != null)
                     {
-                            hashCode = hashCode * 59 + this.PrivateIpRange.GetHashCode();
+                            hashCode = hashCode * 59 + ListHashCode(this.PrivateIpRange);
                     }
                 if (this.Truststore != null)
                     {
                             hashCode = hashCode * 59 + this.Truststore.GetHashCode();
                     }
             return hashCode;
+        }
+
+        private static int ListHashCode<T>(List<T> list)
+        {
+            int hash = 0;
+            foreach (var item in list)
+            {
+                hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+            }
+            return hash;
         }
 
         /// <summary>
