@@ -90,9 +90,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 if (this.ComputeManagerId != null)
                     hashCode = (hashCode * 59) + this.ComputeManagerId.GetHashCode();
-                // The list hash uses the list's reference, not its contents.
+                // The list hash is built from its items, in order.
                 if (this.Dvswitch != null)
-                    hashCode = (hashCode * 59) + this.Dvswitch.GetHashCode();
+                    foreach (var item in this.Dvswitch)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
