@@ -326,12 +326,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // When Infrastructure is set, its own GetHashCode decides its contribution.
                 if (this.Infrastructure != null)
                     result = result * 59 + this.Infrastructure.GetHashCode();
-                // The lists hash as list objects, not by their contents.
+                // The lists hash by their contents, element by element.
                 if (this.NetworkErrors != null)
-                    result = result * 59 + this.NetworkErrors.GetHashCode();
+                    result = this.NetworkErrors.Aggregate(result, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     result = result * 59 + this.NetworkStatus.GetHashCode();
                 if (this.OriginProperties != null)
-                    result = result * 59 + this.OriginProperties.GetHashCode();
+                    result = this.OriginProperties.Aggregate(result, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.SupervisorProjectId != null)
                     result = result * 59 + this.SupervisorProjectId.GetHashCode();
                 return result;
