@@ -78,7 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null Evaluations list leaves the hash at the seed value of 41.
             int hashCode = 41;
                 if (this.Evaluations != null)
-                    hashCode = (hashCode * 59) + this.Evaluations.GetHashCode();
+                    foreach (var evaluation in this.Evaluations)
+                        hashCode = unchecked((hashCode * 59) + (evaluation == null ? 0 : evaluation.GetHashCode()));
             return hashCode;
         }
 
