@@ -150,19 +150,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists hash by their own GetHashCode, not by their contents.
+            // Lists hash by their contents, in order, to match Equals.
             int hashCode = 41;
             if (this.HostInfraTrafficRes != null)
-                hashCode = (hashCode * 59) + this.HostInfraTrafficRes.GetHashCode();
+                hashCode = (hashCode * 59) + this.HostInfraTrafficRes.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
             if (this.LacpGroupConfigs != null)
-                hashCode = (hashCode * 59) + this.LacpGroupConfigs.GetHashCode();
+                hashCode = (hashCode * 59) + this.LacpGroupConfigs.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
             // LldpSendEnabled and Mtu always feed the hash, because value types cannot be null.
             hashCode = (hashCode * 59) + this.LldpSendEnabled.GetHashCode();
             hashCode = (hashCode * 59) + this.Mtu.GetHashCode();
             if (this.Name != null)
                 hashCode = (hashCode * 59) + this.Name.GetHashCode();
             if (this.UplinkPortNames != null)
-                hashCode = (hashCode * 59) + this.UplinkPortNames.GetHashCode();
+                hashCode = (hashCode * 59) + this.UplinkPortNames.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
             if (this.Uuid != null)
                 hashCode = (hashCode * 59) + this.Uuid.GetHashCode();
             return hashCode;
