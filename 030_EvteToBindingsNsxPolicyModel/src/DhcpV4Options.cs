@@ -103,10 +103,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       
                     if (this.Option121 != null)
                     hashCode = hashCode * 59 + this.Option121.GetHashCode();
-                    // This adds the hash that the list object itself returns, not one built from
-                    // the items it holds.
+                    // This adds a hash built from the items the list holds, in order.
                     if (this.Others != null)
-                    hashCode = hashCode * 59 + this.Others.GetHashCode();
+                    foreach (var item in this.Others)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
