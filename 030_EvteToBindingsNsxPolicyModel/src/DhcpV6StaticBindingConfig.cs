@@ -169,20 +169,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 5. List properties: value != null && value.Count > 0, 7. Object: always.
       
                     if (this.DnsNameservers != null)
-                    hashCode = hashCode * 59 + this.DnsNameservers.GetHashCode();
-                    // Each list adds the hash of the list object itself, not of its items. Null
+                    hashCode = hashCode * 59 + this.DnsNameservers.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
+                    // Each list adds a hash of its items in order. Null
                     // lists are skipped.
                     if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    hashCode = hashCode * 59 + this.DomainNames.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                     if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + this.IpAddresses.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                     hashCode = hashCode * 59 + this.LeaseTime.GetHashCode();
                     if (this.MacAddress != null)
                     hashCode = hashCode * 59 + this.MacAddress.GetHashCode();
                     // PreferredTime always adds its value, even when it is 0.
                     hashCode = hashCode * 59 + this.PreferredTime.GetHashCode();
                     if (this.SntpServers != null)
-                    hashCode = hashCode * 59 + this.SntpServers.GetHashCode();
+                    hashCode = hashCode * 59 + this.SntpServers.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 return hashCode;
             }
         }
