@@ -151,10 +151,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 5. List properties: value != null && value.Count > 0, 7. Object: always.
       
                     if (this.EventLogServers != null)
-                    hashCode = hashCode * 59 + this.EventLogServers.GetHashCode();
-                    // The list adds the hash of the list object itself, not of its items.
+                    hashCode = hashCode * 59 + this.EventLogServers.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
+                    // The list adds a hash built from its items in order.
                     if (this.LdapServers != null)
-                    hashCode = hashCode * 59 + this.LdapServers.GetHashCode();
+                    hashCode = hashCode * 59 + this.LdapServers.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                     // A non-nullable enum is never null, so ResourceType always adds its value
