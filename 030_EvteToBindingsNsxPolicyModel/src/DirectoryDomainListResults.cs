@@ -80,12 +80,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash hashes the list reference, not its elements, so two instances that Equals
-            // calls equal can still hash differently unless they share one list.
+            // The hash combines the hashes of the list's elements, so two instances that Equals
+            // calls equal hash alike even when they hold distinct lists.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
