@@ -110,9 +110,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = (hashCode * 59) + this.EdgePath.GetHashCode();
 
-                // The list adds its own GetHashCode, not a hash of its addresses.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.LocalAddresses != null)
-                    hashCode = (hashCode * 59) + this.LocalAddresses.GetHashCode();
+                    foreach (var item in this.LocalAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 // Mtu is always mixed in. For example, 1500 adds hash * 59 + 1500.
                 hashCode = (hashCode * 59) + this.Mtu.GetHashCode();
@@ -140,10 +141,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Mtu (int) minimum
-            if (this.Mtu < (int)64)
+            if (this.Mtu != 0 && this.Mtu < (int)64)
             {
-                // A newly built config has Mtu 0 and fails this check until Mtu is set, even
-                // though 0 is left out of the JSON.
+                // A newly built config has Mtu 0, which counts as unset and is left out of the
+                // JSON, so it is not checked against the minimum.
                 yield return new ValidationResult("Invalid value for Mtu, must be a value greater than or equal to 64.", new [] { "Mtu" });
             }
             yield break;
