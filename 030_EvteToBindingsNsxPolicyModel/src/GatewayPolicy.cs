@@ -77,10 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The Rules reference hash is used, so policies that Equals treats as equal can
-                // hash differently when their lists are separate objects.
+                // Each rule's hash is combined in order, matching the ordered comparison in Equals.
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var rule in this.Rules)
+                        hashCode = (hashCode * 59) + (rule != null ? rule.GetHashCode() : 0);
                 return hashCode;
             }
         }
