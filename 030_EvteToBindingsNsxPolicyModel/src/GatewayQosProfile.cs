@@ -183,10 +183,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // CommittedBandwitdth (int) minimum
-            if(this.CommittedBandwitdth < (int)1)
+            if(this.CommittedBandwitdth != 0 && this.CommittedBandwitdth < (int)1)
             {
-                // The deprecated committed_bandwitdth field is held to the same minimum of 1, so a
-                // default instance reports both bandwidth fields.
+                // The deprecated committed_bandwitdth field is held to the same minimum of 1 when
+                // set; zero means unset, as it is not serialized.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for CommittedBandwitdth, must be a value greater than or equal to 1.", new [] { "CommittedBandwitdth" });
             }
         }
