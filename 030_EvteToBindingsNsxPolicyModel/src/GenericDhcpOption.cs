@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Code != null)
                     hashCode = hashCode * 59 + this.Code.GetHashCode();
                 if (this.Values != null)
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    hashCode = hashCode * 59 + this.Values.Aggregate(0, (h, v) => h * 31 + (v != null ? v.GetHashCode() : 0));
                 return hashCode;
             }
         }
