@@ -194,12 +194,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
                 if (this.EntityType != null)
                     hashCode = hashCode * 59 + this.EntityType.GetHashCode();
-                // List hashes are by reference, so instances equal under SequenceEqual may not
-                // hash alike.
+                // Lists are hashed by their elements in order, matching SequenceEqual in Equals.
                 if (this.ExtendedAttributes != null)
-                    hashCode = hashCode * 59 + this.ExtendedAttributes.GetHashCode();
+                    foreach (var item in this.ExtendedAttributes)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.IntentPaths != null)
-                    hashCode = hashCode * 59 + this.IntentPaths.GetHashCode();
+                    foreach (var item in this.IntentPaths)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.SitePath != null)
                     hashCode = hashCode * 59 + this.SitePath.GetHashCode();
                 return hashCode;
