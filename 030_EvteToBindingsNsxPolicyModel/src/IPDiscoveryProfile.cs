@@ -33,7 +33,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <value>The value is used as ARP and ND cache timeout period in seconds. </value>
         [DataMember(Name = "arp_nd_binding_timeout", EmitDefaultValue = false)]
-        public int ArpNdBindingTimeout { get; set; }
+        public int ArpNdBindingTimeout
+        {
+            get { return _arpNdBindingTimeout; }
+            set { _arpNdBindingTimeout = value; _flagArpNdBindingTimeout = true; }
+        }
+        private int _arpNdBindingTimeout;
+        private bool _flagArpNdBindingTimeout;
 
         /// <summary>
         /// Gets or Sets DuplicateIpDetection
@@ -168,15 +174,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Base-class errors come first, then this class's range errors.
             foreach( var x in base.Validate(validationContext)) yield return x;
             // ArpNdBindingTimeout (int) maximum
-            if(this.ArpNdBindingTimeout > (int)120)
+            if(_flagArpNdBindingTimeout && this.ArpNdBindingTimeout > (int)120)
             {
-                // The allowed range is 5 to 120 inclusive. A value of 0, which is the default for
-                // an unset int, fails the minimum check below.
+                // The allowed range is 5 to 120 inclusive. The range is checked only when the
+                // value was set; an unset value is not checked.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ArpNdBindingTimeout, must be a value less than or equal to 120.", new [] { "ArpNdBindingTimeout" });
             }
 
             // ArpNdBindingTimeout (int) minimum
-            if(this.ArpNdBindingTimeout < (int)5)
+            if(_flagArpNdBindingTimeout && this.ArpNdBindingTimeout < (int)5)
             {
                 // Only one bound can fail for any single value, so at most one error is returned
                 // for this field.
