@@ -224,9 +224,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ActiveTimeout, must be a value less than or equal to 3600.", new [] { "ActiveTimeout" });
             }
             // ActiveTimeout (int) minimum
-            if(ActiveTimeout < (int?)60)
+            if(ActiveTimeout != 0 && ActiveTimeout < (int?)60)
             {
-                // An int property that was never set holds 0, so it fails this minimum check.
+                // An int property that was never set holds 0, is not serialized, and is skipped here.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ActiveTimeout, must be a value greater than or equal to 60.", new [] { "ActiveTimeout" });
             }
             // IdleTimeout (int) maximum
@@ -236,9 +236,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for IdleTimeout, must be a value less than or equal to 3600.", new [] { "IdleTimeout" });
             }
             // IdleTimeout (int) minimum
-            if(IdleTimeout < (int?)60)
+            if(IdleTimeout != 0 && IdleTimeout < (int?)60)
             {
-                // An unset idle timeout is 0 and is reported here.
+                // An unset idle timeout is 0 and is not reported here.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for IdleTimeout, must be a value greater than or equal to 60.", new [] { "IdleTimeout" });
             }
             // MaxFlows (ulong?) maximum
