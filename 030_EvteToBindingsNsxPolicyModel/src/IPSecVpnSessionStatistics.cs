@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The nested counter objects are hashed with their own GetHashCode and are skipped
-            // when null. PolicyStatistics is hashed by list reference.
+            // when null. PolicyStatistics is hashed by its items in order.
             int hashCode = base.GetHashCode();
             if (this.AggregateTrafficCounters != null)
                 hashCode = (hashCode * 59) + this.AggregateTrafficCounters.GetHashCode();
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The timestamp is a value type, so it always adds a term, zero included.
             hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
             if (this.PolicyStatistics != null)
-                hashCode = (hashCode * 59) + this.PolicyStatistics.GetHashCode();
+                hashCode = (hashCode * 59) + this.PolicyStatistics.Aggregate(0, (h, p) => (h * 59) + (p == null ? 0 : p.GetHashCode()));
             return hashCode;
         }
 
