@@ -93,11 +93,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This hashes the list reference rather than its contents, so two IPSubnets with
-                // equal but separate lists can produce different hashes even though Equals returns
-                // true.
+                // This hashes the list contents in order, so two IPSubnets with equal but separate
+                // lists produce the same hash, matching Equals.
                 if (this.IpAddresses != null)
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (string ipAddress in this.IpAddresses)
+                        hashCode = (hashCode * 59) + (ipAddress == null ? 0 : ipAddress.GetHashCode());
                 hashCode = (hashCode * 59) + this.PrefixLength.GetHashCode();
                 return hashCode;
             }
