@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.TransportTunnels != null)
-                    hashCode = hashCode * 59 + this.TransportTunnels.GetHashCode();
+                    hashCode = hashCode * 59 + this.TransportTunnels.Aggregate(0, (h, t) => h * 31 + (t == null ? 0 : t.GetHashCode()));
                 return hashCode;
         }
 
