@@ -155,14 +155,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The lists are mixed in by reference hash, not by content, so instances that are
-            // equal under Equals can hash differently. Arithmetic is unchecked only if the build
+            // The lists are mixed in by the hash of each element in order, so instances that are
+            // equal under Equals hash alike. Arithmetic is unchecked only if the build
             // is.
             int hashCode = base.GetHashCode();
                 if (this.AvailableLocalAddresses != null)
-                    hashCode = (hashCode * 59) + this.AvailableLocalAddresses.GetHashCode();
+                    hashCode = (hashCode * 59) + this.AvailableLocalAddresses.Aggregate(0, (h, item) => (h * 59) + (item == null ? 0 : item.GetHashCode()));
                 if (this.BypassRules != null)
-                    hashCode = (hashCode * 59) + this.BypassRules.GetHashCode();
+                    hashCode = (hashCode * 59) + this.BypassRules.Aggregate(0, (h, item) => (h * 59) + (item == null ? 0 : item.GetHashCode()));
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 // A null IkeLogLevel contributes 0 to the hash.
                 hashCode = (hashCode * 59) + this.IkeLogLevel.GetHashCode();
