@@ -471,7 +471,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null list is skipped entirely rather than mixed in as 0. So a null Ciphers
                 // gives the same hash as leaving the step out.
                 if (this.Ciphers != null)
-                    hashCode = hashCode * 59 + this.Ciphers.GetHashCode();
+                    hashCode = hashCode * 59 + this.Ciphers.Aggregate(0, (h, c) => h * 31 + c.GetHashCode());
                 
                 // Each bool contributes 1 or 0. Starting from h, IsFips = true gives h*59 + 1.
                 hashCode = hashCode * 59 + this.IsFips.GetHashCode();
@@ -481,7 +481,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.PreferServerCiphers.GetHashCode();
                 // Same rule as Ciphers: a null Protocols adds nothing.
                 if (this.Protocols != null)
-                    hashCode = hashCode * 59 + this.Protocols.GetHashCode();
+                    hashCode = hashCode * 59 + this.Protocols.Aggregate(0, (h, p) => h * 31 + p.GetHashCode());
                 
                 hashCode = hashCode * 59 + this.SessionCacheEnabled.GetHashCode();
                 
