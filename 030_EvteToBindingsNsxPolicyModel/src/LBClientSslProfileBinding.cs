@@ -199,13 +199,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ClientAuth.GetHashCode();
                 // A null reference field is skipped, so null and absent give the same hash.
                 if (this.ClientAuthCaPaths != null)
-                    hashCode = hashCode * 59 + this.ClientAuthCaPaths.GetHashCode();
+                    hashCode = hashCode * 59 + this.ClientAuthCaPaths.Aggregate(0, (h, s) => unchecked(h * 31 + (s == null ? 0 : s.GetHashCode())));
                 if (this.ClientAuthCrlPaths != null)
-                    hashCode = hashCode * 59 + this.ClientAuthCrlPaths.GetHashCode();
+                    hashCode = hashCode * 59 + this.ClientAuthCrlPaths.Aggregate(0, (h, s) => unchecked(h * 31 + (s == null ? 0 : s.GetHashCode())));
                 if (this.DefaultCertificatePath != null)
                     hashCode = hashCode * 59 + this.DefaultCertificatePath.GetHashCode();
                 if (this.SniCertificatePaths != null)
-                    hashCode = hashCode * 59 + this.SniCertificatePaths.GetHashCode();
+                    hashCode = hashCode * 59 + this.SniCertificatePaths.Aggregate(0, (h, s) => unchecked(h * 31 + (s == null ? 0 : s.GetHashCode())));
                 if (this.SslProfilePath != null)
                     hashCode = hashCode * 59 + this.SslProfilePath.GetHashCode();
                 // The result depends on field order, which should match Equals if fields are
