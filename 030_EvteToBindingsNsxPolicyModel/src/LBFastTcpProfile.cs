@@ -23,6 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         [JsonConstructorAttribute]
         public LBFastTcpProfile() : base()
         {
+            this.HaFlowMirroringEnabled = true;
         }
         
         /// <summary>
