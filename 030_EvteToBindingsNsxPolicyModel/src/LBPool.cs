@@ -215,12 +215,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // List fields add their reference hash, not an element hash. Pools that Equals treats
-            // as equal can hash differently if their lists are distinct instances, so they should
-            // not be relied on as dictionary keys.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
             if (this.ActiveMonitorPaths != null) {
-                hashCode = hashCode * 59 + this.ActiveMonitorPaths.GetHashCode();
+                foreach (var item in this.ActiveMonitorPaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
         
                 // Algorithm is a nullable enum, so it is hashed without a null check. An unset
@@ -230,7 +228,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.MemberGroup.GetHashCode();
                 }
                 if (this.Members != null) {
-                    hashCode = hashCode * 59 + this.Members.GetHashCode();
+                    foreach (var item in this.Members) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // MinActiveMembers is a non-nullable long, so this test is always true and the
                 // value is always mixed into the hash.
@@ -269,11 +267,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // MinActiveMembers (long) minimum
-            if (MinActiveMembers < (long)1)
+            if (MinActiveMembers != 0 && MinActiveMembers < (long)1)
             {
-                // A pool built without setting MinActiveMembers holds 0 and fails this check. The
-                // documented default of 1 is never applied by this class, so callers must set the
-                // value explicitly.
+                // A pool built without setting MinActiveMembers holds 0, which is left out of the
+                // JSON so the documented default of 1 applies, and passes this check.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for MinActiveMembers, must be a value greater than or equal to 1.", new [] { "MinActiveMembers" });
             }
 
