@@ -209,10 +209,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // MaxConcurrentConnections (long) minimum
-            if (MaxConcurrentConnections < (long)1)
+            if (MaxConcurrentConnections < (long)1 && MaxConcurrentConnections != 0)
             {
-                // A member whose MaxConcurrentConnections was never set holds 0 and fails here.
-                // The documented default of 20000 is not filled in by this class.
+                // A member whose MaxConcurrentConnections was never set holds 0, which is left out
+                // when serialized so the documented default of 20000 applies, and passes here.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for MaxConcurrentConnections, must be a value greater than or equal to 1.", new [] { "MaxConcurrentConnections" });
             }
 
@@ -225,10 +225,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Weight (long) minimum
-            if (Weight < (long)1)
+            if (Weight < (long)1 && Weight != 0)
             {
-                // An unset Weight is 0 and is rejected, so every member needs an explicit weight
-                // of at least 1.
+                // An unset Weight is 0, which is left out when serialized, so it passes here;
+                // an explicit weight must be at least 1.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Weight, must be a value greater than or equal to 1.", new [] { "Weight" });
             }
 
