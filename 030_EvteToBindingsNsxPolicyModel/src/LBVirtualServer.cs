@@ -324,10 +324,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.DefaultPoolMemberPorts != null)
                 {
-                    // This hashes the list reference, not its contents. Two servers that Equals
-                    // treats as equal, because their ports match element by element, can therefore
-                    // get different hash codes when they hold separate list instances.
-                    hashCode = (hashCode * 59) + this.DefaultPoolMemberPorts.GetHashCode();
+                    // This hashes the list contents in order, so two servers that Equals treats as
+                    // equal, because their ports match element by element, get the same hash code.
+                    foreach (var p in this.DefaultPoolMemberPorts) hashCode = (hashCode * 59) + (p == null ? 0 : p.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 if (this.IpAddress != null)
@@ -353,11 +352,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Ports != null)
                 {
-                    hashCode = (hashCode * 59) + this.Ports.GetHashCode();
+                    foreach (var p in this.Ports) hashCode = (hashCode * 59) + (p == null ? 0 : p.GetHashCode());
                 }
                 if (this.Rules != null)
                 {
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var r in this.Rules) hashCode = (hashCode * 59) + (r == null ? 0 : r.GetHashCode());
                 }
                 if (this.ServerSslProfileBinding != null)
                 {
