@@ -148,7 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Timeout (long) minimum
-            if (this.Timeout < (long)5)
+            // 0 means unset: it is left out of the JSON, so the default of 60s applies.
+            if (this.Timeout != 0 && this.Timeout < (long)5)
             {
                 yield return new ValidationResult("Invalid value for Timeout, must be a value greater than or equal to 5.", new [] { "Timeout" });
             }
