@@ -78,7 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked 
             {
                 if (this.OptimizedIps != null)
-                    hashCode = hashCode * 59 + this.OptimizedIps.GetHashCode();
+                    foreach (var ip in this.OptimizedIps)
+                        hashCode = hashCode * 59 + (ip == null ? 0 : ip.GetHashCode());
                 return hashCode;
             }
         }
