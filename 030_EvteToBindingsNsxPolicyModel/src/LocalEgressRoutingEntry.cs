@@ -90,7 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.NexthopAddress != null)
                     hashCode = hashCode * 59 + this.NexthopAddress.GetHashCode();
                 if (this.PrefixListPaths != null)
-                    hashCode = hashCode * 59 + this.PrefixListPaths.GetHashCode();
+                    foreach (var path in this.PrefixListPaths)
+                        hashCode = hashCode * 59 + (path == null ? 0 : path.GetHashCode());
                 return hashCode;
             }
         }
