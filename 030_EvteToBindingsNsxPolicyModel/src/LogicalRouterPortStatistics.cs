@@ -105,7 +105,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.LogicalRouterPortId != null)
                     hashCode = (hashCode * 59) + this.LogicalRouterPortId.GetHashCode();
                 if (this.PerNodeStatistics != null)
-                    hashCode = (hashCode * 59) + this.PerNodeStatistics.GetHashCode();
+                    foreach (var item in this.PerNodeStatistics)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
