@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 if (this.Widgets != null)
-                    hashCode = hashCode * 59 + this.Widgets.GetHashCode();
+                    foreach (var widget in this.Widgets) hashCode = hashCode * 59 + (widget == null ? 0 : widget.GetHashCode());
                 return hashCode;
             }
         }
