@@ -102,7 +102,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.McastForwarding != null)
-                    hashCode = hashCode * 59 + this.McastForwarding.GetHashCode();
+                    foreach (var item in this.McastForwarding)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
