@@ -100,7 +100,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.McastRoutes != null)
-                    hashCode = hashCode * 59 + this.McastRoutes.GetHashCode();
+                    foreach (var route in this.McastRoutes)
+                        hashCode = hashCode * 59 + (route != null ? route.GetHashCode() : 0);
                 return hashCode;
             }
         }
