@@ -83,7 +83,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash so ResourceType and inherited fields contribute.
                 int hashCode = base.GetHashCode();
                 if (this.Expressions != null)
-                    hashCode = hashCode * 59 + this.Expressions.GetHashCode();
+                    foreach (var e in this.Expressions)
+                        hashCode = hashCode * 59 + (e != null ? e.GetHashCode() : 0);
                 return hashCode;
             }
         }
