@@ -36,6 +36,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             [EnumMember(Value = "DATA2")]
             DATA2 = 3,
             /// <summary>
+            /// Enum DATA3 for DATA3
+            /// </summary>
+            [EnumMember(Value = "DATA3")]
+            DATA3 = 7,
+            /// <summary>
             /// Enum HA1 for HA1
             /// </summary>
             [EnumMember(Value = "HA1")]
@@ -199,8 +204,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.InterfaceType.GetHashCode();
                 if (this.Transports != null)
                 {
-                    // Uses the list instance's hash, not the element values.
-                    hashCode = (hashCode * 59) + this.Transports.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual
+                    // comparison in Equals.
+                    foreach (var item in this.Transports) hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 hashCode = (hashCode * 59) + this.UserConfigurable.GetHashCode();
                 return hashCode;
