@@ -78,9 +78,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode() {
       int hashCode = base.GetHashCode();
       if (this.Paths != null) {
-        // The list is hashed by reference, so two PathExpressions that are equal by content may
-        // still hash differently.
-        hashCode = hashCode * 59 + this.Paths.GetHashCode();
+        // The list is hashed by content in order, so PathExpressions that are equal hash alike.
+        foreach (string path in this.Paths) {
+          hashCode = hashCode * 59 + (path == null ? 0 : path.GetHashCode());
+        }
       }
       return hashCode;
     }
