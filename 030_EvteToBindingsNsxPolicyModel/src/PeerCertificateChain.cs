@@ -102,9 +102,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode() {
       int hashCode = 41;
       if (this.Details != null) {
-        // Details is hashed by list reference, so equal chains can hash differently when their
-        // Details lists are different objects.
-        hashCode = hashCode * 59 + this.Details.GetHashCode();
+        // Details is hashed by its elements, matching the SequenceEqual comparison in Equals.
+        foreach (var item in this.Details) {
+          hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+        }
       }
       if (this.PemEncoded != null) {
         hashCode = hashCode * 59 + this.PemEncoded.GetHashCode();
