@@ -117,9 +117,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
       }
       if (this.PimRpMappingsPerEdge != null) {
-        // The list is hashed by reference, so content-equal mappings from separate responses
-        // usually hash differently.
-        hashCode = hashCode * 59 + this.PimRpMappingsPerEdge.GetHashCode();
+        // The list is hashed by its entries in order, so content-equal mappings from separate
+        // responses hash the same.
+        hashCode = this.PimRpMappingsPerEdge.Aggregate(hashCode, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
       }
       return hashCode;
     }
