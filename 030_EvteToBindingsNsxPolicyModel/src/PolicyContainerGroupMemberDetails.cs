@@ -83,10 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 // When Cluster is null, the hash stays at the seed of 41. Otherwise it becomes 41
-                // * 59 = 2419 plus the hash of the list.
+                // * 59 = 2419 plus a hash combined from the list's elements in order.
                 int hashCode = 41;
                 if (this.Cluster != null)
-                    hashCode = hashCode * 59 + this.Cluster.GetHashCode();
+                    hashCode = hashCode * 59 + this.Cluster.Aggregate(17, (h, item) => unchecked(h * 31 + (item == null ? 0 : item.GetHashCode())));
                 return hashCode;
             }
         }
