@@ -86,11 +86,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The ExtraConfigs term uses the list's reference hash, so equal content in
-                // separate lists may hash differently.
+                // The ExtraConfigs term combines the element hashes in order, so equal content in
+                // separate lists hashes the same.
                 int hashCode = base.GetHashCode();
                 if (this.ExtraConfigs != null)
-                    hashCode = (hashCode * 59) + this.ExtraConfigs.GetHashCode();
+                    foreach (var extraConfig in this.ExtraConfigs)
+                        hashCode = (hashCode * 59) + (extraConfig == null ? 0 : extraConfig.GetHashCode());
                 return hashCode;
             }
         }
