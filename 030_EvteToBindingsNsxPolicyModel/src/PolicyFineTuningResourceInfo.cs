@@ -98,7 +98,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // info). Equality and hashing recurse through that tree, so a structure that loops
                 // back on itself would recurse without end.
                 if (this.Fields != null)
-                    hashCode = (hashCode * 59) + this.Fields.GetHashCode();
+                    foreach (var field in this.Fields)
+                        hashCode = (hashCode * 59) + (field == null ? 0 : field.GetHashCode());
                 if (this.ResourceName != null)
                     hashCode = (hashCode * 59) + this.ResourceName.GetHashCode();
                 return hashCode;
