@@ -81,10 +81,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Results adds a reference-based hash term on top of the ListResult hash.
+                // Results adds an element-based hash term on top of the ListResult hash.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    hashCode = this.Results.Aggregate(hashCode, (h, r) => (h * 59) + (r == null ? 0 : r.GetHashCode()));
                 return hashCode;
             }
         }
