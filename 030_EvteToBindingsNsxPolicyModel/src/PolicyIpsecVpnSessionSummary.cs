@@ -129,11 +129,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.SessionSummary != null)
                     hashCode = hashCode * 59 + this.SessionSummary.GetHashCode();
-                // List GetHashCode uses reference identity, so two lists with equal content
-                // usually hash differently even though Equals is true. Hash-based lookups can then
-                // miss.
+                // The list is hashed from its items in order, so lists with equal content hash
+                // alike, matching Equals.
                 if (this.TrafficSummaryPerSession != null)
-                    hashCode = hashCode * 59 + this.TrafficSummaryPerSession.GetHashCode();
+                    foreach (var item in this.TrafficSummaryPerSession)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
