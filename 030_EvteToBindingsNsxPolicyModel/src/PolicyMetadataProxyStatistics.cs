@@ -102,7 +102,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.MetadataProxyPath.GetHashCode();
                 }
                 if (this.Statistics != null) {
-                    hashCode = (hashCode * 59) + this.Statistics.GetHashCode();
+                    foreach (var item in this.Statistics) {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 // Timestamp is a value type and is always mixed in. It holds epoch milliseconds,
                 // for example 1000 for one second past the epoch.
