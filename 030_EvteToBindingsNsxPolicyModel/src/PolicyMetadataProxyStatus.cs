@@ -131,7 +131,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // which is not a named member, and hashes as 0.
                 hashCode = (hashCode * 59) + this.ProxyStatus.GetHashCode();
                 if (this.TransportNodes != null) {
-                    hashCode = (hashCode * 59) + this.TransportNodes.GetHashCode();
+                    foreach (string item in this.TransportNodes) {
+                        hashCode = (hashCode * 59) + (item != null ? item.GetHashCode() : 0);
+                    }
                 }
                 return hashCode;
             }
