@@ -89,7 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.GatewayPath.GetHashCode();
                 }
                 if (this.McastRoutesPerEdge != null) {
-                    hashCode = (hashCode * 59) + this.McastRoutesPerEdge.GetHashCode();
+                    foreach (var item in this.McastRoutesPerEdge) {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
