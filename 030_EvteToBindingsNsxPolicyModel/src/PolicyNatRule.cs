@@ -271,7 +271,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.FirewallMatch.GetHashCode();
                 hashCode = (hashCode * 59) + this.Logging.GetHashCode();
                 if (this.Scope != null) {
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var scopeItem in this.Scope) {
+                        hashCode = (hashCode * 59) + (scopeItem == null ? 0 : scopeItem.GetHashCode());
+                    }
                 }
                 // SequenceNumber is mixed in even when it is 0, although a 0 is left out of the
                 // JSON.
