@@ -85,7 +85,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null Members is skipped and leaves the base hash unchanged.
             int hashCode = base.GetHashCode();
                 if (this.Members != null)
-                    hashCode = hashCode * 59 + this.Members.GetHashCode();
+                    foreach (var member in this.Members)
+                        hashCode = hashCode * 59 + (member != null ? member.GetHashCode() : 0);
             return hashCode;
         }
 
