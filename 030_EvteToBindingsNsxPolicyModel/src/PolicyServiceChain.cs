@@ -188,17 +188,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null nullable enum hashes to 0, so this step always runs, unlike the
                 // null-guarded list steps.
                 hashCode = hashCode * 59 + this.FailurePolicy.GetHashCode();
-                // For a list, its own GetHashCode is folded in, not a hash built from its
-                // elements.
+                // For a list, a hash built from its elements in order is folded in.
                 if (this.ForwardPathServiceProfiles != null)
-                    hashCode = hashCode * 59 + this.ForwardPathServiceProfiles.GetHashCode();
+                    hashCode = hashCode * 59 + this.ForwardPathServiceProfiles.Aggregate(0, (h, s) => unchecked(h * 59 + (s == null ? 0 : s.GetHashCode())));
                 // An unset PathSelectionPolicy adds hash * 59 + 0 in the same way as an unset
                 // FailurePolicy.
                 hashCode = hashCode * 59 + this.PathSelectionPolicy.GetHashCode();
                 if (this.ReversePathServiceProfiles != null)
-                    hashCode = hashCode * 59 + this.ReversePathServiceProfiles.GetHashCode();
+                    hashCode = hashCode * 59 + this.ReversePathServiceProfiles.Aggregate(0, (h, s) => unchecked(h * 59 + (s == null ? 0 : s.GetHashCode())));
                 if (this.ServiceSegmentPath != null)
-                    hashCode = hashCode * 59 + this.ServiceSegmentPath.GetHashCode();
+                    hashCode = hashCode * 59 + this.ServiceSegmentPath.Aggregate(0, (h, s) => unchecked(h * 59 + (s == null ? 0 : s.GetHashCode())));
                 return hashCode;
             }
         }
