@@ -141,7 +141,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
                 if (this.InstanceRuntimeStatistics != null)
-                    hashCode = hashCode * 59 + this.InstanceRuntimeStatistics.GetHashCode();
+                    foreach (var item in this.InstanceRuntimeStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServiceInstanceId != null)
                     hashCode = hashCode * 59 + this.ServiceInstanceId.GetHashCode();
                 return hashCode;
