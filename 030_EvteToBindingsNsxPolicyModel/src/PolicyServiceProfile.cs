@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // still tend to hash apart.
             int hashCode = base.GetHashCode();
                 if (this.Attributes != null)
-                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                    hashCode = this.Attributes.Aggregate(hashCode * 59, (h, a) => h * 59 + (a == null ? 0 : a.GetHashCode()));
                 // A null RedirectionAction hashes as 0, so it still feeds a step here, unlike the
                 // skipped null references.
                 hashCode = hashCode * 59 + this.RedirectionAction.GetHashCode();
