@@ -158,15 +158,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Each field is folded in as s*59+h. Null reference fields are skipped. The Lags and
-            // NamedTeamings hashes use the list reference, so they can disagree with the
-            // content-based Equals.
+            // Each field is folded in as s*59+h. Null reference fields are skipped. Lists are
+            // hashed item by item, matching the SequenceEqual comparison in Equals.
             int s = base.GetHashCode();
             if (this.Lags != null)
-                s = s * 59 + this.Lags.GetHashCode();
+                foreach (var item in this.Lags) s = s * 59 + (item == null ? 0 : item.GetHashCode());
             s = s * 59 + this.Mtu.GetHashCode();
             if (this.NamedTeamings != null)
-                s = s * 59 + this.NamedTeamings.GetHashCode();
+                foreach (var item in this.NamedTeamings) s = s * 59 + (item == null ? 0 : item.GetHashCode());
             // A null nullable enum hashes to 0, so an unset OverlayEncap still adds a step to the
             // hash.
             s = s * 59 + this.OverlayEncap.GetHashCode();
@@ -189,9 +188,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return x;
             }
             // Mtu (int) minimum
-            if(this.Mtu < (int)1280)
+            if(this.Mtu != 0 && this.Mtu < (int)1280)
             {
-                // An Mtu left at its default of 0 fails here with the 1280 minimum. For example,
+                // An Mtu left at its default of 0 is unset and skips the 1280 minimum. For example,
                 // 1279 fails and 1280 passes.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Mtu, must be a value greater than or equal to 1280.", new [] { "Mtu" });
             }
