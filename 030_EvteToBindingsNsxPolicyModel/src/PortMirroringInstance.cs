@@ -155,10 +155,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return new ValidationResult("Invalid value for SnapLength, must be a value less than or equal to 65535.", new [] { "SnapLength" });
             }
             // SnapLength (int) minimum
-            if(this.SnapLength < (int)60)
+            if(this.SnapLength != 0 && this.SnapLength < (int)60)
             {
-                // A new instance has SnapLength 0, so it fails this check until a length is set,
-                // even though 0 is never serialized.
+                // A SnapLength of 0 means unset and is never serialized, so only a length that has
+                // been set is checked here.
                 yield return new ValidationResult("Invalid value for SnapLength, must be a value greater than or equal to 60.", new [] { "SnapLength" });
             }
         }
