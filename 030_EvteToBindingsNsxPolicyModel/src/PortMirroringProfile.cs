@@ -308,11 +308,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.FilterAction.GetHashCode();
                 if (this.GreKey != null)
                     hashCode = hashCode * 59 + this.GreKey.GetHashCode();
-                // This hashes the list reference and not its items, so two lists with the same
-                // items in different instances can give different hashes while Equals reports them
-                // equal.
+                // This hashes each item of the list in order, so two lists with the same items in
+                // different instances give the same hash, in keeping with Equals.
                 if (this.PortMirroringFilters != null)
-                    hashCode = hashCode * 59 + this.PortMirroringFilters.GetHashCode();
+                    foreach (var filter in this.PortMirroringFilters)
+                        hashCode = hashCode * 59 + (filter == null ? 0 : filter.GetHashCode());
                     hashCode = hashCode * 59 + this.ProfileType.GetHashCode();
                     // SnapLength is a plain int, so it always adds to the hash, even when it was
                     // never set and holds 0.
