@@ -238,13 +238,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // RaInterval (long) maximum
             if(this.RaInterval > (long)1800)
             {
-                // RaInterval starts at 0 on a new instance, and 0 fails the minimum of 4.
-                // Validation therefore reports an error until a value from 4 to 1800 is assigned.
+                // RaInterval starts at 0 on a new instance, and 0 means unset, as the JSON omits it.
+                // The minimum of 4 therefore applies only to a non-zero value.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for RaInterval, must be a value less than or equal to 1800.", new [] { "RaInterval" });
             }
 
             // RaInterval (long) minimum
-            if(this.RaInterval < (long)4)
+            if(this.RaInterval != 0 && this.RaInterval < (long)4)
             {
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for RaInterval, must be a value greater than or equal to 4.", new [] { "RaInterval" });
             }
