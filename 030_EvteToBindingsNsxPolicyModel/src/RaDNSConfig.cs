@@ -121,14 +121,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Example with only DnsServerLifetime 300 set: 41*59+300 = 2719.
                 int hashCode = 41;
-                // Each field is mixed in only when set. The lists add their own GetHashCode
-                // result, not their contents.
+                // Each field is mixed in only when set. The lists add a hash of their contents,
+                // taken in order.
                 if (this.DnsServer != null)
-                    hashCode = hashCode * 59 + this.DnsServer.GetHashCode();
+                    hashCode = hashCode * 59 + this.DnsServer.Aggregate(0, (h, s) => unchecked(h * 31 + (s == null ? 0 : s.GetHashCode())));
                 if (this.DnsServerLifetime != null)
                     hashCode = hashCode * 59 + this.DnsServerLifetime.GetHashCode();
                 if (this.DomainName != null)
-                    hashCode = hashCode * 59 + this.DomainName.GetHashCode();
+                    hashCode = hashCode * 59 + this.DomainName.Aggregate(0, (h, s) => unchecked(h * 31 + (s == null ? 0 : s.GetHashCode())));
                 if (this.DomainNameLifetime != null)
                     hashCode = hashCode * 59 + this.DomainNameLifetime.GetHashCode();
                 return hashCode;
