@@ -131,10 +131,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = (hashCode * 59) + DhcpClientDroppedIpv6.GetHashCode();
             hashCode = (hashCode * 59) + DhcpServerDroppedIpv4.GetHashCode();
             hashCode = (hashCode * 59) + DhcpServerDroppedIpv6.GetHashCode();
-                // The list adds its reference hash, so equal content in two list instances can
-                // hash differently.
+                // The list adds the hash of each element in order, so equal content in two list
+                // instances hashes the same.
                 if (SpoofGuardDropped != null)
-                    hashCode = hashCode * 59 + SpoofGuardDropped.GetHashCode();
+                    foreach (var item in SpoofGuardDropped)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
