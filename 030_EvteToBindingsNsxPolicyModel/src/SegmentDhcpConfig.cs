@@ -139,11 +139,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // DnsServers adds the list's reference hash, not a hash of its items, so two equal
-            // configs holding different list objects can hash differently.
+            // DnsServers adds a hash of each of its items in order, so two equal configs holding
+            // different list objects hash alike.
             int hashCode = 41;
             if (this.DnsServers != null)
-                hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                foreach (var server in this.DnsServers)
+                    hashCode = (hashCode * 59) + (server == null ? 0 : server.GetHashCode());
             hashCode = (hashCode * 59) + this.LeaseTime.GetHashCode();
             // ResourceType is an enum starting at 1, so an instance that was never assigned keeps
             // 0, which matches no named value.
