@@ -121,16 +121,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Each list adds its reference hash, so equal instances holding different list objects
-            // can produce different hashes.
+            // Each list adds a hash of its elements in order, so equal instances hash alike.
             int hashCode = base.GetHashCode();
             if (this.DomainNames != null)
-                hashCode = (hashCode * 59) + this.DomainNames.GetHashCode();
+                hashCode = (hashCode * 59) + this.DomainNames.Aggregate(0, (h, s) => (h * 59) + (s == null ? 0 : s.GetHashCode()));
             if (this.ExcludedRanges != null)
-                hashCode = (hashCode * 59) + this.ExcludedRanges.GetHashCode();
+                hashCode = (hashCode * 59) + this.ExcludedRanges.Aggregate(0, (h, s) => (h * 59) + (s == null ? 0 : s.GetHashCode()));
             hashCode = (hashCode * 59) + this.PreferredTime.GetHashCode();
             if (this.SntpServers != null)
-                hashCode = (hashCode * 59) + this.SntpServers.GetHashCode();
+                hashCode = (hashCode * 59) + this.SntpServers.Aggregate(0, (h, s) => (h * 59) + (s == null ? 0 : s.GetHashCode()));
             return hashCode;
         }
 
