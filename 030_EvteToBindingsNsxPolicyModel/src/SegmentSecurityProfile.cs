@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <value>Set it to true to enable rate limits for incoming/outgoing BUM(broadcast, unknown-unicast and multicast) packets. Default value is true. If it is enabled and the rate_limits is not provided, then according to node capacity profile the rate_limits will be set to maximum. </value>
         [DataMember(Name = "rate_limits_enabled", EmitDefaultValue = true)]
-        public bool RateLimitsEnabled { get; set; }
+        public bool RateLimitsEnabled { get; set; } = true;
 
         /// <summary>
         /// Gets the string presentation of the object
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // gives 2420.
             int hashCode = base.GetHashCode();
             if (this.BpduFilterAllow != null)
-                hashCode = (hashCode * 59) + this.BpduFilterAllow.GetHashCode();
+                foreach (var item in this.BpduFilterAllow) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.BpduFilterEnable.GetHashCode();
             hashCode = (hashCode * 59) + this.DhcpClientBlockEnabled.GetHashCode();
             hashCode = (hashCode * 59) + this.DhcpClientBlockV6Enabled.GetHashCode();
