@@ -11,7 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Policy Representation of NSX ShaDynamicPluginProfile
     /// </summary>
     [DataContract(Name = "ShaDynamicPluginProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
     public partial class ShaDynamicPluginProfile : ShaPluginProfile, System.IEquatable<ShaDynamicPluginProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,8 +13,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "ShaPluginProfile")]
     [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
-    [JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "ShaDynamicPluginProfile")]
-    [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "ShaPredefinedPluginProfile")]
+    [JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "DynamicPlugin")]
+    [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "PredefinedPlugin")]
     public class ShaPluginProfile : PolicyConfigResource, IEquatable<ShaPluginProfile>, IValidatableObject
     {
 

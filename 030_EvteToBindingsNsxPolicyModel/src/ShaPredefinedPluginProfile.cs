@@ -12,7 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// ShaPredefinedPluginProfile
     /// </summary>
     [DataContract(Name = "ShaPredefinedPluginProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
     public class ShaPredefinedPluginProfile : ShaPluginProfile, IEquatable<ShaPredefinedPluginProfile>, IValidatableObject
     {
         /// <summary>
