@@ -158,7 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // multiplier 59, and null fields are skipped.
                 int hashCode = base.GetHashCode();
                 if (this.Sites != null)
-                    hashCode = hashCode * 59 + this.Sites.GetHashCode();
+                    foreach (var site in this.Sites)
+                        hashCode = hashCode * 59 + (site != null ? site.GetHashCode() : 0);
                 if (this.SpanLeader != null)
                     hashCode = hashCode * 59 + this.SpanLeader.GetHashCode();
                 if (this.SpanResource != null)
