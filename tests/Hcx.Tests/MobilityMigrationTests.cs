@@ -47,6 +47,20 @@ Start-HCXMigration -Migration $m -Confirm:$false", out var refused);
       }
 
       [Fact]
+      public void MigrationKeepsDestinationNetwork()
+      {
+         // The started migration maps the vm's network to the destination network, not to itself.
+         var errors = _hcx.Run(@"
+$net2 = Get-HCXNetwork -Name net2 -Site $global:dst
+$m = New-HCXMigration -VM (Get-HCXVM -Name vm5) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -NetworkMapping (New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork $net2 -Confirm:$false) -Confirm:$false
+(Get-HCXMigration -Id (Start-HCXMigration -Migration $m -Confirm:$false).Id).NetworkMapping | ForEach-Object { $_.DestinationNetworkValue -eq $net2.Id }", out var output);
+         Assert.Empty(errors);
+         Assert.Equal(new object[] { true, true }, output.Select(o => o.BaseObject));
+      }
+
+      [Fact]
       public void RescheduleAbortAndFilterMigrations()
       {
          // A new switchover window is kept with the migration; aborted, the vm stays at the
