@@ -250,6 +250,11 @@ $global:tested = Start-HCXReplication -Replication $r -Confirm:$false | ForEach-
          Assert.Empty(errors);
          Assert.Equal(new[] { "COMPLETED", "COMPLETED" }, states.Select(s => (string) s.BaseObject));
 
+         // With -WhatIf no action is sent and no job comes back.
+         errors = _hcx.Run("Set-HCXReplication -Replication $global:tested -ForceSync -WhatIf", out var whatIf);
+         Assert.Empty(errors);
+         Assert.Empty(whatIf);
+
          // A replication is reversed only after a recovery; the server refuses it before.
          errors = _hcx.Run("Set-HCXReplication -Replication $global:tested -Reverse -Confirm:$false", out var reversed);
          Assert.Empty(reversed);
@@ -335,6 +340,11 @@ Get-HCXMobilityGroup -Name mg1 -Detailed", out var created);
          Assert.Equal("127.0.0.2-vc", ((dynamic) detailed.Properties["DestinationSite"].Value).Name);
          Assert.Equal(new[] { "vm5", "vm7" }, ((object[]) detailed.Properties["Migration"].Value).Select(m => (string) ((dynamic) m).VM.Name).OrderBy(n => n));
 
+         // With -WhatIf the group is not started.
+         errors = _hcx.Run("Start-HCXMobilityGroupMigration -MobilityGroup $global:group -WhatIf; (Get-HCXMobilityGroup -Id $global:group.Id).CompletedMigrations", out var whatIf);
+         Assert.Empty(errors);
+         Assert.Equal(0L, System.Convert.ToInt64(whatIf.Single().BaseObject));
+
          // Started, the group's migrations move on at each query until both vms are at the destination.
          errors = _hcx.Run(@"Start-HCXMobilityGroupMigration -MobilityGroup $global:group -Confirm:$false | Out-Null
 1..2 | ForEach-Object { Get-HCXMobilityGroup -Id $global:group.Id } | Select-Object -Last 1
@@ -368,6 +378,12 @@ $g.Migration | ForEach-Object { $_.VM.Name + ':' + $_.MigrationType } | Sort-Obj
          Assert.Empty(errors);
          Assert.Equal(new[] { "Bulk", "vm1:vMotion", "vm2:Cold", "vm8:RAV", "vm9:Bulk" }, types.Select(t => (string) t.BaseObject));
 
+         // A storage profile given without a datastore makes a configuration.
+         errors = _hcx.Run(@"(New-HCXMobilityGroupConfiguration -SourceSite $global:src -DestinationSite $global:dst -MigrationType Bulk `
+   -TargetStorageProfile (Get-HCXStorageProfile -Name sp1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -Confirm:$false).MigrationType", out var noDatastore);
+         Assert.Empty(errors);
+         Assert.Equal("Bulk", (string) noDatastore.Single().BaseObject);
+
          // A group made without a configuration is read back; a new datastore for the group
          // keeps its container.
          errors = _hcx.Run(@"
@@ -399,6 +415,22 @@ $vm8 = $detailed.Migration | Where-Object { $_.VM.Name -eq 'vm8' }
 (Get-HCXMobilityGroup -Name cg2 -Detailed).Migration.VM.Name", out var changed);
          Assert.Empty(errors);
          Assert.Equal(new object[] { "cg2", 2L, 1L, "vm9" }, changed.Select(c => c.BaseObject is int i ? (long) i : c.BaseObject).ToArray());
+      }
+
+      [Fact]
+      public void AGuestNetworkProfileIsSetOnAComputeProfile()
+      {
+         var errors = _hcx.Run(@"
+$nb = Get-HCXNetworkBacking
+New-HCXNetworkProfile -Name gp-mgmt -Network $nb[0] -GatewayAddress 10.10.0.1 -PrefixLength 24 -IPPool 10.10.0.10 | Out-Null
+New-HCXNetworkProfile -Name gp-guest -Network $nb[1] -GatewayAddress 10.11.0.1 -PrefixLength 24 -IPPool 10.11.0.10 | Out-Null
+$mgmt = Get-HCXNetworkProfile -Name gp-mgmt
+$cl = Get-HCXInventoryCompute -ClusterComputeResource
+New-HCXComputeProfile -Name gp-cp -ManagementNetworkProfile $mgmt -UplinkNetworkProfile $mgmt -Service Interconnect -Datastore (Get-HCXInventoryDatastore -Compute $cl[0])[0] -DeploymentResource $cl[0] -ServiceCluster $cl[0] | Out-Null
+Set-HCXComputeProfile -ComputeProfile (Get-HCXComputeProfile -Name gp-cp) -GuestNetworkProfile (Get-HCXNetworkProfile -Name gp-guest) | Out-Null
+(Get-HCXComputeProfile -Name gp-cp).Network | Sort-Object Name | ForEach-Object { $_.Name + ':' + ($_.InterconnectNetworkType -join ',') }", out var roles);
+         Assert.Empty(errors);
+         Assert.Equal(new[] { "gp-guest:Guest", "gp-mgmt:Management,Uplink" }, roles.Select(r => (string) r.BaseObject));
       }
 
       [Fact]

@@ -79,6 +79,8 @@ namespace WM.Tests
          Assert.Equal("VSPHERE_NETWORK", info["network_provider"]!.GetValue<string>());
          Assert.Equal("primary,workload-2", string.Join(",", new[] { info["workload_networks"]!["supervisor_primary_workload_network"] }
             .Concat(info["workload_networks"]!["network_list"]!.AsArray()).Select(n => n!["network"]!.GetValue<string>())));
+         // A range counts both its first and its last address.
+         Assert.Equal(51, info["workload_networks"]!["supervisor_primary_workload_network"]!["vsphere_network"]!["address_ranges"]![0]!["count"]!.GetValue<long>());
          Assert.Equal("haproxy-1:10.0.0.53", Value("$d = (Get-WMCluster | Where-Object Name -eq Cluster4).ExtensionData.Data; '{0}:{1}' -f $d.GetLoadBalancers()[0].GetId(), $d.GetMasterDNS()[0]"));
 
          _wm.Run("Get-WMCluster | Where-Object Name -eq Cluster4 | Disable-WMCluster -Confirm:$false");
