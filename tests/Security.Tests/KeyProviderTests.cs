@@ -42,6 +42,8 @@ namespace Security.Tests
       [Fact]
       public void KeyProviderIsGivenByName()
       {
+         // The key provider is the first positional parameter.
+         Assert.Equal("kms2", _s.Run("(Set-KeyProvider kms2).Name").Single().ToString());
          Assert.Equal("kms1", _s.Run("(Set-KeyProvider -KeyProvider kms1).Name").Single().ToString());
          Assert.Equal("kms1", _s.Run("(Get-KeyProvider | Where-Object IsDefault).Name").Single().ToString());
       }

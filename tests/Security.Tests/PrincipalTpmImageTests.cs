@@ -29,6 +29,9 @@ namespace Security.Tests
          var file = Path.Combine(_s.WorkDir, "principal.json");
          _s.Run($"Export-TrustedPrincipal -FilePath '{file}' | Out-Null");
          Assert.Contains("vpxd-extension", File.ReadAllText(file));
+         // A folder gets a file of a made-up name in it.
+         var inFolder = _s.Run($"(Export-TrustedPrincipal -FilePath '{_s.WorkDir}').FullName").Single().ToString();
+         Assert.Contains("vpxd-extension", File.ReadAllText(inFolder));
 
          _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -FilePath '{file}' | Out-Null");
          _s.Run($"$chain = (Get-TrustedPrincipal).CertificateChain; " +
@@ -52,11 +55,16 @@ namespace Security.Tests
          _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca1 -FilePath '{ca1}' | Out-Null");
          _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca2 -FilePath '{ca2}' | Out-Null");
          Assert.Equal(new[] { "ca1", "ca2" }, _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
+         // Without a name, a CA certificate is named after its subject key identifier.
+         var ca3 = WriteCertificate("ca3.pem", "CN=TPM CA three", new X509Extension("1.3.6.1.4.1.55555.1", new byte[] { 5, 0 }, false), new X509SubjectKeyIdentifierExtension("0102030405", false));
+         Assert.Equal("0102030405", _s.Run($"(New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -FilePath '{ca3}').Name").Single().ToString());
 
          // Each host with a TPM has one; the standalone esx4.local has none (the mistake the code checks: no key, a warning).
          Assert.Equal(new[] { "2.0", "2.0" }, _s.Run("Get-VMHostTPM -VMHost esx1.local, esx2.local | ForEach-Object Version").Select(o => o.ToString()));
          var none = _s.Run("Get-Tpm2EndorsementKey -VMHost esx4.local 3>&1");
          Assert.Contains(none, o => o.BaseObject is System.Management.Automation.WarningRecord);
+         // The key's certificate text is PEM of whole 64-character lines.
+         Assert.DoesNotContain("\n\n", _s.Run("(Get-Tpm2EndorsementKey -VMHost esx1.local).CertificateRawData").Single().ToString().Replace("\r", ""));
 
          // The CA that issued a host's endorsement key, fetched from the key certificate's issuer information.
          var zip = Path.Combine(_s.WorkDir, "tpm-ca.zip");
@@ -123,11 +131,13 @@ namespace Security.Tests
          Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 
-      private string WriteCertificate(string name, string subject)
+      private string WriteCertificate(string name, string subject, params X509Extension[] extensions)
       {
          using var key = RSA.Create(2048);
          var request = new CertificateRequest(subject, key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
          request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+         foreach (var extension in extensions)
+            request.CertificateExtensions.Add(extension);
          using var cert = request.CreateSelfSigned(System.DateTimeOffset.UtcNow.AddDays(-1), System.DateTimeOffset.UtcNow.AddYears(1));
          var path = Path.Combine(_s.WorkDir, name);
          File.WriteAllText(path, cert.ExportCertificatePem());
