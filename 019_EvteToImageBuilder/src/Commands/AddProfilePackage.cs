@@ -105,7 +105,7 @@ namespace EvteTo.ImageBuilder.Commands {
 
          // Any validation error at all drops the whole addition; nothing is synced or written to
          // the pipeline in that case.
-         if (validationResult.GetLength(0) == 0) {
+         if (validationResult.GetLength(0) == 0 && ShouldProcess(inputProfile.Name)) {
             //
             // The changes to the image profile passed validation and should be
             // copied over to the input image profile which represents the notion

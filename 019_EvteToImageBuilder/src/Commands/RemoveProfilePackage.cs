@@ -74,7 +74,7 @@ namespace EvteTo.ImageBuilder.Commands {
       }
       // Only a clean validation changes the input profile; its serial number and time are updated
       // before the sync, which overwrites by id but does not match by name.
-      if (ret.GetLength(0) == 0) {
+      if (ret.GetLength(0) == 0 && ShouldProcess(inputProfile.Name)) {
         inputProfile.VibList = origProfile.VibList;
         inputProfile.UpdateModifiedTime();
         inputProfile.ServerSync(depman, true, false);
