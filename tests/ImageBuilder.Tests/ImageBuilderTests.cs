@@ -86,6 +86,22 @@ namespace ImageBuilder.Tests
       }
 
       [Fact]
+      public void WhatIfChangesNoProfile()
+      {
+         _session.Run("$null = Add-EsxSoftwareDepot $depot");
+         _session.Run("New-EsxImageProfile -CloneProfile Acme-standard -Name whatif-1 -Vendor me -WhatIf");
+         Assert.DoesNotContain("whatif-1", _session.Run("(Get-EsxImageProfile).Name").Select(o => (string) o.BaseObject));
+
+         _session.Run("$null = New-EsxImageProfile -CloneProfile Acme-standard -Name whatif-2 -Vendor me");
+         _session.Run("Add-EsxSoftwarePackage -ImageProfile whatif-2 -SoftwarePackage net-driver -WhatIf; " +
+                      "Remove-EsxSoftwarePackage -ImageProfile whatif-2 -SoftwarePackage net-driver -WhatIf; " +
+                      "Remove-EsxImageProfile -ImageProfile whatif-2 -WhatIf");
+         Assert.Equal(new[] { "esx-base 8.0.0-1", "net-driver 1.0-1" },
+            _session.Run("(Get-EsxImageProfile -Name whatif-2).VibList | ForEach-Object { $_.Name + ' ' + $_.Version } | Sort-Object").Select(o => (string) o.BaseObject));
+         _session.Run("Remove-EsxImageProfile -ImageProfile whatif-2");
+      }
+
+      [Fact]
       public void PackagesAndProfilesAreFoundByPatternAndDate()
       {
          _session.Run("$null = Add-EsxSoftwareDepot $depot");

@@ -43,11 +43,17 @@ namespace Util.Tests
             System.Environment.SetEnvironmentVariable("EVTETO_PHCLIENT_SERVER_URI", collector);
             try
             {
+                // A file of the user's beside the audit log, larger than the audit size limit.
+                Directory.CreateDirectory(dir);
+                string notes = Path.Combine(dir, "notes.txt");
+                File.WriteAllText(notes, new string('n', 200000));
                 var builder = new PhClientBuilder("collector-1")
                 {
                     InstanceId = "instance-7",
                     LogFileName = Path.Combine(dir, "ph.log"),
                     AuditFileName = Path.Combine(dir, "audit.log"),
+                    MaxNumAuditFiles = 1,
+                    MaxAuditFileSize = 100000,
                     AutoProxyDetectEnabled = false,
                 };
                 PhClient client = builder.Build();
@@ -92,6 +98,8 @@ namespace Util.Tests
                 Assert.Contains("[KvTelemetry]", audit);
                 Assert.Contains("ID: obj-1", audit);
                 Assert.Contains("k:name  v:Get-Task", audit);
+                // The audit directory's truncation counts and deletes only the audit files.
+                Assert.True(File.Exists(notes));
 
                 client.Close();
                 Assert.Throws<InvalidOperationException>(() => client.PostData(telemetry));
