@@ -1124,9 +1124,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ExcludeClientCloseBeforeRequestAsError.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeDnsPolicyDropAsSignificant.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeGsDownAsError.GetHashCode();
-                // This mixes in the list object's own hash, not a hash built from its elements.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.ExcludeHttpErrorCodes != null)
-                    hashCode = (hashCode * 59) + this.ExcludeHttpErrorCodes.GetHashCode();
+                    foreach (var item in this.ExcludeHttpErrorCodes) hashCode = (hashCode * 59) + item.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeInvalidDnsDomainAsError.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeInvalidDnsQueryAsError.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeIssuerRevokedOcspResponsesAsError.GetHashCode();
@@ -1137,7 +1138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ExcludeServerDnsErrorAsError.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeServerTcpResetAsError.GetHashCode();
                 if (this.ExcludeSipErrorCodes != null)
-                    hashCode = (hashCode * 59) + this.ExcludeSipErrorCodes.GetHashCode();
+                    foreach (var item in this.ExcludeSipErrorCodes) hashCode = (hashCode * 59) + item.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeStaleOcspResponsesAsError.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeSynRetransmitAsError.GetHashCode();
                     hashCode = (hashCode * 59) + this.ExcludeTcpResetAsError.GetHashCode();
@@ -1177,15 +1178,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.HsSecurityTls12Score.GetHashCode();
                     hashCode = (hashCode * 59) + this.HsSecurityTls13Score.GetHashCode();
                     hashCode = (hashCode * 59) + this.HsSecurityWeakSignatureAlgoPenalty.GetHashCode();
-                // As with the other lists, this uses the list object's hash and not one built from
-                // the markers it holds.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.OndemandMetricsIdleTimeout.GetHashCode();
                 if (this.Ranges != null)
-                    hashCode = (hashCode * 59) + this.Ranges.GetHashCode();
+                    foreach (var item in this.Ranges) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RespCodeBlock != null)
-                    hashCode = (hashCode * 59) + this.RespCodeBlock.GetHashCode();
+                    foreach (var item in this.RespCodeBlock) hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.SensitiveLogProfile != null)
                     hashCode = (hashCode * 59) + this.SensitiveLogProfile.GetHashCode();
                     hashCode = (hashCode * 59) + this.SipLogDepth.GetHashCode();

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null Results list adds nothing, so null and absent give the same hash.
                 if (this.Results != null)
                 {
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

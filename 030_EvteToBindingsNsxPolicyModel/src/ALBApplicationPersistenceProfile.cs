@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.IsFederated.GetHashCode();
                 if (this.Markers != null)
                 {
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // The PersistenceType members start at 1, so the default value 0 has no named
                 // member. An instance whose required type was never set therefore holds 0.

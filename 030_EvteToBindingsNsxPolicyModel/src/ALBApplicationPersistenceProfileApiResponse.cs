@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null Results list adds nothing to the hash.
                 if (this.Results != null)
                 {
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

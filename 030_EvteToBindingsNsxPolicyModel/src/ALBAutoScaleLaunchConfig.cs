@@ -123,10 +123,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.ImageId != null)
                     hashCode = (hashCode * 59) + this.ImageId.GetHashCode();
-                // This is the hash of the list reference, so lists that Equals finds equal can
-                // still hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Mesos != null)
                     hashCode = (hashCode * 59) + this.Mesos.GetHashCode();
                 if (this.Openstack != null)

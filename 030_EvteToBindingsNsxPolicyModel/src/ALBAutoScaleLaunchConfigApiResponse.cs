@@ -91,9 +91,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The hash starts from the base hash rather than 41, so the base fields take part.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
-                // This is the hash of the list reference, not of its items.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

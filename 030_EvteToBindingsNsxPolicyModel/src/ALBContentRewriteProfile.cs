@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.RewritableContentPath != null)
                     hashCode = hashCode * 59 + this.RewritableContentPath.GetHashCode();
                 if (this.RspMatchReplacePair != null)
-                    hashCode = hashCode * 59 + this.RspMatchReplacePair.GetHashCode();
+                    foreach (var item in this.RspMatchReplacePair) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

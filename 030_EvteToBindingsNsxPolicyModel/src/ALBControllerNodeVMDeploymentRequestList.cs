@@ -80,11 +80,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The hash uses the list's reference hash, not its contents, so two lists equal by
-                // SequenceEqual usually hash apart; content-equal pages are not reliable
-                // dictionary keys.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

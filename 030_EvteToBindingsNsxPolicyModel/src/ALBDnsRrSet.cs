@@ -284,14 +284,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Cname.GetHashCode();
                                     if (this.Fqdn != null)
                     hashCode = (hashCode * 59) + this.Fqdn.GetHashCode();
-                                    // List members contribute the list object's own hash, not one
-                                    // built from their elements.
+                                    // Lists are hashed item by item, matching the SequenceEqual
+                                    // comparison in Equals.
                                     if (this.Ip6Addresses != null)
-                    hashCode = (hashCode * 59) + this.Ip6Addresses.GetHashCode();
+                    foreach (var item in this.Ip6Addresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                                     if (this.IpAddresses != null)
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                                     if (this.Nses != null)
-                    hashCode = (hashCode * 59) + this.Nses.GetHashCode();
+                    foreach (var item in this.Nses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                                     // Ttl is a nullable ulong, so a missing TTL adds no step.
                                     if (this.Ttl != null)
                     hashCode = (hashCode * 59) + this.Ttl.GetHashCode();

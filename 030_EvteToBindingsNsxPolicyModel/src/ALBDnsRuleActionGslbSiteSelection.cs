@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // The list contributes its own object hash, not the hashes of the names it
                     // holds.
                     if (this.FallbackSiteNames != null)
-                    hashCode = (hashCode * 59) + this.FallbackSiteNames.GetHashCode();
+                    foreach (var item in this.FallbackSiteNames) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                                     if (this.IsSitePreferred != null)
                     hashCode = (hashCode * 59) + this.IsSitePreferred.GetHashCode();
                                     if (this.SiteName != null)

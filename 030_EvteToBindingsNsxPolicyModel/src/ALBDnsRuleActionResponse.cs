@@ -189,15 +189,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The bools and the nullable Rcode are always mixed in, and a null Rcode hashes to
-            // zero. The list adds its reference hash, not a hash of its items.
+            // zero. Lists are hashed item by item, matching the SequenceEqual comparison in
+            // Equals.
             int hashCode = 41;
             hashCode = hashCode * 59 + this.Authoritative.GetHashCode();
             hashCode = hashCode * 59 + this.Rcode.GetHashCode();
-                    // This hash comes from the list instance. Two instances that Equals judges
-                    // equal, each holding its own list with the same items, will usually hash
-                    // differently, so these objects do not work well as dictionary keys.
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
                     if (this.ResourceRecordSets != null)
-                    hashCode = hashCode * 59 + this.ResourceRecordSets.GetHashCode();
+                    foreach (var item in this.ResourceRecordSets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.Truncation.GetHashCode();
             return hashCode;
         }

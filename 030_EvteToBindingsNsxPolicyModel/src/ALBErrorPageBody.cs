@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = hashCode * 59 + this.ErrorPageBody.GetHashCode();
           hashCode = hashCode * 59 + this.Format.GetHashCode();
         if (this.Markers != null)
-          hashCode = hashCode * 59 + this.Markers.GetHashCode();
+          foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

@@ -83,12 +83,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode() {
       unchecked // Overflow is fine, just wrap
       {
-        // The hash starts from the ListResult hash. Count always contributes, and the Results list
-        // contributes its own GetHashCode when it is not null.
+        // The hash starts from the ListResult hash. Lists are hashed item by item, matching the
+        // SequenceEqual comparison in Equals.
         int hashCode = base.GetHashCode();
           hashCode = hashCode * 59 + this.Count.GetHashCode();
         if (this.Results != null)
-          hashCode = hashCode * 59 + this.Results.GetHashCode();
+          foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

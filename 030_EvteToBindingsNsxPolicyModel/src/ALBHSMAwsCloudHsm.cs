@@ -153,10 +153,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.CryptoUserName.GetHashCode();
                 if (this.CryptoUserPassword != null)
                     hashCode = hashCode * 59 + this.CryptoUserPassword.GetHashCode();
-                // The list's reference hash is used here, while Equals compares contents, so equal
-                // instances holding different list objects can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.HsmIp != null)
-                    hashCode = hashCode * 59 + this.HsmIp.GetHashCode();
+                    foreach (var item in this.HsmIp) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MgmtConfig != null)
                     hashCode = hashCode * 59 + this.MgmtConfig.GetHashCode();
                 // With all fields null the result is 41.

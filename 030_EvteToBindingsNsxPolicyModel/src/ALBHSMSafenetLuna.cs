@@ -145,12 +145,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.HaGroupNum.GetHashCode();
                 hashCode = hashCode * 59 + this.IsHa.GetHashCode();
-                // The lists add their reference hash, not their contents, so equal lists held in
-                // separate objects may hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.NodeInfo != null)
-                    hashCode = hashCode * 59 + this.NodeInfo.GetHashCode();
+                    foreach (var item in this.NodeInfo) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Server != null)
-                    hashCode = hashCode * 59 + this.Server.GetHashCode();
+                    foreach (var item in this.Server) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServerPem != null)
                     hashCode = hashCode * 59 + this.ServerPem.GetHashCode();
                 hashCode = hashCode * 59 + this.UseDedicatedNetwork.GetHashCode();

@@ -217,12 +217,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Hdr.GetHashCode();
                     hashCode = hashCode * 59 + this.MatchCase.GetHashCode();
                     hashCode = hashCode * 59 + this.MatchCriteria.GetHashCode();
-                // This adds the list's reference hash, not a hash of its contents. Two matches
-                // that Equals reports as equal, holding separate lists with the same strings, can
-                // therefore get different hash codes, so they cannot be relied on as dictionary
-                // keys or set members.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Value != null)
-                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                    foreach (var item in this.Value) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

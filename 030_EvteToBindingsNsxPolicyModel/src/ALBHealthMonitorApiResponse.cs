@@ -88,12 +88,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Results adds only its list reference hash. Responses that are equal under Equals,
-            // each with its own list, can hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

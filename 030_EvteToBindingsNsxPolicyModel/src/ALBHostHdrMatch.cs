@@ -193,10 +193,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // MatchCriteria has no null state; its default is 0, which is not one of the named
                 // members starting at 1.
                 hashCode = hashCode * 59 + this.MatchCriteria.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two lists that
-                // SequenceEqual treats as equal can give different hashes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Value != null)
-                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                    foreach (var item in this.Value) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

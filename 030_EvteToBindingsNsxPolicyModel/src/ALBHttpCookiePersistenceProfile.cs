@@ -132,8 +132,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Unchecked lets the multiply-and-add wrap on overflow.
             unchecked // Overflow is fine, just wrap
             {
-                // AlwaysSendCookie always contributes. The reference and nullable members add a
-                // step only when they are non-null.
+                // AlwaysSendCookie always contributes. Lists are hashed item by item, matching
+                // the SequenceEqual comparison in Equals.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.AlwaysSendCookie.GetHashCode();
                 if (this.CookieName != null)
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EncryptionKey != null)
                     hashCode = (hashCode * 59) + this.EncryptionKey.GetHashCode();
                 if (this.Key != null)
-                    hashCode = (hashCode * 59) + this.Key.GetHashCode();
+                    foreach (var item in this.Key) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Timeout != null)
                     hashCode = (hashCode * 59) + this.Timeout.GetHashCode();
                 return hashCode;

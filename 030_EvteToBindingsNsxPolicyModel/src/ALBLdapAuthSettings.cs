@@ -230,9 +230,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.SecurityMode.GetHashCode();
                 if (this.Server != null)
                 {
-                    // List GetHashCode is based on reference identity, not on content. Two Server
-                    // lists that Equals treats as equal can still give different hash codes.
-                    hashCode = hashCode * 59 + this.Server.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.Server) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Settings != null)
                 {

@@ -309,9 +309,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.UserAttributes != null)
                 {
-                    // This is the reference hash of the list. Two instances holding equal lists in
-                    // separate objects can therefore still differ here.
-                    hashCode = hashCode * 59 + this.UserAttributes.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.UserAttributes) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.UserIdAttribute != null)
                 {

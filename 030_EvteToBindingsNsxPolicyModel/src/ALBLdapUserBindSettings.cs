@@ -139,8 +139,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.UserAttributes != null)
                 {
-                    // This uses the reference hash of the list, not a hash of its contents.
-                    hashCode = hashCode * 59 + this.UserAttributes.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison
+                    // in Equals.
+                    foreach (var item in this.UserAttributes) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.UserIdAttribute != null)
                 {

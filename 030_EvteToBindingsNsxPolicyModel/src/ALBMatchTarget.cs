@@ -204,8 +204,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Hdrs != null)
                 {
-                    // The reference hash of the Hdrs list is used, not a hash of its elements.
-                    hashCode = hashCode * 59 + this.Hdrs.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.Hdrs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.HostHdr != null)
                 {

@@ -170,10 +170,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.CookieTimeout.GetHashCode();
                 if (this.EntityId != null)
                     hashCode = hashCode * 59 + this.EntityId.GetHashCode();
-                // Key adds the list's reference hash, so equal configs holding separate but
-                // matching lists can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Key != null)
-                    hashCode = hashCode * 59 + this.Key.GetHashCode();
+                    foreach (var item in this.Key) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SigningSslKeyAndCertificatePath != null)
                     hashCode = hashCode * 59 + this.SigningSslKeyAndCertificatePath.GetHashCode();
                 if (this.SingleSignonUrl != null)

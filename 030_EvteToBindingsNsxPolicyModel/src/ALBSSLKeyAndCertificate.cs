@@ -310,11 +310,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Seeding with the base hash ties this value to the inherited fields, the same way
                 // Equals checks base.Equals first.
                 int hashCode = base.GetHashCode();
-                // The list properties add the hash of the list object itself, not of its elements.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 // Reference-typed properties are skipped when null, so a null value leaves the
                 // running hash unchanged.
                 if (this.CaCerts != null)
-                    hashCode = hashCode * 59 + this.CaCerts.GetHashCode();
+                    foreach (var item in this.CaCerts) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Certificate != null)
                     hashCode = hashCode * 59 + this.Certificate.GetHashCode();
                 // Bools always add to the hash: false adds 0 and true adds 1, after the multiply
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.CreatedBy != null)
                     hashCode = hashCode * 59 + this.CreatedBy.GetHashCode();
                 if (this.DynamicParams != null)
-                    hashCode = hashCode * 59 + this.DynamicParams.GetHashCode();
+                    foreach (var item in this.DynamicParams) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.EnableOcspStapling.GetHashCode();
                 if (this.EnckeyBase64 != null)
                     hashCode = hashCode * 59 + this.EnckeyBase64.GetHashCode();
@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.KeyPassphrase != null)
                     hashCode = hashCode * 59 + this.KeyPassphrase.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OcspConfig != null)
                     hashCode = hashCode * 59 + this.OcspConfig.GetHashCode();
                 // Status and Type are folded in last. The order of these steps fixes the result,

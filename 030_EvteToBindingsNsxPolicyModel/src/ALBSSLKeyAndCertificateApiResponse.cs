@@ -99,9 +99,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Count hashes as its own value. For example, with a base hash of h and a count of
                 // 3, the value becomes h*59+3.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
-                // The Results list adds the hash of the list object itself, not of its entries.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -391,21 +391,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.AcceptedCiphers != null)
                     hashCode = hashCode * 59 + this.AcceptedCiphers.GetHashCode();
-                // List.GetHashCode is reference-based. Two profiles that are equal by
-                // SequenceEqual but hold separate list instances will usually give different
-                // hashes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.AcceptedVersions != null)
-                    hashCode = hashCode * 59 + this.AcceptedVersions.GetHashCode();
+                    foreach (var item in this.AcceptedVersions) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AviTags != null)
-                    hashCode = hashCode * 59 + this.AviTags.GetHashCode();
+                    foreach (var item in this.AviTags) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CipherEnums != null)
-                    hashCode = hashCode * 59 + this.CipherEnums.GetHashCode();
+                    foreach (var item in this.CipherEnums) hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Ciphersuites != null)
                     hashCode = hashCode * 59 + this.Ciphersuites.GetHashCode();
                     hashCode = hashCode * 59 + this.EnableEarlyData.GetHashCode();
                     hashCode = hashCode * 59 + this.EnableSslSessionReuse.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.PreferClientCipherOrdering.GetHashCode();
                     hashCode = hashCode * 59 + this.SendCloseNotify.GetHashCode();
                 if (this.SslRating != null)

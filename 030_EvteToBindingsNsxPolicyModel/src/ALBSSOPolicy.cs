@@ -150,16 +150,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The nested policies contribute their own hashes. Markers contributes a
-            // reference-based list hash, so equal policies holding distinct Markers lists usually
-            // hash differently.
+            // The nested policies contribute their own hashes. Lists are hashed item by item,
+            // matching the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
                 if (this.AuthenticationPolicy != null)
                     hashCode = hashCode * 59 + this.AuthenticationPolicy.GetHashCode();
                 if (this.AuthorizationPolicy != null)
                     hashCode = hashCode * 59 + this.AuthorizationPolicy.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // A null Type hashes as 0 and is still folded in.
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 return hashCode;

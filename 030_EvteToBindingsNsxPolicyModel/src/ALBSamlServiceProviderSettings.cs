@@ -204,11 +204,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.OrgUrl.GetHashCode();
                 // SamlEntityType is mixed in even when null; a null nullable enum hashes to zero.
                 hashCode = hashCode * 59 + this.SamlEntityType.GetHashCode();
-                // SpNodes adds the list's reference hash, not a hash of its items, so two
-                // instances that Equals treats as equal through SequenceEqual on separate lists
-                // can give different hash codes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.SpNodes != null)
-                    hashCode = hashCode * 59 + this.SpNodes.GetHashCode();
+                    foreach (var item in this.SpNodes) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TechContactEmail != null)
                     hashCode = hashCode * 59 + this.TechContactEmail.GetHashCode();
                 if (this.TechContactName != null)

@@ -155,10 +155,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DnsAttacks != null)
                     hashCode = hashCode * 59 + this.DnsAttacks.GetHashCode();
                 hashCode = hashCode * 59 + this.DnsPolicyIndex.GetHashCode();
-                // Markers contributes the list's reference hash, not a hash of its items, so it
-                // can disagree with the SequenceEqual used in Equals.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.NetworkSecurityPolicyIndex.GetHashCode();
                 // A null OperMode contributes zero.
                 hashCode = hashCode * 59 + this.OperMode.GetHashCode();

@@ -92,10 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
-                // Results adds the list's reference hash, so responses holding separate but equal
-                // lists can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -100,14 +100,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Each list adds its reference hash, not a hash of its rules, so profiles that
-                // Equals treats as equal can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.HeaderFieldRules != null)
-                    hashCode = hashCode * 59 + this.HeaderFieldRules.GetHashCode();
+                    foreach (var item in this.HeaderFieldRules) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UriQueryFieldRules != null)
-                    hashCode = hashCode * 59 + this.UriQueryFieldRules.GetHashCode();
+                    foreach (var item in this.UriQueryFieldRules) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.WafFieldRules != null)
-                    hashCode = hashCode * 59 + this.WafFieldRules.GetHashCode();
+                    foreach (var item in this.WafFieldRules) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

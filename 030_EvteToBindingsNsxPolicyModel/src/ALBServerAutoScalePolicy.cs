@@ -226,9 +226,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.IntelligentScaleoutMargin.GetHashCode();
                 if (this.Markers != null)
                 {
-                    // This uses the hash of the list reference, not its contents. Equal policies
-                    // holding separate Markers lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.Markers) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.MaxScaleinAdjustmentStep.GetHashCode();
                 hashCode = (hashCode * 59) + this.MaxScaleoutAdjustmentStep.GetHashCode();

@@ -94,9 +94,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 if (this.Results != null)
                 {
-                    // This is the hash of the list reference, so equal result lists held in
-                    // separate instances usually hash differently.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison
+                    // in Equals.
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -137,17 +137,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The hash is seeded from the base resource hash, so the base fields take part in it.
             var hashCode = base.GetHashCode();
 
-            // List.GetHashCode is reference-based. Two groups with equal Kv contents can compare
-            // equal yet hash differently, which matters as dictionary or set keys.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.Kv != null)
-                hashCode = hashCode * 59 + this.Kv.GetHashCode();
+                foreach (var item in this.Kv) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // LongestMatch and Type are non-nullable and are always mixed in. A false or default
             // value still changes the hash.
             hashCode = hashCode * 59 + this.LongestMatch.GetHashCode();
 
             if (this.Markers != null)
-                hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             hashCode = hashCode * 59 + this.Type.GetHashCode();
 

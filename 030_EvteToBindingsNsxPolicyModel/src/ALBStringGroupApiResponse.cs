@@ -92,10 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Count is a non-nullable int, so zero is still mixed in.
             hashCode = hashCode * 59 + this.Count.GetHashCode();
-            // Results hashes by list reference, not by its contents. Equal responses with separate
-            // lists can therefore hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -177,14 +177,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             var hashCode = 41;
             hashCode = hashCode * 59 + this.MatchCriteria.GetHashCode();
 
-            // The lists contribute by reference identity. Value-equal matches can therefore
-            // produce different hashes.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in
+            // Equals.
             if (this.MatchStr != null)
-                hashCode = hashCode * 59 + this.MatchStr.GetHashCode();
+                foreach (var item in this.MatchStr) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // A null list adds nothing. A non-null list always changes the hash.
             if (this.StringGroupPaths != null)
-                hashCode = hashCode * 59 + this.StringGroupPaths.GetHashCode();
+                foreach (var item in this.StringGroupPaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -195,10 +195,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The hash follows the same 41/59 scheme. Null reference fields are skipped.
             var hashCode = 41;
 
-            // The lists hash by reference, not by element. Equal settings built separately may
-            // hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.AuthorizationAttrs != null)
-                hashCode = hashCode * 59 + this.AuthorizationAttrs.GetHashCode();
+                foreach (var item in this.AuthorizationAttrs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.Password != null)
                 hashCode = hashCode * 59 + this.Password.GetHashCode();
@@ -207,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.Port.GetHashCode();
 
             if (this.Server != null)
-                hashCode = hashCode * 59 + this.Server.GetHashCode();
+                foreach (var item in this.Server) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // A nullable enum with no value hashes to 0 rather than being skipped as the reference
             // fields are.

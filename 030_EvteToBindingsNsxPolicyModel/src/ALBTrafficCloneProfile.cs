@@ -128,11 +128,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // which this Equals requires, feed into the same seed.
                 int hashCode = base.GetHashCode();
                 if (this.CloneServers != null)
-                    hashCode = hashCode * 59 + this.CloneServers.GetHashCode();
+                    foreach (var item in this.CloneServers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CloudName != null)
                     hashCode = hashCode * 59 + this.CloudName.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.PreserveClientIp.GetHashCode();
                 return hashCode;
             }

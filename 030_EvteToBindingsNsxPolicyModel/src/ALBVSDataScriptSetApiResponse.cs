@@ -97,9 +97,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Count takes part even while 0, which the field uses for a search still in
                 // progress.
                 hashCode = (hashCode * 59) + Count.GetHashCode();
-                // The list is hashed by reference, so two equal pages can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (Results != null)
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

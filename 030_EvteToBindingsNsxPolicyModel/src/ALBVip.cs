@@ -384,9 +384,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.AvailabilityZone.GetHashCode();
                     hashCode = (hashCode * 59) + this.AviAllocatedFip.GetHashCode();
                     hashCode = (hashCode * 59) + this.AviAllocatedVip.GetHashCode();
-                // The list is hashed by its own GetHashCode, not by its elements.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.DiscoveredNetworks != null)
-                    hashCode = (hashCode * 59) + this.DiscoveredNetworks.GetHashCode();
+                    foreach (var item in this.DiscoveredNetworks) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 if (this.FloatingIp != null)
                     hashCode = (hashCode * 59) + this.FloatingIp.GetHashCode();
@@ -405,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NetworkName != null)
                     hashCode = (hashCode * 59) + this.NetworkName.GetHashCode();
                 if (this.PlacementNetworks != null)
-                    hashCode = (hashCode * 59) + this.PlacementNetworks.GetHashCode();
+                    foreach (var item in this.PlacementNetworks) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PortUuid != null)
                     hashCode = (hashCode * 59) + this.PortUuid.GetHashCode();
                 // A null PrefixLength is skipped, while 0 adds 0 after the multiply. The two cases

@@ -1170,7 +1170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.AzureAvailabilitySet != null)
                     hashCode = hashCode * 59 + this.AzureAvailabilitySet.GetHashCode();
                 if (this.BgpPeerLabels != null)
-                    hashCode = hashCode * 59 + this.BgpPeerLabels.GetHashCode();
+                    foreach (var item in this.BgpPeerLabels) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.BulkSyncKvcache.GetHashCode();
                 if (this.ClientAuth != null)
                     hashCode = hashCode * 59 + this.ClientAuth.GetHashCode();
@@ -1188,9 +1188,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.CreatedBy.GetHashCode();
                 hashCode = hashCode * 59 + this.DelayFairness.GetHashCode();
                 if (this.DnsInfo != null)
-                    hashCode = hashCode * 59 + this.DnsInfo.GetHashCode();
+                    foreach (var item in this.DnsInfo) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DnsPolicies != null)
-                    hashCode = hashCode * 59 + this.DnsPolicies.GetHashCode();
+                    foreach (var item in this.DnsPolicies) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.EastWestPlacement.GetHashCode();
                 hashCode = hashCode * 59 + this.EnableAutogw.GetHashCode();
                 hashCode = hashCode * 59 + this.EnableRhi.GetHashCode();
@@ -1203,17 +1203,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Fqdn != null)
                     hashCode = hashCode * 59 + this.Fqdn.GetHashCode();
                 if (this.GroupPaths != null)
-                    hashCode = hashCode * 59 + this.GroupPaths.GetHashCode();
+                    foreach (var item in this.GroupPaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostNameXlate != null)
                     hashCode = hashCode * 59 + this.HostNameXlate.GetHashCode();
                 if (this.HttpPolicies != null)
-                    hashCode = hashCode * 59 + this.HttpPolicies.GetHashCode();
+                    foreach (var item in this.HttpPolicies) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.IgnPoolNetReach.GetHashCode();
                 if (this.L4Policies != null)
-                    hashCode = hashCode * 59 + this.L4Policies.GetHashCode();
+                    foreach (var item in this.L4Policies) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.LimitDoser.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // MaxCpsPerClient is nullable, so the null guard here has an effect. It leaves an
                 // unset limit out of the hash.
                 if (this.MaxCpsPerClient != null)
@@ -1246,29 +1246,29 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ServiceMetadata != null)
                     hashCode = hashCode * 59 + this.ServiceMetadata.GetHashCode();
                 if (this.ServicePoolSelect != null)
-                    hashCode = hashCode * 59 + this.ServicePoolSelect.GetHashCode();
+                    foreach (var item in this.ServicePoolSelect) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    foreach (var item in this.Services) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SidebandProfile != null)
                     hashCode = hashCode * 59 + this.SidebandProfile.GetHashCode();
                 if (this.SnatIp != null)
-                    hashCode = hashCode * 59 + this.SnatIp.GetHashCode();
+                    foreach (var item in this.SnatIp) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SpPoolPaths != null)
-                    hashCode = hashCode * 59 + this.SpPoolPaths.GetHashCode();
+                    foreach (var item in this.SpPoolPaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SslKeyAndCertificatePaths != null)
-                    hashCode = hashCode * 59 + this.SslKeyAndCertificatePaths.GetHashCode();
+                    foreach (var item in this.SslKeyAndCertificatePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SslProfilePath != null)
                     hashCode = hashCode * 59 + this.SslProfilePath.GetHashCode();
                 if (this.SslProfileSelectors != null)
-                    hashCode = hashCode * 59 + this.SslProfileSelectors.GetHashCode();
+                    foreach (var item in this.SslProfileSelectors) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SslSessCacheAvgSize != null)
                     hashCode = hashCode * 59 + this.SslSessCacheAvgSize.GetHashCode();
                 if (this.SsoPolicyPath != null)
                     hashCode = hashCode * 59 + this.SsoPolicyPath.GetHashCode();
                 if (this.StaticDnsRecords != null)
-                    hashCode = hashCode * 59 + this.StaticDnsRecords.GetHashCode();
+                    foreach (var item in this.StaticDnsRecords) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TopologyPolicies != null)
-                    hashCode = hashCode * 59 + this.TopologyPolicies.GetHashCode();
+                    foreach (var item in this.TopologyPolicies) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TrafficCloneProfilePath != null)
                     hashCode = hashCode * 59 + this.TrafficCloneProfilePath.GetHashCode();
                 hashCode = hashCode * 59 + this.TrafficEnabled.GetHashCode();
@@ -1276,15 +1276,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.UseBridgeIpAsVip.GetHashCode();
                 hashCode = hashCode * 59 + this.UseVipAsSnat.GetHashCode();
                 if (this.VhDomainName != null)
-                    hashCode = hashCode * 59 + this.VhDomainName.GetHashCode();
+                    foreach (var item in this.VhDomainName) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VhParentVsUuid != null)
                     hashCode = hashCode * 59 + this.VhParentVsUuid.GetHashCode();
                 if (this.Vip != null)
-                    hashCode = hashCode * 59 + this.Vip.GetHashCode();
+                    foreach (var item in this.Vip) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VrfContextName != null)
                     hashCode = hashCode * 59 + this.VrfContextName.GetHashCode();
                 if (this.VsDatascripts != null)
-                    hashCode = hashCode * 59 + this.VsDatascripts.GetHashCode();
+                    foreach (var item in this.VsDatascripts) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VsvipPath != null)
                     hashCode = hashCode * 59 + this.VsvipPath.GetHashCode();
                 if (this.WafPolicyPath != null)

@@ -99,10 +99,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Count is a value type and always mixed in, even when it is 0.
                 hashCode = (hashCode * 59) + Count.GetHashCode();
-                // List<T>.GetHashCode is by reference, so two pages that are equal by content
-                // usually get different hashes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (Results != null)
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

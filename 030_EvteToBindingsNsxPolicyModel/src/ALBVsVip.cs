@@ -195,22 +195,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Null members are skipped rather than given a fixed value, so their absence
                 // leaves the running hash unchanged.
                 if (BgpPeerLabels != null)
-                    hashCode = (hashCode * 59) + BgpPeerLabels.GetHashCode();
+                    foreach (var item in BgpPeerLabels) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (CloudName != null)
                     hashCode = (hashCode * 59) + CloudName.GetHashCode();
                 if (DnsInfo != null)
-                    hashCode = (hashCode * 59) + DnsInfo.GetHashCode();
+                    foreach (var item in DnsInfo) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Bools always take part: false adds 0 and true adds 1 after multiplying by 59.
                 hashCode = (hashCode * 59) + EastWestPlacement.GetHashCode();
                 if (Markers != null)
-                    hashCode = (hashCode * 59) + Markers.GetHashCode();
+                    foreach (var item in Markers) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (Tier1Path != null)
                     hashCode = (hashCode * 59) + Tier1Path.GetHashCode();
                 hashCode = (hashCode * 59) + UseStandardAlb.GetHashCode();
-                // List hashes are by reference, so equal VIP lists in separate instances usually
-                // hash apart.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (Vip != null)
-                    hashCode = (hashCode * 59) + Vip.GetHashCode();
+                    foreach (var item in Vip) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (VrfContextName != null)
                     hashCode = (hashCode * 59) + VrfContextName.GetHashCode();
                 if (VsvipCloudConfigCksum != null)

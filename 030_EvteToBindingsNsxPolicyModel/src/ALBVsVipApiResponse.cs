@@ -94,9 +94,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Count is always mixed in, zero included.
                 hashCode = (hashCode * 59) + Count.GetHashCode();
-                // Reference-based list hash: equal content does not ensure an equal hash.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (Results != null)
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

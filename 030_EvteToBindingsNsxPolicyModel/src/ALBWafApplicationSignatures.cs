@@ -107,13 +107,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41; // prime number as start, don't use 0 as start
             unchecked // Overflow is fine, just wrap
             {
-                // Lists hash by reference, so instances equal by content may hash apart.
+                // Lists are hashed item by item, matching the SequenceEqual comparison
+                // in Equals.
                 if (RuleOverrides != null)
-                    hashCode = (hashCode * 59) + RuleOverrides.GetHashCode();
+                    foreach (var item in RuleOverrides) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (RulesetVersion != null)
                     hashCode = (hashCode * 59) + RulesetVersion.GetHashCode();
                 if (SelectedApplications != null)
-                    hashCode = (hashCode * 59) + SelectedApplications.GetHashCode();
+                    foreach (var item in SelectedApplications) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

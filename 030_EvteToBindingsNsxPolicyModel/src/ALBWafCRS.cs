@@ -127,15 +127,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Seeding from the base hash ties this value to the inherited fields, which keeps
-                // it consistent with the base part of Equals. The list hashes below are
-                // reference-based, like those in ALBWafConfig.
+                // it consistent with the base part of Equals. Lists are hashed item by item,
+                // matching the SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Integrity != null)
                     hashCode = (hashCode * 59) + this.Integrity.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ReleaseDate != null)
                     hashCode = (hashCode * 59) + this.ReleaseDate.GetHashCode();
                 if (this._Version != null)

@@ -89,12 +89,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Count always contributes. Results contributes only a reference-based hash when
-                // it is non-null.
+                // Count always contributes. Lists are hashed item by item, matching the
+                // SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -377,11 +377,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.ConfidenceOverride.GetHashCode();
             if (this.CreatedBy != null)
                 hashCode = hashCode * 59 + this.CreatedBy.GetHashCode();
-            // List references are hashed with List's own GetHashCode, which does not look at the
-            // elements. Two policies that are equal through SequenceEqual can therefore hash
-            // differently when they hold separate list instances.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.CrsOverrides != null)
-                hashCode = hashCode * 59 + this.CrsOverrides.GetHashCode();
+                foreach (var item in this.CrsOverrides) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.EnableAppLearning.GetHashCode();
             hashCode = hashCode * 59 + this.EnableAutoRuleUpdates.GetHashCode();
             // The nullable enums and the bools are folded in without null checks, because an empty
@@ -390,16 +388,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.LearningParams != null)
                 hashCode = hashCode * 59 + this.LearningParams.GetHashCode();
             if (this.Markers != null)
-                hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                foreach (var item in this.Markers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.MinConfidence.GetHashCode();
             hashCode = hashCode * 59 + this.Mode.GetHashCode();
             hashCode = hashCode * 59 + this.ParanoiaLevel.GetHashCode();
             if (this.PositiveSecurityModel != null)
                 hashCode = hashCode * 59 + this.PositiveSecurityModel.GetHashCode();
             if (this.PostCrsGroups != null)
-                hashCode = hashCode * 59 + this.PostCrsGroups.GetHashCode();
+                foreach (var item in this.PostCrsGroups) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PreCrsGroups != null)
-                hashCode = hashCode * 59 + this.PreCrsGroups.GetHashCode();
+                foreach (var item in this.PreCrsGroups) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.WafCrsPath != null)
                 hashCode = hashCode * 59 + this.WafCrsPath.GetHashCode();
             if (this.WafProfilePath != null)

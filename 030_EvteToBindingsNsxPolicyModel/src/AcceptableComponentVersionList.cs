@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
                 if (this.Results != null) {
-                    // List hash codes are by reference, so two lists that SequenceEqual treats as
-                    // equal can hash differently; equal objects may not share a hash.
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

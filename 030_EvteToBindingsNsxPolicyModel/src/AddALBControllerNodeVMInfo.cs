@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
                 if (this.DeploymentRequests != null) {
-                    // Hashing by list reference means two instances that Equals treats as equal
-                    // can still hash differently.
-                    hashCode = hashCode * 59 + this.DeploymentRequests.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.DeploymentRequests) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

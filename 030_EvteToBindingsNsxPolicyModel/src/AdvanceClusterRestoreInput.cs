@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 }
                 if (this.Resources != null) {
-                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

@@ -78,8 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
                 if (this.Data != null) {
-                    // This uses the list reference hash, not a hash of the items.
-                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual
+                    // comparison in Equals.
+                    foreach (var item in this.Data) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

@@ -145,10 +145,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // With only the first two steps, 41 * 59 = 2419 plus the Agents hash, and that sum
                 // times 59 plus the DownCount hash.
                 int hashCode = 41;
-                // A null Agents list is skipped rather than dereferenced, so it adds nothing to
-                // the hash.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Agents != null)
-                    hashCode = hashCode * 59 + this.Agents.GetHashCode();
+                    foreach (var item in this.Agents) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.DownCount.GetHashCode();
                 // Status is a nullable enum. A null Status hashes to 0 rather than throwing, so it
                 // still takes part in the hash.

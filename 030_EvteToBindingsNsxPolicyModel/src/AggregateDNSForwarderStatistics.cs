@@ -105,13 +105,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The hash arithmetic wraps on overflow instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // The seed is 41. A null IntentPath or a null list is skipped. The list
-                // contributes through the list object's own GetHashCode.
+                // The seed is 41. A null IntentPath or a null list is skipped. Lists
+                // are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = 41;
                 if (this.IntentPath != null)
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 if (this.StatisticsPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.StatisticsPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.StatisticsPerEnforcementPoint) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IntentPath != null)
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 if (this.StatusPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.StatusPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.StatusPerEnforcementPoint) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

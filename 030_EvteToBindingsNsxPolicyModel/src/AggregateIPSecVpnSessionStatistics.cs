@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The hash is seeded from the base hash. A null Results list leaves it unchanged.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

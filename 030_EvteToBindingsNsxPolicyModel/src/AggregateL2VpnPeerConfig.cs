@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.L2vpnPath != null)
                     hashCode = hashCode * 59 + this.L2vpnPath.GetHashCode();
                 if (this.L2vpnPeerConfigPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.L2vpnPeerConfigPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.L2vpnPeerConfigPerEnforcementPoint) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The hash is seeded from the base hash. A null MAC list is skipped.
                 int hashCode = base.GetHashCode();
                 if (this.L2vpnSessionRemoteMacs != null)
-                    hashCode = hashCode * 59 + this.L2vpnSessionRemoteMacs.GetHashCode();
+                    foreach (var item in this.L2vpnSessionRemoteMacs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Same 41/59 scheme as the other models. A null Conditions list is skipped.
                 int hashCode = 41;
                 if (this.Conditions != null)
-                    hashCode = (hashCode * 59) + this.Conditions.GetHashCode();
+                    foreach (var item in this.Conditions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.ConnectedAgentNum.GetHashCode();
                 // A null Status hashes as 0 through Nullable.GetHashCode, so it still takes part
                 // in the multiply step.

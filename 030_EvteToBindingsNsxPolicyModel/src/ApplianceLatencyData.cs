@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.LatencyData != null)
-                    hashCode = hashCode * 59 + this.LatencyData.GetHashCode();
+                    foreach (var item in this.LatencyData) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 // Timestamp is a long and always contributes, even when it is 0.

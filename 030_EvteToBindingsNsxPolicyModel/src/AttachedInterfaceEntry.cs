@@ -134,9 +134,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
                 if (this.MigrateIntf != null)
                     hashCode = hashCode * 59 + this.MigrateIntf.GetHashCode();
-                // The list adds its own GetHashCode, not one built from the entries.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.RoutingTable != null)
-                    hashCode = hashCode * 59 + this.RoutingTable.GetHashCode();
+                    foreach (var item in this.RoutingTable) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // The seed is 41. With both members null, the hash stays 41.
                 int hashCode = 41;
                 if (this.L2AutoRds != null)
-                    hashCode = hashCode * 59 + this.L2AutoRds.GetHashCode();
+                    foreach (var item in this.L2AutoRds) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.L3AutoRd != null)
                     hashCode = hashCode * 59 + this.L3AutoRd.GetHashCode();
                 return hashCode;

@@ -105,15 +105,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list hashes depend on reference identity, so lists with equal contents in
-                // different instances seldom hash alike.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = 41;
                 if (this.ClusterBackupStatuses != null)
-                    hashCode = hashCode * 59 + this.ClusterBackupStatuses.GetHashCode();
+                    foreach (var item in this.ClusterBackupStatuses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InventoryBackupStatuses != null)
-                    hashCode = hashCode * 59 + this.InventoryBackupStatuses.GetHashCode();
+                    foreach (var item in this.InventoryBackupStatuses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NodeBackupStatuses != null)
-                    hashCode = hashCode * 59 + this.NodeBackupStatuses.GetHashCode();
+                    foreach (var item in this.NodeBackupStatuses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -112,10 +112,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // ResourceType is a value type and is never null, so it is always mixed in; an
                 // unset value is 0, which is not a named member.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
-                // This uses the list's reference hash rather than its contents, so two lists that
-                // SequenceEqual treats as equal can still give different hashes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.TargetIps != null)
-                    hashCode = (hashCode * 59) + this.TargetIps.GetHashCode();
+                    foreach (var item in this.TargetIps) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -341,11 +341,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Each list adds its reference hash, not a hash of its contents, so equal rules built
-            // from separate lists may still hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
                 if (this.DestinationGroups != null)
-                    hashCode = (hashCode * 59) + this.DestinationGroups.GetHashCode();
+                    foreach (var item in this.DestinationGroups) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.DestinationsExcluded.GetHashCode();
                 // Direction and IpProtocol are nullable enums, and an unset one hashes as 0. They
                 // are mixed in even when unset, unlike the nullable SequenceNumber, which is
@@ -358,18 +357,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Notes != null)
                     hashCode = (hashCode * 59) + this.Notes.GetHashCode();
                 if (this.Profiles != null)
-                    hashCode = (hashCode * 59) + this.Profiles.GetHashCode();
+                    foreach (var item in this.Profiles) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.RuleId.GetHashCode();
                 if (this.Scope != null)
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SequenceNumber != null)
                     hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
                 if (this.ServiceEntries != null)
-                    hashCode = (hashCode * 59) + this.ServiceEntries.GetHashCode();
+                    foreach (var item in this.ServiceEntries) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Services != null)
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    foreach (var item in this.Services) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SourceGroups != null)
-                    hashCode = (hashCode * 59) + this.SourceGroups.GetHashCode();
+                    foreach (var item in this.SourceGroups) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.SourcesExcluded.GetHashCode();
                 if (this.Tag != null)
                     hashCode = (hashCode * 59) + this.Tag.GetHashCode();

@@ -88,12 +88,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The Subnets term uses the list's reference hash, not its contents.
+            // Lists are hashed item by item, matching the SequenceEqual
+            // comparison in Equals.
             int hashCode = base.GetHashCode();
                 if (this.DhcpRelayPath != null)
                     hashCode = (hashCode * 59) + this.DhcpRelayPath.GetHashCode();
                 if (this.Subnets != null)
-                    hashCode = (hashCode * 59) + this.Subnets.GetHashCode();
+                    foreach (var item in this.Subnets) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -258,17 +258,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A nullable enum hashes a null to 0, so no null guard is needed here.
                 hashCode = (hashCode * 59) + this.GracefulRestartMode.GetHashCode();
                 hashCode = (hashCode * 59) + this.HoldDownTime.GetHashCode();
-                // Lists add their reference hash, not a hash of their items, while Equals compares
-                // items with SequenceEqual; two equal instances holding different list objects can
-                // therefore hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.InRouteFilters != null)
-                    hashCode = (hashCode * 59) + this.InRouteFilters.GetHashCode();
+                    foreach (var item in this.InRouteFilters) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.KeepAliveTime.GetHashCode();
                 hashCode = (hashCode * 59) + this.MaximumHopLimit.GetHashCode();
                 if (this.NeighborAddress != null)
                     hashCode = (hashCode * 59) + this.NeighborAddress.GetHashCode();
                 if (this.OutRouteFilters != null)
-                    hashCode = (hashCode * 59) + this.OutRouteFilters.GetHashCode();
+                    foreach (var item in this.OutRouteFilters) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Password takes part in both equality and the hash, so two configs that differ
                 // only by password are unequal.
                 if (this.Password != null)
@@ -276,9 +274,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RemoteAsNum != null)
                     hashCode = (hashCode * 59) + this.RemoteAsNum.GetHashCode();
                 if (this.RouteFiltering != null)
-                    hashCode = (hashCode * 59) + this.RouteFiltering.GetHashCode();
+                    foreach (var item in this.RouteFiltering) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SourceAddresses != null)
-                    hashCode = (hashCode * 59) + this.SourceAddresses.GetHashCode();
+                    foreach (var item in this.SourceAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -81,10 +81,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked
             {
                 int hashCode = base.GetHashCode();
-                // Adds the list's reference hash, not one built from its items, so it can differ
-                // for equal instances holding different list objects.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

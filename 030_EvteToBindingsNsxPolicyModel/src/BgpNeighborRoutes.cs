@@ -158,18 +158,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list terms use List.GetHashCode, which depends on the reference. Two instances
-            // that Equals calls equal through SequenceEqual can therefore hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.EdgeNodeRoutes != null)
                 {
-                    hashCode = (hashCode * 59) + this.EdgeNodeRoutes.GetHashCode();
+                    foreach (var item in this.EdgeNodeRoutes) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EgdeNodeRoutes != null)
                 {
-                    hashCode = (hashCode * 59) + this.EgdeNodeRoutes.GetHashCode();
+                    foreach (var item in this.EgdeNodeRoutes) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EnforcementPointPath != null)
                 {

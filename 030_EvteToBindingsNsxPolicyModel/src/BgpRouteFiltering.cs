@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.InRouteFilters != null)
                 {
-                    hashCode = (hashCode * 59) + this.InRouteFilters.GetHashCode();
+                    foreach (var item in this.InRouteFilters) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // An int is never null, so this term is always added. MaximumRoutes 0 still
                 // contributes 0 after the multiply.
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.OutRouteFilters != null)
                 {
-                    hashCode = (hashCode * 59) + this.OutRouteFilters.GetHashCode();
+                    foreach (var item in this.OutRouteFilters) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -182,8 +182,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.MultipathRelax.GetHashCode();
                 if (this.RouteAggregations != null)
                 {
-                    // Like the other list terms, this hashes by reference and not by contents.
-                    hashCode = (hashCode * 59) + this.RouteAggregations.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.RouteAggregations) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

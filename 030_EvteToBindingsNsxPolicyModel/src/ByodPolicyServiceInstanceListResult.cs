@@ -78,14 +78,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The Results term uses the list reference, so equal contents do not guarantee equal
-            // hashes.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Certificates != null)
                 {
-                    hashCode = (hashCode * 59) + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // A long is never null, so this term is always added, even when the value is 0.
                 if (this.EarliestNotAfter != null)
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.NotAfterList != null)
                 {
-                    hashCode = (hashCode * 59) + this.NotAfterList.GetHashCode();
+                    foreach (var item in this.NotAfterList) hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.PemEncoded != null)
                 {

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // A null list adds nothing, so a null Results keeps the base hash unchanged.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // A null list adds no term.
                 if (this.CapacityThresholds != null)
-                    hashCode = hashCode * 59 + this.CapacityThresholds.GetHashCode();
+                    foreach (var item in this.CapacityThresholds) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

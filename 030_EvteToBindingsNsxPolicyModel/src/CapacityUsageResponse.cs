@@ -113,11 +113,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Each non-null member adds a term with factor 59. Null members are skipped.
                 if (this.CapacityUsage != null)
-                    hashCode = hashCode * 59 + this.CapacityUsage.GetHashCode();
+                    foreach (var item in this.CapacityUsage) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MetaInfo != null)
                     hashCode = hashCode * 59 + this.MetaInfo.GetHashCode();
                 if (this.UnreportedUsageTypes != null)
-                    hashCode = hashCode * 59 + this.UnreportedUsageTypes.GetHashCode();
+                    foreach (var item in this.UnreportedUsageTypes) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

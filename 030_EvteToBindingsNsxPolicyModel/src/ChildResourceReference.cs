@@ -97,11 +97,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Seeded from the base hash so that equal base parts give the same starting point.
             int hashCode = base.GetHashCode();
-            // This uses the List's own GetHashCode, which depends on the list instance rather than
-            // its elements. Two lists that are equal under SequenceEqual can therefore add
-            // different hash values here.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.Children != null)
-                hashCode = hashCode * 59 + this.Children.GetHashCode();
+                foreach (var item in this.Children) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null TargetType adds nothing. Example: a seed of 7, then a Children hash of 2 and
             // a TargetType hash of 5 give (7*59+2)*59+5 = 24490.
             if (this.TargetType != null)

@@ -130,11 +130,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                 if (this.Namespaces != null)
                     {
-                            // List.GetHashCode is reference based, so two instances with equal
-                            // Namespaces can hash differently even though Equals returns true;
-                            // hashed lookups of these objects are only dependable on the same list
-                            // instance.
-                            hashCode = hashCode * 59 + this.Namespaces.GetHashCode();
+                            // Lists are hashed item by item, matching the SequenceEqual comparison
+                            // in Equals.
+                            foreach (var item in this.Namespaces) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
             return hashCode;
         }

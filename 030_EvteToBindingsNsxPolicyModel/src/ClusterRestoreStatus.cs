@@ -270,9 +270,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                 if (this.Endpoints != null)
                     {
-                            // List hashes here are reference based, so instances that are equal by
-                            // value can still hash differently.
-                            hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                            // Lists are hashed item by item, matching the SequenceEqual comparison
+                            // in Equals.
+                            foreach (var item in this.Endpoints) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                 if (this.Id != null)
                     {
@@ -280,11 +280,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                 if (this.Instructions != null)
                     {
-                            hashCode = hashCode * 59 + this.Instructions.GetHashCode();
+                            foreach (var item in this.Instructions) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                 if (this.NotAllowedActions != null)
                     {
-                            hashCode = hashCode * 59 + this.NotAllowedActions.GetHashCode();
+                            foreach (var item in this.NotAllowedActions) hashCode = hashCode * 59 + item.GetHashCode();
                     }
                 if (this.RestoreEndTime != null)
                     {

@@ -227,9 +227,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                 if (this.RenderConfiguration != null)
                     {
-                            // List hashes are reference based, so equal lists from different
-                            // instances produce different hash codes.
-                            hashCode = hashCode * 59 + this.RenderConfiguration.GetHashCode();
+                            // Lists are hashed item by item, matching the SequenceEqual
+                            // comparison in Equals.
+                            foreach (var item in this.RenderConfiguration) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                 if (this.SortAscending != null)
                     {
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                 if (this.Tooltip != null)
                     {
-                            hashCode = hashCode * 59 + this.Tooltip.GetHashCode();
+                            foreach (var item in this.Tooltip) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                 if (this.Type != null)
                     {

@@ -200,8 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // The OriginProperties list is hashed by reference, so equal contents in different
-                // list instances usually give different hashes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.CmLocalId != null)
                     hashCode = (hashCode * 59) + this.CmLocalId.GetHashCode();
@@ -210,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.OriginId != null)
                     hashCode = (hashCode * 59) + this.OriginId.GetHashCode();
                 if (this.OriginProperties != null)
-                    hashCode = (hashCode * 59) + this.OriginProperties.GetHashCode();
+                    foreach (var item in this.OriginProperties) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OriginType != null)
                     hashCode = (hashCode * 59) + this.OriginType.GetHashCode();
                 if (this.OwnerId != null)

@@ -137,10 +137,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // the first step.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Operator.GetHashCode();
-                // The list hash uses the reference, so equal lists from separate deserializations
-                // usually hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.RhsValue != null)
-                    hashCode = (hashCode * 59) + this.RhsValue.GetHashCode();
+                    foreach (var item in this.RhsValue) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RhsValueWithType != null)
                     hashCode = (hashCode * 59) + this.RhsValueWithType.GetHashCode();
                 if (this.ValueConstraint != null)

@@ -162,13 +162,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Example != null)
                     hashCode = (hashCode * 59) + this.Example.GetHashCode();
                 if (this.FeatureCompabilityData != null)
-                    hashCode = (hashCode * 59) + this.FeatureCompabilityData.GetHashCode();
+                    foreach (var item in this.FeatureCompabilityData) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FeatureDescendants != null)
-                    hashCode = (hashCode * 59) + this.FeatureDescendants.GetHashCode();
+                    foreach (var item in this.FeatureDescendants) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FeatureSummary != null)
                     hashCode = (hashCode * 59) + this.FeatureSummary.GetHashCode();
                 if (this.InfraDescendants != null)
-                    hashCode = (hashCode * 59) + this.InfraDescendants.GetHashCode();
+                    foreach (var item in this.InfraDescendants) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ConsolidatedStatus != null)
                     hashCode = (hashCode * 59) + this.ConsolidatedStatus.GetHashCode();
                 if (this.ConsolidatedStatusPerEnforcementPoint != null)
-                    hashCode = (hashCode * 59) + this.ConsolidatedStatusPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.ConsolidatedStatusPerEnforcementPoint) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.IntentVersion != null)
                     hashCode = (hashCode * 59) + this.IntentVersion.GetHashCode();
                 // PublishStatus is always mixed in because it cannot be null.

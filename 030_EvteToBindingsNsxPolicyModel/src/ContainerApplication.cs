@@ -238,15 +238,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     result = result * 59 + this.ContainerProjectId.GetHashCode();
                 if (this.ExternalId != null)
                     result = result * 59 + this.ExternalId.GetHashCode();
-                // The lists contribute through List.GetHashCode, which is the hash of the list
-                // object itself, not of its elements.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.NetworkErrors != null)
-                    result = result * 59 + this.NetworkErrors.GetHashCode();
+                    foreach (var item in this.NetworkErrors) result = result * 59 + (item == null ? 0 : item.GetHashCode());
                     // A nullable enum that is null hashes to 0, so the guard is not needed and the
                     // step always runs.
                     result = result * 59 + this.NetworkStatus.GetHashCode();
                 if (this.OriginProperties != null)
-                    result = result * 59 + this.OriginProperties.GetHashCode();
+                    foreach (var item in this.OriginProperties) result = result * 59 + (item == null ? 0 : item.GetHashCode());
                     // Status is folded in last, which keeps the field order in line with the
                     // property order used by Equals.
                     result = result * 59 + this.Status.GetHashCode();

@@ -257,9 +257,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int result = base.GetHashCode();
                 if (this.ClusterNodeId != null)
                     result = result * 59 + this.ClusterNodeId.GetHashCode();
-                // A list contributes the hash of the list object, not of the ids it contains.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.ContainerApplicationIds != null)
-                    result = result * 59 + this.ContainerApplicationIds.GetHashCode();
+                    foreach (var item in this.ContainerApplicationIds) result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ContainerClusterId != null)
                     result = result * 59 + this.ContainerClusterId.GetHashCode();
                 if (this.ContainerProjectId != null)
@@ -267,11 +268,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ExternalId != null)
                     result = result * 59 + this.ExternalId.GetHashCode();
                 if (this.NetworkErrors != null)
-                    result = result * 59 + this.NetworkErrors.GetHashCode();
+                    foreach (var item in this.NetworkErrors) result = result * 59 + (item == null ? 0 : item.GetHashCode());
                     // A null nullable enum hashes to 0, so this step needs no guard.
                     result = result * 59 + this.NetworkStatus.GetHashCode();
                 if (this.OriginProperties != null)
-                    result = result * 59 + this.OriginProperties.GetHashCode();
+                    foreach (var item in this.OriginProperties) result = result * 59 + (item == null ? 0 : item.GetHashCode());
                     // Status is added last, after OriginProperties.
                     result = result * 59 + this.Status.GetHashCode();
                 return result;

@@ -220,12 +220,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ExternalId != null)
                     hashCode = (hashCode * 59) + this.ExternalId.GetHashCode();
                 if (this.NetworkErrors != null)
-                    hashCode = (hashCode * 59) + this.NetworkErrors.GetHashCode();
+                    foreach (var item in this.NetworkErrors) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // NetworkStatus is nullable, so GetHashCode on an unset value returns 0 and does
                 // not throw.
                 hashCode = (hashCode * 59) + this.NetworkStatus.GetHashCode();
                 if (this.OriginProperties != null)
-                    hashCode = (hashCode * 59) + this.OriginProperties.GetHashCode();
+                    foreach (var item in this.OriginProperties) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // PolicyType is added without a null check. A null value adds 0, just as for
                 // NetworkStatus.
                 hashCode = (hashCode * 59) + this.PolicyType.GetHashCode();

@@ -151,11 +151,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ExternalId != null)
                     hashCode = (hashCode * 59) + this.ExternalId.GetHashCode();
                 if (this.NetworkErrors != null)
-                    hashCode = (hashCode * 59) + this.NetworkErrors.GetHashCode();
+                    foreach (var item in this.NetworkErrors) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null NetworkStatus hashes to 0, so no null check is needed.
                 hashCode = (hashCode * 59) + this.NetworkStatus.GetHashCode();
                 if (this.OriginProperties != null)
-                    hashCode = (hashCode * 59) + this.OriginProperties.GetHashCode();
+                    foreach (var item in this.OriginProperties) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

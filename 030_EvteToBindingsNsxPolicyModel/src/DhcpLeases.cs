@@ -104,11 +104,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 if (this.DhcpServerId != null)
                     hashCode = hashCode * 59 + this.DhcpServerId.GetHashCode();
-                // This is the list's reference hash, not a hash of its items. Two instances that
-                // Equals calls equal can still hash differently when they hold separate but equal
-                // lists.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Leases != null)
-                    hashCode = hashCode * 59 + this.Leases.GetHashCode();
+                    foreach (var item in this.Leases) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
             return hashCode;
         }

@@ -75,10 +75,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // With no base hash to start from, 41 is the seed. With StaticRoutes null the result
             // is 41.
             int hashCode = 41;
-                // This uses the list's reference hash, so copies with equal routes in separate
-                // lists usually hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.StaticRoutes != null)
-                    hashCode = hashCode * 59 + this.StaticRoutes.GetHashCode();
+                    foreach (var item in this.StaticRoutes) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -72,11 +72,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the ServerAddresses list by reference. Equal but separate lists usually
-            // produce different hashes.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in
+            // Equals.
             int hashCode = base.GetHashCode();
                 if (this.ServerAddresses != null)
-                    hashCode = hashCode * 59 + this.ServerAddresses.GetHashCode();
+                    foreach (var item in this.ServerAddresses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -125,18 +125,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Every field is hashed. The lists use their reference hash, so two configs that are
-            // equal still may not hash alike.
+            // Every field is hashed. Lists are hashed item by item, matching the SequenceEqual
+            // comparison in Equals.
             int hashCode = base.GetHashCode();
                 if (this.EdgeClusterPath != null)
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
                 hashCode = hashCode * 59 + this.LeaseTime.GetHashCode();
                 if (this.PreferredEdgePaths != null)
-                    hashCode = hashCode * 59 + this.PreferredEdgePaths.GetHashCode();
+                    foreach (var item in this.PreferredEdgePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServerAddress != null)
                     hashCode = hashCode * 59 + this.ServerAddress.GetHashCode();
                 if (this.ServerAddresses != null)
-                    hashCode = hashCode * 59 + this.ServerAddresses.GetHashCode();
+                    foreach (var item in this.ServerAddresses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -215,10 +215,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Discovers.GetHashCode();
                     hashCode = hashCode * 59 + this.Errors.GetHashCode();
                     hashCode = hashCode * 59 + this.Informs.GetHashCode();
-                    // This adds the hash that the list object itself returns, not a hash built
-                    // from its items. A null list is skipped.
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals. A null list is skipped.
                     if (this.IpPoolStats != null)
-                    hashCode = hashCode * 59 + this.IpPoolStats.GetHashCode();
+                    foreach (var item in this.IpPoolStats) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Nacks.GetHashCode();
                     hashCode = hashCode * 59 + this.Offers.GetHashCode();
                     hashCode = hashCode * 59 + this.Releases.GetHashCode();

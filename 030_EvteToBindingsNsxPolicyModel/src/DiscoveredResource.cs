@@ -192,12 +192,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 if (this.ResourceType != null)
                     hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
-                // List hashes are reference-based, while Equals compares lists element by element,
-                // so two equal instances with separate but identical lists can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Scope != null)
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Tags != null)
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

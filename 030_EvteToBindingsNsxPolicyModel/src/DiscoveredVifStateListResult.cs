@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Based on the ListResult hash so paging fields count, as they do in Equals.
                 int hashCode = base.GetHashCode();
-                // Uses the list's reference hash, so equal contents in different list instances
-                // may hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -192,16 +192,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the VirtualSwitch hash so inherited fields are covered as they are
                 // in Equals.
                 int hashCode = base.GetHashCode();
-                // Each list uses its reference hash, not its contents, so separately built but
-                // equal lists can give different hashes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.DiscoveredNodes != null)
-                    hashCode = (hashCode * 59) + this.DiscoveredNodes.GetHashCode();
+                    foreach (var item in this.DiscoveredNodes) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.LacpGroupConfigs != null)
-                    hashCode = (hashCode * 59) + this.LacpGroupConfigs.GetHashCode();
+                    foreach (var item in this.LacpGroupConfigs) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OriginProperties != null)
-                    hashCode = (hashCode * 59) + this.OriginProperties.GetHashCode();
+                    foreach (var item in this.OriginProperties) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.UplinkPortNames != null)
-                    hashCode = (hashCode * 59) + this.UplinkPortNames.GetHashCode();
+                    foreach (var item in this.UplinkPortNames) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Calls into DistributedVirtualPortgroup.GetHashCode, so the nested portgroup's
                 // fields feed into this hash.
                 if (this.UplinkPortgroup != null)

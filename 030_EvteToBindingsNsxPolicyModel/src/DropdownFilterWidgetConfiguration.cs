@@ -152,9 +152,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.PlaceholderMsg.GetHashCode();
             if (this.StaticFilterCondition != null)
                 hashCode = (hashCode * 59) + this.StaticFilterCondition.GetHashCode();
-            // The list's own GetHashCode is used here, not a hash of its elements.
+            // Lists are hashed item by item, matching the SequenceEqual comparison
+            // in Equals.
             if (this.StaticFilters != null)
-                hashCode = (hashCode * 59) + this.StaticFilters.GetHashCode();
+                foreach (var item in this.StaticFilters) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

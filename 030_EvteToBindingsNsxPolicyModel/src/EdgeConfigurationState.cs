@@ -85,10 +85,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list's own GetHashCode is used rather than its contents.
+            // Lists are hashed item by item, matching the SequenceEqual
+            // comparison in Equals.
             int hashCode = base.GetHashCode();
             if (this.PendingChangeList != null)
-                hashCode = (hashCode * 59) + this.PendingChangeList.GetHashCode();
+                foreach (var item in this.PendingChangeList) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -131,14 +131,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.DatapathHeapUsage.GetHashCode();
-                // The lists add their reference hash, not a hash of their contents, so two
-                // instances that Equals calls equal can still hash differently when they hold
-                // separate but identical lists.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.DatapathMemPoolsUsage != null)
-                    hashCode = (hashCode * 59) + this.DatapathMemPoolsUsage.GetHashCode();
+                    foreach (var item in this.DatapathMemPoolsUsage) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.HighestDatapathMemPoolUsage.GetHashCode();
                 if (this.HighestDatapathMemPoolUsageNames != null)
-                    hashCode = (hashCode * 59) + this.HighestDatapathMemPoolUsageNames.GetHashCode();
+                    foreach (var item in this.HighestDatapathMemPoolUsageNames) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -86,10 +86,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list reference hash, so equal instances holding separate but identical
-                // lists may still hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.EffectiveIps != null)
-                    hashCode = (hashCode * 59) + this.EffectiveIps.GetHashCode();
+                    foreach (var item in this.EffectiveIps) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SiteId != null)
                     hashCode = (hashCode * 59) + this.SiteId.GetHashCode();
                 return hashCode;

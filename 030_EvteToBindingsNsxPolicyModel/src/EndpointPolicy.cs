@@ -85,11 +85,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash; the rule list adds its reference hash, not a hash of
-                // its contents.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.EndpointRules != null)
-                    hashCode = (hashCode * 59) + this.EndpointRules.GetHashCode();
+                    foreach (var item in this.EndpointRules) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SequenceNumber.HasValue)
                     hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
                 return hashCode;

@@ -99,15 +99,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash; each list adds its reference hash, not a hash of its
-                // contents.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SequenceNumber.HasValue)
                     hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
                 if (this.ServiceProfiles != null)
-                    hashCode = (hashCode * 59) + this.ServiceProfiles.GetHashCode();
+                    foreach (var item in this.ServiceProfiles) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -83,9 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The seed is 41. An instance with a null list always hashes to 41.
                 int hashCode = 41;
-                // The list adds its own GetHashCode, not a hash of its elements.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.UserInputList != null)
-                    hashCode = (hashCode * 59) + this.UserInputList.GetHashCode();
+                    foreach (var item in this.UserInputList) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

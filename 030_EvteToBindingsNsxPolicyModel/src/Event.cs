@@ -93,9 +93,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list adds its own GetHashCode, not a hash of its criteria.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.Criteria != null)
-                    hashCode = (hashCode * 59) + this.Criteria.GetHashCode();
+                    foreach (var item in this.Criteria) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Source != null)
                     hashCode = (hashCode * 59) + this.Source.GetHashCode();

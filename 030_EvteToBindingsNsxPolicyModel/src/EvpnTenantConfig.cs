@@ -108,9 +108,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The inherited hash is the starting point.
                 int hashCode = base.GetHashCode();
-                // The list adds its own GetHashCode, not a hash of its pairs.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.Mappings != null)
-                    hashCode = (hashCode * 59) + this.Mappings.GetHashCode();
+                    foreach (var item in this.Mappings) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 // Path strings hash by content. Null ones are skipped.
                 if (this.TransportZonePath != null)

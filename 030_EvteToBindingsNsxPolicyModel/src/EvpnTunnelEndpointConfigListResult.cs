@@ -82,9 +82,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The chain starts from the ListResult hash.
                 int hashCode = base.GetHashCode();
-                // The list adds its own GetHashCode, not a hash of its elements.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

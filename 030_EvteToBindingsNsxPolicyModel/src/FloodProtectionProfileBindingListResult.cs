@@ -81,8 +81,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                // This step uses the List's own GetHashCode, not one built from its items.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
+                foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

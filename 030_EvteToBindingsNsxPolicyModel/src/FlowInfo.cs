@@ -171,8 +171,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             if (QueueInfos != null)
             {
-                // This step uses the List's own GetHashCode, not one built from its items.
-                hashCode = (hashCode * 59) + this.QueueInfos.GetHashCode();
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
+                foreach (var item in this.QueueInfos) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

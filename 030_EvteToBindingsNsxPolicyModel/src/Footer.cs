@@ -93,8 +93,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = 41;
             if (Actions != null)
             {
-                // This step uses the List's own GetHashCode, not one built from its items.
-                hashCode = (hashCode * 59) + this.Actions.GetHashCode();
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
+                foreach (var item in this.Actions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Condition != null)
             {

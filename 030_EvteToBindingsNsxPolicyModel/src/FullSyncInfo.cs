@@ -452,12 +452,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.DataStreamingFromSourceProgress.GetHashCode();
                     hashCode = (hashCode * 59) + this.DataStreamingFromSourceStartTime.GetHashCode();
                     hashCode = (hashCode * 59) + this.EndTime.GetHashCode();
-                // Errors and Warnings add their list reference hash, not their contents. Two
-                // instances that Equals treats as equal because their lists hold the same items in
-                // separate objects will usually hash differently, so these types misbehave as
-                // dictionary keys while those lists are set.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FullSyncId != null)
                     hashCode = (hashCode * 59) + this.FullSyncId.GetHashCode();
                 if (this.Reason != null)
@@ -474,7 +471,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.Warnings != null)
-                    hashCode = (hashCode * 59) + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -251,11 +251,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts from the base class hash so inherited fields count. Errors
-                // contributes its reference hash, not its contents.
+                // The hash starts from the base class hash so inherited fields count. Lists
+                // are hashed item by item, matching the SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FullSyncId != null)
                     hashCode = (hashCode * 59) + this.FullSyncId.GetHashCode();
                     hashCode = (hashCode * 59) + this.LastCompletedStage.GetHashCode();

@@ -278,10 +278,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Mtu.GetHashCode();
                 if (this.OperationCollectors != null)
                 {
-                    // This is the List's reference hash, not a hash of its items. Two configs that
-                    // are Equal through SequenceEqual can still get different hash codes when
-                    // their lists are separate instances.
-                    hashCode = (hashCode * 59) + this.OperationCollectors.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.OperationCollectors) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.PhysicalUplinkMtu.GetHashCode();
                 hashCode = (hashCode * 59) + this.RemoteTunnelPhysicalMtu.GetHashCode();

@@ -184,8 +184,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 var hashCode = base.GetHashCode();
                 if (this.ConnectionInfo != null)
                 {
-                    // The list hash is by reference, not by content.
-                    hashCode = (hashCode * 59) + this.ConnectionInfo.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual
+                    // comparison in Equals.
+                    foreach (var item in this.ConnectionInfo) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.FailIfRttExceeded.GetHashCode();
                 if (this.FederationId != null)

@@ -84,9 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 var hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // The list hash is by reference, so equal lists in separate instances may hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Members != null)
-                    hashCode = hashCode * 59 + this.Members.GetHashCode();
+                    foreach (var item in this.Members) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // ResultCount is a value type, so it is always mixed in, zero included.
                     hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + item.GetHashCode();
                 return hashCode;
             }
         }

@@ -138,9 +138,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // null check.
                     hashCode = hashCode * 59 + this.ContentAlignment.GetHashCode();
                 if (this.SubHeaderWidgets != null)
-                    hashCode = hashCode * 59 + this.SubHeaderWidgets.GetHashCode();
+                    foreach (var item in this.SubHeaderWidgets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SubHeaders != null)
-                    hashCode = hashCode * 59 + this.SubHeaders.GetHashCode();
+                    foreach (var item in this.SubHeaders) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -79,10 +79,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Only the list reference goes into the hash, on top of the base hash.
+        // Lists are hashed item by item, matching the SequenceEqual comparison
+        // in Equals.
         int hashCode = base.GetHashCode();
         if (this.IpAddresses != null)
-          hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+          foreach (var item in this.IpAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         return hashCode;
     }
 

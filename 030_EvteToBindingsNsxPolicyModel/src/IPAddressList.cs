@@ -77,11 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       unchecked // Overflow is fine, just wrap
       {
-        // This is the seed hash used when the list is null; otherwise the list reference is mixed
-        // in.
+        // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
         int hashCode = 41;
         if (this.IpAddresses != null)
-          hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+          foreach (var item in this.IpAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

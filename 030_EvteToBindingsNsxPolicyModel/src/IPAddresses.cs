@@ -79,11 +79,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       unchecked // Overflow is fine, just wrap
       {
-        // With a null list the hash is always 41; otherwise the list reference is hashed, not its
-        // contents.
+        // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
         int hashCode = 41;
         if (this._IpAddresses != null)
-          hashCode = (hashCode * 59) + this._IpAddresses.GetHashCode();
+          foreach (var item in this._IpAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

@@ -89,10 +89,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The base hash includes the inherited paging fields.
                 int hashCode = base.GetHashCode();
                 
-                // List<T>.GetHashCode is by reference, so two lists that are equal under
-                // SequenceEqual can still hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison
+                // in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -90,10 +90,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The base hash covers the inherited fields.
                 int hashCode = base.GetHashCode();
                 
-                // The list hash is by reference, so contents do not affect it and lists equal by
-                // content may hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.IpfixDfwCollectors != null)
-                    hashCode = (hashCode * 59) + this.IpfixDfwCollectors.GetHashCode();
+                    foreach (var item in this.IpfixDfwCollectors) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

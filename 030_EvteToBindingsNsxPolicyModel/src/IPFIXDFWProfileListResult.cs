@@ -88,9 +88,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The base hash covers the inherited paging fields.
                 int hashCode = base.GetHashCode();
                 
-                // The list hash is by reference.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

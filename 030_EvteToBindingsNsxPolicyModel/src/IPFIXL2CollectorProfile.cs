@@ -89,9 +89,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The base hash covers the inherited fields.
                 int hashCode = base.GetHashCode();
                 
-                // The list hash is by reference, so lists equal by content can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.IpfixL2Collectors != null)
-                    hashCode = (hashCode * 59) + this.IpfixL2Collectors.GetHashCode();
+                    foreach (var item in this.IpfixL2Collectors) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

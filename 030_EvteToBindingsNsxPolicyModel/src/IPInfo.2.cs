@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.IpAddresses != null)
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // The prefix length always contributes, even when it is 0.
                 hashCode = (hashCode * 59) + this.PrefixLength.GetHashCode();
                 return hashCode;

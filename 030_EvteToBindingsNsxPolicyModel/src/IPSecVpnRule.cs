@@ -171,11 +171,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null Action still adds a hash term, because a nullable with no value hashes to
             // zero.
             hashCode = (hashCode * 59) + this.Action.GetHashCode();
-            // Lists are hashed by reference while Equals compares them item by item. Two equal
-            // rules holding different list instances can therefore hash differently, so this type
-            // is unreliable as a dictionary key or set member.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.Destinations != null)
-                hashCode = (hashCode * 59) + this.Destinations.GetHashCode();
+                foreach (var item in this.Destinations) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             hashCode = (hashCode * 59) + this.Logged.GetHashCode();
             // A null SequenceNumber adds no term, so null and any value whose hash works out to
@@ -183,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.SequenceNumber != null)
                 hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
             if (this.Sources != null)
-                hashCode = (hashCode * 59) + this.Sources.GetHashCode();
+                foreach (var item in this.Sources) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

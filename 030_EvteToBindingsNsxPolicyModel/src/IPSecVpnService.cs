@@ -149,10 +149,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // BypassRules is hashed by list reference, while Equals compares it item by item.
-            // Equal services holding separate lists may hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.BypassRules != null)
-                hashCode = (hashCode * 59) + this.BypassRules.GetHashCode();
+                foreach (var item in this.BypassRules) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             hashCode = (hashCode * 59) + this.HaSync.GetHashCode();
             // A null IkeLogLevel hashes as zero, so it always adds a term, unlike the

@@ -365,11 +365,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // ResourceType is not nullable, so it always adds a term. Its default value of zero is
             // not one of the named members.
             hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
-            // SiteOverrides and TcpMssClamping are hashed with their own GetHashCode. For the list
-            // that means by reference, while Equals compares its items, so equal sessions may hash
-            // apart.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.SiteOverrides != null)
-                hashCode = (hashCode * 59) + this.SiteOverrides.GetHashCode();
+                foreach (var item in this.SiteOverrides) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.TcpMssClamping != null)
                 hashCode = (hashCode * 59) + this.TcpMssClamping.GetHashCode();
             if (this.TunnelProfilePath != null)

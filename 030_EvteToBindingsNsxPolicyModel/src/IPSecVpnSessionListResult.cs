@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // Results is hashed by list reference, so two equal pages with separate lists may hash
-            // differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // folds into the result.
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.TransportNode != null)
-                    hashCode = hashCode * 59 + this.TransportNode.GetHashCode();
+                    foreach (var item in this.TransportNode) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

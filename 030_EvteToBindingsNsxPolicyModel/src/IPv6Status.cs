@@ -145,9 +145,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ConnectedSegmentPath != null)
                     hashCode = hashCode * 59 + this.ConnectedSegmentPath.GetHashCode();
-                // Reference hash of the list, not of its items.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.DadStatuses != null)
-                    hashCode = hashCode * 59 + this.DadStatuses.GetHashCode();
+                    foreach (var item in this.DadStatuses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InterfaceId != null)
                     hashCode = hashCode * 59 + this.InterfaceId.GetHashCode();
                 if (this.Tier0Gateway != null)

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     if (this.TransportNodeId != null)
                     hashCode = (hashCode * 59) + this.TransportNodeId.GetHashCode();
                     if (this.TransportNodeStatus != null)
-                    hashCode = (hashCode * 59) + this.TransportNodeStatus.GetHashCode();
+                    foreach (var item in this.TransportNodeStatus) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

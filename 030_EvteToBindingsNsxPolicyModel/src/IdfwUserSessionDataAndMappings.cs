@@ -110,11 +110,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                     // A null list is skipped and contributes nothing.
                     if (this.ActiveUserSessions != null)
-                    hashCode = (hashCode * 59) + this.ActiveUserSessions.GetHashCode();
+                    foreach (var item in this.ActiveUserSessions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.ArchivedUserSessions != null)
-                    hashCode = (hashCode * 59) + this.ArchivedUserSessions.GetHashCode();
+                    foreach (var item in this.ArchivedUserSessions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.DirGroupToUserSessionDataMappings != null)
-                    hashCode = (hashCode * 59) + this.DirGroupToUserSessionDataMappings.GetHashCode();
+                    foreach (var item in this.DirGroupToUserSessionDataMappings) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

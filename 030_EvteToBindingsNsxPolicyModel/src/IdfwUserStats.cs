@@ -117,9 +117,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                     // Null members are skipped and contribute nothing.
                     if (this.ActiveSessions != null)
-                    hashCode = (hashCode * 59) + this.ActiveSessions.GetHashCode();
+                    foreach (var item in this.ActiveSessions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.ArchivedSessions != null)
-                    hashCode = (hashCode * 59) + this.ArchivedSessions.GetHashCode();
+                    foreach (var item in this.ArchivedSessions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.UserId != null)
                     hashCode = (hashCode * 59) + this.UserId.GetHashCode();
                 return hashCode;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     if (this.VmId != null)
                     hashCode = (hashCode * 59) + this.VmId.GetHashCode();
                     if (this.VmStatus != null)
-                    hashCode = (hashCode * 59) + this.VmStatus.GetHashCode();
+                    foreach (var item in this.VmStatus) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

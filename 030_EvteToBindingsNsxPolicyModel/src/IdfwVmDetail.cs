@@ -122,11 +122,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     if (this.LastLoginUserSession != null)
                     hashCode = (hashCode * 59) + this.LastLoginUserSession.GetHashCode();
                     if (this.UserSessions != null)
-                    hashCode = (hashCode * 59) + this.UserSessions.GetHashCode();
+                    foreach (var item in this.UserSessions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.VmExtId != null)
                     hashCode = (hashCode * 59) + this.VmExtId.GetHashCode();
                     if (this.VmIpAddresses != null)
-                    hashCode = (hashCode * 59) + this.VmIpAddresses.GetHashCode();
+                    foreach (var item in this.VmIpAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

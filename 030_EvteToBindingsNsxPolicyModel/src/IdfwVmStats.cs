@@ -117,9 +117,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 if (this.ActiveSessions != null)
-                    hashCode = hashCode * 59 + this.ActiveSessions.GetHashCode();
+                    foreach (var item in this.ActiveSessions) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ArchivedSessions != null)
-                    hashCode = hashCode * 59 + this.ArchivedSessions.GetHashCode();
+                    foreach (var item in this.ArchivedSessions) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VmExtId != null)
                     hashCode = hashCode * 59 + this.VmExtId.GetHashCode();
                 return hashCode;

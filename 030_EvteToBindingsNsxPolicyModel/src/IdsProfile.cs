@@ -165,13 +165,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // ProfileSeverity, Severities, and each null list is skipped.
                 int hashCode = base.GetHashCode();
                 if (this.Criteria != null)
-                    hashCode = hashCode * 59 + this.Criteria.GetHashCode();
+                    foreach (var item in this.Criteria) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OverriddenSignatures != null)
-                    hashCode = hashCode * 59 + this.OverriddenSignatures.GetHashCode();
+                    foreach (var item in this.OverriddenSignatures) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProfileSeverity != null)
-                    hashCode = hashCode * 59 + this.ProfileSeverity.GetHashCode();
+                    foreach (var item in this.ProfileSeverity) hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Severities != null)
-                    hashCode = hashCode * 59 + this.Severities.GetHashCode();
+                    foreach (var item in this.Severities) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.FilterName.GetHashCode();
                 if (this.FilterValue != null)
-                    hashCode = hashCode * 59 + this.FilterValue.GetHashCode();
+                    foreach (var item in this.FilterValue) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

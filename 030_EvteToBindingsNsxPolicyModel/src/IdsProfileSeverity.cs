@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Severity is always included.
                 int hashCode = base.GetHashCode();
                 if (this.IgnoreSignatures != null)
-                    hashCode = hashCode * 59 + this.IgnoreSignatures.GetHashCode();
+                    foreach (var item in this.IgnoreSignatures) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Severity.GetHashCode();
                 return hashCode;
             }

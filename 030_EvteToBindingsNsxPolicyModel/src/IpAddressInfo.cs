@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Source hashes to 0. For example, with both null the result is 41*59 = 2419.
         int hashCode = 41;
         if (this.IpAddresses != null)
-          hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+          foreach (var item in this.IpAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           hashCode = (hashCode * 59) + this.Source.GetHashCode();
         return hashCode;
       }

@@ -124,15 +124,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The two lists add their references to the hash; the three strings add their content
-        // hashes.
+        // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
         int hashCode = base.GetHashCode();
         if (this.AllocationRanges != null)
-          hashCode = (hashCode * 59) + this.AllocationRanges.GetHashCode();
+          foreach (var item in this.AllocationRanges) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         if (this.Cidr != null)
           hashCode = (hashCode * 59) + this.Cidr.GetHashCode();
         if (this.DnsNameservers != null)
-          hashCode = (hashCode * 59) + this.DnsNameservers.GetHashCode();
+          foreach (var item in this.DnsNameservers) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         if (this.DnsSuffix != null)
           hashCode = (hashCode * 59) + this.DnsSuffix.GetHashCode();
         if (this.GatewayIp != null)

@@ -83,10 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The base hash comes first, so the paging fields affect the result.
                 int hashCode = base.GetHashCode();
-                // This hashes the list reference, not its elements, so equal lists held in
-                // separate instances can hash differently even though Equals returns true.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -86,10 +86,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
-                // Reference hash; two equal serial lists in separate instances can hash
-                // differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison
+                // in Equals.
                 if (this.SerialNumbers != null)
-                    hashCode = hashCode * 59 + this.SerialNumbers.GetHashCode();
+                    foreach (var item in this.SerialNumbers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

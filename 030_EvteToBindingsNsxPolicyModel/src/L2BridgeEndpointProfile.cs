@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 // A list adds to the hash only when it is not null.
                 if (this.EdgePaths != null)
-                    hashCode = hashCode * 59 + this.EdgePaths.GetHashCode();
+                    foreach (var item in this.EdgePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // A null nullable enum hashes to 0, so an unset FailoverMode still takes one
                     // *59 step.
                     hashCode = hashCode * 59 + this.FailoverMode.GetHashCode();

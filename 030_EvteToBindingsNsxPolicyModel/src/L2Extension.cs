@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.L2vpnPath != null)
                     hashCode = hashCode * 59 + this.L2vpnPath.GetHashCode();
                 if (this.L2vpnPaths != null)
-                    hashCode = hashCode * 59 + this.L2vpnPaths.GetHashCode();
+                    foreach (var item in this.L2vpnPaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LocalEgress != null)
                     hashCode = hashCode * 59 + this.LocalEgress.GetHashCode();
                     hashCode = hashCode * 59 + this.TunnelId.GetHashCode();

@@ -147,13 +147,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // only when it is not null.
             int hashCode = 41;
                 if (this.RemoteActiveIps != null)
-                    hashCode = hashCode * 59 + this.RemoteActiveIps.GetHashCode();
+                    foreach (var item in this.RemoteActiveIps) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteMacAddresses != null)
-                    hashCode = hashCode * 59 + this.RemoteMacAddresses.GetHashCode();
+                    foreach (var item in this.RemoteMacAddresses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteSite != null)
                     hashCode = hashCode * 59 + this.RemoteSite.GetHashCode();
                 if (this.RemoteStandbyIps != null)
-                    hashCode = hashCode * 59 + this.RemoteStandbyIps.GetHashCode();
+                    foreach (var item in this.RemoteStandbyIps) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // RtepGroupId is a long, so it always contributes, even when it is 0.
                     hashCode = hashCode * 59 + this.RtepGroupId.GetHashCode();
                 return hashCode;

@@ -382,20 +382,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // This is not inside an unchecked block, so under a checked build a large hash would
             // overflow and throw instead of wrapping.
             int hashCode = base.GetHashCode();
-                // The List hash code is the reference-based default, while Equals compares items.
-                // Two equal instances holding different list objects will therefore most likely
-                // get different hash codes, so these objects are unreliable as dictionary keys or
-                // set members.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.DhGroups != null)
-                    hashCode = (hashCode * 59) + this.DhGroups.GetHashCode();
+                    foreach (var item in this.DhGroups) hashCode = (hashCode * 59) + item.GetHashCode();
                 // A bool is always mixed in, even when false, so every instance has the same
                 // number of mixing steps for these fields.
                 hashCode = (hashCode * 59) + this.EnablePerfectForwardSecrecy.GetHashCode();
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 if (this.IkeDigestAlgorithms != null)
-                    hashCode = (hashCode * 59) + this.IkeDigestAlgorithms.GetHashCode();
+                    foreach (var item in this.IkeDigestAlgorithms) hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.IkeEncryptionAlgorithms != null)
-                    hashCode = (hashCode * 59) + this.IkeEncryptionAlgorithms.GetHashCode();
+                    foreach (var item in this.IkeEncryptionAlgorithms) hashCode = (hashCode * 59) + item.GetHashCode();
                 // A null IkeVersion hashes to 0, so null and a set value take part in the mix the
                 // same way.
                 hashCode = (hashCode * 59) + this.IkeVersion.GetHashCode();
@@ -403,18 +400,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.L3vpnSession.GetHashCode();
                 if (this.LocalAddress != null)
                     hashCode = (hashCode * 59) + this.LocalAddress.GetHashCode();
-                // Passphrases is hashed by list reference like the other lists, not by its
-                // strings.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Passphrases != null)
-                    hashCode = (hashCode * 59) + this.Passphrases.GetHashCode();
+                    foreach (var item in this.Passphrases) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RemotePrivateAddress != null)
                     hashCode = (hashCode * 59) + this.RemotePrivateAddress.GetHashCode();
                 if (this.RemotePublicAddress != null)
                     hashCode = (hashCode * 59) + this.RemotePublicAddress.GetHashCode();
                 if (this.TunnelDigestAlgorithms != null)
-                    hashCode = (hashCode * 59) + this.TunnelDigestAlgorithms.GetHashCode();
+                    foreach (var item in this.TunnelDigestAlgorithms) hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.TunnelEncryptionAlgorithms != null)
-                    hashCode = (hashCode * 59) + this.TunnelEncryptionAlgorithms.GetHashCode();
+                    foreach (var item in this.TunnelEncryptionAlgorithms) hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
         }
 

@@ -128,16 +128,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Action hashes to 0 when null. The subnet lists add their reference hashes, not
-            // content hashes.
+            // Action hashes to 0 when null. Lists are hashed item by item, matching the
+            // SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
                 if (this.Destinations != null)
-                    hashCode = (hashCode * 59) + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // SequenceNumber is always mixed in, including 0.
                 hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
                 if (this.Sources != null)
-                    hashCode = (hashCode * 59) + this.Sources.GetHashCode();
+                    foreach (var item in this.Sources) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -79,10 +79,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The base ListResult fields seed the hash, to match base.Equals.
                 int hashCode = base.GetHashCode();
-                // This uses the list reference hash, not its contents, so lists that Equals
-                // accepts can still hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -216,10 +216,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.RequestBody != null)
                     hashCode = (hashCode * 59) + this.RequestBody.GetHashCode();
-                // List GetHashCode is reference-based. Two lists that Equals treats as equal
-                // through SequenceEqual can therefore hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.RequestHeaders != null)
-                    hashCode = (hashCode * 59) + this.RequestHeaders.GetHashCode();
+                    foreach (var item in this.RequestHeaders) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null RequestMethod hashes to 0, the same as leaving it unset.
                 hashCode = (hashCode * 59) + this.RequestMethod.GetHashCode();
                 if (this.RequestUrl != null)
@@ -227,10 +227,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.RequestVersion.GetHashCode();
                 if (this.ResponseBody != null)
                     hashCode = (hashCode * 59) + this.ResponseBody.GetHashCode();
-                // This has the same reference-based hash as RequestHeaders, so two equal
-                // status-code lists can produce different codes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison
+                // in Equals.
                 if (this.ResponseStatusCodes != null)
-                    hashCode = (hashCode * 59) + this.ResponseStatusCodes.GetHashCode();
+                    foreach (var item in this.ResponseStatusCodes) hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
         }
 

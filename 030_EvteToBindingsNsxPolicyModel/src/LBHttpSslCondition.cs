@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             
             // ClientSupportedSslCiphers (List<ClientSupportedSslCiphersEnum>)
             if (this.ClientSupportedSslCiphers != null)
-                hashCode = hashCode * 59 + this.ClientSupportedSslCiphers.GetHashCode();
+                foreach (var item in this.ClientSupportedSslCiphers) hashCode = hashCode * 59 + item.GetHashCode();
             
             // SessionReused (Enum SessionReusedEnum)
             hashCode = hashCode * 59 + this.SessionReused.GetHashCode();
@@ -356,9 +356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             
             // UsedSslCipher (Enum UsedSslCipherEnum)
             hashCode = hashCode * 59 + this.UsedSslCipher.GetHashCode();
-            // ClientSupportedSslCiphers is hashed by list reference, not contents. Two instances
-            // with equal but separate lists are equal under Equals yet usually hash differently,
-            // so keep that in mind before using them as dictionary keys.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             return hashCode;
         }
 

@@ -156,10 +156,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.PassJwtToPool.GetHashCode();
             if (this.Realm != null)
                 hashCode = hashCode * 59 + this.Realm.GetHashCode();
-            // Tokens is hashed by list reference, not contents. Equal token lists held in separate
-            // instances usually give different hashes, even though Equals returns true.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.Tokens != null)
-                hashCode = hashCode * 59 + this.Tokens.GetHashCode();
+                foreach (var item in this.Tokens) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

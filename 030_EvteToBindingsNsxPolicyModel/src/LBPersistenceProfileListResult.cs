@@ -77,12 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Results adds its List reference hash, not a hash of its elements. Two instances that
-            // Equals treats as equal can therefore return different hash codes when their lists
-            // are separate objects.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -146,11 +146,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Starts from a fixed seed of 41 because there is no base class. CustomizedMembers is
-            // hashed by reference, so equal groups with separate lists can hash differently.
+            // Starts from a fixed seed of 41 because there is no base class. Lists are hashed
+            // item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = 41;
             if (this.CustomizedMembers != null) {
-                    hashCode = hashCode * 59 + this.CustomizedMembers.GetHashCode();
+                    foreach (var item in this.CustomizedMembers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.GroupPath != null) {
                     hashCode = hashCode * 59 + this.GroupPath.GetHashCode();

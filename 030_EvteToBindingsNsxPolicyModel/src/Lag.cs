@@ -260,10 +260,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null TimeoutType still hashes, as 0, through Nullable.GetHashCode, so no null
                 // guard is needed here.
                 hashCode = hashCode * 59 + this.TimeoutType.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two Lags that Equals
-                // accepts through SequenceEqual can still hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Uplinks != null)
-                    hashCode = hashCode * 59 + this.Uplinks.GetHashCode();
+                    foreach (var item in this.Uplinks) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

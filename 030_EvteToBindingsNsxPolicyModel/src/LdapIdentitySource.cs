@@ -158,9 +158,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.AlternativeDomainNames != null)
                 {
-                    // This hashes the list reference, so equal lists held in different instances
-                    // may hash differently.
-                    hashCode = (hashCode * 59) + this.AlternativeDomainNames.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
+                    foreach (var item in this.AlternativeDomainNames) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.BaseDn != null)
                 {
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.LdapServers != null)
                 {
-                    hashCode = (hashCode * 59) + this.LdapServers.GetHashCode();
+                    foreach (var item in this.LdapServers) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // The enum is always mixed in, because it cannot be null.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();

@@ -91,8 +91,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // This hashes the list reference rather than its contents.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Lists are hashed item by item, matching the SequenceEqual
+                    // comparison in Equals.
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -73,10 +73,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             unchecked { // Overflow is fine, just wrap
-                // The list's reference hash is used, not a hash of its items, so equal lists can
-                // hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -110,14 +110,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // List hashes are by reference, so equal results usually hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = 41;
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.PktcapResults != null)
-                    hashCode = hashCode * 59 + this.PktcapResults.GetHashCode();
+                    foreach (var item in this.PktcapResults) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TraceResults != null)
-                    hashCode = hashCode * 59 + this.TraceResults.GetHashCode();
+                    foreach (var item in this.TraceResults) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Filter != null)
                     hashCode = hashCode * 59 + this.Filter.GetHashCode();
                 if (this.FilterInvalidInfo != null)
-                    hashCode = hashCode * 59 + this.FilterInvalidInfo.GetHashCode();
+                    foreach (var item in this.FilterInvalidInfo) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null reason and a member with hash 0 contribute the same amount. Equality
                 // still tells them apart.
                 hashCode = hashCode * 59 + this.InvalidationReason.GetHashCode();

@@ -192,13 +192,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.EdgeClusterPath != null)
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
                 if (this.HaVipConfigs != null)
-                    hashCode = hashCode * 59 + this.HaVipConfigs.GetHashCode();
+                    foreach (var item in this.HaVipConfigs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PreferredEdgePaths != null)
-                    hashCode = hashCode * 59 + this.PreferredEdgePaths.GetHashCode();
+                    foreach (var item in this.PreferredEdgePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RouteRedistributionConfig != null)
                     hashCode = hashCode * 59 + this.RouteRedistributionConfig.GetHashCode();
                 if (this.RouteRedistributionTypes != null)
-                    hashCode = hashCode * 59 + this.RouteRedistributionTypes.GetHashCode();
+                    foreach (var item in this.RouteRedistributionTypes) hashCode = hashCode * 59 + item.GetHashCode();
                 return hashCode;
         }
         /// <summary>

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // A null Results adds nothing, so the hash equals the base class hash.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
         /// <summary>

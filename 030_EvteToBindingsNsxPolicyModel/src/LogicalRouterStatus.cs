@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.LogicalRouterId != null)
                     hashCode = (hashCode * 59) + this.LogicalRouterId.GetHashCode();
                 if (this.PerNodeStatus != null)
-                    hashCode = (hashCode * 59) + this.PerNodeStatus.GetHashCode();
+                    foreach (var item in this.PerNodeStatus) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

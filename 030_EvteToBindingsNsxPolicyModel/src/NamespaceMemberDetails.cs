@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Pods != null)
-                    hashCode = hashCode * 59 + this.Pods.GetHashCode();
+                    foreach (var item in this.Pods) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

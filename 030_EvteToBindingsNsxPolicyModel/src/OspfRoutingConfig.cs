@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       // mode still multiplies the running hash by 59.
       hashCode = (hashCode * 59) + this.GracefulRestartMode.GetHashCode();
       if (this.SummaryAddresses != null)
-        hashCode = (hashCode * 59) + this.SummaryAddresses.GetHashCode();
+        foreach (var item in this.SummaryAddresses) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       return hashCode;
     }
 

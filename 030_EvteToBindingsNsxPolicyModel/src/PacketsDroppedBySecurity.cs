@@ -155,9 +155,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       hashCode = hashCode * 59 + this.DhcpServerDroppedIpv4.GetHashCode();
       hashCode = hashCode * 59 + this.DhcpServerDroppedIpv6.GetHashCode();
       if (this.SpoofGuardDropped != null) {
-        // List hashing is by reference, so two lists that are SequenceEqual usually hash
-        // differently, and equal instances may not share a hash code.
-        hashCode = hashCode * 59 + this.SpoofGuardDropped.GetHashCode();
+        // Lists are hashed item by item, matching the SequenceEqual comparison in
+        // Equals.
+        foreach (var item in this.SpoofGuardDropped) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       }
       return hashCode;
     }

@@ -104,9 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = hashCode * 59 + this.Body.GetHashCode();
       }
       if (this.Injections != null) {
-        // The list is hashed by reference and not by content, so equal Injections lists can give
-        // different hashes.
-        hashCode = hashCode * 59 + this.Injections.GetHashCode();
+        // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
+        foreach (var item in this.Injections) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       }
       return hashCode;
     }

@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode() {
       int hashCode = base.GetHashCode();
       if (this.Results != null) {
-        // Results is hashed by list reference, so equal lists that are different objects give
-        // different hashes.
-        hashCode = hashCode * 59 + this.Results.GetHashCode();
+        // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
+        foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       }
       return hashCode;
     }

@@ -594,9 +594,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Reference-type members that are null are skipped completely, so they add nothing
                 // to the hash.
                 if (this.AddressFamilies != null)
-                    hashCode = hashCode * 59 + this.AddressFamilies.GetHashCode();
+                    foreach (var item in this.AddressFamilies) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AnnouncedCapabilities != null)
-                    hashCode = hashCode * 59 + this.AnnouncedCapabilities.GetHashCode();
+                    foreach (var item in this.AnnouncedCapabilities) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Value-type members are always mixed in. A null nullable enum such as
                     // ConnectionState adds 0.
                     hashCode = hashCode * 59 + this.ConnectionDropCount.GetHashCode();
@@ -613,7 +613,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.MessagesReceived.GetHashCode();
                     hashCode = hashCode * 59 + this.MessagesSent.GetHashCode();
                 if (this.NegotiatedCapability != null)
-                    hashCode = hashCode * 59 + this.NegotiatedCapability.GetHashCode();
+                    foreach (var item in this.NegotiatedCapability) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NeighborAddress != null)
                     hashCode = hashCode * 59 + this.NeighborAddress.GetHashCode();
                 if (this.NeighborRouterId != null)

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // inherited members still hash differently in most cases.
                 int hashCode = base.GetHashCode();
                 if (this.CapacityUsage != null)
-                    hashCode = hashCode * 59 + this.CapacityUsage.GetHashCode();
+                    foreach (var item in this.CapacityUsage) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     // on this value alone.
                     hashCode = hashCode * 59 + this.LastUpdatedTime.GetHashCode();
                 if (this.NonCompliantConfigs != null)
-                    hashCode = hashCode * 59 + this.NonCompliantConfigs.GetHashCode();
+                    foreach (var item in this.NonCompliantConfigs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // even when they are false.
                 int hashCode = base.GetHashCode();
                 if (this.Children != null)
-                    hashCode = hashCode * 59 + this.Children.GetHashCode();
+                    foreach (var item in this.Children) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.MarkedForDelete.GetHashCode();
                     hashCode = hashCode * 59 + this.Overridden.GetHashCode();
                 return hashCode;

@@ -144,11 +144,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgeNodePath != null)
                     hashCode = (hashCode * 59) + this.EdgeNodePath.GetHashCode();
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
-                // List<T>.GetHashCode is reference-based, so two summaries with equal neighbor
-                // lists held in different list instances can have different hash codes even though
-                // Equals, which uses SequenceEqual, calls them equal.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.NeighborStatus != null)
-                    hashCode = (hashCode * 59) + this.NeighborStatus.GetHashCode();
+                    foreach (var item in this.NeighborStatus) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

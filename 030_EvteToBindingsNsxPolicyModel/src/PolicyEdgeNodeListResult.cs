@@ -82,11 +82,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seeding from the base hash keeps the paging fields part of the hash. The Results
-                // term uses the list's reference hash, not its contents.
+                // Seeding from the base hash keeps the paging fields part of the hash. Lists are
+                // hashed item by item, matching the SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

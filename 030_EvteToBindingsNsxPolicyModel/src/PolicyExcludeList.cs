@@ -81,11 +81,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts from the base resource hash. The Members term depends on the
-                // list instance, not on its strings.
+                // The hash starts from the base resource hash. Lists are hashed item by item,
+                // matching the SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Members != null)
-                    hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                    foreach (var item in this.Members) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -224,12 +224,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Lists add their reference hash rather than an element hash, so two instances that
-            // Equals reports as equal can still hash differently when their lists are separate
-            // objects. A null field is skipped rather than mixed in as zero.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals. A
+            // null field is skipped rather than mixed in as zero.
             int hashCode = base.GetHashCode();
             if (this.Days != null)
-                hashCode = (hashCode * 59) + this.Days.GetHashCode();
+                foreach (var item in this.Days) hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.EndDate != null)
                 hashCode = (hashCode * 59) + this.EndDate.GetHashCode();
             if (this.EndTime != null)
@@ -242,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.StartTime != null)
                 hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
             if (this.TimeInterval != null)
-                hashCode = (hashCode * 59) + this.TimeInterval.GetHashCode();
+                foreach (var item in this.TimeInterval) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.Timezone.GetHashCode();
             return hashCode;
         }

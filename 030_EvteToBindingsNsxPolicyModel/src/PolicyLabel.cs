@@ -94,10 +94,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The list hash is by reference, so equal refs lists in two separate objects can
-                // give different hashes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Refs != null)
-                    hashCode = hashCode * 59 + this.Refs.GetHashCode();
+                    foreach (var item in this.Refs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 return hashCode;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.GatewayPath.GetHashCode();
                 }
                 if (this.McastForwardingPerEdge != null) {
-                    hashCode = (hashCode * 59) + this.McastForwardingPerEdge.GetHashCode();
+                    foreach (var item in this.McastForwardingPerEdge) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -274,9 +274,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // reference-type fields contribute only when non-null.
             int hashCode = base.GetHashCode();
                 if (this.Alarms != null)
-                    hashCode = hashCode * 59 + this.Alarms.GetHashCode();
+                    foreach (var item in this.Alarms) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IntentReference != null)
-                    hashCode = hashCode * 59 + this.IntentReference.GetHashCode();
+                    foreach (var item in this.IntentReference) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OperationalStatus != null)
                     hashCode = hashCode * 59 + this.OperationalStatus.GetHashCode();
                 if (this.OperationalStatusError != null)
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.PublishStatusError.GetHashCode();
                     hashCode = hashCode * 59 + this.PublishStatusErrorCode.GetHashCode();
                 if (this.PublishStatusErrorDetails != null)
-                    hashCode = hashCode * 59 + this.PublishStatusErrorDetails.GetHashCode();
+                    foreach (var item in this.PublishStatusErrorDetails) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RealizationApi != null)
                     hashCode = hashCode * 59 + this.RealizationApi.GetHashCode();
                 if (this.RealizationSpecificIdentifier != null)

@@ -309,9 +309,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Start from the base hash so inherited members count.
                 int hashCode = base.GetHashCode();
-                // The Attributes list adds its own GetHashCode, not a hash of its elements.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Attributes != null)
-                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ComputeId != null)
                     hashCode = hashCode * 59 + this.ComputeId.GetHashCode();
                 if (this.ContextId != null)

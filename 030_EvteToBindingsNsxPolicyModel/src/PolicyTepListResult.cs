@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // add one only when non-null.
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
                     hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
             return hashCode;

@@ -231,16 +231,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                                     if (this.OriginId != null)
                             hashCode = hashCode * 59 + this.OriginId.GetHashCode();
                                 
-                                    // The list's reference hash is used here. Two lists with the
-                                    // same contents can hash differently even though Equals treats
-                                    // them as equal.
+                                    // Lists are hashed item by item, matching the SequenceEqual
+                                    // comparison in Equals.
                                     if (this.TransportZoneProfilePaths != null)
-                            hashCode = hashCode * 59 + this.TransportZoneProfilePaths.GetHashCode();
+                            foreach (var item in this.TransportZoneProfilePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                 
                                     hashCode = hashCode * 59 + this.TzType.GetHashCode();
                                 
                                     if (this.UplinkTeamingPolicyNames != null)
-                            hashCode = hashCode * 59 + this.UplinkTeamingPolicyNames.GetHashCode();
+                            foreach (var item in this.UplinkTeamingPolicyNames) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                         
             return hashCode;
         }

@@ -83,12 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the list reference rather than its contents. Two lists that Equals
-            // treats as equal can therefore hash differently, which matters when these objects are
-            // used as dictionary keys.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int s = base.GetHashCode();
             if (this.Results != null)
-                s = s * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results) s = s * 59 + (item == null ? 0 : item.GetHashCode());
             return s;
         }
 

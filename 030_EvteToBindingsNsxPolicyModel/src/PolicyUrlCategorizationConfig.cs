@@ -105,11 +105,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The ContextProfiles hash uses the list reference. Instances that Equals treats as
-            // equal may still hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int s = base.GetHashCode();
             if (this.ContextProfiles != null)
-                s = s * 59 + this.ContextProfiles.GetHashCode();
+                foreach (var item in this.ContextProfiles) s = s * 59 + (item == null ? 0 : item.GetHashCode());
             s = s * 59 + this.Enabled.GetHashCode();
             s = s * 59 + this.UpdateFrequency.GetHashCode();
             return s;

@@ -81,11 +81,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list hash is reference-based, not content-based, so it does not follow the
-            // SequenceEqual rule in Equals.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in
+            // Equals.
             int s = base.GetHashCode();
             if (this.Results != null)
-                s = s * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results) s = s * 59 + (item == null ? 0 : item.GetHashCode());
             return s;
         }
 

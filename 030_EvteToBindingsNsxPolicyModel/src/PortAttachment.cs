@@ -300,11 +300,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ContextId != null)
                     hashCode = (hashCode * 59) + this.ContextId.GetHashCode();
                 hashCode = (hashCode * 59) + this.ContextType.GetHashCode();
-                // This uses the list's reference hash, but Equals compares the lists element by
-                // element. Two equal attachments holding different EvpnVlans lists can therefore
-                // hash differently, so these objects are not reliable dictionary keys.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.EvpnVlans != null)
-                    hashCode = (hashCode * 59) + this.EvpnVlans.GetHashCode();
+                    foreach (var item in this.EvpnVlans) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.HyperbusMode.GetHashCode();
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();

@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The paging fields from ListResult feed the hash first.
                 int hashCode = base.GetHashCode();
-                // This is the reference hash of the list, not of its items. Equal results held in
-                // separate lists can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The base paging fields go in first.
                 int hashCode = base.GetHashCode();
-                // The list hash is by reference, so it is not in line with the element-by-element
-                // Equals.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

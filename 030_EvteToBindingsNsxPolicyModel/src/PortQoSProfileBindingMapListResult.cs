@@ -83,11 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Only the list reference is hashed, so equal contents in different list objects can
-            // hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

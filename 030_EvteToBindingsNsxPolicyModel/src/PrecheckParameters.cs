@@ -96,10 +96,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           {
             // Starting from 41 means an instance with no ClusterIds always hashes to 41.
             int hashCode = 41;
-                // The list reference is hashed, not its ids, so two equal lists in different
-                // instances may hash apart.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.ClusterIds != null)
-                    hashCode = hashCode * 59 + this.ClusterIds.GetHashCode();
+                    foreach (var item in this.ClusterIds) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
           }
         }

@@ -96,9 +96,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // This is seeded from the base hash. Each list is mixed in only when non-null.
                 int hashCode = base.GetHashCode();
                 if (this.Actions != null)
-                    hashCode = hashCode * 59 + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Events != null)
-                    hashCode = hashCode * 59 + this.Events.GetHashCode();
+                    foreach (var item in this.Events) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -218,18 +218,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The hash starts from the base hash and folds in each field by multiplying by 59 and
             // adding. Null lists are skipped, so they add nothing.
             int hashCode = base.GetHashCode();
-                // List<T>.GetHashCode is reference-based, so two policies that compare equal by
-                // SequenceEqual can still hash differently when they hold distinct list instances.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.ApplicationConnectivityStrategy != null)
-                    hashCode = hashCode * 59 + this.ApplicationConnectivityStrategy.GetHashCode();
-                // GetHashCode on a null Nullable<T> returns 0, so an unset ConnectivityPreference
-                // or ConnectivityStrategy can be hashed without a null check.
+                    foreach (var item in this.ApplicationConnectivityStrategy) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 hashCode = hashCode * 59 + this.ConnectivityPreference.GetHashCode();
                 hashCode = hashCode * 59 + this.ConnectivityStrategy.GetHashCode();
                 hashCode = hashCode * 59 + this.DefaultRuleId.GetHashCode();
                 hashCode = hashCode * 59 + this.LoggingEnabled.GetHashCode();
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -148,7 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash starts from the seed 41 and folds in each field by multiplying by 59 and
-            // adding. The Results list adds its reference hash only.
+            // adding. Lists are hashed item by item, matching the SequenceEqual comparison in
+            // Equals.
             int hashCode = 41;
                 if (this.InternalSectionId != null)
                     hashCode = hashCode * 59 + this.InternalSectionId.GetHashCode();
@@ -156,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.LrPath.GetHashCode();
                 hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

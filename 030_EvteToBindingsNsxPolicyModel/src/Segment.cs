@@ -449,18 +449,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starting from the base hash makes inherited members count, matching the base
                 // comparison in Equals.
                 int hashCode = base.GetHashCode();
-                // Lists add their reference hash, not one built from their items, so two Segments
-                // that Equals calls equal because their lists hold the same items can still hash
-                // differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.AddressBindings != null)
-                    hashCode = hashCode * 59 + this.AddressBindings.GetHashCode();
+                    foreach (var item in this.AddressBindings) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A nullable enum hashes to 0 when empty, so no null check is needed here, unlike
                 // the reference members.
                 hashCode = hashCode * 59 + this.AdminState.GetHashCode();
                 if (this.AdvancedConfig != null)
                     hashCode = hashCode * 59 + this.AdvancedConfig.GetHashCode();
                 if (this.BridgeProfiles != null)
-                    hashCode = hashCode * 59 + this.BridgeProfiles.GetHashCode();
+                    foreach (var item in this.BridgeProfiles) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConnectivityPath != null)
                     hashCode = hashCode * 59 + this.ConnectivityPath.GetHashCode();
                 if (this.DhcpConfigPath != null)
@@ -473,7 +471,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EvpnTenantConfigPath != null)
                     hashCode = hashCode * 59 + this.EvpnTenantConfigPath.GetHashCode();
                 if (this.ExtraConfigs != null)
-                    hashCode = hashCode * 59 + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FederationConfig != null)
                     hashCode = hashCode * 59 + this.FederationConfig.GetHashCode();
                 if (this.L2Extension != null)
@@ -483,21 +481,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.MacPoolId != null)
                     hashCode = hashCode * 59 + this.MacPoolId.GetHashCode();
                 if (this.MetadataProxyPaths != null)
-                    hashCode = hashCode * 59 + this.MetadataProxyPaths.GetHashCode();
+                    foreach (var item in this.MetadataProxyPaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // OverlayId is checked for null before hashing although a null uint? would also
                 // hash to 0, so the two styles give the same result.
                 if (this.OverlayId != null)
                     hashCode = hashCode * 59 + this.OverlayId.GetHashCode();
                 hashCode = hashCode * 59 + this.ReplicationMode.GetHashCode();
                 if (this.Subnets != null)
-                    hashCode = hashCode * 59 + this.Subnets.GetHashCode();
+                    foreach (var item in this.Subnets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportZonePath != null)
                     hashCode = hashCode * 59 + this.TransportZonePath.GetHashCode();
                 // Type is hashed even though it is never serialized, so two objects that would
                 // produce identical JSON can hash differently.
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.VlanIds != null)
-                    hashCode = hashCode * 59 + this.VlanIds.GetHashCode();
+                    foreach (var item in this.VlanIds) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Null reference members are skipped entirely, so the member order above decides
                 // how many times the value is multiplied by 59; reordering changes every hash.
                 return hashCode;

@@ -260,15 +260,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The base hash seeds the value so inherited members count, as they do in Equals.
                 int hashCode = base.GetHashCode();
-                // Lists contribute their reference hash, so equal contents in different list
-                // objects can give different hashes even though Equals treats them as equal.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.AddressPoolPaths != null)
-                    hashCode = hashCode * 59 + this.AddressPoolPaths.GetHashCode();
+                    foreach (var item in this.AddressPoolPaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Hybrid.GetHashCode();
                 hashCode = hashCode * 59 + this.InterRouter.GetHashCode();
                 hashCode = hashCode * 59 + this.LocalEgress.GetHashCode();
                 if (this.LocalEgressRoutingPolicies != null)
-                    hashCode = hashCode * 59 + this.LocalEgressRoutingPolicies.GetHashCode();
+                    foreach (var item in this.LocalEgressRoutingPolicies) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Multicast.GetHashCode();
                 if (this.NdraProfilePath != null)
                     hashCode = hashCode * 59 + this.NdraProfilePath.GetHashCode();

@@ -158,14 +158,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists add their reference hashes, so equal instances built from separate lists can
-            // hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = 41;
             if (this.InterSiteForwarderStatus != null)
-                hashCode = (hashCode * 59) + this.InterSiteForwarderStatus.GetHashCode();
+                foreach (var item in this.InterSiteForwarderStatus) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
             if (this.RemoteMacsPerSite != null)
-                hashCode = (hashCode * 59) + this.RemoteMacsPerSite.GetHashCode();
+                foreach (var item in this.RemoteMacsPerSite) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.SegmentPath != null)
                 hashCode = (hashCode * 59) + this.SegmentPath.GetHashCode();
             return hashCode;

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.DhcpConfig != null)
                 hashCode = (hashCode * 59) + this.DhcpConfig.GetHashCode();
             if (this.DhcpRanges != null)
-                hashCode = (hashCode * 59) + this.DhcpRanges.GetHashCode();
+                foreach (var item in this.DhcpRanges) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.GatewayAddress != null)
                 hashCode = (hashCode * 59) + this.GatewayAddress.GetHashCode();
             if (this.Network != null)

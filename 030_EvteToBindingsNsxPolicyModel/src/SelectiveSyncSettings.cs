@@ -87,12 +87,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Enabled is always mixed into the hash. The org unit list adds its reference hash
-            // only when it is not null.
+            // Enabled is always mixed into the hash. Lists are hashed item by item, matching
+            // the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.SelectedOrgUnits != null)
-                hashCode = (hashCode * 59) + this.SelectedOrgUnits.GetHashCode();
+                foreach (var item in this.SelectedOrgUnits) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

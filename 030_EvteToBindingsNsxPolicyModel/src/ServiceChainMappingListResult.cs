@@ -58,14 +58,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The list adds its reference hash, not a hash of its items, so two results equal by
-        /// Equals can still hash differently.
+        /// Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
         /// </summary>
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -293,19 +293,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Lists add their reference hashes, so equal definitions built from separate list
-        /// instances may hash differently. Each step multiplies by 59 and may overflow, which wraps
-        /// in an unchecked context.
+        /// Lists are hashed item by item, matching the SequenceEqual comparison in Equals. Each
+        /// step multiplies by 59 and may overflow, which wraps in an unchecked context.
         /// </summary>
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
                 if (this.AttachmentPoint != null)
-                    hashCode = hashCode * 59 + this.AttachmentPoint.GetHashCode();
+                    foreach (var item in this.AttachmentPoint) hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Functionalities != null)
-                    hashCode = hashCode * 59 + this.Functionalities.GetHashCode();
+                    foreach (var item in this.Functionalities) hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Implementations != null)
-                    hashCode = hashCode * 59 + this.Implementations.GetHashCode();
+                    foreach (var item in this.Implementations) hashCode = hashCode * 59 + item.GetHashCode();
                 // No null check is needed here because GetHashCode on an empty nullable returns 0.
                 hashCode = hashCode * 59 + this.OnFailurePolicy.GetHashCode();
                 if (this.ServiceCapability != null)
@@ -315,7 +314,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ServiceManagerId != null)
                     hashCode = hashCode * 59 + this.ServiceManagerId.GetHashCode();
                 if (this.Transports != null)
-                    hashCode = hashCode * 59 + this.Transports.GetHashCode();
+                    foreach (var item in this.Transports) hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.VendorId != null)
                     hashCode = hashCode * 59 + this.VendorId.GetHashCode();
             return hashCode;

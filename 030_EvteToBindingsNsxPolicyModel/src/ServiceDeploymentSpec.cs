@@ -88,18 +88,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Starts from 41 because there is no base hash; lists add their reference hashes, so equal
-        /// specs with separate list instances may hash differently.
+        /// Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
         /// </summary>
         public override int GetHashCode()
         {
             int hashCode = 41;
                 if (this.DeploymentSpecs != null)
-                    hashCode = hashCode * 59 + this.DeploymentSpecs.GetHashCode();
+                    foreach (var item in this.DeploymentSpecs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DeploymentTemplate != null)
-                    hashCode = hashCode * 59 + this.DeploymentTemplate.GetHashCode();
+                    foreach (var item in this.DeploymentTemplate) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NicMetadataList != null)
-                    hashCode = hashCode * 59 + this.NicMetadataList.GetHashCode();
+                    foreach (var item in this.NicMetadataList) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SvmVersion != null)
                     hashCode = hashCode * 59 + this.SvmVersion.GetHashCode();
             return hashCode;

@@ -85,11 +85,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Overflow wraps and never throws.
             unchecked // Overflow is fine, just wrap
             {
-                // Groups hashes by list reference, not by content, while Equals compares the
-                // contents.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -77,11 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Overflow wraps, so the hash is computed with no exception.
             unchecked // Overflow is fine, just wrap
             {
-                // The Results list hashes by reference, so instances that Equals accepts can still
-                // hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

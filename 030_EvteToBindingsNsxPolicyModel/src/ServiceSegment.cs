@@ -91,9 +91,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // LrPaths hashes by list reference, unlike the content comparison in Equals.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.LrPaths != null)
-                    hashCode = (hashCode * 59) + this.LrPaths.GetHashCode();
+                    foreach (var item in this.LrPaths) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportZonePath != null)
                     hashCode = (hashCode * 59) + this.TransportZonePath.GetHashCode();
                 return hashCode;

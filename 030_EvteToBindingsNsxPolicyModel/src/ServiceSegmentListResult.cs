@@ -75,11 +75,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Overflow wraps, so no exception is thrown.
             unchecked // Overflow is fine, just wrap
             {
-                // The list hashes by reference, so lists with the same contents do not give
-                // matching hashes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -75,10 +75,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Overflow wraps and never throws.
             unchecked // Overflow is fine, just wrap
             {
-                // Results hashes by reference, not by the items it holds.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -78,10 +78,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Overflow wraps, so no exception is thrown.
             unchecked // Overflow is fine, just wrap
             {
-                // FieldSettings hashes by list reference, not by content.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 int hashCode = base.GetHashCode();
                 if (this.FieldSettings != null)
-                    hashCode = (hashCode * 59) + this.FieldSettings.GetHashCode();
+                    foreach (var item in this.FieldSettings) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -248,8 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // PreReqConditions and SupportedNodeTypes add their list reference hashes, so equal
-            // content in different lists may hash apart.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
                 if (Config != null)
                     hashCode = hashCode * 59 + Config.GetHashCode();
@@ -257,9 +256,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = hashCode * 59 + DelayOnReboot.GetHashCode();
             hashCode = hashCode * 59 + Enabled.GetHashCode();
                 if (PreReqConditions != null)
-                    hashCode = hashCode * 59 + PreReqConditions.GetHashCode();
+                    foreach (var item in PreReqConditions) hashCode = hashCode * 59 + item.GetHashCode();
                 if (SupportedNodeTypes != null)
-                    hashCode = hashCode * 59 + SupportedNodeTypes.GetHashCode();
+                    foreach (var item in SupportedNodeTypes) hashCode = hashCode * 59 + item.GetHashCode();
             return hashCode;
         }
 

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // With a null list the hash is 41.
                 var hashCode = 41;
                 if (this.SoftwareModules != null)
-                    hashCode = hashCode * 59 + this.SoftwareModules.GetHashCode();
+                    foreach (var item in this.SoftwareModules) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

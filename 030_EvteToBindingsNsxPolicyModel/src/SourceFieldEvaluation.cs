@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Expected or FieldPointer is skipped.
                 int hashCode = base.GetHashCode();
                 if (this.Expected != null)
-                    hashCode = hashCode * 59 + this.Expected.GetHashCode();
+                    foreach (var item in this.Expected) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FieldPointer != null)
                     hashCode = hashCode * 59 + this.FieldPointer.GetHashCode();
                 // Operator always contributes, since a non-nullable enum is never null.

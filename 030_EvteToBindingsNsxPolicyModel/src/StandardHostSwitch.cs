@@ -302,12 +302,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // only HostSwitchId set and its hash equal to 3, the next step gives 41 * 59 + 3 =
                 // 2422.
                 int hashCode = 41;
-                // List fields add the hash of the list reference, not of its elements. Two
-                // switches that are equal by SequenceEqual but hold separate list instances can
-                // therefore get different hash codes.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.CpuConfig != null)
                 {
-                hashCode = hashCode * 59 + this.CpuConfig.GetHashCode();
+                foreach (var item in this.CpuConfig) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.HostSwitchId != null)
                 {
@@ -322,7 +321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.HostSwitchProfileIds != null)
                 {
-                hashCode = hashCode * 59 + this.HostSwitchProfileIds.GetHashCode();
+                foreach (var item in this.HostSwitchProfileIds) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = hashCode * 59 + this.HostSwitchType.GetHashCode();
                 if (this.IpAssignmentSpec != null)
@@ -333,11 +332,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.IsMigratePnics.GetHashCode();
                 if (this.Pnics != null)
                 {
-                hashCode = hashCode * 59 + this.Pnics.GetHashCode();
+                foreach (var item in this.Pnics) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PnicsUninstallMigration != null)
                 {
-                hashCode = hashCode * 59 + this.PnicsUninstallMigration.GetHashCode();
+                foreach (var item in this.PnicsUninstallMigration) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PortgroupTransportZoneId != null)
                 {
@@ -345,19 +344,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.TransportZoneEndpoints != null)
                 {
-                hashCode = hashCode * 59 + this.TransportZoneEndpoints.GetHashCode();
+                foreach (var item in this.TransportZoneEndpoints) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Uplinks != null)
                 {
-                hashCode = hashCode * 59 + this.Uplinks.GetHashCode();
+                foreach (var item in this.Uplinks) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VmkInstallMigration != null)
                 {
-                hashCode = hashCode * 59 + this.VmkInstallMigration.GetHashCode();
+                foreach (var item in this.VmkInstallMigration) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VmkUninstallMigration != null)
                 {
-                hashCode = hashCode * 59 + this.VmkUninstallMigration.GetHashCode();
+                foreach (var item in this.VmkUninstallMigration) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -84,12 +84,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Starting from the base hash keeps the inherited fields part of the result.
-                // HostSwitches adds the hash of the list reference, so lists that are equal by
-                // content can still hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = base.GetHashCode();
                 if (this.HostSwitches != null)
                 {
-                hashCode = hashCode * 59 + this.HostSwitches.GetHashCode();
+                foreach (var item in this.HostSwitches) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -109,8 +109,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // IpList adds the hash of the list reference, so two specs whose lists are equal
-                // by content can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = base.GetHashCode();
                 if (this.DefaultGateway != null)
                 {
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.IpList != null)
                 {
-                hashCode = hashCode * 59 + this.IpList.GetHashCode();
+                foreach (var item in this.IpList) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SubnetMask != null)
                 {

@@ -107,7 +107,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // IpMacList contributes the hash of its list reference, not of its pairs.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = base.GetHashCode();
                 if (this.DefaultGateway != null)
                 {
@@ -115,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.IpMacList != null)
                 {
-                hashCode = hashCode * 59 + this.IpMacList.GetHashCode();
+                foreach (var item in this.IpMacList) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SubnetMask != null)
                 {

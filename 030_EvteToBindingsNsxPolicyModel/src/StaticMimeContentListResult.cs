@@ -79,12 +79,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Results adds the hash of its list reference, so results that are equal by
-                // content can still hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -140,15 +140,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hashes come from List<T>.GetHashCode, which is reference-based, so two
-                // equal instances holding different but equal lists can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.ActiveList != null)
-                    hashCode = hashCode * 59 + this.ActiveList.GetHashCode();
+                    foreach (var item in this.ActiveList) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Policy and RollingOrder are value types, so they are always mixed into the hash.
                 hashCode = hashCode * 59 + this.Policy.GetHashCode();
                 hashCode = hashCode * 59 + this.RollingOrder.GetHashCode();
                 if (this.StandbyList != null)
-                    hashCode = hashCode * 59 + this.StandbyList.GetHashCode();
+                    foreach (var item in this.StandbyList) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

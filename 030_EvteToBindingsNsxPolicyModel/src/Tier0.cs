@@ -295,10 +295,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // types.
                 hashCode = hashCode * 59 + this.ArpLimit.GetHashCode();
                 hashCode = hashCode * 59 + this.DefaultRuleLogging.GetHashCode();
-                // The hash of a List<T> is reference-based, so equal instances with distinct list
-                // objects may hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.DhcpConfigPaths != null)
-                    hashCode = hashCode * 59 + this.DhcpConfigPaths.GetHashCode();
+                    foreach (var item in this.DhcpConfigPaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.DisableFirewall.GetHashCode();
                     // Nullable enums hash as 0 when null and are folded in anyway.
                     hashCode = hashCode * 59 + this.FailoverMode.GetHashCode();
@@ -307,15 +306,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ForceWhitelisting.GetHashCode();
                     hashCode = hashCode * 59 + this.HaMode.GetHashCode();
                 if (this.InternalTransitSubnets != null)
-                    hashCode = hashCode * 59 + this.InternalTransitSubnets.GetHashCode();
+                    foreach (var item in this.InternalTransitSubnets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IntersiteConfig != null)
                     hashCode = hashCode * 59 + this.IntersiteConfig.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RdAdminField != null)
                     hashCode = hashCode * 59 + this.RdAdminField.GetHashCode();
                 if (this.TransitSubnets != null)
-                    hashCode = hashCode * 59 + this.TransitSubnets.GetHashCode();
+                    foreach (var item in this.TransitSubnets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VrfConfig != null)
                     hashCode = hashCode * 59 + this.VrfConfig.GetHashCode();
                 return hashCode;

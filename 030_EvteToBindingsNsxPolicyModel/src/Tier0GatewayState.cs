@@ -159,11 +159,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.AutoRds.GetHashCode();
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two instances that are
-                // Equal through SequenceEqual on separate but matching lists can still hash
-                // differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Ipv6Status != null)
-                    hashCode = hashCode * 59 + this.Ipv6Status.GetHashCode();
+                    foreach (var item in this.Ipv6Status) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tier0State != null)
                     hashCode = hashCode * 59 + this.Tier0State.GetHashCode();
                 if (this.Tier0Status != null)

@@ -121,12 +121,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Enabled is always mixed in because a bool cannot be null; false and true give
                 // different hashes.
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
-                // Both lists hash by reference, so equal contents in distinct list objects usually
-                // give different hashes, and hash-based collections may hold both.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.ExternalInterfacePaths != null)
-                    hashCode = hashCode * 59 + this.ExternalInterfacePaths.GetHashCode();
+                    foreach (var item in this.ExternalInterfacePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VipSubnets != null)
-                    hashCode = hashCode * 59 + this.VipSubnets.GetHashCode();
+                    foreach (var item in this.VipSubnets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -325,12 +325,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EdgeClusterMemberIndex.GetHashCode();
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
-                // Lists hash by reference, so Equal instances holding separate but matching lists
-                // can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.IgmpLocalJoinGroups != null)
-                    hashCode = hashCode * 59 + this.IgmpLocalJoinGroups.GetHashCode();
+                    foreach (var item in this.IgmpLocalJoinGroups) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LsId != null)
                     hashCode = hashCode * 59 + this.LsId.GetHashCode();
                 // Mtu defaults to 0, which this class's Validate rejects, so a fresh instance
@@ -341,7 +340,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Ospf != null)
                     hashCode = hashCode * 59 + this.Ospf.GetHashCode();
                 if (this.ProxyArpFilters != null)
-                    hashCode = hashCode * 59 + this.ProxyArpFilters.GetHashCode();
+                    foreach (var item in this.ProxyArpFilters) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SegmentPath != null)
                     hashCode = hashCode * 59 + this.SegmentPath.GetHashCode();
                 hashCode = hashCode * 59 + this.Type.GetHashCode();

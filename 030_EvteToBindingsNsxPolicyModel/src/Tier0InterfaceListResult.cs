@@ -93,10 +93,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Starts from the inherited hash so paging fields count.
                 int hashCode = base.GetHashCode();
-                // The list hashes by reference, not by contents, so two results with matching
-                // items can still hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

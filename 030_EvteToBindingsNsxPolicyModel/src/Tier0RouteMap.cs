@@ -92,9 +92,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Starts from the inherited resource hash so those members count.
                 int hashCode = base.GetHashCode();
-                // Entries hashes by reference, not by contents.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.Entries != null)
-                    hashCode = hashCode * 59 + this.Entries.GetHashCode();
+                    foreach (var item in this.Entries) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -118,9 +118,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The bool flags are always mixed in, in the order BGP, then OSPF.
                 hashCode = hashCode * 59 + this.BgpEnabled.GetHashCode();
                 hashCode = hashCode * 59 + this.OspfEnabled.GetHashCode();
-                // The rule list hashes by reference, not by its rules.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.RedistributionRules != null)
-                    hashCode = hashCode * 59 + this.RedistributionRules.GetHashCode();
+                    foreach (var item in this.RedistributionRules) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

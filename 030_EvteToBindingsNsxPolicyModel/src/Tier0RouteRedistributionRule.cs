@@ -275,13 +275,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The field order here must stay fixed, because the multiply makes the result
                 // depend on the order in which fields are folded in.
                 if (this.Destinations != null)
-                    hashCode = (hashCode * 59) + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations) hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.RouteMapPath != null)
                     hashCode = (hashCode * 59) + this.RouteMapPath.GetHashCode();
                 if (this.RouteRedistributionTypes != null)
-                    hashCode = (hashCode * 59) + this.RouteRedistributionTypes.GetHashCode();
+                    foreach (var item in this.RouteRedistributionTypes) hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
             }
         }

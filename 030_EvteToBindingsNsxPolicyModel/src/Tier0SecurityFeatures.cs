@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // A null Features list leaves the base hash unchanged.
                 if (this.Features != null)
-                    hashCode = (hashCode * 59) + this.Features.GetHashCode();
+                    foreach (var item in this.Features) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

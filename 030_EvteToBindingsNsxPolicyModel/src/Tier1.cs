@@ -442,7 +442,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.DefaultRuleLogging.GetHashCode();
                 // Reference fields are folded in only when non-null.
                 if (this.DhcpConfigPaths != null)
-                    hashCode = (hashCode * 59) + this.DhcpConfigPaths.GetHashCode();
+                    foreach (var item in this.DhcpConfigPaths) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.DisableFirewall.GetHashCode();
                 hashCode = (hashCode * 59) + this.EnableStandbyRelocation.GetHashCode();
                 hashCode = (hashCode * 59) + this.FailoverMode.GetHashCode();
@@ -453,14 +453,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IntersiteConfig != null)
                     hashCode = (hashCode * 59) + this.IntersiteConfig.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = (hashCode * 59) + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PoolAllocation.GetHashCode();
                 if (this.QosProfile != null)
                     hashCode = (hashCode * 59) + this.QosProfile.GetHashCode();
                 if (this.RouteAdvertisementRules != null)
-                    hashCode = (hashCode * 59) + this.RouteAdvertisementRules.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementRules) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RouteAdvertisementTypes != null)
-                    hashCode = (hashCode * 59) + this.RouteAdvertisementTypes.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementTypes) hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Tier0Path != null)
                     hashCode = (hashCode * 59) + this.Tier0Path.GetHashCode();
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();

@@ -133,10 +133,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
-                // This hashes the list reference, not its elements, so two lists that
-                // SequenceEqual treats as equal usually give different hash codes.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.Ipv6Status != null)
-                    hashCode = hashCode * 59 + this.Ipv6Status.GetHashCode();
+                    foreach (var item in this.Ipv6Status) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tier1State != null)
                     hashCode = hashCode * 59 + this.Tier1State.GetHashCode();
                 if (this.Tier1Status != null)

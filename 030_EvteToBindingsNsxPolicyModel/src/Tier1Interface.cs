@@ -171,10 +171,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null AdminState hashes to 0 through Nullable, so it is mixed in without a null
                 // check.
                 hashCode = hashCode * 59 + this.AdminState.GetHashCode();
-                // Hashes the list reference, not its contents, so sequence-equal lists need not
-                // hash alike.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Mtu is always mixed in; an unset Mtu is 0.
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 if (this.SegmentPath != null)

@@ -188,9 +188,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Seeds from the base hash so inherited fields contribute.
                 int hashCode = base.GetHashCode();
-                // Hashes the Details list reference, not its items.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // HasPrivateKey and the nullable enums are always mixed in, with unset enums
                 // contributing 0.
                 hashCode = hashCode * 59 + this.HasPrivateKey.GetHashCode();

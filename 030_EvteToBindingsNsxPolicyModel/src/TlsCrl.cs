@@ -177,12 +177,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.CrlType.GetHashCode();
                 if (this.Details != null)
                     hashCode = hashCode * 59 + this.Details.GetHashCode();
-                // The list fields hash by reference, not contents, so sequence-equal CRLs can hash
-                // differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.DetailsRevokedByIssuerAndSerialNumber != null)
-                    hashCode = hashCode * 59 + this.DetailsRevokedByIssuerAndSerialNumber.GetHashCode();
+                    foreach (var item in this.DetailsRevokedByIssuerAndSerialNumber) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DetailsRevokedBySubjectAndPublicKeyHash != null)
-                    hashCode = hashCode * 59 + this.DetailsRevokedBySubjectAndPublicKeyHash.GetHashCode();
+                    foreach (var item in this.DetailsRevokedBySubjectAndPublicKeyHash) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OneCrl != null)
                     hashCode = hashCode * 59 + this.OneCrl.GetHashCode();
                 if (this.PemEncoded != null)

@@ -84,11 +84,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the inherited hash so that base fields feed into the result as they
                 // do in Equals.
                 int hashCode = base.GetHashCode();
-                // This uses List.GetHashCode, which is reference based, while Equals compares
-                // contents. Two equal instances holding distinct lists can therefore hash
-                // differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

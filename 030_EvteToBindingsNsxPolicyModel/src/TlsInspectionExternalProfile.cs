@@ -569,10 +569,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Folds fields in a fixed order, multiplying by 59 each step, so reordering these
                 // lines changes every hash. A null enum contributes 0 while still multiplying.
                 int hashCode = base.GetHashCode();
-                // List hashes are reference based, so equal instances with separate but identical
-                // cipher lists can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.ClientCipherSuite != null)
-                    hashCode = hashCode * 59 + this.ClientCipherSuite.GetHashCode();
+                    foreach (var item in this.ClientCipherSuite) hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.ClientMaxTlsVersion.GetHashCode();
                 hashCode = hashCode * 59 + this.ClientMinTlsVersion.GetHashCode();
                 hashCode = hashCode * 59 + this.CryptoEnforcement.GetHashCode();
@@ -588,7 +587,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ProxyUntrustedCaCert != null)
                     hashCode = hashCode * 59 + this.ProxyUntrustedCaCert.GetHashCode();
                 if (this.ServerCipherSuite != null)
-                    hashCode = hashCode * 59 + this.ServerCipherSuite.GetHashCode();
+                    foreach (var item in this.ServerCipherSuite) hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.ServerMaxTlsVersion.GetHashCode();
                 hashCode = hashCode * 59 + this.ServerMinTlsVersion.GetHashCode();
                 hashCode = hashCode * 59 + this.TlsConfigSetting.GetHashCode();

@@ -173,13 +173,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Attention != null)
                     hashCode = hashCode * 59 + this.Attention.GetHashCode();
                 if (this.Crls != null)
-                    hashCode = hashCode * 59 + this.Crls.GetHashCode();
+                    foreach (var item in this.Crls) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // IdleConnectionTimeout and ResourceType are value types, so they always enter
                     // the hash, even at their default of 0.
                     hashCode = hashCode * 59 + this.IdleConnectionTimeout.GetHashCode();
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.TrustedCaBundles != null)
-                    hashCode = hashCode * 59 + this.TrustedCaBundles.GetHashCode();
+                    foreach (var item in this.TrustedCaBundles) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Fields are mixed in a fixed order with factor 59. Changing that order changes
                 // every hash value.
                 if (this.FailureReasons != null)
-                    hashCode = hashCode * 59 + this.FailureReasons.GetHashCode();
+                    foreach (var item in this.FailureReasons) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Fqdn != null)
                     hashCode = hashCode * 59 + this.Fqdn.GetHashCode();
                     // InspectionAction is nullable. When it has no value its hash is 0, so the

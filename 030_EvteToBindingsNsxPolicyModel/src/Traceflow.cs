@@ -314,7 +314,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // the same starting value.
                 int hashCode = base.GetHashCode();
                 if (this.Analysis != null)
-                    hashCode = hashCode * 59 + this.Analysis.GetHashCode();
+                    foreach (var item in this.Analysis) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Counters != null)
                     hashCode = hashCode * 59 + this.Counters.GetHashCode();
                 if (this.Id != null)

@@ -196,10 +196,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ClusterLevelError.GetHashCode();
                 // A null State contributes 0 and still advances the multiplier.
                 hashCode = hashCode * 59 + this.State.GetHashCode();
-                // The list's reference hash is used here, not its contents; equal instances with
-                // different list objects can hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 if (this.ValidationErrors != null)
-                    hashCode = hashCode * 59 + this.ValidationErrors.GetHashCode();
+                    foreach (var item in this.ValidationErrors) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VlcmTransitionError != null)
                     hashCode = hashCode * 59 + this.VlcmTransitionError.GetHashCode();
                 return hashCode;

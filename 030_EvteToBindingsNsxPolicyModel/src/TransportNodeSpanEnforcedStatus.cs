@@ -87,11 +87,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashing the list by reference means equal objects can hash differently unless
-                // they share the same list instance.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in
+                // Equals.
                 int hashCode = base.GetHashCode();
                 if (this.EnforcedStatusPerTransportNode != null)
-                    hashCode = hashCode * 59 + this.EnforcedStatusPerTransportNode.GetHashCode();
+                    foreach (var item in this.EnforcedStatusPerTransportNode) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -195,9 +195,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.DeploymentProgressState != null)
                     hashCode = hashCode * 59 + this.DeploymentProgressState.GetHashCode();
-                // The list contributes its reference hash, not a hash of its elements.
+                // Lists are hashed item by item, matching the SequenceEqual comparison
+                // in Equals.
                 if (this.HostSwitchStates != null)
-                    hashCode = hashCode * 59 + this.HostSwitchStates.GetHashCode();
+                    foreach (var item in this.HostSwitchStates) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null MaintenanceModeState contributes 0 but still shifts the hash by 59.
                 hashCode = hashCode * 59 + this.MaintenanceModeState.GetHashCode();
                 if (this.NodeDeploymentState != null)

@@ -87,10 +87,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Seeding with the base hash covers the paging fields.
                 int hashCode = base.GetHashCode();
-                // The list's reference hash is used, so equal pages built with separate lists may
-                // hash differently.
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null Results leaves the hash unchanged; otherwise the hash is multiplied by 59
                 // and the list's hash is added.
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -96,9 +96,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Suitable nullity checks etc, of course :)
                     if (this.TransportZoneId != null)
                     hashCode = hashCode * 59 + this.TransportZoneId.GetHashCode();
-                    // The list adds its own GetHashCode value, not a hash built from its elements.
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
                     if (this.TransportZoneProfileIds != null)
-                    hashCode = hashCode * 59 + this.TransportZoneProfileIds.GetHashCode();
+                    foreach (var item in this.TransportZoneProfileIds) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

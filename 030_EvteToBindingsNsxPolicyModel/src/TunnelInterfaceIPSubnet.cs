@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 var hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // PrefixLength is a value type and always adds to the hash, including when it
                     // is 0.
                     hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null Tunnels leaves the hash unchanged; otherwise the list's own hash is mixed
                 // in with multiplier 59.
                 if (Tunnels != null)
-                    hashCode = hashCode * 59 + Tunnels.GetHashCode();
+                    foreach (var item in Tunnels) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 var hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // PrefixLength always adds to the hash. For example, with no addresses and a
                     // prefix of 24, the hash is 41 * 59 + (24).GetHashCode().
                     hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();

@@ -132,15 +132,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // List hashes are reference hashes, so two instances that Equals reports as equal can
-            // still hash differently when they hold distinct but identical lists.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             int hashCode = base.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProtectedSite != null)
                     hashCode = hashCode * 59 + this.ProtectedSite.GetHashCode();
                 if (this.RecoverySites != null)
-                    hashCode = hashCode * 59 + this.RecoverySites.GetHashCode();
+                    foreach (var item in this.RecoverySites) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null VmMatchCriteria contributes 0, because Nullable<T>.GetHashCode returns 0
                 // when it has no value.
                 hashCode = hashCode * 59 + this.VmMatchCriteria.GetHashCode();

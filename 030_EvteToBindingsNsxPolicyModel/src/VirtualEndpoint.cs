@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 // A null list adds nothing, so the result is just the base hash.
                 if (this.ServiceNames != null) {
-                    hashCode = (hashCode * 59) + this.ServiceNames.GetHashCode();
+                    foreach (var item in this.ServiceNames) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

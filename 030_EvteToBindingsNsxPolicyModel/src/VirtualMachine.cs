@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 // Null reference fields are skipped, not counted as zero.
                 if (this.ComputeIds != null) {
-                    hashCode = (hashCode * 59) + this.ComputeIds.GetHashCode();
+                    foreach (var item in this.ComputeIds) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ExternalId != null) {
                     hashCode = (hashCode * 59) + this.ExternalId.GetHashCode();

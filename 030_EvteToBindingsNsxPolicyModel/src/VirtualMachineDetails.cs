@@ -96,10 +96,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 // An empty list still adds to the hash, but a null list adds nothing.
                 if (this.ActiveSessions != null) {
-                    hashCode = (hashCode * 59) + this.ActiveSessions.GetHashCode();
+                    foreach (var item in this.ActiveSessions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ArchivedSessions != null) {
-                    hashCode = (hashCode * 59) + this.ArchivedSessions.GetHashCode();
+                    foreach (var item in this.ArchivedSessions) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

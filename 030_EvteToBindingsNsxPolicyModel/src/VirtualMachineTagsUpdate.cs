@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // 41 * 59 + 3 = 2422.
                 int hashCode = 41;
                 if (this.Tags != null) {
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // A null id is skipped, so only the Tags part counts.
                 if (this.VirtualMachineId != null) {

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.HostId.GetHashCode();
                 }
                 if (this.IpAddressInfo != null) {
-                    hashCode = (hashCode * 59) + this.IpAddressInfo.GetHashCode();
+                    foreach (var item in this.IpAddressInfo) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.LportAttachmentId != null) {
                     hashCode = (hashCode * 59) + this.LportAttachmentId.GetHashCode();

@@ -277,9 +277,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.NetworkAgentVersion.GetHashCode();
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
-                // This is the list's reference hash, not one built from its contents.
+                // Lists are hashed item by item, matching the SequenceEqual
+                // comparison in Equals.
                 if (this.SvmStatus != null)
-                    hashCode = hashCode * 59 + this.SvmStatus.GetHashCode();
+                    foreach (var item in this.SvmStatus) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.SvmConnectivity.GetHashCode();
                 if (this.ToolsVersion != null)
                     hashCode = hashCode * 59 + this.ToolsVersion.GetHashCode();

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = 41;
                 hashCode = hashCode * 59 + this.EnableVtepGroups.GetHashCode();
                 if (this.L2VniConfigs != null)
-                    hashCode = hashCode * 59 + this.L2VniConfigs.GetHashCode();
+                    foreach (var item in this.L2VniConfigs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

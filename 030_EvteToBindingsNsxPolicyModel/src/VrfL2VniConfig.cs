@@ -96,13 +96,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // L2Vni always feeds the hash. RouteTargets adds the list's reference hash.
+            // L2Vni always feeds the hash. Lists are hashed item by item, matching the
+            // SequenceEqual comparison in Equals.
             int hashCode = 41;
                 hashCode = hashCode * 59 + this.L2Vni.GetHashCode();
                 if (this.RouteDistinguisher != null)
                     hashCode = hashCode * 59 + this.RouteDistinguisher.GetHashCode();
                 if (this.RouteTargets != null)
-                    hashCode = hashCode * 59 + this.RouteTargets.GetHashCode();
+                    foreach (var item in this.RouteTargets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

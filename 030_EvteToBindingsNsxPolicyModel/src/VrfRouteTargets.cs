@@ -125,12 +125,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     // This step has no null guard. GetHashCode on an empty nullable returns 0, so
                     // it cannot throw.
                     hashCode = hashCode * 59 + this.AddressFamily.GetHashCode();
-                    // A null list is skipped, so it leaves the running hash unchanged. The list's
-                    // own GetHashCode is used here, not a hash of its elements.
+                    // A null list is skipped, so it leaves the running hash unchanged. Lists are
+                    // hashed item by item, matching the SequenceEqual comparison in Equals.
                     if (this.ExportRouteTargets != null)
-                    hashCode = hashCode * 59 + this.ExportRouteTargets.GetHashCode();
+                    foreach (var item in this.ExportRouteTargets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.ImportRouteTargets != null)
-                    hashCode = hashCode * 59 + this.ImportRouteTargets.GetHashCode();
+                    foreach (var item in this.ImportRouteTargets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -106,10 +106,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // The base hash is the seed. Each non-null field is then folded in as hash * 59 +
                 // fieldHash, in the order the fields are declared.
                 int hashCode = base.GetHashCode();
-                    // The list is hashed through its own GetHashCode, not through its elements. A
-                    // null list is skipped.
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals. A null list is skipped.
                     if (this.DaysOfWeek != null)
-                    hashCode = hashCode * 59 + this.DaysOfWeek.GetHashCode();
+                    foreach (var item in this.DaysOfWeek) hashCode = hashCode * 59 + item.GetHashCode();
                     if (this.HourOfDay != null)
                     hashCode = hashCode * 59 + this.HourOfDay.GetHashCode();
                     if (this.MinuteOfDay != null)

@@ -435,12 +435,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                     if (this.Condition != null)
                     hashCode = hashCode * 59 + this.Condition.GetHashCode();
-                    // List fields are hashed through the list object's own GetHashCode, not
-                    // through their elements.
+                    // Lists are hashed item by item, matching the SequenceEqual comparison
+                    // in Equals.
                     if (this.Datasources != null)
-                    hashCode = hashCode * 59 + this.Datasources.GetHashCode();
+                    foreach (var item in this.Datasources) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.DefaultFilterValue != null)
-                    hashCode = hashCode * 59 + this.DefaultFilterValue.GetHashCode();
+                    foreach (var item in this.DefaultFilterValue) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                     if (this.DrilldownId != null)
@@ -454,16 +454,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     // they hold their defaults.
                     hashCode = hashCode * 59 + this.FilterValueRequired.GetHashCode();
                     if (this.Filters != null)
-                    hashCode = hashCode * 59 + this.Filters.GetHashCode();
+                    foreach (var item in this.Filters) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Footer != null)
                     hashCode = hashCode * 59 + this.Footer.GetHashCode();
                     if (this.Icons != null)
-                    hashCode = hashCode * 59 + this.Icons.GetHashCode();
+                    foreach (var item in this.Icons) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.IsDrilldown.GetHashCode();
                     if (this.Legend != null)
                     hashCode = hashCode * 59 + this.Legend.GetHashCode();
                     if (this.PlotConfigs != null)
-                    hashCode = hashCode * 59 + this.PlotConfigs.GetHashCode();
+                    foreach (var item in this.PlotConfigs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         // ResourceType is part of the hash even though it is never serialized
                         // through this property.
                         hashCode = hashCode * 59 + this.ResourceType.GetHashCode();

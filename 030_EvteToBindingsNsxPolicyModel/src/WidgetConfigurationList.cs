@@ -96,9 +96,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Widgetconfigurations != null)
-                    hashCode = hashCode * 59 + this.Widgetconfigurations.GetHashCode();
-                // The list's own reference hash is used, so two lists with equal contents can hash
-                // differently even though Equals treats them as equal.
+                    foreach (var item in this.Widgetconfigurations) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
                 return hashCode;
             }
         }

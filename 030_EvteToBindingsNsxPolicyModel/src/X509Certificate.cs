@@ -801,10 +801,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.EcdsaCurveName != null)
                     hashCode = hashCode * 59 + this.EcdsaCurveName.GetHashCode();
                     hashCode = hashCode * 59 + this.EcdsaEcField.GetHashCode();
-                    // List hashes come from the reference, not the contents, so certificates that
-                    // Equals treats as equal can still hash differently.
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
                     if (this.EcdsaEcFieldF2mks != null)
-                    hashCode = hashCode * 59 + this.EcdsaEcFieldF2mks.GetHashCode();
+                    foreach (var item in this.EcdsaEcFieldF2mks) hashCode = hashCode * 59 + item.GetHashCode();
                     hashCode = hashCode * 59 + this.EcdsaEcFieldF2mm.GetHashCode();
                     if (this.EcdsaEcFieldF2mrp != null)
                     hashCode = hashCode * 59 + this.EcdsaEcFieldF2mrp.GetHashCode();
@@ -821,9 +821,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EcdsaPublicKeyGeneratorY.GetHashCode();
                     if (this.EcdsaPublicKeyOrder != null)
                     hashCode = hashCode * 59 + this.EcdsaPublicKeyOrder.GetHashCode();
-                    // Same as above: the hash reflects the list reference, not its bytes.
+                    // Lists are hashed item by item, matching the SequenceEqual
+                    // comparison in Equals.
                     if (this.EcdsaPublicKeySeed != null)
-                    hashCode = hashCode * 59 + this.EcdsaPublicKeySeed.GetHashCode();
+                    foreach (var item in this.EcdsaPublicKeySeed) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.IsCa.GetHashCode();
                     hashCode = hashCode * 59 + this.IsValid.GetHashCode();
                     if (this.Issuer != null)

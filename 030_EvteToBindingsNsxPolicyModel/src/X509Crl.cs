@@ -156,9 +156,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.CrlEntries != null)
-                    hashCode = hashCode * 59 + this.CrlEntries.GetHashCode();
-                    // CrlEntries, above, contributes its reference hash, so content-equal lists
-                    // held in separate instances can hash differently.
+                    foreach (var item in this.CrlEntries) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                    // Lists are hashed item by item, matching the SequenceEqual comparison in
+                    // Equals.
                     if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                     if (this.NextUpdate != null)

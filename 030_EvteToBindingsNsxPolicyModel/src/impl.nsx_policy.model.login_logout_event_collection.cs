@@ -75,11 +75,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The list's own GetHashCode is reference-based, so two equal collections holding
-            // different list instances will usually hash differently. Keep this in mind before
-            // using these objects as dictionary keys.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.LoginLogoutEvents != null)
-                hashCode = hashCode * 59 + this.LoginLogoutEvents.GetHashCode();
+                foreach (var item in this.LoginLogoutEvents) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -74,10 +74,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The hash depends on the list instance, not its contents, so equal expressions may
-            // hash apart.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.MacAddresses != null)
-                hashCode = hashCode * 59 + this.MacAddresses.GetHashCode();
+                foreach (var item in this.MacAddresses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -72,10 +72,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The list's reference hash is used, so equal lists held in separate instances usually
-            // hash differently.
+            // Lists are hashed item by item, matching the SequenceEqual comparison in Equals.
             if (this.MacAddresses != null)
-                hashCode = hashCode * 59 + this.MacAddresses.GetHashCode();
+                foreach (var item in this.MacAddresses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

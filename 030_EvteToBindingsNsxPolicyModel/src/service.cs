@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             hashCode = (hashCode * 59) + this.IsDefault.GetHashCode();
             if (this.ServiceEntries != null)
-                hashCode = (hashCode * 59) + this.ServiceEntries.GetHashCode();
+                foreach (var item in this.ServiceEntries) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.ServiceType != null)
                 hashCode = (hashCode * 59) + this.ServiceType.GetHashCode();
             return hashCode;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PolicyServiceInstance != null)
                     hashCode = hashCode * 59 + this.PolicyServiceInstance.GetHashCode();
                 return hashCode;

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Category != null)
                     hashCode = hashCode * 59 + this.Category.GetHashCode();
                 if (this.CommunicationEntries != null)
-                    hashCode = hashCode * 59 + this.CommunicationEntries.GetHashCode();
+                    foreach (var item in this.CommunicationEntries) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Precedence != null)
                     hashCode = hashCode * 59 + this.Precedence.GetHashCode();
                 return hashCode;

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Communities != null)
-                    hashCode = hashCode * 59 + this.Communities.GetHashCode();
+                    foreach (var item in this.Communities) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

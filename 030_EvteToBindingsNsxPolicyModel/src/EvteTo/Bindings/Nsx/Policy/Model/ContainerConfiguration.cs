@@ -85,13 +85,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Header != null)
                     hashCode = hashCode * 59 + this.Header.GetHashCode();
                 if (this.Labels != null)
-                    hashCode = hashCode * 59 + this.Labels.GetHashCode();
+                    foreach (var item in this.Labels) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Layout != null)
                     hashCode = hashCode * 59 + this.Layout.GetHashCode();
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 if (this.Widgets != null)
-                    hashCode = hashCode * 59 + this.Widgets.GetHashCode();
+                    foreach (var item in this.Widgets) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.ContainerApplicationIds != null)
-                    hashCode = hashCode * 59 + this.ContainerApplicationIds.GetHashCode();
+                    foreach (var item in this.ContainerApplicationIds) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ContainerClusterId != null)
                     hashCode = hashCode * 59 + this.ContainerClusterId.GetHashCode();
                 if (this.ContainerProjectId != null)
@@ -130,11 +130,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ExternalId != null)
                     hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                 if (this.NetworkErrors != null)
-                    hashCode = hashCode * 59 + this.NetworkErrors.GetHashCode();
+                    foreach (var item in this.NetworkErrors) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NetworkStatus != null)
                     hashCode = hashCode * 59 + this.NetworkStatus.GetHashCode();
                 if (this.OriginProperties != null)
-                    hashCode = hashCode * 59 + this.OriginProperties.GetHashCode();
+                    foreach (var item in this.OriginProperties) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Spec != null)
                     hashCode = hashCode * 59 + this.Spec.GetHashCode();
                 return hashCode;

@@ -69,9 +69,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Expression != null)
-                    hashCode = hashCode * 59 + this.Expression.GetHashCode();
+                    foreach (var item in this.Expression) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupType != null)
-                    hashCode = hashCode * 59 + this.GroupType.GetHashCode();
+                    foreach (var item in this.GroupType) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.State != null)
                     hashCode = hashCode * 59 + this.State.GetHashCode();
                 return hashCode;

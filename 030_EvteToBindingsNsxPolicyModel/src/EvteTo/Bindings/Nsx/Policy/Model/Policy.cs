@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Locked != null)
                     hashCode = hashCode * 59 + this.Locked.GetHashCode();
                 if (this.Scope != null)
-                    hashCode = hashCode * 59 + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SequenceNumber != null)
                     hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
                 if (this.Stateful != null)

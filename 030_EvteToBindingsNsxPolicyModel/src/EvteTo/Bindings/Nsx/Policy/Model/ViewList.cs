@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Views != null)
-                    hashCode = hashCode * 59 + this.Views.GetHashCode();
+                    foreach (var item in this.Views) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
