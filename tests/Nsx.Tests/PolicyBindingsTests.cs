@@ -78,5 +78,36 @@ namespace Nsx.Tests
                .Where(a => !b.IsAssignableFrom(a.SubType)).Select(a => b.Name + " -> " + a.SubType.Name));
          Assert.Empty(wrong);
       }
+
+      [Fact]
+      public void EqualModelsWithSeparateLists_HashAlike()
+      {
+         var a = new PathExpression { Paths = new List<string> { "/infra/domains/default/groups/web" } };
+         var b = new PathExpression { Paths = new List<string> { "/infra/domains/default/groups/web" } };
+         Assert.Equal(a, b);
+         Assert.Single(new HashSet<PathExpression> { a, b });
+         var c = new ServiceEntryListResult { Results = new List<ServiceEntry> { new ServiceEntry { DisplayName = "http" } } };
+         var d = new ServiceEntryListResult { Results = new List<ServiceEntry> { new ServiceEntry { DisplayName = "http" } } };
+         Assert.Single(new HashSet<ServiceEntryListResult> { c, d });
+      }
+
+      [Fact]
+      public void UnsetOptionalNumbers_PassValidation()
+      {
+         var pool = new LBPool { DisplayName = "web-pool" };
+         Assert.DoesNotContain(pool.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(pool)),
+            r => r.MemberNames.Contains("MinActiveMembers"));
+         Assert.DoesNotContain("min_active_members", Newtonsoft.Json.JsonConvert.SerializeObject(pool));
+      }
+
+      [Fact]
+      public void NicMetadata_ReadsData3AndChildStaticMimeContent_WritesItsKey()
+      {
+         var nic = Newtonsoft.Json.JsonConvert.DeserializeObject<NicMetadata>(
+            "{\"interface_type\":\"DATA3\",\"interface_index\":3,\"interface_label\":\"eth3\"}");
+         Assert.Equal("DATA3", nic.InterfaceType.ToString());
+         var child = new ChildStaticMimeContent { TlsProfile = new StaticMimeContent { TextMessage = "maintenance" } };
+         Assert.Contains("\"StaticMimeContent\":", Newtonsoft.Json.JsonConvert.SerializeObject(child));
+      }
    }
 }
