@@ -33,13 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <value>The value is used as ARP and ND cache timeout period in seconds. </value>
         [DataMember(Name = "arp_nd_binding_timeout", EmitDefaultValue = false)]
-        public int ArpNdBindingTimeout
-        {
-            get { return _arpNdBindingTimeout; }
-            set { _arpNdBindingTimeout = value; _flagArpNdBindingTimeout = true; }
-        }
-        private int _arpNdBindingTimeout;
-        private bool _flagArpNdBindingTimeout;
+        public int ArpNdBindingTimeout { get; set; }
 
         /// <summary>
         /// Gets or Sets DuplicateIpDetection
@@ -174,15 +168,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Base-class errors come first, then this class's range errors.
             foreach( var x in base.Validate(validationContext)) yield return x;
             // ArpNdBindingTimeout (int) maximum
-            if(_flagArpNdBindingTimeout && this.ArpNdBindingTimeout > (int)120)
+            if(this.ArpNdBindingTimeout != 0 && this.ArpNdBindingTimeout > (int)120)
             {
-                // The allowed range is 5 to 120 inclusive. The range is checked only when the
-                // value was set; an unset value is not checked.
+                // The allowed range is 5 to 120 inclusive. An unset value is 0, which is left
+                // out when serialized, and is not checked.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ArpNdBindingTimeout, must be a value less than or equal to 120.", new [] { "ArpNdBindingTimeout" });
             }
 
             // ArpNdBindingTimeout (int) minimum
-            if(_flagArpNdBindingTimeout && this.ArpNdBindingTimeout < (int)5)
+            if(this.ArpNdBindingTimeout != 0 && this.ArpNdBindingTimeout < (int)5)
             {
                 // Only one bound can fail for any single value, so at most one error is returned
                 // for this field.

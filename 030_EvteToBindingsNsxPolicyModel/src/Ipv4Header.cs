@@ -55,14 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <value>Length of contiguous higher-order bits in the IPv4 address..  &lt;p&gt; Prefix length is used to determine the range of addresses that are part of the subnet.  &lt;p&gt; eg. If 192.168.0.1 is the peer IP address and the prefix length is 24, then all 256 addresses - 192.168.0.0 to 192.168.0.255 are considered to be a part of the peer IP subnet.  &lt;p&gt; Ignored for non IPv4 port mirroring types.  .&lt;p&gt; Ignored if the IP field is not a subnet.  .&lt;p&gt; Mandatory for SRC_IP_SUBNET, DST_IP_SUBNET types.  .&lt;p&gt; PolicyIPFIXCollectorProfiles and PolicyIPFIXObservationProfiles cannot be used in srcSubnetPrefixLen field for matching error report destination.</value>
         [DataMember(Name = "src_subnet_prefix_len", EmitDefaultValue = false)]
-        public long SrcSubnetPrefixLen
-        {
-            get { return _srcSubnetPrefixLen; }
-            set { _srcSubnetPrefixLen = value; _srcSubnetPrefixLenSet = true; }
-        }
-
-        private long _srcSubnetPrefixLen;
-        private bool _srcSubnetPrefixLenSet;
+        public long SrcSubnetPrefixLen { get; set; }
 
         /// <summary>
         /// Time To Live (TTL) for IPv4 header..  &lt;p&gt; Mandatory for LOCAL_SPAN, REMOTE_SPAN, INTERACTIVE_SRC_DST_PORT_MIRRORING_SESSION port mirroring sessions, ignored for others.  .&lt;p&gt; PolicyIPFIXCollectorProfiles and PolicyIPFIXObservationProfiles cannot be used in ttl field for matching error report destination.
@@ -209,10 +202,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // SrcSubnetPrefixLen (long) minimum
-            if(this._srcSubnetPrefixLenSet && this.SrcSubnetPrefixLen < (long)1)
+            if(this.SrcSubnetPrefixLen != 0 && this.SrcSubnetPrefixLen < (long)1)
             {
-                // An instance whose SrcSubnetPrefixLen was never set is skipped here, because
-                // the field is optional on the wire.
+                // An instance whose SrcSubnetPrefixLen was never set holds 0, which is left out
+                // when serialized, and is skipped here, because the field is optional on the wire.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for SrcSubnetPrefixLen, must be a value greater than or equal to 1.", new [] { "SrcSubnetPrefixLen" });
             }
 

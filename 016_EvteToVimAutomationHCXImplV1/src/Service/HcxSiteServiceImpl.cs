@@ -240,22 +240,17 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          var exceptions = new List<Exception>();
 
          // A response with no data or no items builds no pairing.
-         var items = response.GetData()?.GetItems();
-
-         if (items != null)
+         foreach (var item in response.GetData()?.GetItems() ?? new List<evteto.hcx.inventory.model.InlineResponse200DataItems>())
          {
-            foreach (var item in items)
+            try
             {
-               try
-               {
-                  sitePairings.Add(
-                     new HCXSitePairingImpl(item.GetUrl(), item.GetEndpointId(), item.GetCloudType(), item.GetUsername(),
-                        item.GetStatus(), Client));
-               }
-               catch (CisException e)
-               {
-                  exceptions.Add(e);
-               }
+               sitePairings.Add(
+                  new HCXSitePairingImpl(item.GetUrl(), item.GetEndpointId(), item.GetCloudType(), item.GetUsername(),
+                     item.GetStatus(), Client));
+            }
+            catch (CisException e)
+            {
+               exceptions.Add(e);
             }
          }
 
