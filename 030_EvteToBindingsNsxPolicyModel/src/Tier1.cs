@@ -488,10 +488,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // ArpLimit (int) minimum
-            if (this.ArpLimit < 5000)
+            if (this.ArpLimit != 0 && this.ArpLimit < 5000)
             {
                 // The lower bound is inclusive, so 5000 passes. An unset ArpLimit is 0, which is
-                // below 5000, so it fails this check even though 0 is left out of the JSON.
+                // left out of the JSON, so it is not checked here.
                 yield return new ValidationResult("Invalid value for ArpLimit, must be a value greater than or equal to 5000.", new [] { "ArpLimit" });
             }
         }
