@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Timeout (long) minimum
-            if(this.Timeout < (long)5)
+            if(this.Timeout != 0 && this.Timeout < (long)5)
             {
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Timeout, must be a value greater than or equal to 5.", new [] { "Timeout" });
             }
