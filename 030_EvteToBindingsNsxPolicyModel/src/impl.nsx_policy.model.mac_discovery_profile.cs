@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // RemoteOverlayMacLimit (int) minimum
-            if(this.RemoteOverlayMacLimit < (int)2048)
+            if(this.RemoteOverlayMacLimit != 0 && this.RemoteOverlayMacLimit < (int)2048)
             {
                 yield return new ValidationResult("Invalid value for RemoteOverlayMacLimit, must be a value greater than or equal to 2048.", new [] { "RemoteOverlayMacLimit" });
             }
