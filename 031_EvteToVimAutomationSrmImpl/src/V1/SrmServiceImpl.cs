@@ -139,6 +139,12 @@ namespace EvteTo.VimAutomation.Srm.Impl.V1 {
                                                e.Message, VimExceptionSeverity.Warning, null, e);
                 CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
             }
+            catch (System.Net.WebException e)
+            {
+                VimException ex = new VimException("Srm_SrmConnectivityServiceImpl_Disconnect_LogoutFailed", EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ResourceBusy,
+                                               e.Message, VimExceptionSeverity.Warning, null, e);
+                CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
+            }
 
             // The connection is removed from the registry and marked disconnected even when logout
             // has failed.
