@@ -253,9 +253,9 @@ namespace EvteTo.VimAutomation.HorizonView.Commands.Cmdlets
                }
                else
                {
-                  // Prompting is skipped only when user, password and domain are all given;
-                  // otherwise the missing values are filled in or checked first.
-                  if (User == null || Password == null || Domain == null)
+                  // Prompting is skipped only when user, password and domain are all given and the
+                  // user name holds no domain; otherwise the values are filled in or checked first.
+                  if (User == null || Password == null || Domain == null || User.Contains("\\") || User.Contains("@"))
                   {
                      ProcessUsernamePassword();
                   }
