@@ -75,10 +75,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1
         public OMAlertStatus? Status { get; private set; }
 
         /// <summary>
-        /// This reads through AlertDefinition, so it throws NullReferenceException when no
+        /// This reads through AlertDefinition, so it is null when no
         /// definition was given, including after the id-only constructor.
         /// </summary>
-        public OMImpact? Impact => AlertDefinition.Impact;
+        public OMImpact? Impact => AlertDefinition?.Impact;
 
         public OMCriticality? Criticality { get; private set; }
 
