@@ -425,9 +425,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                var alertDefinitionObject = (AlertDefinition)alertDefinition.ExtensionData;
                // Only the first state's recommendations are used. Each entry's Key is a
                // recommendation Id.
-               var recommendationMap = alertDefinitionObject.States[0]?.RecommendationPriorityMap;
+               var recommendationMap = alertDefinitionObject.States != null && alertDefinitionObject.States.Length >= 1
+                     ? alertDefinitionObject.States[0]?.RecommendationPriorityMap : null;
 
-               if (alertDefinitionObject.States[0] != null && recommendationMap != null)
+               if (recommendationMap != null)
                {
                   foreach (var recommendationEntry in recommendationMap)
                   {
