@@ -56,10 +56,20 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util.Cache
 
          if (idsToFetch.Count > 0)
          {
+            var ownEntries = idsToFetch.Select(fid => new KeyValuePair<string, Lazy<T>>(fid, resultLazyDictionary[fid])).ToList();
             var fetchTask = _getObjectsAsync(idsToFetch.ToArray());
             // All new ids of this call are fetched in one request, and every Lazy created here
             // waits on that single task.
             taskCompletionSource.SetResult(fetchTask);
+            // A batch that does not complete successfully is dropped from the cache so a later call
+            // fetches those ids again.
+            fetchTask.ContinueWith(t =>
+            {
+               foreach (var entry in ownEntries)
+               {
+                  ((ICollection<KeyValuePair<string, Lazy<T>>>)_cacheContainer).Remove(entry);
+               }
+            }, TaskContinuationOptions.NotOnRanToCompletion);
          }
 
          return resultLazyDictionary;
