@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util
       {
          if (_adapterInstanceInfoList == null)
          {
-            _adapterInstanceInfoList = new List<InteropAdapterInstanceInfo>();
+            var adapterInstanceInfoList = new List<InteropAdapterInstanceInfo>();
 
             string[] instanceIdsArray = _client.OmAdapterService.GetApiAdapterInstance()
                                                                 .Select(ai => ai.Id).ToArray();
@@ -46,10 +46,12 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util
                   // lookup below.
                   if (adapterInstanceSolutionUuidNameValuePair != null)
                   {
-                     _adapterInstanceInfoList.Add(new InteropAdapterInstanceInfo(adapterInstance.Id, adapterInstanceSolutionUuidNameValuePair));
+                     adapterInstanceInfoList.Add(new InteropAdapterInstanceInfo(adapterInstance.Id, adapterInstanceSolutionUuidNameValuePair));
                   }
                }
             }
+
+            _adapterInstanceInfoList = adapterInstanceInfoList;
          }
       }
 
