@@ -43,9 +43,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             set
             {
                 _ClusterId = value;
-                // The flag is raised by the setter itself, so binding a parameter by name or from
-                // a pipeline property marks it as given even when the bound value is null.
-                _ClusterIdSpecified =  true;
+                // Before each pipeline record PowerShell hands a parameter bound from the previous
+                // record its default back through the setter, so the default lowers the flag.
+                _ClusterIdSpecified =  value != null;
             }
         }
 
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             set
             {
                 _Detail = value;
-                _DetailSpecified =  true;
+                _DetailSpecified =  value != null;
             }
         }
 
@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             set
             {
                 _Status = value;
-                _StatusSpecified =  true;
+                _StatusSpecified =  value != default(ContainerClusterStatus.StatusEnum);
             }
         }
 
