@@ -12,7 +12,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
 {
-    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0FloodProtectionProfileBinding", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0FloodProtectionProfileBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0FloodProtectionProfileBinding : PSCmdlet
     {
@@ -94,7 +94,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
 
           // Nothing is written to the pipeline; an error from the call is the only sign of
           // failure.
-          apiHandler.DeleteTier0FloodProtectionProfileBinding(Tier0Id, FloodProtectionProfileBindingId);
+          if (ShouldProcess(Tier0Id + "/" + FloodProtectionProfileBindingId, "DeleteTier0FloodProtectionProfileBinding"))
+          {
+              apiHandler.DeleteTier0FloodProtectionProfileBinding(Tier0Id, FloodProtectionProfileBindingId);
+          }
 
 
 
