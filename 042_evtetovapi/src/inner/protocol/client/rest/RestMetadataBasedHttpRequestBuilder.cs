@@ -68,9 +68,13 @@ namespace evteto.vapi.inner.protocol.client.rest
 
       public IDictionary<string, List<string>> BuildHeaders(StructValue input)
       {
-         // Copies the fixed headers, so adding values here never changes the metadata's map.
-         IDictionary<string, List<string>> requestHeaders =
-             new Dictionary<string, List<string>>(restMetadata.FixedHeaders);
+         // Copies the fixed headers and their value lists, so adding values here never changes the
+         // metadata's headers.
+         IDictionary<string, List<string>> requestHeaders = new Dictionary<string, List<string>>();
+         foreach (var fixedHeader in restMetadata.FixedHeaders)
+         {
+            requestHeaders[fixedHeader.Key] = new List<string>(fixedHeader.Value);
+         }
          IDictionary<string, string> requestHeaderArgs =
              ExtractParams(input, restMetadata.RequestHeadersToFieldNames, true, false);
 
