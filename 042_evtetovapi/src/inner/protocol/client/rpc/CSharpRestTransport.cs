@@ -154,6 +154,10 @@ namespace evteto.vapi.inner.protocol.client.rpc
           ***/
          foreach (var header in request.Headers)
          {
+            if (!header.Key.Equals(HttpConstants.HEADER_CONTENT_TYPE))
+            {
+               wrequest.Headers.Remove(header.Key);
+            }
             // A header with several values is added once per value, so repeated values keep their
             // order.
             foreach (var value in header.Value)
