@@ -148,6 +148,7 @@ namespace evteto.vapi.std.errors
             {
                 this.__origStructValue.SetField(fieldName, origStructValue.GetFieldValue(fieldName));
             }
+            this.__origStructValue.SetField("challenge", BindingsUtil.ToDataValue(challenge, _GetType().GetField("challenge")));
             return this.__origStructValue;
         }
 
