@@ -75,6 +75,7 @@ public class SubscriptionsDefinitions {
         // USE_EXISTING, subscribed_library must be set. The false flag on each FieldData marks the
         // field as required rather than optional for that case.
         sev.Add(new evteto.vapi.data.UnionValidator("target", fieldNameMap));
+        fieldNameMap = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
         fieldNameMap.Add("REMOTE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData> { new evteto.vapi.data.UnionValidator.FieldData("vcenter", false)});
         fieldNameMap.Add("LOCAL", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
         // For location, REMOTE requires vcenter, and LOCAL maps to an empty list, so no vcenter
