@@ -308,7 +308,7 @@ public class UserTypes {
         /**
          * Account with operator role.
          */
-        public static readonly UserRole operator_ = new UserRole("operator_", Values.operator_);
+        public static readonly UserRole operator_ = new UserRole("operator", Values.operator_);
         /**
          * Account with super admin role.
          */
@@ -327,8 +327,8 @@ public class UserTypes {
         **/
         private UserRole(string name, Values enumValue) : base (name) {
             // Pairs the wire name with the typed constant. Note that the constant operator_ is
-            // registered under the string "operator_", trailing underscore included, so
-            // ValueOf("operator") does not return it and falls to _UNKNOWN.
+            // registered under the string "operator", without the trailing underscore, so
+            // ValueOf("operator") returns it.
             this.enumValue = enumValue;
         }
 
@@ -359,7 +359,7 @@ public class UserTypes {
             // Search in static constant list for matching type 
             if (NAME_TO_VALUE_MAP.ContainsKey(name)){
                 // Matching is exact and case-sensitive on the registered names: "admin",
-                // "operator_" and "superAdmin".
+                // "operator" and "superAdmin".
                 return NAME_TO_VALUE_MAP[name];
             }
             // An unrecognised role is kept under its name with _UNKNOWN, and a new instance is
