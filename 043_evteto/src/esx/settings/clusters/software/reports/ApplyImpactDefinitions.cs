@@ -42,9 +42,8 @@ return impact.Value;
 fields.Add("host_impact",(evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.MapType((evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.IdType("HostSystem"),(evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.ListType((evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
 return impact.Value;
 })))));
-// Declared as a plain identifier, not optional, even though the binding's summary describes it as
-// optional.
-fields.Add("commit",(evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.IdType("com.evteto.esx.settings.commit"));
+// Declared as an optional identifier, as the binding's summary describes it.
+fields.Add("commit",(evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.OptionalType((evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.IdType("com.evteto.esx.settings.commit")));
 fields.Add("host_info",(evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.MapType((evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.IdType("HostSystem"),(evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
 return evteto.esx.settings.StructDefinitions.hostInfo.Value;
 }))));

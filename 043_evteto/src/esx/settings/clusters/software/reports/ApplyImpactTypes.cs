@@ -366,8 +366,7 @@ public class ApplyImpactTypes {
             // before.
             __origStructValue.SetField("impact", BindingsUtil.ToDataValue(impact, _GetType().GetField("impact")));
             __origStructValue.SetField("host_impact", BindingsUtil.ToDataValue(hostImpact, _GetType().GetField("host_impact")));
-            // A null commit is converted with the field's declared type, which does not mark it
-            // optional.
+            // A null commit is converted with the field's declared type, which marks it optional.
             __origStructValue.SetField("commit", BindingsUtil.ToDataValue(commit, _GetType().GetField("commit")));
             __origStructValue.SetField("host_info", BindingsUtil.ToDataValue(hostInfo, _GetType().GetField("host_info")));
             return __origStructValue;
