@@ -241,7 +241,7 @@ public class CustomizationSpecsDefinitions {
         }
     );
     public static evteto.vapi.inner.bindings.OperationDef set_Def =
-        new evteto.vapi.inner.bindings.OperationDef("set", "/vcenter/guest/customization-specs/{name}" ,"POST", null, null);
+        new evteto.vapi.inner.bindings.OperationDef("set", "/vcenter/guest/customization-specs/{name}" ,"PUT", null, null);
 
     public static System.Lazy<StructType> deleteInput =
         new System.Lazy<StructType>(() => {
