@@ -61,6 +61,7 @@ public class ProvidersDefinitions{
         validFieldsMap.Add("Oauth2", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("oauth2", false)});
         validFieldsMap.Add("Oidc", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("oidc", false)});
         validators.Add(new UnionValidator("config_tag", validFieldsMap));
+        validFieldsMap = new Dictionary<String, List<UnionValidator.FieldData>>();
         // REST, SCIM and SCIM2_0 all require idm_endpoints, while LDAP requires
         // active_directory_over_ldap instead.
         validFieldsMap.Add("REST", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("idm_endpoints", false)});
@@ -98,6 +99,7 @@ public class ProvidersDefinitions{
         validFieldsMap.Add("Oauth2", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("oauth2", false)});
         validFieldsMap.Add("Oidc", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("oidc", false)});
         validators.Add(new UnionValidator("config_tag", validFieldsMap));
+        validFieldsMap = new Dictionary<String, List<UnionValidator.FieldData>>();
         validFieldsMap.Add("REST", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("idm_endpoints", false)});
         validFieldsMap.Add("SCIM", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("idm_endpoints", false)});
         validFieldsMap.Add("SCIM2_0", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("idm_endpoints", false)});
@@ -135,6 +137,7 @@ public class ProvidersDefinitions{
         validFieldsMap.Add("Oauth2", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("oauth2", false)});
         validFieldsMap.Add("Oidc", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("oidc", false)});
         validators.Add(new UnionValidator("config_tag", validFieldsMap));
+        validFieldsMap = new Dictionary<String, List<UnionValidator.FieldData>>();
         validFieldsMap.Add("REST", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("idm_endpoints", false)});
         validFieldsMap.Add("SCIM", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("idm_endpoints", false)});
         validFieldsMap.Add("SCIM2_0", new List<UnionValidator.FieldData> {new UnionValidator.FieldData("idm_endpoints", false)});
