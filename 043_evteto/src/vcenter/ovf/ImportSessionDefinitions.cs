@@ -32,9 +32,7 @@ public class ImportSessionDefinitions {
         
                 // The capacity of 2 matches the two UnionValidators added below.
                 unionValidators = new List<ConstraintValidator>(2);
-            // This one dictionary is filled by both union blocks and handed to both validators.
-            // Because Dictionary.Add throws ArgumentException on a duplicate key, case names must
-            // stay distinct across source_type and push_source_content_type.
+            // Each union block fills its own dictionary, which is handed to its own validator.
             Dictionary<string, List<UnionValidator.FieldData>> fields =
                 new Dictionary<string, List<UnionValidator.FieldData>>();
                 
@@ -71,16 +69,15 @@ public class ImportSessionDefinitions {
                                 
                                 }
                             );
-            // Validator for source_type. It holds the dictionary as filled so far, and the second
-            // block below adds more keys to that same instance.
+            // Validator for source_type. The second block below starts a new dictionary.
             unionValidators.Add(new UnionValidator("source_type", fields));
                }
                //ENDOF: source_type
                
                 {
             
-                    // Keys for the push_source_content_type union. They must not reuse a
-                    // source_type key in the shared dictionary, or Add throws.
+                    // Keys for the push_source_content_type union, in a dictionary of their own.
+                    fields = new Dictionary<string, List<UnionValidator.FieldData>>();
                     fields.Add("OVF_SOURCE",
                         
                             new List<UnionValidator.FieldData>() {
@@ -96,7 +93,7 @@ public class ImportSessionDefinitions {
                                 
                                 }
                             );
-            // This receives the same dictionary instance as the source_type validator.
+            // This receives its own dictionary, separate from the source_type validator's.
             unionValidators.Add(new UnionValidator("push_source_content_type", fields));
                }
                //ENDOF: push_source_content_type
