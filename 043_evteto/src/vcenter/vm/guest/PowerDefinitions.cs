@@ -33,8 +33,8 @@ public class PowerDefinitions {
     public static Lazy<evteto.vapi.bindings.type.IType> get_Output = new Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => info.Value)));
 
     /// <summary>
-    /// Get and the three actions share one path and differ by HTTP method and operation name, so
-    /// each name must stay distinct.
+    /// Get and the three actions share one base path; each action adds its own action query
+    /// selector, and each name must stay distinct.
     /// </summary>
     public static evteto.vapi.inner.bindings.OperationDef get_Def = new evteto.vapi.inner.bindings.OperationDef("get", "/vcenter/vm/{vm}/guest/power", "GET", null, null);
 
@@ -56,7 +56,7 @@ public class PowerDefinitions {
     /// </summary>
     public static Lazy<evteto.vapi.bindings.type.IType> shutdownOutput = new Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.VoidType());
 
-    public static evteto.vapi.inner.bindings.OperationDef shutdownDef = new evteto.vapi.inner.bindings.OperationDef("shutdown", "/vcenter/vm/{vm}/guest/power", "POST", null, null);
+    public static evteto.vapi.inner.bindings.OperationDef shutdownDef = new evteto.vapi.inner.bindings.OperationDef("shutdown", "/vcenter/vm/{vm}/guest/power?action=shutdown", "POST", null, null);
 
     public static Lazy<evteto.vapi.bindings.type.StructType> rebootInput = new Lazy<evteto.vapi.bindings.type.StructType>(() => {
         var builder = new Dictionary<string, evteto.vapi.bindings.type.IType>();
@@ -69,7 +69,7 @@ public class PowerDefinitions {
     });
     public static Lazy<evteto.vapi.bindings.type.IType> rebootOutput = new Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.VoidType());
 
-    public static evteto.vapi.inner.bindings.OperationDef rebootDef = new evteto.vapi.inner.bindings.OperationDef("reboot", "/vcenter/vm/{vm}/guest/power", "POST", null, null);
+    public static evteto.vapi.inner.bindings.OperationDef rebootDef = new evteto.vapi.inner.bindings.OperationDef("reboot", "/vcenter/vm/{vm}/guest/power?action=reboot", "POST", null, null);
 
     public static Lazy<evteto.vapi.bindings.type.StructType> standbyInput = new Lazy<evteto.vapi.bindings.type.StructType>(() => {
         var builder = new Dictionary<string, evteto.vapi.bindings.type.IType>();
@@ -82,7 +82,7 @@ public class PowerDefinitions {
     });
     public static Lazy<evteto.vapi.bindings.type.IType> standbyOutput = new Lazy<evteto.vapi.bindings.type.IType>(() => new evteto.vapi.bindings.type.VoidType());
 
-    public static evteto.vapi.inner.bindings.OperationDef standbyDef = new evteto.vapi.inner.bindings.OperationDef("standby", "/vcenter/vm/{vm}/guest/power", "POST", null, null);
+    public static evteto.vapi.inner.bindings.OperationDef standbyDef = new evteto.vapi.inner.bindings.OperationDef("standby", "/vcenter/vm/{vm}/guest/power?action=standby", "POST", null, null);
 
     /// <summary>
     /// Binds "{vm}" in each shared path to the "vm" input field. Every def in __operationDefs needs
