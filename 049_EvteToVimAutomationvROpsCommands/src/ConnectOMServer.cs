@@ -451,6 +451,21 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
                      break;
                  }
 
+                 if (connectionResult == null)
+                 {
+                     // The connect failed with an exception other than OMException, which faulted
+                     // the task; it is reported for this server like the other connect errors.
+                     var connectException = task.Exception.GetBaseException();
+                     _messageHelper.WriteNonTerminatingError(new OMException(
+                         "OM_ConnectOMServer_ProcessRecordErrorHandled_ConnectError",
+                         Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotSpecified,
+                         connectException.Message,
+                         VimExceptionSeverity.Error,
+                         server,
+                         connectException));
+                     continue;
+                 }
+
                  // Either field may be set on its own. An error is written only after any server
                  // object has been processed.
                  if (connectionResult.OMServer != null)
@@ -507,7 +522,7 @@ namespace EvteTo.VimAutomation.vROps.Commands.Cmdlets
           catch (OMException ex)
           {
               // Only OMException is captured. Any other exception faults the task and
-              // connectionResult stays null.
+              // connectionResult stays null; the caller reports it from the task.
               result.Exception = ex;
           }
 
