@@ -170,8 +170,8 @@ namespace EvteTo.VimAutomation.VROps.Views.Http
         {
             using (HttpResponseMessage response = await SendAsync(url, method, cancellationToken, value, uriVariables))
             {
-                // The content is read before the response is disposed; a Stream result therefore
-                // belongs to a disposed response.
+                // The content is read before the response is disposed; a Stream result is copied
+                // into memory first.
                 return await this.GetResponseObject<T>(response.Content);
             }
         }
@@ -236,7 +236,10 @@ namespace EvteTo.VimAutomation.VROps.Views.Http
             }
             else if (typeof(T).Equals(typeof(Stream)))
             {
-                result = (T)(object)await content.ReadAsStreamAsync();
+                var memoryStream = new MemoryStream();
+                await content.CopyToAsync(memoryStream);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                result = (T)(object)memoryStream;
             }
             else
             {
