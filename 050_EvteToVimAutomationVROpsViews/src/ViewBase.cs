@@ -315,8 +315,8 @@ namespace EvteTo.VimAutomation.VROps.Views
         }
 
         /// <summary>
-        /// Unlike the other helpers, this method does not catch RestCallException, so the raw
-        /// exception reaches the caller without being translated.
+        /// Like the other helpers, this method translates RestCallException into a
+        /// ViewException before it reaches the caller.
         /// </summary>
         protected async Task ExchangeAsync(string url, Method method, object requestBody, Params parameters, CancellationToken cancellationToken)
         {
@@ -331,7 +331,14 @@ namespace EvteTo.VimAutomation.VROps.Views
 
             IDictionary<string, object> inputUrlArguments = new Dictionary<string, object>();
             string query = FormatQueryAndUrlArgs(parameters, inputUrlArguments);
-            await this.Client.ExchangeAsync<HttpResponseMessage>(string.Format("{0}?{1}", url, query), method, requestBody, cancellationToken, inputUrlArguments);
+            try
+            {
+                await this.Client.ExchangeAsync<HttpResponseMessage>(string.Format("{0}?{1}", url, query), method, requestBody, cancellationToken, inputUrlArguments);
+            }
+            catch (RestCallException e)
+            {
+                throw ViewException.TransformHttpException(this.Client, e);
+            }
 
         }
 
@@ -542,9 +549,8 @@ namespace EvteTo.VimAutomation.VROps.Views
                 throw new ArgumentNullException("urlArgs");
             }
 
-            // Map parameters are ignored whenever QueryParams is null, so a request that has only
-            // map arguments sends no query.
-            if (parameters.QueryParams == null)
+            // A request with neither plain nor map arguments sends no query.
+            if (parameters.QueryParams == null && parameters.MapQueryParams == null)
             {
                 return string.Empty;
             }
@@ -639,13 +645,13 @@ namespace EvteTo.VimAutomation.VROps.Views
                                 throw new ArgumentException("Map parameter has a null key.");
                             }
                             // Example: name "tag" with entry k=v produces
-                            // "tag[{tagKey0}]={tagValue0}". Unlike plain query values, these keys
-                            // and values are not URL-encoded.
+                            // "tag[{tagKey0}]={tagValue0}". Like plain query values, these keys
+                            // and values are URL-encoded.
                             var paramKeyReplacementkey = string.Format("{0}Key{1}", paramName, count);
                             var paramValueReplacementKey = string.Format("{0}Value{1}", paramName, count);
                             queryFragments.Add(string.Format("{0}[{{{1}}}]={{{2}}}", paramName, paramKeyReplacementkey, paramValueReplacementKey));
-                            urlArgs.Add(paramKeyReplacementkey, mapParamValue.Key);
-                            urlArgs.Add(paramValueReplacementKey, mapParamValue.Value);
+                            urlArgs.Add(paramKeyReplacementkey, HttpUtility.UrlEncode(mapParamValue.Key));
+                            urlArgs.Add(paramValueReplacementKey, HttpUtility.UrlEncode(mapParamValue.Value));
                             count++;
                         }
                     }
