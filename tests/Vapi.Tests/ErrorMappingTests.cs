@@ -1,9 +1,13 @@
 using System.Collections.Generic;
 using System.Text;
+using evteto.vapi.bindings;
 using evteto.vapi.data;
 using evteto.vapi.inner.protocol.client.rest;
 using evteto.vapi.inner.protocol.client.rpc;
+using evteto.vapi.inner.protocol.client.rpc.http;
 using evteto.vapi.inner.protocol.common.json;
+using evteto.vapi.protocol;
+using evteto.vapi.std.errors;
 using Xunit;
 
 namespace Vapi.Tests
@@ -46,6 +50,68 @@ namespace Vapi.Tests
 
          Assert.Equal(expected, error.Name);
          Assert.True(error.HasField("messages"));
+      }
+
+      [Fact]
+      public void UnauthenticatedKeepsItsChallengeInItsDataValue()
+      {
+         var error = new Unauthenticated.Builder(new List<evteto.vapi.std.LocalizableMessage>()).SetChallenge("Basic realm=\"vapi\"").Build();
+
+         var read = BindingsUtil.FromDataValue<Unauthenticated>(error._GetDataValue(), error._GetType());
+
+         Assert.Equal("Basic realm=\"vapi\"", read.GetChallenge());
+      }
+   }
+
+   /// <summary>
+   /// The headers an operation's request is sent with.
+   /// </summary>
+   public class RequestHeaderTests
+   {
+      private sealed class Metadata : OperationRestMetadata
+      {
+         public IDictionary<string, string> PathVariablesToFieldNames { get; } = new Dictionary<string, string>();
+         public IDictionary<string, string> RequestParamsToFieldNames { get; } = new Dictionary<string, string>();
+         public IDictionary<string, string> RequestHeadersToFieldNames { get; } = new Dictionary<string, string>();
+         public HttpMethod Method => HttpMethod.GET;
+         public string UrlTemplate => "/items";
+         public string RequestBodyFieldName => null;
+         public string Accept => "application/json";
+         public string ContentType => null;
+         public IDictionary<string, List<string>> FixedHeaders { get; } =
+            new Dictionary<string, List<string>> { { "Accept", new List<string> { "text/plain" } } };
+      }
+
+      private sealed class Transport : CSharpRestTransport
+      {
+         public Transport(HttpConfiguration config) : base(null, config) { }
+
+         public System.Net.Http.HttpRequestMessage Create(HttpRequest request) { return CreateRequest(request); }
+      }
+
+      [Fact]
+      public void RepeatedCallsSendTheSameHeaders()
+      {
+         var builder = new RestMetadataBasedHttpRequestBuilder(new Metadata());
+         var input = new StructValue("input");
+
+         builder.BuildHeaders(input);
+         var headers = builder.BuildHeaders(input);
+
+         Assert.Equal(new[] { "text/plain", "application/json" }, headers["Accept"]);
+      }
+
+      [Fact]
+      public void RequestHeaderOverridesConfiguredHeader()
+      {
+         var config = new HttpConfiguration();
+         config.HttpRequestHeaders["X-Client"] = "configured";
+         var request = new HttpRequestImpl { Url = "http://127.0.0.1/items", Method = HttpMethod.GET };
+         request.AddHeader("X-Client", "call");
+
+         var message = new Transport(config).Create(request);
+
+         Assert.Equal(new[] { "call" }, message.Headers.GetValues("X-Client"));
       }
    }
 }
