@@ -38,8 +38,7 @@ public class ExportSessionDefinitions {
         List<evteto.vapi.data.ConstraintValidator> validators = null;
         // The capacity of 2 matches the two union validators added below.
         validators = new List<evteto.vapi.data.ConstraintValidator>(2);
-        // Maps each value of the discriminator field to the fields that value brings with it. The
-        // same dictionary is later extended and handed to a second validator.
+        // Maps each value of the discriminator field to the fields that value brings with it.
         Dictionary<string, List<evteto.vapi.data.UnionValidator.FieldData>> targetTypeCasesMap = new Dictionary<string, List<evteto.vapi.data.UnionValidator.FieldData>>();
         // With a download target, target_content_type is listed for the case, marked true.
         targetTypeCasesMap.Add("DOWNLOAD_TARGET", new List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("target_content_type", true)});
@@ -47,12 +46,11 @@ public class ExportSessionDefinitions {
         targetTypeCasesMap.Add("CONTENT_LIBRARY_TARGET", new List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("content_library", true)});
         // The first validator takes target_type as its discriminator.
         validators.Add(new evteto.vapi.data.UnionValidator("target_type", targetTypeCasesMap));
-        // The OVF and OVA cases list no extra fields. They are added to the same dictionary object
-        // the target_type validator was given.
+        // The OVF and OVA cases list no extra fields. They go in a dictionary of their own.
+        targetTypeCasesMap = new Dictionary<string, List<evteto.vapi.data.UnionValidator.FieldData>>();
         targetTypeCasesMap.Add("OVF_TARGET", new List<evteto.vapi.data.UnionValidator.FieldData>() {});
         targetTypeCasesMap.Add("OVA_TARGET", new List<evteto.vapi.data.UnionValidator.FieldData>() {});
-        // The second validator takes target_content_type as its discriminator and is given the
-        // dictionary after all four cases are in it.
+        // The second validator takes target_content_type as its discriminator.
         validators.Add(new evteto.vapi.data.UnionValidator("target_content_type", targetTypeCasesMap));
         return new evteto.vapi.bindings.type.StructType( "com.evteto.vcenter.ovf.export_session.create_spec", fields, typeof(ExportSessionTypes.CreateSpec), validators, false, null);
     }
