@@ -106,5 +106,37 @@ namespace Vapi.Tests
 
          Assert.Throws<evteto.vapi.std.errors.Unauthenticated>(() => sessions.Get());
       }
+
+      [Fact]
+      public void ProviderCreateSpecSettingBothUnionsPassesValidation()
+      {
+         var spec = new evteto.vapi.data.StructValue("com.evteto.vcenter.identity.providers.create_spec");
+         spec.SetField("config_tag", "Oidc");
+         spec.SetField("oidc", new evteto.vapi.data.OptionalValue(new evteto.vapi.data.StructValue("com.evteto.vcenter.identity.providers.oidc_create_spec")));
+         spec.SetField("idm_protocol", new evteto.vapi.data.OptionalValue(new evteto.vapi.data.StringValue("SCIM")));
+         spec.SetField("idm_endpoints", new evteto.vapi.data.OptionalValue(new evteto.vapi.data.ListValue(new[] { new evteto.vapi.data.StringValue("https://idm.example/scim") })));
+
+         evteto.vcenter.identity.ProvidersDefinitions.createSpec.Value.Validate(spec);
+      }
+
+      [Fact]
+      public void OperationsSharingAPathAreSentAsDistinctRequests()
+      {
+         Func<OperationDef, string, string, string> request = (def, field, value) =>
+         {
+            var input = new evteto.vapi.data.StructValue("operation-input");
+            input.SetField(field, value);
+            var metadata = new evteto.vapi.inner.protocol.client.rest.BindingsOperationRestMetadata(def);
+            return metadata.Method + " " + new evteto.vapi.inner.protocol.client.rest.RestMetadataBasedHttpRequestBuilder(metadata).BuildUrlPath(input);
+         };
+
+         var guestPower = new[] { evteto.vcenter.vm.guest.PowerDefinitions.shutdownDef, evteto.vcenter.vm.guest.PowerDefinitions.rebootDef, evteto.vcenter.vm.guest.PowerDefinitions.standbyDef }
+            .Select(def => request(def, "vm", "vm-42")).ToList();
+         var specByName = new[] { evteto.vcenter.guest.CustomizationSpecsDefinitions.set_Def, evteto.vcenter.guest.CustomizationSpecsDefinitions.exportDef }
+            .Select(def => request(def, "name", "linux-web")).ToList();
+
+         Assert.Equal(3, guestPower.Distinct().Count());
+         Assert.Equal(2, specByName.Distinct().Count());
+      }
    }
 }
