@@ -124,6 +124,22 @@ $released = $as.SetOmAlert($cpu, [EvteTo.VimAutomation.vROps.Types.V1.OMAlertCha
       }
 
       [Fact]
+      public void Recommendations_OfADefinitionWithoutStates_AreNone()
+      {
+         var result = _session.Run(Connect + @" | Out-Null
+$as = Get-OMService $global:DefaultOMServers[0] 'OmAlertService'
+$definition = @($as.GetOMAlerts($null, $null))[0].AlertDefinition
+$definition.ExtensionData.States = @()
+$noStates = @($as.GetOMRecommendation([EvteTo.VimAutomation.vROps.Types.V1.OMAlertDefinition[]]@($definition))).Count
+$definition.ExtensionData.States = $null
+$nullStates = @($as.GetOMRecommendation([EvteTo.VimAutomation.vROps.Types.V1.OMAlertDefinition[]]@($definition))).Count
+'' + $noStates + '|' + $nullStates
+").Single();
+
+         Assert.Equal("0|0", result.BaseObject);
+      }
+
+      [Fact]
       public void AlertById_UnknownIdGivesNothingAndNoError()
       {
          var output = _session.Run(Connect + @" | Out-Null
@@ -184,6 +200,19 @@ $byId = @($us.GetOMUser([string[]]@($matching[0].Id)))
          Assert.Equal("admin,asmith,jdoe", r.Properties["All"].Value);
          Assert.Equal("asmith|Anna|asmith@om.local|True,jdoe|John|jdoe@om.local|True", r.Properties["Matching"].Value);
          Assert.True((bool)r.Properties["ById"].Value);
+      }
+
+      [Fact]
+      public void ServerErrorOfAnAsyncCallWithoutResult_IsAViewException()
+      {
+         // The stand-in has no user delete, so it answers with an error status.
+         var result = _session.Run(Connect + @" | Out-Null
+$us = Get-OMService $global:DefaultOMServers[0] 'OmUserService'
+$view = @($us.GetOMUserByName([string[]]@('jdoe')))[0].ExtensionData
+try { $view.DeleteUserAsync().GetAwaiter().GetResult(); 'no error' } catch { $_.Exception.InnerException.GetType().FullName }
+").Single();
+
+         Assert.Equal("EvteTo.VimAutomation.VROps.Views.ViewException", result.BaseObject);
       }
 
       [Fact]
