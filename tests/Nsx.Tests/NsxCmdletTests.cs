@@ -249,6 +249,31 @@ namespace Nsx.Tests
       }
 
       [Fact]
+      public void InitializeFromPipeline_RecordThatOmitsAProperty_LeavesItUnset()
+      {
+         using var shell = NewShell();
+         var got = Run(shell,
+            "@([pscustomobject]@{ ClusterId = 'c1'; Status = 'HEALTHY' }, [pscustomobject]@{ Detail = 'd2' }) | Initialize-ContainerClusterStatus | ForEach-Object { $null -eq $_.Status }");
+         Assert.Equal(new object[] { false, true }, got.Select(o => o.BaseObject));
+      }
+
+      [Fact]
+      public void DeleteWithWhatIf_LeavesTheBinding_ConfirmFalseDeletesIt()
+      {
+         using var http = new System.Net.Http.HttpClient();
+         http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic",
+            Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(NsxServerFixture.User + ":" + NsxServerFixture.Password)));
+         var url = _server.BasePath + "/infra/tier-0s/t0-fp/flood-protection-profile-bindings/fp-1";
+         http.PatchAsync(url, new System.Net.Http.StringContent("{\"display_name\":\"fp-1\"}", System.Text.Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+         using var shell = NewShell();
+         Connect(shell);
+         Run(shell, "Invoke-DeleteTier0FloodProtectionProfileBinding -Tier0Id t0-fp -FloodProtectionProfileBindingId fp-1 -WhatIf");
+         Assert.True(http.GetAsync(url).Result.IsSuccessStatusCode);
+         Run(shell, "Invoke-DeleteTier0FloodProtectionProfileBinding -Tier0Id t0-fp -FloodProtectionProfileBindingId fp-1 -Confirm:$false");
+         Assert.Equal(System.Net.HttpStatusCode.NotFound, http.GetAsync(url).Result.StatusCode);
+      }
+
+      [Fact]
       public void OptionalParameterLeftOut_IsNotRequiredByTheBinding()
       {
          using var shell = NewShell();

@@ -98,6 +98,12 @@ namespace Nsx.Tests
          Assert.DoesNotContain(pool.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(pool)),
             r => r.MemberNames.Contains("MinActiveMembers"));
          Assert.DoesNotContain("min_active_members", Newtonsoft.Json.JsonConvert.SerializeObject(pool));
+         var tier1 = new Tier1 { DisplayName = "t1" };
+         Assert.DoesNotContain(tier1.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(tier1)), r => r.MemberNames.Contains("ArpLimit"));
+         var traceflow = new TraceflowConfig { SegmentPortPath = "/infra/segments/web/ports/p1" };
+         Assert.DoesNotContain(traceflow.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(traceflow)), r => r.MemberNames.Contains("Timeout"));
+         var mac = new MacDiscoveryProfile { DisplayName = "mac" };
+         Assert.DoesNotContain(mac.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(mac)), r => r.MemberNames.Contains("RemoteOverlayMacLimit"));
       }
 
       [Fact]
