@@ -57,6 +57,23 @@ namespace HV.Tests
       }
 
       [Fact]
+      public void ConnectHVServer_DomainInUserAndDomainGiven_LogsInWithTheSplitName()
+      {
+         using var server = StartServer();
+         using var session = new ModuleSession(Module);
+         var output = session.Run(@"
+            $secure = ConvertTo-SecureString $pw -AsPlainText -Force
+            $a = Connect-HVServer -Server $address -User 'corp\alice' -Domain 'corp' -Password $secure -Force
+            $b = Connect-HVServer -Server $address -User 'alice@corp' -Domain 'corp' -Password $secure -Force
+            $a.Uid; $b.Uid
+            Disconnect-HVServer -Server $a -Force -Confirm:$false",
+            new Dictionary<string, object> { ["address"] = server.Address, ["pw"] = Password });
+
+         var expected = $"/ViewServer=corp\\alice@127.0.0.1:{server.Port}/";
+         Assert.Equal(new[] { expected, expected }, output.Select(o => o.BaseObject.ToString()));
+      }
+
+      [Fact]
       public void DisconnectHVServer_LogsOutTheDefaultServerAndClearsDefaultHVServers()
       {
          using var server = StartServer();

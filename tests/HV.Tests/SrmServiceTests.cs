@@ -150,6 +150,26 @@ namespace HV.Tests
       }
 
       [Fact]
+      public void SrmService_DisconnectWhileTheServerIsGone_StillUnregistersTheConnection()
+      {
+         using var srm = StartSrmServer();
+         using var session = new ModuleSession("EvteTo.VimAutomation.Srm");
+         var variables = new Dictionary<string, object> { ["srmPort"] = srm.Port, ["viUser"] = ViUser, ["viPassword"] = ViPassword,
+            ["remoteUser"] = RemoteUser, ["remotePassword"] = RemotePassword };
+         session.Run(Prelude + @"
+            $global:srm = @($srmService.ConnectSrmServers('127.0.0.1', $srmPort, 'https', $viUser, (ConvertTo-SecureString $viPassword -AsPlainText -Force),
+               $remoteUser, (ConvertTo-SecureString $remotePassword -AsPlainText -Force), $null, $handler))", variables);
+         srm.Dispose();
+
+         var output = session.Run(@"
+            (Get-SrmClient $global:srm[0]).ConnectivityService.Disconnect()
+            $global:srm[0].IsConnected
+            [EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory]::CoreService.ConnectionService.GetConnection($global:srm[0].Uid) -eq $null");
+
+         Assert.Equal(new[] { "False", "True" }, output.Select(o => o.BaseObject.ToString()));
+      }
+
+      [Fact]
       public void SrmService_WrongPassword_GivesTheServersInvalidLoginError()
       {
          using var srm = StartSrmServer();
