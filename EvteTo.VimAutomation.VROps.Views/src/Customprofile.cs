@@ -174,7 +174,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", @"Put")]
         public Customprofile ModifyCustomProfile() {
             var templateArgs = new ViewBase.Params();
-            var responseMessage = this.ExchangeForMessage<SchemaTypeCustomprofile>("./api/resources/profiles", Method.Put, ViewBase.ToSchemaObject<SchemaTypeCustomprofile>((Views.Customprofile)this), templateArgs);
+            var responseMessage = this.ExchangeForMessage<SchemaTypeCustomprofile>("./api/resources/profiles", Method.Put, ViewBase.ToSchemaObject<SchemaTypeCustomprofile>(this), templateArgs);
             return ViewBase.FromSchemaObject<Views.Customprofile>(this.Client, responseMessage);
         }
 
@@ -182,7 +182,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", @"Put")]
         public async Task<Customprofile> ModifyCustomProfileAsync() {
             var templateArgs = new ViewBase.Params();
-            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeCustomprofile>("./api/resources/profiles", Method.Put, ViewBase.ToSchemaObject<SchemaTypeCustomprofile>((Views.Customprofile)this), templateArgs);
+            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeCustomprofile>("./api/resources/profiles", Method.Put, ViewBase.ToSchemaObject<SchemaTypeCustomprofile>(this), templateArgs);
             return ViewBase.FromSchemaObject<Views.Customprofile>(this.Client, responseMessage);
         }
 
@@ -193,7 +193,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", @"Put")]
         public async Task<Customprofile> ModifyCustomProfileAsync(CancellationToken cancellationToken) {
             var templateArgs = new ViewBase.Params();
-            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeCustomprofile>("./api/resources/profiles", Method.Put, ViewBase.ToSchemaObject<SchemaTypeCustomprofile>((Views.Customprofile)this), templateArgs, cancellationToken);
+            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeCustomprofile>("./api/resources/profiles", Method.Put, ViewBase.ToSchemaObject<SchemaTypeCustomprofile>(this), templateArgs, cancellationToken);
             return ViewBase.FromSchemaObject<Views.Customprofile>(this.Client, responseMessage);
         }
     }

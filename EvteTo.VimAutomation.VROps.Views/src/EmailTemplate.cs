@@ -131,7 +131,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", @"Put")]
         public EmailTemplate UpdateEmailTemplate() {
             var templateArgs = new ViewBase.Params();
-            var responseMessage = this.ExchangeForMessage<SchemaTypeEmailTemplate>("./api/notifications/email/templates", Method.Put, ViewBase.ToSchemaObject<SchemaTypeEmailTemplate>((Views.EmailTemplate)this), templateArgs);
+            var responseMessage = this.ExchangeForMessage<SchemaTypeEmailTemplate>("./api/notifications/email/templates", Method.Put, ViewBase.ToSchemaObject<SchemaTypeEmailTemplate>(this), templateArgs);
             // Returns a new view from the reply; this instance keeps its old values.
             return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, responseMessage);
         }
@@ -140,7 +140,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", @"Put")]
         public async Task<EmailTemplate> UpdateEmailTemplateAsync() {
             var templateArgs = new ViewBase.Params();
-            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeEmailTemplate>("./api/notifications/email/templates", Method.Put, ViewBase.ToSchemaObject<SchemaTypeEmailTemplate>((Views.EmailTemplate)this), templateArgs);
+            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeEmailTemplate>("./api/notifications/email/templates", Method.Put, ViewBase.ToSchemaObject<SchemaTypeEmailTemplate>(this), templateArgs);
             return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, responseMessage);
         }
 
@@ -148,7 +148,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", @"Put")]
         public async Task<EmailTemplate> UpdateEmailTemplateAsync(CancellationToken cancellationToken) {
             var templateArgs = new ViewBase.Params();
-            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeEmailTemplate>("./api/notifications/email/templates", Method.Put, ViewBase.ToSchemaObject<SchemaTypeEmailTemplate>((Views.EmailTemplate)this), templateArgs, cancellationToken);
+            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeEmailTemplate>("./api/notifications/email/templates", Method.Put, ViewBase.ToSchemaObject<SchemaTypeEmailTemplate>(this), templateArgs, cancellationToken);
             return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, responseMessage);
         }
 
@@ -220,7 +220,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             ViewBase.AddTemplateArgument(templateArgs, "id", this.Id);
             // The input is converted to a fresh schema object, so changes made to it after the
             // call do not affect the request.
-            var responseMessage = this.ExchangeForMessage<SchemaTypeEmailTemplateCondition>("./api/notifications/email/templates/{id}/conditions", Method.Post, ViewBase.ToSchemaObject<SchemaTypeEmailTemplateCondition>((Views.EmailTemplateCondition)input), templateArgs);
+            var responseMessage = this.ExchangeForMessage<SchemaTypeEmailTemplateCondition>("./api/notifications/email/templates/{id}/conditions", Method.Post, ViewBase.ToSchemaObject<SchemaTypeEmailTemplateCondition>(input), templateArgs);
             return ViewBase.FromSchemaObject<Views.EmailTemplateCondition>(this.Client, responseMessage);
         }
 
@@ -229,7 +229,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         public async Task<EmailTemplateCondition> SetEmailConditionAsync(EmailTemplateCondition input) {
             var templateArgs = new ViewBase.Params();
             ViewBase.AddTemplateArgument(templateArgs, "id", this.Id);
-            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeEmailTemplateCondition>("./api/notifications/email/templates/{id}/conditions", Method.Post, ViewBase.ToSchemaObject<SchemaTypeEmailTemplateCondition>((Views.EmailTemplateCondition)input), templateArgs);
+            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeEmailTemplateCondition>("./api/notifications/email/templates/{id}/conditions", Method.Post, ViewBase.ToSchemaObject<SchemaTypeEmailTemplateCondition>(input), templateArgs);
             return ViewBase.FromSchemaObject<Views.EmailTemplateCondition>(this.Client, responseMessage);
         }
 
@@ -241,7 +241,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         public async Task<EmailTemplateCondition> SetEmailConditionAsync(CancellationToken cancellationToken, EmailTemplateCondition input) {
             var templateArgs = new ViewBase.Params();
             ViewBase.AddTemplateArgument(templateArgs, "id", this.Id);
-            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeEmailTemplateCondition>("./api/notifications/email/templates/{id}/conditions", Method.Post, ViewBase.ToSchemaObject<SchemaTypeEmailTemplateCondition>((Views.EmailTemplateCondition)input), templateArgs, cancellationToken);
+            var responseMessage = await this.ExchangeForMessageAsync<SchemaTypeEmailTemplateCondition>("./api/notifications/email/templates/{id}/conditions", Method.Post, ViewBase.ToSchemaObject<SchemaTypeEmailTemplateCondition>(input), templateArgs, cancellationToken);
             return ViewBase.FromSchemaObject<Views.EmailTemplateCondition>(this.Client, responseMessage);
         }
     }

@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.VROps.Views
 
             // The base class copies its own shared state first, and the fields specific to this
             // type follow.
-            base.PopulateFromSchemaObject((object)schemaObject);
+            base.PopulateFromSchemaObject(schemaObject);
             Name = (string)schemaObject.name;
             Localizations = (Localization[])ConvertArray(schemaObject.localizations, delegate(localization x) { return (Localization)FromSchemaObject<Localization>(Client, x); });
             AdapterKind = (string)schemaObject.adapterKind;
@@ -82,7 +82,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected void PopulateSchemaObject(resourceKind schemaObject)
         {
-            base.PopulateSchemaObject((object)schemaObject);
+            base.PopulateSchemaObject(schemaObject);
             schemaObject.name = Name;
             schemaObject.localizations = (localization[])ConvertArray(Localizations, delegate(Localization x) { return (localization)ToSchemaObject<localization>(x); });
             schemaObject.adapterKind = AdapterKind;

@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.VROps.Views
                 throw new ArgumentNullException(nameof(schemaObject));
             }
 
-            base.PopulateFromSchemaObject((object)schemaObject);
+            base.PopulateFromSchemaObject(schemaObject);
             ResourceKind = (string)schemaObject.resourceKind;
             AdapterKind = (string)schemaObject.adapterKind;
             Any = (XmlElement[])schemaObject.Any;
@@ -59,7 +59,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected void PopulateSchemaObject(resourceKindFilter schemaObject)
         {
-            base.PopulateSchemaObject((object)schemaObject);
+            base.PopulateSchemaObject(schemaObject);
             schemaObject.resourceKind = ResourceKind;
             schemaObject.adapterKind = AdapterKind;
             schemaObject.Any = Any;

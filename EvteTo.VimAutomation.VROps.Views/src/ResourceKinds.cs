@@ -41,7 +41,7 @@ namespace EvteTo.VimAutomation.VROps.Views
                 throw new ArgumentNullException(nameof(schemaObject));
             }
 
-            base.PopulateFromSchemaObject((object)schemaObject);
+            base.PopulateFromSchemaObject(schemaObject);
             // Because of this client binding, each ResourceKind in Resourcekind can run its
             // emitter calls directly.
             PageInfo = (PageInfo)FromSchemaObject<PageInfo>(Client, schemaObject.pageInfo);
@@ -57,7 +57,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected void PopulateSchemaObject(resourceKinds schemaObject)
         {
-            base.PopulateSchemaObject((object)schemaObject);
+            base.PopulateSchemaObject(schemaObject);
             schemaObject.pageInfo = (pageInfo)ToSchemaObject<pageInfo>(PageInfo);
             schemaObject.links = (linkTag[])ConvertArray(Links, delegate(LinkTag x) { return (linkTag)ToSchemaObject<linkTag>(x); });
             schemaObject.adapterKind = AdapterKind;

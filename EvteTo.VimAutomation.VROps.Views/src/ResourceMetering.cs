@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.VROps.Views
                 throw new ArgumentNullException(nameof(schemaObject));
             }
 
-            base.PopulateFromSchemaObject((object)schemaObject);
+            base.PopulateFromSchemaObject(schemaObject);
             MeteringDetails = (MeteringDetail[])ConvertArray(schemaObject.meteringDetails, delegate(meteringDetail x) { return (MeteringDetail)FromSchemaObject<MeteringDetail>(Client, x); });
             SubResourcesMetering = (ResourceMetering[])ConvertArray(schemaObject.subResourcesMetering, delegate(resourceMetering x) { return (ResourceMetering)FromSchemaObject<ResourceMetering>(Client, x); });
             Any = (XmlElement[])schemaObject.Any;
@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected void PopulateSchemaObject(resourceMetering schemaObject)
         {
-            base.PopulateSchemaObject((object)schemaObject);
+            base.PopulateSchemaObject(schemaObject);
             schemaObject.meteringDetails = (meteringDetail[])ConvertArray(MeteringDetails, delegate(MeteringDetail x) { return (meteringDetail)ToSchemaObject<meteringDetail>(x); });
             schemaObject.subResourcesMetering = (resourceMetering[])ConvertArray(SubResourcesMetering, delegate(ResourceMetering x) { return (resourceMetering)ToSchemaObject<resourceMetering>(x); });
             schemaObject.Any = Any;

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.VROps.Views
                 throw new ArgumentNullException(nameof(schemaObject));
             }
 
-            base.PopulateFromSchemaObject((object)schemaObject);
+            base.PopulateFromSchemaObject(schemaObject);
             ResourceKind = (string)schemaObject.resourceKind;
             AdapterKind = (string)schemaObject.adapterKind;
         }
@@ -52,7 +52,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected void PopulateSchemaObject(resourcekindkey schemaObject)
         {
-            base.PopulateSchemaObject((object)schemaObject);
+            base.PopulateSchemaObject(schemaObject);
             schemaObject.resourceKind = ResourceKind;
             schemaObject.adapterKind = AdapterKind;
         }

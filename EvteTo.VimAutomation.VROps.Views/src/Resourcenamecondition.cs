@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.VROps.Views
                 throw new ArgumentNullException(nameof(schemaObject));
             }
 
-            base.PopulateFromSchemaObject((object)schemaObject);
+            base.PopulateFromSchemaObject(schemaObject);
             CompareOperator = (string)schemaObject.compareOperator;
             Any = (XmlElement[])schemaObject.Any;
             Name = (string)schemaObject.name;
@@ -56,7 +56,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected void PopulateSchemaObject(resourcenamecondition schemaObject)
         {
-            base.PopulateSchemaObject((object)schemaObject);
+            base.PopulateSchemaObject(schemaObject);
             schemaObject.compareOperator = CompareOperator;
             schemaObject.Any = Any;
             schemaObject.name = Name;

@@ -30,7 +30,7 @@ namespace EvteTo.VimAutomation.VROps.Views
          // The path starts with "./", so it is resolved relative to the client's base address
          // rather than the host root. The response is read as the schema type and then wrapped as
          // a view bound to this.Client.
-         return ViewBase.FromSchemaObject<Views.PopulatedAction>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.populatedAction>("./api/actions/{id}/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionPopulation>((ViewBase)input), parms));
+         return ViewBase.FromSchemaObject<Views.PopulatedAction>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.populatedAction>("./api/actions/{id}/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionPopulation>(input), parms));
       }
 
       /// <summary>
@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.VROps.Views
          }
          ViewBase.Params parms = new ViewBase.Params();
          ViewBase.AddTemplateArgument(parms, "id", id);
-         return ViewBase.FromSchemaObject<Views.PopulatedAction>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.populatedAction>("./api/actions/{id}/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionPopulation>((ViewBase)input), parms, cancellationToken));
+         return ViewBase.FromSchemaObject<Views.PopulatedAction>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.populatedAction>("./api/actions/{id}/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionPopulation>(input), parms, cancellationToken));
       }
 
       /// <summary>
@@ -64,7 +64,7 @@ namespace EvteTo.VimAutomation.VROps.Views
          }
          ViewBase.Params parms = new ViewBase.Params();
          ViewBase.AddTemplateArgument(parms, "id", id);
-         return ViewBase.FromSchemaObject<Views.PopulatedAction>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.populatedAction>("./api/actions/{id}/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionPopulation>((ViewBase)input), parms));
+         return ViewBase.FromSchemaObject<Views.PopulatedAction>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.populatedAction>("./api/actions/{id}/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionPopulation>(input), parms));
       }
 
       /// <summary>
@@ -220,9 +220,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          // The nullable page and pageSize values are boxed and converted to strings. A null value
          // leaves it to ConvertToString and AddQueryArgument whether the argument appears at all.
          // For example, page 2 with pageSize 50 sends page=2 and pageSize=50.
-         ViewBase.AddQueryArgument(parms, "page", ViewBase.ConvertToString((object)page));
-         ViewBase.AddQueryArgument(parms, "pageSize", ViewBase.ConvertToString((object)pageSize));
-         return ViewBase.FromSchemaObject<Views.Symptoms>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.symptoms>("./api/symptoms/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.symptomQuery>((ViewBase)input), parms));
+         ViewBase.AddQueryArgument(parms, "page", ViewBase.ConvertToString(page));
+         ViewBase.AddQueryArgument(parms, "pageSize", ViewBase.ConvertToString(pageSize));
+         return ViewBase.FromSchemaObject<Views.Symptoms>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.symptoms>("./api/symptoms/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.symptomQuery>(input), parms));
       }
 
       /// <summary>
@@ -239,7 +239,7 @@ namespace EvteTo.VimAutomation.VROps.Views
          }
          ViewBase.Params parms = new ViewBase.Params();
          ViewBase.AddTemplateArgument(parms, "id", id);
-         return ViewBase.FromSchemaObject<Views.Strvalues>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.strvalues>("./api/actions/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionExecution>((ViewBase)input), parms));
+         return ViewBase.FromSchemaObject<Views.Strvalues>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.strvalues>("./api/actions/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionExecution>(input), parms));
       }
 
       /// <summary>
@@ -255,7 +255,7 @@ namespace EvteTo.VimAutomation.VROps.Views
          }
          ViewBase.Params parms = new ViewBase.Params();
          ViewBase.AddTemplateArgument(parms, "id", id);
-         return ViewBase.FromSchemaObject<Views.Strvalues>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.strvalues>("./api/actions/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionExecution>((ViewBase)input), parms, cancellationToken));
+         return ViewBase.FromSchemaObject<Views.Strvalues>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.strvalues>("./api/actions/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionExecution>(input), parms, cancellationToken));
       }
 
       /// <summary>
@@ -271,7 +271,7 @@ namespace EvteTo.VimAutomation.VROps.Views
          }
          ViewBase.Params parms = new ViewBase.Params();
          ViewBase.AddTemplateArgument(parms, "id", id);
-         return ViewBase.FromSchemaObject<Views.Strvalues>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.strvalues>("./api/actions/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionExecution>((ViewBase)input), parms));
+         return ViewBase.FromSchemaObject<Views.Strvalues>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.strvalues>("./api/actions/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.actionExecution>(input), parms));
       }
 
       /// <summary>
@@ -290,7 +290,7 @@ namespace EvteTo.VimAutomation.VROps.Views
          ViewBase.Params parms = new ViewBase.Params();
          // The query argument is added before the template argument. Each is added under its own
          // name, so the order does not decide which placeholder gets which value.
-         ViewBase.AddQueryArgument(parms, "deleteResources", ViewBase.ConvertToString((object)deleteResources));
+         ViewBase.AddQueryArgument(parms, "deleteResources", ViewBase.ConvertToString(deleteResources));
          ViewBase.AddTemplateArgument(parms, "id", id);
          this.Exchange("./api/adapters/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parms);
       }
@@ -465,7 +465,7 @@ namespace EvteTo.VimAutomation.VROps.Views
          // This request has no path or query arguments. The empty Params instance is only there to
          // fill the parameter that the exchange methods require.
          ViewBase.Params parms = new ViewBase.Params();
-         return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.emailTemplate>("./api/notifications/email/templates", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.emailTemplate>((ViewBase)input), parms, cancellationToken));
+         return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.emailTemplate>("./api/notifications/email/templates", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.emailTemplate>(input), parms, cancellationToken));
       }
 
       /// <summary>
@@ -476,7 +476,7 @@ namespace EvteTo.VimAutomation.VROps.Views
       public async Task<EmailTemplate> CreateEmailTemplateAsync(Views.EmailTemplate input)
       {
          ViewBase.Params parms = new ViewBase.Params();
-         return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.emailTemplate>("./api/notifications/email/templates", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.emailTemplate>((ViewBase)input), parms));
+         return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.emailTemplate>("./api/notifications/email/templates", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.emailTemplate>(input), parms));
       }
 
       /// <summary>
@@ -518,7 +518,7 @@ namespace EvteTo.VimAutomation.VROps.Views
       public Views.EmailTemplate CreateEmailTemplate(Views.EmailTemplate input)
       {
          ViewBase.Params parms = new ViewBase.Params();
-         return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.emailTemplate>("./api/notifications/email/templates", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.emailTemplate>((ViewBase)input), parms));
+         return ViewBase.FromSchemaObject<Views.EmailTemplate>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.emailTemplate>("./api/notifications/email/templates", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.emailTemplate>(input), parms));
       }
       #endregion
 

@@ -34,7 +34,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "adapterInstanceId", ConvertArrayToString<string>(adapterInstanceId));
             // Nullable scalars are boxed to object before conversion so that a null filter and a
             // supplied value both go through the same ConvertToString path.
-            AddQueryArgument(parameters, "recentlyAdded", ConvertToString((object)recentlyAdded));
+            AddQueryArgument(parameters, "recentlyAdded", ConvertToString(recentlyAdded));
             AddQueryArgument(parameters, "resourceState", ConvertArrayToString<string>(resourceState));
             AddQueryArgument(parameters, "resourceStatus", ConvertArrayToString<string>(resourceStatus));
             AddQueryArgument(parameters, "resourceHealth", ConvertArrayToString<string>(resourceHealth));
@@ -48,13 +48,13 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "statKey", statKey);
             // The lower and upper bounds are sent independently; nothing here checks that the
             // lower bound does not exceed the upper, so any such rule is left to the server.
-            AddQueryArgument(parameters, "statKeyLowerBound", ConvertToString((object)statKeyLowerBound));
-            AddQueryArgument(parameters, "statKeyUpperBound", ConvertToString((object)statKeyUpperBound));
-            AddQueryArgument(parameters, "statKeyInclusive", ConvertToString((object)statKeyInclusive));
+            AddQueryArgument(parameters, "statKeyLowerBound", ConvertToString(statKeyLowerBound));
+            AddQueryArgument(parameters, "statKeyUpperBound", ConvertToString(statKeyUpperBound));
+            AddQueryArgument(parameters, "statKeyInclusive", ConvertToString(statKeyInclusive));
             // page and pageSize are sent only as supplied; no default page size or range check is
             // applied on the client side.
-            AddQueryArgument(parameters, "page", ConvertToString((object)page));
-            AddQueryArgument(parameters, "pageSize", ConvertToString((object)pageSize));
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
             AddQueryArgument(parameters, "includeRelated", includeRelated);
             // The relative path starts with "./", so the request is resolved against the base
             // address held by the exchange layer rather than as an absolute path. The response is
@@ -81,7 +81,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "collectorId", ConvertArrayToString<int>(collectorId));
             AddQueryArgument(parameters, "maintenanceScheduleId", ConvertArrayToString<string>(maintenanceScheduleId));
             AddQueryArgument(parameters, "adapterInstanceId", ConvertArrayToString<string>(adapterInstanceId));
-            AddQueryArgument(parameters, "recentlyAdded", ConvertToString((object)recentlyAdded));
+            AddQueryArgument(parameters, "recentlyAdded", ConvertToString(recentlyAdded));
             AddQueryArgument(parameters, "resourceState", ConvertArrayToString<string>(resourceState));
             AddQueryArgument(parameters, "resourceStatus", ConvertArrayToString<string>(resourceStatus));
             AddQueryArgument(parameters, "resourceHealth", ConvertArrayToString<string>(resourceHealth));
@@ -91,11 +91,11 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "propertyName", propertyName);
             AddQueryArgument(parameters, "propertyValue", propertyValue);
             AddQueryArgument(parameters, "statKey", statKey);
-            AddQueryArgument(parameters, "statKeyLowerBound", ConvertToString((object)statKeyLowerBound));
-            AddQueryArgument(parameters, "statKeyUpperBound", ConvertToString((object)statKeyUpperBound));
-            AddQueryArgument(parameters, "statKeyInclusive", ConvertToString((object)statKeyInclusive));
-            AddQueryArgument(parameters, "page", ConvertToString((object)page));
-            AddQueryArgument(parameters, "pageSize", ConvertToString((object)pageSize));
+            AddQueryArgument(parameters, "statKeyLowerBound", ConvertToString(statKeyLowerBound));
+            AddQueryArgument(parameters, "statKeyUpperBound", ConvertToString(statKeyUpperBound));
+            AddQueryArgument(parameters, "statKeyInclusive", ConvertToString(statKeyInclusive));
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
             AddQueryArgument(parameters, "includeRelated", includeRelated);
             // Client is read into a local before the await so the result is converted with the
             // client in use when the call began, even if the property changes while the request is
@@ -123,7 +123,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "collectorId", ConvertArrayToString<int>(collectorId));
             AddQueryArgument(parameters, "maintenanceScheduleId", ConvertArrayToString<string>(maintenanceScheduleId));
             AddQueryArgument(parameters, "adapterInstanceId", ConvertArrayToString<string>(adapterInstanceId));
-            AddQueryArgument(parameters, "recentlyAdded", ConvertToString((object)recentlyAdded));
+            AddQueryArgument(parameters, "recentlyAdded", ConvertToString(recentlyAdded));
             AddQueryArgument(parameters, "resourceState", ConvertArrayToString<string>(resourceState));
             AddQueryArgument(parameters, "resourceStatus", ConvertArrayToString<string>(resourceStatus));
             AddQueryArgument(parameters, "resourceHealth", ConvertArrayToString<string>(resourceHealth));
@@ -133,11 +133,11 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "propertyName", propertyName);
             AddQueryArgument(parameters, "propertyValue", propertyValue);
             AddQueryArgument(parameters, "statKey", statKey);
-            AddQueryArgument(parameters, "statKeyLowerBound", ConvertToString((object)statKeyLowerBound));
-            AddQueryArgument(parameters, "statKeyUpperBound", ConvertToString((object)statKeyUpperBound));
-            AddQueryArgument(parameters, "statKeyInclusive", ConvertToString((object)statKeyInclusive));
-            AddQueryArgument(parameters, "page", ConvertToString((object)page));
-            AddQueryArgument(parameters, "pageSize", ConvertToString((object)pageSize));
+            AddQueryArgument(parameters, "statKeyLowerBound", ConvertToString(statKeyLowerBound));
+            AddQueryArgument(parameters, "statKeyUpperBound", ConvertToString(statKeyUpperBound));
+            AddQueryArgument(parameters, "statKeyInclusive", ConvertToString(statKeyInclusive));
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
             AddQueryArgument(parameters, "includeRelated", includeRelated);
             var restClient = Client;
             var result = await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/resources", Http.Method.Get, null, parameters);
@@ -194,7 +194,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "thumbprint", thumbprint);
             // force stays null unless the caller sets it, leaving the server's default deletion
             // behaviour in effect.
-            AddQueryArgument(parameters, "force", ConvertToString((object)force));
+            AddQueryArgument(parameters, "force", ConvertToString(force));
             Exchange("./api/certificate", Http.Method.Delete, null, parameters);
         }
 
@@ -208,7 +208,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         {
             var parameters = new Params();
             AddQueryArgument(parameters, "thumbprint", thumbprint);
-            AddQueryArgument(parameters, "force", ConvertToString((object)force));
+            AddQueryArgument(parameters, "force", ConvertToString(force));
             await ExchangeAsync("./api/certificate", Http.Method.Delete, null, parameters, cancellationToken);
         }
 
@@ -218,7 +218,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         {
             var parameters = new Params();
             AddQueryArgument(parameters, "thumbprint", thumbprint);
-            AddQueryArgument(parameters, "force", ConvertToString((object)force));
+            AddQueryArgument(parameters, "force", ConvertToString(force));
             await ExchangeAsync("./api/certificate", Http.Method.Delete, null, parameters);
         }
 
@@ -277,8 +277,8 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "id", ConvertArrayToString<string>(id));
             AddQueryArgument(parameters, "name", name);
             AddQueryArgument(parameters, "resourceKind", resourceKind);
-            AddQueryArgument(parameters, "page", ConvertToString((object)page));
-            AddQueryArgument(parameters, "pageSize", ConvertToString((object)pageSize));
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
             var result = ExchangeForMessage<Schema.symptomDefinitions>("./api/symptomdefinitions", Http.Method.Get, null, parameters);
             return FromSchemaObject<SymptomDefinitions>(Client, result);
         }
@@ -295,8 +295,8 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "id", ConvertArrayToString<string>(id));
             AddQueryArgument(parameters, "name", name);
             AddQueryArgument(parameters, "resourceKind", resourceKind);
-            AddQueryArgument(parameters, "page", ConvertToString((object)page));
-            AddQueryArgument(parameters, "pageSize", ConvertToString((object)pageSize));
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
             var restClient = Client;
             var result = await ExchangeForMessageAsync<Schema.symptomDefinitions>("./api/symptomdefinitions", Http.Method.Get, null, parameters, cancellationToken);
             return FromSchemaObject<SymptomDefinitions>(restClient, result);
@@ -311,8 +311,8 @@ namespace EvteTo.VimAutomation.VROps.Views
             AddQueryArgument(parameters, "id", ConvertArrayToString<string>(id));
             AddQueryArgument(parameters, "name", name);
             AddQueryArgument(parameters, "resourceKind", resourceKind);
-            AddQueryArgument(parameters, "page", ConvertToString((object)page));
-            AddQueryArgument(parameters, "pageSize", ConvertToString((object)pageSize));
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
             var restClient = Client;
             var result = await ExchangeForMessageAsync<Schema.symptomDefinitions>("./api/symptomdefinitions", Http.Method.Get, null, parameters);
             return FromSchemaObject<SymptomDefinitions>(restClient, result);

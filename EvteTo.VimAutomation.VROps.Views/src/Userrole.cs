@@ -62,11 +62,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             schemaObject.name = (string)this.Name;
             schemaObject.description = (string)this.Description;
             schemaObject.displayName = (string)this.DisplayName;
-            schemaObject.privilegekeys = (string[])this.Privilegekeys;
+            schemaObject.privilegekeys = this.Privilegekeys;
             schemaObject.links = ViewBase.ConvertArray<LinkTag, linkTag>(this.Links, ViewBase.ToSchemaObject<linkTag>);
             schemaObject.Any = (System.Xml.XmlElement[])this.Any;
             schemaObject.systemcreated = (bool)this.Systemcreated;
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
         }
         /// <summary>
         /// Builds a fresh userrole from the current property values each time it is called.
@@ -111,7 +111,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
-            await ExchangeAsync("./api/auth/roles/{roleName}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, (object)null, parameters, cancellationToken);
+            await ExchangeAsync("./api/auth/roles/{roleName}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parameters, cancellationToken);
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Delete")]
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Href", "/api/auth/roles/{roleName}")]
@@ -119,7 +119,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
-            await ExchangeAsync("./api/auth/roles/{roleName}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, (object)null, parameters);
+            await ExchangeAsync("./api/auth/roles/{roleName}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parameters);
         }
         /// <summary>
         /// Removes the given privilege keys from this role and returns the server's reply as a new
@@ -131,7 +131,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
-            return ViewBase.FromSchemaObject<PrivilegeKeys>(this.Client, this.ExchangeForMessage<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters));
+            return ViewBase.FromSchemaObject<PrivilegeKeys>(this.Client, this.ExchangeForMessage<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters));
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Delete")]
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Href", "/api/auth/roles/{roleName}/privileges")]
@@ -142,7 +142,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             // The client is read before the await, so the reply is bound to the client in use when
             // the call began.
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, (object)ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters, cancellationToken);
+            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters, cancellationToken);
             return ViewBase.FromSchemaObject<PrivilegeKeys>(client, response);
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Delete")]
@@ -152,7 +152,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, (object)ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters);
+            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters);
             return ViewBase.FromSchemaObject<PrivilegeKeys>(client, response);
         }
         /// <summary>
@@ -173,7 +173,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<privileges>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, (object)null, parameters, cancellationToken);
+            var response = await this.ExchangeForMessageAsync<privileges>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
             return ViewBase.FromSchemaObject<Privileges>(client, response);
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Get")]
@@ -183,7 +183,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<privileges>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, (object)null, parameters);
+            var response = await this.ExchangeForMessageAsync<privileges>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
             return ViewBase.FromSchemaObject<Privileges>(client, response);
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
-            return ViewBase.FromSchemaObject<PrivilegeKeys>(this.Client, this.ExchangeForMessage<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters));
+            return ViewBase.FromSchemaObject<PrivilegeKeys>(this.Client, this.ExchangeForMessage<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters));
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Post")]
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Href", "/api/auth/roles/{roleName}/privileges")]
@@ -204,7 +204,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, (object)ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters, cancellationToken);
+            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters, cancellationToken);
             return ViewBase.FromSchemaObject<PrivilegeKeys>(client, response);
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Post")]
@@ -214,7 +214,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, (object)ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters);
+            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters);
             return ViewBase.FromSchemaObject<PrivilegeKeys>(client, response);
         }
         /// <summary>
@@ -227,7 +227,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
-            return ViewBase.FromSchemaObject<PrivilegeKeys>(this.Client, this.ExchangeForMessage<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters));
+            return ViewBase.FromSchemaObject<PrivilegeKeys>(this.Client, this.ExchangeForMessage<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters));
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Put")]
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Href", "/api/auth/roles/{roleName}/privileges")]
@@ -236,7 +236,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, (object)ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters, cancellationToken);
+            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters, cancellationToken);
             return ViewBase.FromSchemaObject<PrivilegeKeys>(client, response);
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Put")]
@@ -246,7 +246,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             var parameters = new ViewBase.Params();
             ViewBase.AddTemplateArgument(parameters, "roleName", this.Name);
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, (object)ViewBase.ToSchemaObject<privilegeKeys>((ViewBase)input), parameters);
+            var response = await this.ExchangeForMessageAsync<privilegeKeys>("./api/auth/roles/{roleName}/privileges", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ViewBase.ToSchemaObject<privilegeKeys>(input), parameters);
             return ViewBase.FromSchemaObject<PrivilegeKeys>(client, response);
         }
         /// <summary>
@@ -259,7 +259,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         {
             var parameters = new ViewBase.Params();
             // The reply comes back as a new Userrole. This instance keeps its old values.
-            return ViewBase.FromSchemaObject<Userrole>(this.Client, this.ExchangeForMessage<userrole>("./api/auth/roles", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ViewBase.ToSchemaObject<userrole>((ViewBase)this), parameters));
+            return ViewBase.FromSchemaObject<Userrole>(this.Client, this.ExchangeForMessage<userrole>("./api/auth/roles", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ViewBase.ToSchemaObject<userrole>(this), parameters));
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Put")]
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Href", "/api/auth/roles")]
@@ -267,7 +267,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         {
             var parameters = new ViewBase.Params();
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<userrole>("./api/auth/roles", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, (object)ViewBase.ToSchemaObject<userrole>((ViewBase)this), parameters, cancellationToken);
+            var response = await this.ExchangeForMessageAsync<userrole>("./api/auth/roles", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ViewBase.ToSchemaObject<userrole>(this), parameters, cancellationToken);
             return ViewBase.FromSchemaObject<Userrole>(client, response);
         }
         [global::EvteTo.VimAutomation.VROps.Views.EmitterInfo("Operation", "Put")]
@@ -276,7 +276,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
         {
             var parameters = new ViewBase.Params();
             var client = this.Client;
-            var response = await this.ExchangeForMessageAsync<userrole>("./api/auth/roles", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, (object)ViewBase.ToSchemaObject<userrole>((ViewBase)this), parameters);
+            var response = await this.ExchangeForMessageAsync<userrole>("./api/auth/roles", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ViewBase.ToSchemaObject<userrole>(this), parameters);
             return ViewBase.FromSchemaObject<Userrole>(client, response);
         }
         #endregion

@@ -57,7 +57,7 @@ namespace EvteTo.VimAutomation.VROps.Views {
             schemaObject.Any = (System.Xml.XmlElement[])this.Any;
             schemaObject.type = (string)this.Type;
             schemaObject.id = (string)this.Id;
-            schemaObject.AnyAttr = (XmlAttribute[])this.AnyAttr;
+            schemaObject.AnyAttr = this.AnyAttr;
         }
         protected override object ToSchemaObject()
         {

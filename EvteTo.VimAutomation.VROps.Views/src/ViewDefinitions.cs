@@ -63,9 +63,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         protected void PopulateSchemaObject(viewDefinitions schemaObject)
         {
             base.PopulateSchemaObject(schemaObject);
-            schemaObject.pageInfo = ToSchemaObject<pageInfo>((ViewBase)this.PageInfo);
-            schemaObject.links = ConvertArray<LinkTag, linkTag>((LinkTag[])this.Links, new Converter<LinkTag, linkTag>(ToSchemaObject<linkTag>));
-            schemaObject.viewDefinition = ConvertArray<ViewDefinition, viewDefinition>((ViewDefinition[])this.ViewDefinition, new Converter<ViewDefinition, viewDefinition>(ToSchemaObject<viewDefinition>));
+            schemaObject.pageInfo = ToSchemaObject<pageInfo>(this.PageInfo);
+            schemaObject.links = ConvertArray<LinkTag, linkTag>(this.Links, new Converter<LinkTag, linkTag>(ToSchemaObject<linkTag>));
+            schemaObject.viewDefinition = ConvertArray<ViewDefinition, viewDefinition>(this.ViewDefinition, new Converter<ViewDefinition, viewDefinition>(ToSchemaObject<viewDefinition>));
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         {
             viewDefinitions schemaObject = new viewDefinitions();
             this.PopulateSchemaObject(schemaObject);
-            return (object)schemaObject;
+            return schemaObject;
         }
 
         /// <remarks/>

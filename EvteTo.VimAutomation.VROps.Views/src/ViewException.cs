@@ -135,10 +135,10 @@ namespace EvteTo.VimAutomation.VROps.Views
                 }
                 catch
                 {
-                    return (errorMessage)null;
+                    return null;
                 }
 
-                return (errorMessage)null;
+                return null;
             }
         }
 

@@ -18,9 +18,9 @@ namespace EvteTo.VimAutomation.VROps.Views.Util
         {
             if (source != null)
             {
-                return Array.ConvertAll(source.ToArray(), (Converter<T, TR>)converter);
+                return Array.ConvertAll(source.ToArray(), converter);
             }
-            return (TR[])null;
+            return null;
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace EvteTo.VimAutomation.VROps.Views.Util
             {
                 return obj.ToString();
             }
-            return (string)null;
+            return null;
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.VROps.Views.Util
         {
             // Null and empty arrays both return null, unlike ConvertArray, which returns an empty
             // array for empty input.
-            return (obj == null || obj.Length <= 0) ? ((string[])null) : Array.ConvertAll(obj, (Converter<T, string>)((T x) => CommonUtil.ConvertToString((object)x)));
+            return (obj == null || obj.Length <= 0) ? null : Array.ConvertAll(obj, (T x) => CommonUtil.ConvertToString(x));
         }
     }
 }
