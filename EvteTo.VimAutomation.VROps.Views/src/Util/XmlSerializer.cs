@@ -40,9 +40,9 @@ namespace EvteTo.VimAutomation.VROps.Views.Util
                     }
                 }
 
-                using (var r2 = document.CreateReader())
+                using (var documentReader = document.CreateReader())
                 {
-                    return (T)this._serializer.Deserialize(r2);
+                    return (T)this._serializer.Deserialize(documentReader);
                 }
             }
         }
