@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.VROps.Views.Http
 {
     internal class RestClient : IRestClient
     {
-        private const string AUTHORIZATION_TOKEN_HEADER = "vRealizeOpsToken";
+        private const string AUTHORIZATION_TOKEN_SCHEME = "vRealizeOpsToken";
         private const string APPLICATION_XML_MEDIA_TYPE = "application/xml";
 
         private string ServerAddress { get; }
@@ -262,7 +262,7 @@ namespace EvteTo.VimAutomation.VROps.Views.Http
             _sessionKey = sessionKey ?? throw new ArgumentNullException(nameof(sessionKey));
             // Sets a default header, so every later request on this client carries the token in
             // the Authorization header under the vRealizeOpsToken scheme.
-            HttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(AUTHORIZATION_TOKEN_HEADER, _sessionKey);
+            HttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(AUTHORIZATION_TOKEN_SCHEME, _sessionKey);
         }
     }
 }
