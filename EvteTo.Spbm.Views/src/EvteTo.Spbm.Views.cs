@@ -15,7 +15,7 @@ namespace EvteTo.Spbm.Views {
       /// and assembly is looked up once per process.
       /// </summary>
       private static string _vimNamespace;
-      private static Assembly _vimAassembly;
+      private static Assembly _vimAssembly;
       private static string _viewNamespace;
       private static Assembly _viewAssembly;
       private static Assembly _bindingAssembly;
@@ -79,11 +79,11 @@ namespace EvteTo.Spbm.Views {
       internal static Assembly VimAssembly {
          get
          {
-            if (_vimAassembly == null)
+            if (_vimAssembly == null)
             {
-               _vimAassembly = typeof (EvteTo.Vim.ManagedObjectReference).GetTypeInfo().Assembly;
+               _vimAssembly = typeof (EvteTo.Vim.ManagedObjectReference).GetTypeInfo().Assembly;
             }
-            return _vimAassembly;
+            return _vimAssembly;
          }
       }
 

@@ -10,7 +10,7 @@ namespace EvteTo.VsanDp.Views {
    /// </summary>
    public class Convert {
       private static string _vimNamespace;
-      private static Assembly _vimAassembly;
+      private static Assembly _vimAssembly;
       private static string _viewNamespace;
       private static Assembly _viewAssembly;
       private static Assembly _bindingAssembly;
@@ -204,11 +204,11 @@ namespace EvteTo.VsanDp.Views {
       internal static Assembly VimAssembly {
          [DebuggerStepThrough]
          get {
-            if (_vimAassembly == null) {
-               _vimAassembly = typeof(EvteTo.Vim.ManagedObjectReference).Assembly;
+            if (_vimAssembly == null) {
+               _vimAssembly = typeof(EvteTo.Vim.ManagedObjectReference).Assembly;
             }
 
-            return _vimAassembly;
+            return _vimAssembly;
          }
       }
 
