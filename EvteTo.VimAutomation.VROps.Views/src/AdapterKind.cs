@@ -141,15 +141,15 @@ namespace EvteTo.VimAutomation.VROps.Views
           throw new System.ArgumentException("Parameter cannot be null or empty.", nameof(resourceKindKey));
         }
       
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
         // Key fills {adapterKindKey}, so this view must have been loaded or given a Key before it
         // is called.
-        ViewBase.AddTemplateArgument(__params, "adapterKindKey", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKindKey", Key);
       
-        ViewBase.AddTemplateArgument(__params, "resourceKindKey", resourceKindKey);
+        ViewBase.AddTemplateArgument(parameters, "resourceKindKey", resourceKindKey);
       
-        return ViewBase.FromSchemaObject<ResourceKind>(Client, base.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, __params));
+        return ViewBase.FromSchemaObject<ResourceKind>(Client, base.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
       }
 
       /// <summary>
@@ -167,13 +167,13 @@ namespace EvteTo.VimAutomation.VROps.Views
           throw new System.ArgumentException("Parameter cannot be null or empty.", nameof(resourceKindKey));
         }
       
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
-        ViewBase.AddTemplateArgument(__params, "adapterKindKey", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKindKey", Key);
       
-        ViewBase.AddTemplateArgument(__params, "resourceKindKey", resourceKindKey);
+        ViewBase.AddTemplateArgument(parameters, "resourceKindKey", resourceKindKey);
       
-        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, __params, cancellationToken);
+        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
         return ViewBase.FromSchemaObject<ResourceKind>(Client, rhs);
       }
 
@@ -192,13 +192,13 @@ namespace EvteTo.VimAutomation.VROps.Views
           throw new System.ArgumentException("Parameter cannot be null or empty.", nameof(resourceKindKey));
         }
       
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
-        ViewBase.AddTemplateArgument(__params, "adapterKindKey", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKindKey", Key);
       
-        ViewBase.AddTemplateArgument(__params, "resourceKindKey", resourceKindKey);
+        ViewBase.AddTemplateArgument(parameters, "resourceKindKey", resourceKindKey);
       
-        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, __params);
+        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
         return ViewBase.FromSchemaObject<ResourceKind>(Client, rhs);
       }
 
@@ -212,20 +212,20 @@ namespace EvteTo.VimAutomation.VROps.Views
         // Each of the three query values is passed through ConvertToString as a nullable. A null
         // argument such as page therefore reaches AddQueryArgument as a converted null rather than
         // a number. For example, page 2 with pageSize 50 becomes "2" and "50".
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
         
-        ViewBase.AddQueryArgument(__params, "page", ViewBase.ConvertToString(page));
+        ViewBase.AddQueryArgument(parameters, "page", ViewBase.ConvertToString(page));
         
-        ViewBase.AddQueryArgument(__params, "pageSize", ViewBase.ConvertToString(pageSize));
+        ViewBase.AddQueryArgument(parameters, "pageSize", ViewBase.ConvertToString(pageSize));
         
-        ViewBase.AddQueryArgument(__params, "retrieveAllLocalizations", ViewBase.ConvertToString(retrieveAllLocalizations));
+        ViewBase.AddQueryArgument(parameters, "retrieveAllLocalizations", ViewBase.ConvertToString(retrieveAllLocalizations));
                 
         // Note that this template uses {key}, while the single-resource lookup uses
         // {adapterKindKey}. The argument name must match the placeholder in the URL it is used
         // with.
-        ViewBase.AddTemplateArgument(__params, "key", Key);
+        ViewBase.AddTemplateArgument(parameters, "key", Key);
       
-        return ViewBase.FromSchemaObject<ResourceKinds>(Client, base.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, __params));
+        return ViewBase.FromSchemaObject<ResourceKinds>(Client, base.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
       }
 
       /// <summary>
@@ -236,17 +236,17 @@ namespace EvteTo.VimAutomation.VROps.Views
       public async System.Threading.Tasks.Task<ResourceKinds> GetResourceTypesForAdapterTypeAsync(System.Threading.CancellationToken cancellationToken, System.Nullable<int> page = default(System.Nullable<int>), System.Nullable<int> pageSize = default(System.Nullable<int>), System.Nullable<bool> retrieveAllLocalizations = default(System.Nullable<bool>))
       {
         // This matches GetResourceTypesForAdapterType, with the cancellation token forwarded.
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
         
-        ViewBase.AddQueryArgument(__params, "page", ViewBase.ConvertToString(page));
+        ViewBase.AddQueryArgument(parameters, "page", ViewBase.ConvertToString(page));
         
-        ViewBase.AddQueryArgument(__params, "pageSize", ViewBase.ConvertToString(pageSize));
+        ViewBase.AddQueryArgument(parameters, "pageSize", ViewBase.ConvertToString(pageSize));
         
-        ViewBase.AddQueryArgument(__params, "retrieveAllLocalizations", ViewBase.ConvertToString(retrieveAllLocalizations));
+        ViewBase.AddQueryArgument(parameters, "retrieveAllLocalizations", ViewBase.ConvertToString(retrieveAllLocalizations));
                 
-        ViewBase.AddTemplateArgument(__params, "key", Key);
+        ViewBase.AddTemplateArgument(parameters, "key", Key);
       
-        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, __params, cancellationToken);
+        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
         return ViewBase.FromSchemaObject<ResourceKinds>(Client, rhs);
       }
 
@@ -258,17 +258,17 @@ namespace EvteTo.VimAutomation.VROps.Views
       public async System.Threading.Tasks.Task<ResourceKinds> GetResourceTypesForAdapterTypeAsync(System.Nullable<int> page = default(System.Nullable<int>), System.Nullable<int> pageSize = default(System.Nullable<int>), System.Nullable<bool> retrieveAllLocalizations = default(System.Nullable<bool>))
       {
         // This matches GetResourceTypesForAdapterType, but without a cancellation token.
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
         
-        ViewBase.AddQueryArgument(__params, "page", ViewBase.ConvertToString(page));
+        ViewBase.AddQueryArgument(parameters, "page", ViewBase.ConvertToString(page));
         
-        ViewBase.AddQueryArgument(__params, "pageSize", ViewBase.ConvertToString(pageSize));
+        ViewBase.AddQueryArgument(parameters, "pageSize", ViewBase.ConvertToString(pageSize));
         
-        ViewBase.AddQueryArgument(__params, "retrieveAllLocalizations", ViewBase.ConvertToString(retrieveAllLocalizations));
+        ViewBase.AddQueryArgument(parameters, "retrieveAllLocalizations", ViewBase.ConvertToString(retrieveAllLocalizations));
                 
-        ViewBase.AddTemplateArgument(__params, "key", Key);
+        ViewBase.AddTemplateArgument(parameters, "key", Key);
       
-        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, __params);
+        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
         return ViewBase.FromSchemaObject<ResourceKinds>(Client, rhs);
       }
 
@@ -282,13 +282,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       
         // The input is converted to the wire form in the call below. No null check is made here
         // before the exchange.
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
         // Key fills {adapterKind}, so the event is sent to this view's adapter type.
-        ViewBase.AddTemplateArgument(__params, "adapterKind", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKind", Key);
       
         // No response body is read. Success means only that Exchange returned without throwing.
-        Exchange("./api/events/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.@event>(input), __params);
+        Exchange("./api/events/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.@event>(input), parameters);
       }
 
       /// <summary>
@@ -301,11 +301,11 @@ namespace EvteTo.VimAutomation.VROps.Views
       
         // This is the same request as PushEventByAdapterKindKey, with the cancellation token
         // forwarded.
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
-        ViewBase.AddTemplateArgument(__params, "adapterKind", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKind", Key);
       
-        await this.ExchangeAsync("./api/events/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.@event>(input), __params, cancellationToken);
+        await this.ExchangeAsync("./api/events/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.@event>(input), parameters, cancellationToken);
       }
 
       /// <summary>
@@ -317,11 +317,11 @@ namespace EvteTo.VimAutomation.VROps.Views
       {
       
         // This is the same request as PushEventByAdapterKindKey, without a cancellation token.
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
-        ViewBase.AddTemplateArgument(__params, "adapterKind", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKind", Key);
       
-        await this.ExchangeAsync("./api/events/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.@event>(input), __params);
+        await this.ExchangeAsync("./api/events/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.@event>(input), parameters);
       }
 
       /// <summary>
@@ -334,11 +334,11 @@ namespace EvteTo.VimAutomation.VROps.Views
       
         // This uses the bulk URL and sends an events wrapper, so the whole batch goes out in one
         // POST.
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
-        ViewBase.AddTemplateArgument(__params, "adapterKind", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKind", Key);
       
-        Exchange("./api/events/bulk/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.events>(input), __params);
+        Exchange("./api/events/bulk/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.events>(input), parameters);
       }
 
       /// <summary>
@@ -350,11 +350,11 @@ namespace EvteTo.VimAutomation.VROps.Views
       {
       
         // This is the bulk push with the cancellation token forwarded.
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
-        ViewBase.AddTemplateArgument(__params, "adapterKind", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKind", Key);
       
-        await this.ExchangeAsync("./api/events/bulk/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.events>(input), __params, cancellationToken);
+        await this.ExchangeAsync("./api/events/bulk/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.events>(input), parameters, cancellationToken);
       }
 
       /// <summary>
@@ -366,11 +366,11 @@ namespace EvteTo.VimAutomation.VROps.Views
       {
       
         // This is the bulk push without a cancellation token.
-        var __params = new ViewBase.Params();
+        var parameters = new ViewBase.Params();
                 
-        ViewBase.AddTemplateArgument(__params, "adapterKind", Key);
+        ViewBase.AddTemplateArgument(parameters, "adapterKind", Key);
       
-        await this.ExchangeAsync("./api/events/bulk/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.events>(input), __params);
+        await this.ExchangeAsync("./api/events/bulk/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.events>(input), parameters);
       }
 
 

@@ -144,15 +144,15 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public AlertNotes GetAlertNotes(int? page = null, int? pageSize = null)
         {
-            var op = new Params();
+            var parameters = new Params();
             // Page and pageSize go to ConvertToString as given, including null, when no paging is
             // wanted.
-            AddQueryArgument(op, "page", ConvertToString(page));
-            AddQueryArgument(op, "pageSize", ConvertToString(pageSize));
-            AddTemplateArgument(op, "id", AlertId);
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+            AddTemplateArgument(parameters, "id", AlertId);
             // The reply is read as alertNotes and wrapped in a new view that shares this view's
             // Client.
-            return FromSchemaObject<AlertNotes>(Client, ExchangeForMessage<alertNotes>("./api/alerts/{id}/notes",Http.Method.Get,null, op));
+            return FromSchemaObject<AlertNotes>(Client, ExchangeForMessage<alertNotes>("./api/alerts/{id}/notes",Http.Method.Get,null, parameters));
         }
         
         //Asynchronous method
@@ -160,22 +160,22 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
          public async Task<AlertNotes> GetAlertNotesAsync(CancellationToken cancellationToken, int? page = null, int? pageSize = null)
         {
-            var op = new Params();
-            AddQueryArgument(op, "page", ConvertToString(page));
-            AddQueryArgument(op, "pageSize", ConvertToString(pageSize));
-            AddTemplateArgument(op, "id", AlertId);
-            return FromSchemaObject<AlertNotes>(Client, await ExchangeForMessageAsync<alertNotes>("./api/alerts/{id}/notes",Http.Method.Get,null, op,cancellationToken));
+            var parameters = new Params();
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+            AddTemplateArgument(parameters, "id", AlertId);
+            return FromSchemaObject<AlertNotes>(Client, await ExchangeForMessageAsync<alertNotes>("./api/alerts/{id}/notes",Http.Method.Get,null, parameters,cancellationToken));
         }
         //Asynchronous method
         [EmitterInfo("Href", "/api/alerts/{id}/notes")]
         [EmitterInfo("Operation", "Get")]
          public async Task<AlertNotes> GetAlertNotesAsync( int? page = null, int? pageSize = null)
         {
-            var op = new Params();
-            AddQueryArgument(op, "page", ConvertToString(page));
-            AddQueryArgument(op, "pageSize", ConvertToString(pageSize));
-            AddTemplateArgument(op, "id", AlertId);
-            return FromSchemaObject<AlertNotes>(Client, await ExchangeForMessageAsync<alertNotes>("./api/alerts/{id}/notes",Http.Method.Get,null, op));
+            var parameters = new Params();
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+            AddTemplateArgument(parameters, "id", AlertId);
+            return FromSchemaObject<AlertNotes>(Client, await ExchangeForMessageAsync<alertNotes>("./api/alerts/{id}/notes",Http.Method.Get,null, parameters));
         }
         
         
@@ -183,11 +183,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Post")]
         public AlertNote AddAlertNote(AlertNoteContent input)
         {
-            var op = new Params();
-            AddTemplateArgument(op, "id", AlertId);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", AlertId);
             // The input is converted to alertNoteContent before sending, so it must be a view of
             // that schema type.
-            return FromSchemaObject<AlertNote>(Client, ExchangeForMessage<alertNote>("./api/alerts/{id}/notes",Http.Method.Post,ToSchemaObject<alertNoteContent>(input), op));
+            return FromSchemaObject<AlertNote>(Client, ExchangeForMessage<alertNote>("./api/alerts/{id}/notes",Http.Method.Post,ToSchemaObject<alertNoteContent>(input), parameters));
         }
         
         //Asynchronous method
@@ -195,18 +195,18 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Post")]
          public async Task<AlertNote> AddAlertNoteAsync(CancellationToken cancellationToken, AlertNoteContent input)
         {
-            var op = new Params();
-            AddTemplateArgument(op, "id", AlertId);
-            return FromSchemaObject<AlertNote>(Client, await ExchangeForMessageAsync<alertNote>("./api/alerts/{id}/notes",Http.Method.Post,ToSchemaObject<alertNoteContent>(input), op,cancellationToken));
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", AlertId);
+            return FromSchemaObject<AlertNote>(Client, await ExchangeForMessageAsync<alertNote>("./api/alerts/{id}/notes",Http.Method.Post,ToSchemaObject<alertNoteContent>(input), parameters,cancellationToken));
         }
         //Asynchronous method
         [EmitterInfo("Href", "/api/alerts/{id}/notes")]
         [EmitterInfo("Operation", "Post")]
          public async Task<AlertNote> AddAlertNoteAsync( AlertNoteContent input)
         {
-            var op = new Params();
-            AddTemplateArgument(op, "id", AlertId);
-            return FromSchemaObject<AlertNote>(Client, await ExchangeForMessageAsync<alertNote>("./api/alerts/{id}/notes",Http.Method.Post,ToSchemaObject<alertNoteContent>(input), op));
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", AlertId);
+            return FromSchemaObject<AlertNote>(Client, await ExchangeForMessageAsync<alertNote>("./api/alerts/{id}/notes",Http.Method.Post,ToSchemaObject<alertNoteContent>(input), parameters));
         }
         
         
@@ -220,12 +220,12 @@ namespace EvteTo.VimAutomation.VROps.Views
             {
                 throw new ArgumentException("Parameter cannot be null or empty.", nameof(noteId));
             }
-            var op = new Params();
+            var parameters = new Params();
             //path type: TEMPLATE
-            AddTemplateArgument(op, "id", AlertId);
+            AddTemplateArgument(parameters, "id", AlertId);
             //path type: TEMPLATE
-            AddTemplateArgument(op, "noteId", noteId);
-            return FromSchemaObject<AlertNote>(Client, ExchangeForMessage<alertNote>("./api/alerts/{id}/notes/{noteId}",Http.Method.Get,null, op));
+            AddTemplateArgument(parameters, "noteId", noteId);
+            return FromSchemaObject<AlertNote>(Client, ExchangeForMessage<alertNote>("./api/alerts/{id}/notes/{noteId}",Http.Method.Get,null, parameters));
         }
         
         //Asynchronous method
@@ -237,12 +237,12 @@ namespace EvteTo.VimAutomation.VROps.Views
             {
                 throw new ArgumentException("Parameter cannot be null or empty.", nameof(noteId));
             }
-            var op = new Params();
+            var parameters = new Params();
             //path type: TEMPLATE
-            AddTemplateArgument(op, "id", AlertId);
+            AddTemplateArgument(parameters, "id", AlertId);
             //path type: TEMPLATE
-            AddTemplateArgument(op, "noteId", noteId);
-            return FromSchemaObject<AlertNote>(Client, await ExchangeForMessageAsync<alertNote>("./api/alerts/{id}/notes/{noteId}",Http.Method.Get,null, op,cancellationToken));
+            AddTemplateArgument(parameters, "noteId", noteId);
+            return FromSchemaObject<AlertNote>(Client, await ExchangeForMessageAsync<alertNote>("./api/alerts/{id}/notes/{noteId}",Http.Method.Get,null, parameters,cancellationToken));
         }
         //Asynchronous method
         [EmitterInfo("Href", "/api/alerts/{id}/notes/{noteId}")]
@@ -253,12 +253,12 @@ namespace EvteTo.VimAutomation.VROps.Views
             {
                 throw new ArgumentException("Parameter cannot be null or empty.", nameof(noteId));
             }
-            var op = new Params();
+            var parameters = new Params();
             //path type: TEMPLATE
-            AddTemplateArgument(op, "id", AlertId);
+            AddTemplateArgument(parameters, "id", AlertId);
             //path type: TEMPLATE
-            AddTemplateArgument(op, "noteId", noteId);
-            return FromSchemaObject<AlertNote>(Client, await ExchangeForMessageAsync<alertNote>("./api/alerts/{id}/notes/{noteId}",Http.Method.Get,null, op));
+            AddTemplateArgument(parameters, "noteId", noteId);
+            return FromSchemaObject<AlertNote>(Client, await ExchangeForMessageAsync<alertNote>("./api/alerts/{id}/notes/{noteId}",Http.Method.Get,null, parameters));
         }
     }
 

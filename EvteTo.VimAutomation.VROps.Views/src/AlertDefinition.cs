@@ -89,30 +89,30 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public void DeleteAlertDefinition()
         {
-            var op = new Params();
+            var parameters = new Params();
             //path type: TEMPLATE
-            AddTemplateArgument(op, "id", Id);
-            Exchange("./api/alertdefinitions/{id}",Http.Method.Delete,null, op);
+            AddTemplateArgument(parameters, "id", Id);
+            Exchange("./api/alertdefinitions/{id}",Http.Method.Delete,null, parameters);
         }
         //Asynchronous method
         [EmitterInfo("Href", "/api/alertdefinitions/{id}")]
         [EmitterInfo("Operation", "Delete")]
          public async Task DeleteAlertDefinitionAsync(CancellationToken cancellationToken)
         {
-            var op = new Params();
+            var parameters = new Params();
             //path type: TEMPLATE
-            AddTemplateArgument(op, "id", Id);
-            await ExchangeAsync("./api/alertdefinitions/{id}",Http.Method.Delete,null, op,cancellationToken);
+            AddTemplateArgument(parameters, "id", Id);
+            await ExchangeAsync("./api/alertdefinitions/{id}",Http.Method.Delete,null, parameters,cancellationToken);
         }
         //Asynchronous method
         [EmitterInfo("Href", "/api/alertdefinitions/{id}")]
         [EmitterInfo("Operation", "Delete")]
          public async Task DeleteAlertDefinitionAsync()
         {
-            var op = new Params();
+            var parameters = new Params();
             //path type: TEMPLATE
-            AddTemplateArgument(op, "id", Id);
-            await ExchangeAsync("./api/alertdefinitions/{id}",Http.Method.Delete,null, op);
+            AddTemplateArgument(parameters, "id", Id);
+            await ExchangeAsync("./api/alertdefinitions/{id}",Http.Method.Delete,null, parameters);
         }
         
         
@@ -120,9 +120,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public AlertDefinition UpdateAlertDefinition()
         {
-            var op = new Params();
+            var parameters = new Params();
             // Returns a new view built from the reply. This instance keeps its old values.
-            return FromSchemaObject<AlertDefinition>(Client, ExchangeForMessage<alertDefinition>("./api/alertdefinitions",Http.Method.Put,ToSchemaObject<alertDefinition>(this), op));
+            return FromSchemaObject<AlertDefinition>(Client, ExchangeForMessage<alertDefinition>("./api/alertdefinitions",Http.Method.Put,ToSchemaObject<alertDefinition>(this), parameters));
         }
         
         //Asynchronous method
@@ -130,16 +130,16 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
          public async Task<AlertDefinition> UpdateAlertDefinitionAsync(CancellationToken cancellationToken)
         {
-            var op = new Params();
-            return FromSchemaObject<AlertDefinition>(Client, await ExchangeForMessageAsync<alertDefinition>("./api/alertdefinitions",Http.Method.Put,ToSchemaObject<alertDefinition>(this), op,cancellationToken));
+            var parameters = new Params();
+            return FromSchemaObject<AlertDefinition>(Client, await ExchangeForMessageAsync<alertDefinition>("./api/alertdefinitions",Http.Method.Put,ToSchemaObject<alertDefinition>(this), parameters,cancellationToken));
         }
         //Asynchronous method
         [EmitterInfo("Href", "/api/alertdefinitions")]
         [EmitterInfo("Operation", "Put")]
          public async Task<AlertDefinition> UpdateAlertDefinitionAsync()
         {
-            var op = new Params();
-            return FromSchemaObject<AlertDefinition>(Client, await ExchangeForMessageAsync<alertDefinition>("./api/alertdefinitions",Http.Method.Put,ToSchemaObject<alertDefinition>(this), op));
+            var parameters = new Params();
+            return FromSchemaObject<AlertDefinition>(Client, await ExchangeForMessageAsync<alertDefinition>("./api/alertdefinitions",Http.Method.Put,ToSchemaObject<alertDefinition>(this), parameters));
         }
     }
 

@@ -132,54 +132,54 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/auth/sources/{sourceId}")]
         [EmitterInfo("Operation", "Delete")]
         public void DeleteAuthSource(Namevaluelist input) {
-            var _p = new Params();
+            var parameters = new Params();
             // Id is read at call time, so it must be set before the call.
-            ViewBase.AddTemplateArgument(_p, "sourceId", this.Id);
-            Exchange("./api/auth/sources/{sourceId}", Http.Method.Delete, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.namevaluelist>(input), _p);
+            ViewBase.AddTemplateArgument(parameters, "sourceId", this.Id);
+            Exchange("./api/auth/sources/{sourceId}", Http.Method.Delete, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.namevaluelist>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{sourceId}")]
         [EmitterInfo("Operation", "Delete")]
         public async Task DeleteAuthSourceAsync(CancellationToken cancellationToken, Namevaluelist input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "sourceId", this.Id);
-            await ExchangeAsync("./api/auth/sources/{sourceId}", Method.Delete, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.namevaluelist>(input), _p, cancellationToken);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "sourceId", this.Id);
+            await ExchangeAsync("./api/auth/sources/{sourceId}", Method.Delete, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.namevaluelist>(input), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{sourceId}")]
         [EmitterInfo("Operation", "Delete")]
         public async Task DeleteAuthSourceAsync(Namevaluelist input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "sourceId", this.Id);
-            await ExchangeAsync("./api/auth/sources/{sourceId}", Method.Delete, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.namevaluelist>(input), _p);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "sourceId", this.Id);
+            await ExchangeAsync("./api/auth/sources/{sourceId}", Method.Delete, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.namevaluelist>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/auth/sources")]
         [EmitterInfo("Operation", "Put")]
         public AuthSource UpdateAuthSource() {
-            var _p = new Params();
+            var parameters = new Params();
             // The reply is wrapped with this view's Client so the returned view can make further
             // calls.
-            return ViewBase.FromSchemaObject<AuthSource>(Client, this.ExchangeForMessage<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), _p));
+            return ViewBase.FromSchemaObject<AuthSource>(Client, this.ExchangeForMessage<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), parameters));
         }
         
         [EmitterInfo("Href", "/api/auth/sources")]
         [EmitterInfo("Operation", "Put")]
         public async Task<AuthSource> UpdateAuthSourceAsync(CancellationToken cancellationToken) {
-            var _p = new Params();
+            var parameters = new Params();
             // The client is captured before the await so the reply is wrapped with the same client
             // the request used.
             var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), _p, cancellationToken);
+            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), parameters, cancellationToken);
             return FromSchemaObject<AuthSource>(_c, _rv);
         }
         
         [EmitterInfo("Href", "/api/auth/sources")]
         [EmitterInfo("Operation", "Put")]
         public async Task<AuthSource> UpdateAuthSourceAsync() {
-            var _p = new Params();
+            var parameters = new Params();
             var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), _p);
+            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), parameters);
             return FromSchemaObject<AuthSource>(_c, _rv);
         }
         
@@ -189,28 +189,28 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/auth/sources/{id}/usergroups/search")]
         [EmitterInfo("Operation", "Post")]
         public UserGroupSearchResponses SearchUserGroupsForAuthSource(UserGroupSearchRequest input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
-            return ViewBase.FromSchemaObject<UserGroupSearchResponses>(Client, this.ExchangeForMessage<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), _p));
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
+            return ViewBase.FromSchemaObject<UserGroupSearchResponses>(Client, this.ExchangeForMessage<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), parameters));
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/usergroups/search")]
         [EmitterInfo("Operation", "Post")]
         public async Task<UserGroupSearchResponses> SearchUserGroupsForAuthSourceAsync(CancellationToken cancellationToken, UserGroupSearchRequest input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
             var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), _p, cancellationToken);
+            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), parameters, cancellationToken);
             return FromSchemaObject<UserGroupSearchResponses>(_c, _rv);
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/usergroups/search")]
         [EmitterInfo("Operation", "Post")]
         public async Task<UserGroupSearchResponses> SearchUserGroupsForAuthSourceAsync(UserGroupSearchRequest input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
             var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), _p);
+            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), parameters);
             return FromSchemaObject<UserGroupSearchResponses>(_c, _rv);
         }
         
@@ -221,28 +221,28 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/auth/sources/{id}/users")]
         [EmitterInfo("Operation", "Post")]
         public Userlist ImportUsers(Userlist input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
-            return ViewBase.FromSchemaObject<Userlist>(Client, this.ExchangeForMessage<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), _p));
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
+            return ViewBase.FromSchemaObject<Userlist>(Client, this.ExchangeForMessage<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), parameters));
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/users")]
         [EmitterInfo("Operation", "Post")]
         public async Task<Userlist> ImportUsersAsync(CancellationToken cancellationToken, Userlist input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
             var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), _p, cancellationToken);
+            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), parameters, cancellationToken);
             return FromSchemaObject<Userlist>(_c, _rv);
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/users")]
         [EmitterInfo("Operation", "Post")]
         public async Task<Userlist> ImportUsersAsync(Userlist input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
             var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), _p);
+            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), parameters);
             return FromSchemaObject<Userlist>(_c, _rv);
         }
         
@@ -252,28 +252,28 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/auth/sources/{id}/users/search")]
         [EmitterInfo("Operation", "Post")]
         public UserSearchResponses SearchUsersForAuthSource(UserSearchRequest input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
-            return ViewBase.FromSchemaObject<UserSearchResponses>(Client, this.ExchangeForMessage<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), _p));
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
+            return ViewBase.FromSchemaObject<UserSearchResponses>(Client, this.ExchangeForMessage<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), parameters));
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/users/search")]
         [EmitterInfo("Operation", "Post")]
         public async Task<UserSearchResponses> SearchUsersForAuthSourceAsync(CancellationToken cancellationToken, UserSearchRequest input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
             var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), _p, cancellationToken);
+            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), parameters, cancellationToken);
             return FromSchemaObject<UserSearchResponses>(_c, _rv);
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/users/search")]
         [EmitterInfo("Operation", "Post")]
         public async Task<UserSearchResponses> SearchUsersForAuthSourceAsync(UserSearchRequest input) {
-            var _p = new Params();
-            ViewBase.AddTemplateArgument(_p, "id", this.Id);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", this.Id);
             var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), _p);
+            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), parameters);
             return FromSchemaObject<UserSearchResponses>(_c, _rv);
         }
 

@@ -86,12 +86,12 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public void DeleteCredential()
         {
-            var _params = new Params();
+            var parameters = new Params();
             // Id fills the {id} segment of the path, so it must be set before any call that
             // targets one credential.
-            ViewBase.AddTemplateArgument(_params, "id", Id);
+            ViewBase.AddTemplateArgument(parameters, "id", Id);
             // No response body is expected, so nothing is returned.
-            Exchange("./api/credentials/{id}", Method.Delete, requestBody: null, _params);
+            Exchange("./api/credentials/{id}", Method.Delete, requestBody: null, parameters);
         }
 
         ///<summary>
@@ -101,10 +101,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public async Task DeleteCredentialAsync(CancellationToken cancellationToken)
         {
-            var _params = new Params();
+            var parameters = new Params();
             // Same request as DeleteCredential. The token can cancel it while it is waiting.
-            ViewBase.AddTemplateArgument(_params, "id", Id);
-            await ExchangeAsync("./api/credentials/{id}", Method.Delete, requestBody: null, _params, cancellationToken);
+            ViewBase.AddTemplateArgument(parameters, "id", Id);
+            await ExchangeAsync("./api/credentials/{id}", Method.Delete, requestBody: null, parameters, cancellationToken);
         }
 
         ///<summary>
@@ -114,9 +114,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public async Task DeleteCredentialAsync()
         {
-            var _params = new Params();
-            ViewBase.AddTemplateArgument(_params, "id", Id);
-            await ExchangeAsync("./api/credentials/{id}", Method.Delete, requestBody: null, _params);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", Id);
+            await ExchangeAsync("./api/credentials/{id}", Method.Delete, requestBody: null, parameters);
         }
 
         ///<summary>
@@ -126,11 +126,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public CredentialInstance UpdateCredential()
         {
-            var _params = new Params();
+            var parameters = new Params();
 
             // The whole view, Id included, is sent as the PUT body to the collection path. The
             // server's reply becomes a new view, and this instance is left unchanged.
-            return ViewBase.FromSchemaObject<CredentialInstance>(Client, ExchangeForMessage<Schema.credentialInstance>("./api/credentials", Method.Put, ViewBase.ToSchemaObject<Schema.credentialInstance>(this), _params));
+            return ViewBase.FromSchemaObject<CredentialInstance>(Client, ExchangeForMessage<Schema.credentialInstance>("./api/credentials", Method.Put, ViewBase.ToSchemaObject<Schema.credentialInstance>(this), parameters));
         }
 
         ///<summary>
@@ -140,11 +140,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task<CredentialInstance> UpdateCredentialAsync(CancellationToken cancellationToken)
         {
-            var _params = new Params();
+            var parameters = new Params();
             // The client is captured before the await so the result is bound to the same client.
             var client = Client;
 
-            return ViewBase.FromSchemaObject<CredentialInstance>(client, await ExchangeForMessageAsync<Schema.credentialInstance>("./api/credentials", Method.Put, ViewBase.ToSchemaObject<Schema.credentialInstance>(this), _params, cancellationToken));
+            return ViewBase.FromSchemaObject<CredentialInstance>(client, await ExchangeForMessageAsync<Schema.credentialInstance>("./api/credentials", Method.Put, ViewBase.ToSchemaObject<Schema.credentialInstance>(this), parameters, cancellationToken));
         }
 
         ///<summary>
@@ -154,10 +154,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task<CredentialInstance> UpdateCredentialAsync()
         {
-            var _params = new Params();
+            var parameters = new Params();
             var client = Client;
 
-            return ViewBase.FromSchemaObject<CredentialInstance>(client, await ExchangeForMessageAsync<Schema.credentialInstance>("./api/credentials", Method.Put, ViewBase.ToSchemaObject<Schema.credentialInstance>(this), _params));
+            return ViewBase.FromSchemaObject<CredentialInstance>(client, await ExchangeForMessageAsync<Schema.credentialInstance>("./api/credentials", Method.Put, ViewBase.ToSchemaObject<Schema.credentialInstance>(this), parameters));
         }
 
         ///<summary>
@@ -167,11 +167,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public AdapterInstancesInfoDto GetAdapterInstancesUsingCredential()
         {
-            var _params = new Params();
+            var parameters = new Params();
             // Returns the adapter instances that reference this credential by Id.
-            ViewBase.AddTemplateArgument(_params, "id", Id);
+            ViewBase.AddTemplateArgument(parameters, "id", Id);
 
-            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(Client, ExchangeForMessage<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, _params));
+            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(Client, ExchangeForMessage<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, parameters));
         }
 
         ///<summary>
@@ -181,11 +181,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public async Task<AdapterInstancesInfoDto> GetAdapterInstancesUsingCredentialAsync(CancellationToken cancellationToken)
         {
-            var _params = new Params();
-            ViewBase.AddTemplateArgument(_params, "id", Id);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", Id);
             var client = Client;
 
-            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(client, await ExchangeForMessageAsync<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, _params, cancellationToken));
+            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(client, await ExchangeForMessageAsync<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, parameters, cancellationToken));
         }
 
         ///<summary>
@@ -195,11 +195,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public async Task<AdapterInstancesInfoDto> GetAdapterInstancesUsingCredentialAsync()
         {
-            var _params = new Params();
-            ViewBase.AddTemplateArgument(_params, "id", Id);
+            var parameters = new Params();
+            ViewBase.AddTemplateArgument(parameters, "id", Id);
             var client = Client;
 
-            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(client, await ExchangeForMessageAsync<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, _params));
+            return ViewBase.FromSchemaObject<AdapterInstancesInfoDto>(client, await ExchangeForMessageAsync<Schema.adapterInstancesInfoDto>("./api/credentials/{id}/adapters", Method.Get, requestBody: null, parameters));
         }
 
         ///<summary>
@@ -211,16 +211,16 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public ResourceDtoList GetResourcesUsingCredential(Nullable<int> page = default, Nullable<int> pageSize = default)
         {
-            Params _params = new Params();
+            Params parameters = new Params();
             // Paging is 0-based. When page or pageSize is null, the argument is passed to
             // AddQueryArgument as converted by ConvertToString.
-            AddQueryArgument(_params, "page", ConvertToString(page));
-            AddQueryArgument(_params, "pageSize", ConvertToString(pageSize));
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
             // The template argument is added after the query arguments. Order does not matter,
             // since they are named.
-            AddTemplateArgument(_params, "id", Id);
+            AddTemplateArgument(parameters, "id", Id);
 
-            return ViewBase.FromSchemaObject<ResourceDtoList>(Client, ExchangeForMessage<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, _params));
+            return ViewBase.FromSchemaObject<ResourceDtoList>(Client, ExchangeForMessage<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, parameters));
         }
 
         ///<summary>
@@ -232,14 +232,14 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public async Task<ResourceDtoList> GetResourcesUsingCredentialAsync(CancellationToken cancellationToken, Nullable<int> page = default, Nullable<int> pageSize = default)
         {
-            Params _params = new Params();
-            AddQueryArgument(_params, "page", ConvertToString(page));
-            AddQueryArgument(_params, "pageSize", ConvertToString(pageSize));
-            AddTemplateArgument(_params, "id", Id);
+            Params parameters = new Params();
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+            AddTemplateArgument(parameters, "id", Id);
             var client = Client;
 
             // A single page of results is returned. Callers must step through page to see more.
-            return ViewBase.FromSchemaObject<ResourceDtoList>(client, await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, _params, cancellationToken));
+            return ViewBase.FromSchemaObject<ResourceDtoList>(client, await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, parameters, cancellationToken));
         }
 
         ///<summary>
@@ -251,13 +251,13 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public async Task<ResourceDtoList> GetResourcesUsingCredentialAsync(Nullable<int> page = default, Nullable<int> pageSize = default)
         {
-            Params _params = new Params();
-            AddQueryArgument(_params, "page", ConvertToString(page));
-            AddQueryArgument(_params, "pageSize", ConvertToString(pageSize));
-            AddTemplateArgument(_params, "id", Id);
+            Params parameters = new Params();
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+            AddTemplateArgument(parameters, "id", Id);
             var client = Client;
 
-            return ViewBase.FromSchemaObject<ResourceDtoList>(client, await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, _params));
+            return ViewBase.FromSchemaObject<ResourceDtoList>(client, await ExchangeForMessageAsync<Schema.resourceDtoList>("./api/credentials/{id}/resources", Method.Get, requestBody: null, parameters));
         }
     }
 }

@@ -114,13 +114,13 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public void DeleteUserGroup()
         {
-            var p = new Params();
+            var parameters = new Params();
             // Id fills the {id} placeholder in the path. The group deleted is whichever Id this
             // object holds at the time of the call.
-            AddTemplateArgument(p, "id", Id);
+            AddTemplateArgument(parameters, "id", Id);
             // DELETE sends no body. The server's reply is not read, so this method returns
             // nothing.
-            Exchange("./api/auth/usergroups/{id}", Method.Delete, null, p);
+            Exchange("./api/auth/usergroups/{id}", Method.Delete, null, parameters);
         }
         
         /// <summary>
@@ -130,11 +130,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public async Task DeleteUserGroupAsync(CancellationToken cancellationToken)
         {
-            var p = new Params();
-            AddTemplateArgument(p, "id", Id);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", Id);
             // Async form of DeleteUserGroup that passes the cancellation token through to the
             // exchange.
-            await ExchangeAsync("./api/auth/usergroups/{id}", Method.Delete, null, p, cancellationToken);
+            await ExchangeAsync("./api/auth/usergroups/{id}", Method.Delete, null, parameters, cancellationToken);
         }
         
         /// <summary>
@@ -144,9 +144,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public async Task DeleteUserGroupAsync()
         {
-            var p = new Params();
-            AddTemplateArgument(p, "id", Id);
-            await ExchangeAsync("./api/auth/usergroups/{id}", Method.Delete, null, p);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", Id);
+            await ExchangeAsync("./api/auth/usergroups/{id}", Method.Delete, null, parameters);
         }
         
         /// <summary>
@@ -156,13 +156,13 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public RolePermissions GetAssignedRolePermissionsForUserGroup()
         {
-            var p = new Params();
+            var parameters = new Params();
             // The template name here is groupId, not id. It must match the placeholder in the path
             // string below.
-            AddTemplateArgument(p, "groupId", Id);
+            AddTemplateArgument(parameters, "groupId", Id);
             // The reply is read as a rolePermissions wire object and then wrapped as a view bound
             // to this Client.
-            return FromSchemaObject<RolePermissions>(Client, ExchangeForMessage<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Get, null, p));
+            return FromSchemaObject<RolePermissions>(Client, ExchangeForMessage<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Get, null, parameters));
         }
         
         /// <summary>
@@ -172,9 +172,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public async Task<RolePermissions> GetAssignedRolePermissionsForUserGroupAsync(CancellationToken cancellationToken)
         {
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
-            return FromSchemaObject<RolePermissions>(Client, await ExchangeForMessageAsync<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Get, null, p, cancellationToken));
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
+            return FromSchemaObject<RolePermissions>(Client, await ExchangeForMessageAsync<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Get, null, parameters, cancellationToken));
         }
         
         /// <summary>
@@ -184,9 +184,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public async Task<RolePermissions> GetAssignedRolePermissionsForUserGroupAsync()
         {
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
-            return FromSchemaObject<RolePermissions>(Client, await ExchangeForMessageAsync<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Get, null, p));
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
+            return FromSchemaObject<RolePermissions>(Client, await ExchangeForMessageAsync<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Get, null, parameters));
         }
         
         /// <summary>
@@ -196,11 +196,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public RolePermissions AssignRolePermissionToUserGroup(Rolepermission input)
         {
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
             // input is converted to its wire form and sent as the PUT body. The reply is read back
             // as the full set of role permissions.
-            return FromSchemaObject<RolePermissions>(Client, ExchangeForMessage<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Put, ToSchemaObject<Schema.rolepermission>(input), p));
+            return FromSchemaObject<RolePermissions>(Client, ExchangeForMessage<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Put, ToSchemaObject<Schema.rolepermission>(input), parameters));
         }
         
         /// <summary>
@@ -210,10 +210,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task<RolePermissions> AssignRolePermissionToUserGroupAsync(CancellationToken cancellationToken, Rolepermission input)
         {
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
             // Same as AssignRolePermissionToUserGroup, with the cancellation token passed through.
-            return FromSchemaObject<RolePermissions>(Client, await ExchangeForMessageAsync<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Put, ToSchemaObject<Schema.rolepermission>(input), p, cancellationToken));
+            return FromSchemaObject<RolePermissions>(Client, await ExchangeForMessageAsync<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Put, ToSchemaObject<Schema.rolepermission>(input), parameters, cancellationToken));
         }
         
         /// <summary>
@@ -223,9 +223,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task<RolePermissions> AssignRolePermissionToUserGroupAsync(Rolepermission input)
         {
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
-            return FromSchemaObject<RolePermissions>(Client, await ExchangeForMessageAsync<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Put, ToSchemaObject<Schema.rolepermission>(input), p));
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
+            return FromSchemaObject<RolePermissions>(Client, await ExchangeForMessageAsync<Schema.rolePermissions>("./api/auth/usergroups/{groupId}/permissions", Method.Put, ToSchemaObject<Schema.rolepermission>(input), parameters));
         }
         
         /// <summary>
@@ -239,11 +239,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public void ModifyUserGroup()
         {
-            var p = new Params();
+            var parameters = new Params();
             // The body is this whole group, converted through ToSchemaObject. There is no {id}
             // placeholder in this path, so Id travels only inside the body and must be set. Every
             // other field set here is sent as well.
-            Exchange("./api/auth/usergroups", Method.Put, ToSchemaObject<Schema.usergroup>(this), p);
+            Exchange("./api/auth/usergroups", Method.Put, ToSchemaObject<Schema.usergroup>(this), parameters);
         }
         
         /// <summary>
@@ -257,10 +257,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task ModifyUserGroupAsync(CancellationToken cancellationToken)
         {
-            var p = new Params();
+            var parameters = new Params();
             // Same body and path as ModifyUserGroup. The token is passed through to the exchange,
             // and the body is built before the request starts.
-            await ExchangeAsync("./api/auth/usergroups", Method.Put, ToSchemaObject<Schema.usergroup>(this), p, cancellationToken);
+            await ExchangeAsync("./api/auth/usergroups", Method.Put, ToSchemaObject<Schema.usergroup>(this), parameters, cancellationToken);
         }
         
         /// <summary>
@@ -274,9 +274,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task ModifyUserGroupAsync()
         {
-            var p = new Params();
+            var parameters = new Params();
             // Same as the overload above, without a cancellation token.
-            await ExchangeAsync("./api/auth/usergroups", Method.Put, ToSchemaObject<Schema.usergroup>(this), p);
+            await ExchangeAsync("./api/auth/usergroups", Method.Put, ToSchemaObject<Schema.usergroup>(this), parameters);
         }
         
         /// <summary>
@@ -290,13 +290,13 @@ namespace EvteTo.VimAutomation.VROps.Views
             {
                 throw new ArgumentException("Parameter cannot be null or empty.", "roleName");
             }
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
-            AddTemplateArgument(p, "roleName", roleName);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
+            AddTemplateArgument(parameters, "roleName", roleName);
             // roleName is checked before any parameters are built, so a null or empty name throws
             // ArgumentException and no request is sent. The group Id is taken from this object as
             // it stands.
-            Exchange("./api/auth/usergroups/{groupId}/permissions/{roleName}", Method.Delete, null, p);
+            Exchange("./api/auth/usergroups/{groupId}/permissions/{roleName}", Method.Delete, null, parameters);
         }
         
         /// <summary>
@@ -310,12 +310,12 @@ namespace EvteTo.VimAutomation.VROps.Views
             {
                 throw new ArgumentException("Parameter cannot be null or empty.", "roleName");
             }
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
-            AddTemplateArgument(p, "roleName", roleName);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
+            AddTemplateArgument(parameters, "roleName", roleName);
             // Same rule as the synchronous overload: the empty-name check runs first, so a bad
             // roleName throws before the token is ever used.
-            await ExchangeAsync("./api/auth/usergroups/{groupId}/permissions/{roleName}", Method.Delete, null, p, cancellationToken);
+            await ExchangeAsync("./api/auth/usergroups/{groupId}/permissions/{roleName}", Method.Delete, null, parameters, cancellationToken);
         }
         
         /// <summary>
@@ -329,13 +329,13 @@ namespace EvteTo.VimAutomation.VROps.Views
             {
                 throw new ArgumentException("Parameter cannot be null or empty.", "roleName");
             }
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
-            AddTemplateArgument(p, "roleName", roleName);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
+            AddTemplateArgument(parameters, "roleName", roleName);
             // Identical to the token overload except that no CancellationToken reaches
             // ExchangeAsync. Keep the three overloads in step when changing the path or the
             // arguments.
-            await ExchangeAsync("./api/auth/usergroups/{groupId}/permissions/{roleName}", Method.Delete, null, p);
+            await ExchangeAsync("./api/auth/usergroups/{groupId}/permissions/{roleName}", Method.Delete, null, parameters);
         }
         
         /// <summary>
@@ -358,11 +358,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public void AssignTraversalSpecToUserGroup(TraversalSpecInstance input)
         {
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
             // The traversal spec goes in the body, and only groupId appears in the path. Any reply
             // body is ignored.
-            Exchange("./api/auth/usergroups/{groupId}/traversalspecs", Method.Put, ToSchemaObject<Schema.traversalSpecInstance>(input), p);
+            Exchange("./api/auth/usergroups/{groupId}/traversalspecs", Method.Put, ToSchemaObject<Schema.traversalSpecInstance>(input), parameters);
         }
         
         /// <summary>
@@ -385,10 +385,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task AssignTraversalSpecToUserGroupAsync(CancellationToken cancellationToken, TraversalSpecInstance input)
         {
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
             // Same as AssignTraversalSpecToUserGroup, with the cancellation token passed through.
-            await ExchangeAsync("./api/auth/usergroups/{groupId}/traversalspecs", Method.Put, ToSchemaObject<Schema.traversalSpecInstance>(input), p, cancellationToken);
+            await ExchangeAsync("./api/auth/usergroups/{groupId}/traversalspecs", Method.Put, ToSchemaObject<Schema.traversalSpecInstance>(input), parameters, cancellationToken);
         }
         
         /// <summary>
@@ -411,9 +411,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task AssignTraversalSpecToUserGroupAsync(TraversalSpecInstance input)
         {
-            var p = new Params();
-            AddTemplateArgument(p, "groupId", Id);
-            await ExchangeAsync("./api/auth/usergroups/{groupId}/traversalspecs", Method.Put, ToSchemaObject<Schema.traversalSpecInstance>(input), p);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "groupId", Id);
+            await ExchangeAsync("./api/auth/usergroups/{groupId}/traversalspecs", Method.Put, ToSchemaObject<Schema.traversalSpecInstance>(input), parameters);
         }
     }
     

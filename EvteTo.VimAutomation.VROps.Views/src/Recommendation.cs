@@ -132,11 +132,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         {
             // The Id fills the {id} template. A null force goes through ConvertToString unchanged;
             // what the server receives in that case is decided by AddQueryArgument.
-            Params p_ = new();
-            AddQueryArgument(p_, @"force", ConvertToString(force));
-            AddTemplateArgument(p_, @"id", this.Id);
+            Params parameters = new();
+            AddQueryArgument(parameters, @"force", ConvertToString(force));
+            AddTemplateArgument(parameters, @"id", this.Id);
             // A DELETE has no body, so default(object) is passed as the payload.
-            Exchange(@"./api/recommendations/{id}", Method.Delete, default(object), p_);
+            Exchange(@"./api/recommendations/{id}", Method.Delete, default(object), parameters);
         }
         /// <summary>
         /// Dismiss a recommendation.
@@ -145,10 +145,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Delete")]
         public async Task DeleteRecommendationAsync(CancellationToken cancellationToken, bool? force = default)
         {
-            Params p_ = new();
-            AddQueryArgument(p_, @"force", ConvertToString(force));
-            AddTemplateArgument(p_, @"id", this.Id);
-            await ExchangeAsync(@"./api/recommendations/{id}", Method.Delete, default(object), p_, cancellationToken);
+            Params parameters = new();
+            AddQueryArgument(parameters, @"force", ConvertToString(force));
+            AddTemplateArgument(parameters, @"id", this.Id);
+            await ExchangeAsync(@"./api/recommendations/{id}", Method.Delete, default(object), parameters, cancellationToken);
         }
         /// <summary>
         /// Dismiss a recommendation.
@@ -157,10 +157,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Delete")]
         public async Task DeleteRecommendationAsync(bool? force = default)
         {
-            Params p_ = new();
-            AddQueryArgument(p_, @"force", ConvertToString(force));
-            AddTemplateArgument(p_, @"id", this.Id);
-            await ExchangeAsync(@"./api/recommendations/{id}", Method.Delete, default(object), p_);
+            Params parameters = new();
+            AddQueryArgument(parameters, @"force", ConvertToString(force));
+            AddTemplateArgument(parameters, @"id", this.Id);
+            await ExchangeAsync(@"./api/recommendations/{id}", Method.Delete, default(object), parameters);
         }
 
         #endregion
@@ -174,10 +174,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Put")]
         public Recommendation UpdateRecommendation()
         {
-            Params p_ = new();
+            Params parameters = new();
             return 
                 FromSchemaObject<Recommendation>(
-            this.Client, ExchangeForMessage<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), p_));
+            this.Client, ExchangeForMessage<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), parameters));
         }
         /// <summary>
         /// Update the details of the recommendation.
@@ -186,11 +186,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Put")]
         public async Task<Recommendation> UpdateRecommendationAsync(CancellationToken cancellationToken)
         {
-            Params p_ = new();
+            Params parameters = new();
             // The client is captured before the await, so the returned view is bound to the client
             // the request was sent with.
             IRestClient restClient_ = Client;
-            recommendation mapped_ = await ExchangeForMessageAsync<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), p_, cancellationToken);
+            recommendation mapped_ = await ExchangeForMessageAsync<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), parameters, cancellationToken);
             return FromSchemaObject<Recommendation>(restClient_, mapped_);
         }
         /// <summary>
@@ -200,9 +200,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Put")]
         public async Task<Recommendation> UpdateRecommendationAsync()
         {
-            Params p_ = new();
+            Params parameters = new();
             IRestClient restClient_ = Client;
-            recommendation mapped_ = await ExchangeForMessageAsync<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), p_);
+            recommendation mapped_ = await ExchangeForMessageAsync<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), parameters);
             return FromSchemaObject<Recommendation>(restClient_, mapped_);
         }
 

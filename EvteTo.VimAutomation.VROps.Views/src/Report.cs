@@ -173,9 +173,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         public void DeleteReport()
         {
             // Needs Id to be set. It fills the {id} segment of the DELETE path.
-            Params p_ = new();
-            AddTemplateArgument(p_, @"id", this.Id);
-            Exchange(@"./api/reports/{id}", Method.Delete, default(object), p_);
+            Params parameters = new();
+            AddTemplateArgument(parameters, @"id", this.Id);
+            Exchange(@"./api/reports/{id}", Method.Delete, default(object), parameters);
         }
         /// <summary>
         /// Delete the data for the report.
@@ -184,9 +184,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Delete")]
         public async Task DeleteReportAsync(CancellationToken cancellationToken)
         {
-            Params p_ = new();
-            AddTemplateArgument(p_, @"id", this.Id);
-            await ExchangeAsync(@"./api/reports/{id}", Method.Delete, default(object), p_, cancellationToken);
+            Params parameters = new();
+            AddTemplateArgument(parameters, @"id", this.Id);
+            await ExchangeAsync(@"./api/reports/{id}", Method.Delete, default(object), parameters, cancellationToken);
         }
         /// <summary>
         /// Delete the data for the report.
@@ -195,9 +195,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Delete")]
         public async Task DeleteReportAsync()
         {
-            Params p_ = new();
-            AddTemplateArgument(p_, @"id", this.Id);
-            await ExchangeAsync(@"./api/reports/{id}", Method.Delete, default(object), p_);
+            Params parameters = new();
+            AddTemplateArgument(parameters, @"id", this.Id);
+            await ExchangeAsync(@"./api/reports/{id}", Method.Delete, default(object), parameters);
         }
 
         /// <summary>
@@ -208,12 +208,12 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Get")]
         public void DownloadReport(Stream outputStream, string format = default)
         {
-            Params p_ = new();
+            Params parameters = new();
             // A null format is passed to AddQueryArgument unchanged, which decides whether the
             // parameter is sent.
-            AddQueryArgument(p_, @"format", format);
-            AddTemplateArgument(p_, @"id", this.Id);
-            ExchangeForStream(@"./api/reports/{id}/download", Method.Get, default(object), p_, outputStream);
+            AddQueryArgument(parameters, @"format", format);
+            AddTemplateArgument(parameters, @"id", this.Id);
+            ExchangeForStream(@"./api/reports/{id}/download", Method.Get, default(object), parameters, outputStream);
         }
         /// <summary>
         /// Download a report. The response body
@@ -223,10 +223,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo(@"Operation", @"Get")]
         public async Task DownloadReportAsync(CancellationToken cancellationToken, Stream outputStream, string format = default)
         {
-            Params p_ = new();
-            AddQueryArgument(p_, @"format", format);
-            AddTemplateArgument(p_, @"id", this.Id);
-            await ExchangeForStreamAsync(@"./api/reports/{id}/download", Method.Get, default(object), p_, outputStream, cancellationToken);
+            Params parameters = new();
+            AddQueryArgument(parameters, @"format", format);
+            AddTemplateArgument(parameters, @"id", this.Id);
+            await ExchangeForStreamAsync(@"./api/reports/{id}/download", Method.Get, default(object), parameters, outputStream, cancellationToken);
         }
         /// <summary>
         /// Download a report. The response body
@@ -237,10 +237,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         public async Task DownloadReportAsync(Stream outputStream, string format = default)
         {
             // Same as the token overload, but without cancellation.
-            Params p_ = new();
-            AddQueryArgument(p_, @"format", format);
-            AddTemplateArgument(p_, @"id", this.Id);
-            await ExchangeForStreamAsync(@"./api/reports/{id}/download", Method.Get, default(object), p_, outputStream);
+            Params parameters = new();
+            AddQueryArgument(parameters, @"format", format);
+            AddTemplateArgument(parameters, @"id", this.Id);
+            await ExchangeForStreamAsync(@"./api/reports/{id}/download", Method.Get, default(object), parameters, outputStream);
         }
 
         #endregion

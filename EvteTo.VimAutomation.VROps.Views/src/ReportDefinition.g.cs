@@ -222,9 +222,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Post")]
         public ReportSchedule CreateReportSchedule(ReportSchedule input) {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.Id);
-            return FromSchemaObject<ReportSchedule>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(input), _params));
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.Id);
+            return FromSchemaObject<ReportSchedule>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(input), parameters));
         }
         
         /// <summary>
@@ -243,10 +243,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Post")]
         public async System.Threading.Tasks.Task<ReportSchedule> CreateReportScheduleAsync(System.Threading.CancellationToken cancellationToken, ReportSchedule input) {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.Id);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.Id);
             var clientCopy = Client;
-            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(input), _params, cancellationToken);
+            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(input), parameters, cancellationToken);
             return FromSchemaObject<ReportSchedule>(clientCopy, result);
         }
 
@@ -263,10 +263,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Post")]
         public async System.Threading.Tasks.Task<ReportSchedule> CreateReportScheduleAsync(ReportSchedule input) {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.Id);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.Id);
             var clientCopy = Client;
-            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(input), _params);
+            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(input), parameters);
             return FromSchemaObject<ReportSchedule>(clientCopy, result);
         }
         
@@ -285,11 +285,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Get")]
         public ReportSchedules GetReportSchedules(System.Nullable<int> page = default(System.Nullable<int>), System.Nullable<int> pageSize = default(System.Nullable<int>)) {
-            var _params = new Params();
-            AddQueryArgument(_params, "page", ConvertToString(page));
-            AddQueryArgument(_params, "pageSize", ConvertToString(pageSize));
-            AddTemplateArgument(_params, "id", this.Id);
-            return FromSchemaObject<ReportSchedules>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.reportSchedules>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, _params));
+            var parameters = new Params();
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+            AddTemplateArgument(parameters, "id", this.Id);
+            return FromSchemaObject<ReportSchedules>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.reportSchedules>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         /// <summary>
@@ -310,12 +310,12 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ReportSchedules> GetReportSchedulesAsync(System.Threading.CancellationToken cancellationToken, System.Nullable<int> page = default(System.Nullable<int>), System.Nullable<int> pageSize = default(System.Nullable<int>)) {
-            var _params = new Params();
-            AddQueryArgument(_params, "page", ConvertToString(page));
-            AddQueryArgument(_params, "pageSize", ConvertToString(pageSize));
-            AddTemplateArgument(_params, "id", this.Id);
+            var parameters = new Params();
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+            AddTemplateArgument(parameters, "id", this.Id);
             var clientCopy = Client;
-            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedules>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, _params, cancellationToken);
+            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedules>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
             return FromSchemaObject<ReportSchedules>(clientCopy, result);
         }
 
@@ -334,12 +334,12 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ReportSchedules> GetReportSchedulesAsync(System.Nullable<int> page = default(System.Nullable<int>), System.Nullable<int> pageSize = default(System.Nullable<int>)) {
-            var _params = new Params();
-            AddQueryArgument(_params, "page", ConvertToString(page));
-            AddQueryArgument(_params, "pageSize", ConvertToString(pageSize));
-            AddTemplateArgument(_params, "id", this.Id);
+            var parameters = new Params();
+            AddQueryArgument(parameters, "page", ConvertToString(page));
+            AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+            AddTemplateArgument(parameters, "id", this.Id);
             var clientCopy = Client;
-            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedules>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, _params);
+            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedules>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
             return FromSchemaObject<ReportSchedules>(clientCopy, result);
         }
         
@@ -361,10 +361,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(scheduleId)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "scheduleId");
             }
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.Id);
-            AddTemplateArgument(_params, "scheduleId", scheduleId);
-            return FromSchemaObject<ReportSchedule>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, _params));
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.Id);
+            AddTemplateArgument(parameters, "scheduleId", scheduleId);
+            return FromSchemaObject<ReportSchedule>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         /// <summary>
@@ -388,11 +388,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(scheduleId)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "scheduleId");
             }
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.Id);
-            AddTemplateArgument(_params, "scheduleId", scheduleId);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.Id);
+            AddTemplateArgument(parameters, "scheduleId", scheduleId);
             var clientCopy = Client;
-            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, _params, cancellationToken);
+            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
             return FromSchemaObject<ReportSchedule>(clientCopy, result);
         }
         
@@ -414,11 +414,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(scheduleId)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "scheduleId");
             }
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.Id);
-            AddTemplateArgument(_params, "scheduleId", scheduleId);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.Id);
+            AddTemplateArgument(parameters, "scheduleId", scheduleId);
             var clientCopy = Client;
-            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, _params);
+            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
             return FromSchemaObject<ReportSchedule>(clientCopy, result);
         }
     }

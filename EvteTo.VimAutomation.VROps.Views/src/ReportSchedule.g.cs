@@ -298,10 +298,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules/{scheduleId}")]
         [EmitterInfo("Operation", "Delete")]
         public void DeleteSchedule() {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.ReportDefinitionId);
-            AddTemplateArgument(_params, "scheduleId", this.Id);
-            Exchange("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, _params);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.ReportDefinitionId);
+            AddTemplateArgument(parameters, "scheduleId", this.Id);
+            Exchange("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parameters);
         }
         
         /// <summary>
@@ -316,10 +316,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules/{scheduleId}")]
         [EmitterInfo("Operation", "Delete")]
         public async System.Threading.Tasks.Task DeleteScheduleAsync(System.Threading.CancellationToken cancellationToken) {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.ReportDefinitionId);
-            AddTemplateArgument(_params, "scheduleId", this.Id);
-            await ExchangeAsync("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, _params, cancellationToken);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.ReportDefinitionId);
+            AddTemplateArgument(parameters, "scheduleId", this.Id);
+            await ExchangeAsync("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parameters, cancellationToken);
         }
         
         /// <summary>
@@ -331,10 +331,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules/{scheduleId}")]
         [EmitterInfo("Operation", "Delete")]
         public async System.Threading.Tasks.Task DeleteScheduleAsync() {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.ReportDefinitionId);
-            AddTemplateArgument(_params, "scheduleId", this.Id);
-            await ExchangeAsync("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, _params);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.ReportDefinitionId);
+            AddTemplateArgument(parameters, "scheduleId", this.Id);
+            await ExchangeAsync("./api/reportdefinitions/{id}/schedules/{scheduleId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parameters);
         }
         
         /// <summary>
@@ -347,9 +347,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Put")]
         public ReportSchedule UpdateReportSchedule() {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.ReportDefinitionId);
-            return FromSchemaObject<ReportSchedule>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(this), _params));
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.ReportDefinitionId);
+            return FromSchemaObject<ReportSchedule>(Client, ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(this), parameters));
         }
         
         /// <summary>
@@ -365,10 +365,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task<ReportSchedule> UpdateReportScheduleAsync(System.Threading.CancellationToken cancellationToken) {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.ReportDefinitionId);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.ReportDefinitionId);
             var clientCopy = Client;
-            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(this), _params, cancellationToken);
+            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(this), parameters, cancellationToken);
             return FromSchemaObject<ReportSchedule>(clientCopy, result);
         }
 
@@ -382,10 +382,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/reportdefinitions/{id}/schedules")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task<ReportSchedule> UpdateReportScheduleAsync() {
-            var _params = new Params();
-            AddTemplateArgument(_params, "id", this.ReportDefinitionId);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id", this.ReportDefinitionId);
             var clientCopy = Client;
-            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(this), _params);
+            var result = await ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.reportSchedule>("./api/reportdefinitions/{id}/schedules", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.reportSchedule>(this), parameters);
             return FromSchemaObject<ReportSchedule>(clientCopy, result);
         }
     }

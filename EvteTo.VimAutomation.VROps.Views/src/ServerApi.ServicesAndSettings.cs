@@ -16,10 +16,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         {
 			// A fresh Params is created per call, so template and query arguments never carry over
 			// between requests made on the same ServerApi.
-			var p = new Params ();
+			var parameters = new Params ();
 			// The Event view is converted to its schema form before sending. Exchange reads no
 			// response, so this call returns nothing even when the server replies with a body.
-			this.Exchange (@"./api/events", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.@event> (input),p);
+			this.Exchange (@"./api/events", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.@event> (input),parameters);
 		}
 
 
@@ -32,16 +32,16 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Post")]
 		public async Task PushEventAsync(CancellationToken cancellationToken, Event input)
 		{
-			var p = new Params ();
-			await this.ExchangeAsync(@"./api/events", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.@event> (input),p , cancellationToken);
+			var parameters = new Params ();
+			await this.ExchangeAsync(@"./api/events", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.@event> (input),parameters , cancellationToken);
 		}
 
 		[EmitterInfo("Href", "/api/events")]
 		[EmitterInfo("Operation", "Post")]
 		public async Task PushEventAsync(Event input)
 		{
-			var p = new Params ();
-			await this.ExchangeAsync(@"./api/events", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.@event> (input),p);
+			var parameters = new Params ();
+			await this.ExchangeAsync(@"./api/events", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.@event> (input),parameters);
 		}
 
 
@@ -49,10 +49,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Post")]
         public void PushEvents (Events input)
         {
-			var p = new Params ();
+			var parameters = new Params ();
 			// The whole Events collection goes out in one POST to the bulk href. Nothing here
 			// splits it into smaller requests or checks whether it is empty.
-			this.Exchange (@"./api/events/bulk", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.events> (input),p);
+			this.Exchange (@"./api/events/bulk", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.events> (input),parameters);
 		}
 
 
@@ -60,16 +60,16 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Post")]
 		public async Task PushEventsAsync(CancellationToken cancellationToken, Events input)
 		{
-			var p = new Params ();
-			await this.ExchangeAsync(@"./api/events/bulk", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.events> (input),p , cancellationToken);
+			var parameters = new Params ();
+			await this.ExchangeAsync(@"./api/events/bulk", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.events> (input),parameters , cancellationToken);
 		}
 
 		[EmitterInfo("Href", "/api/events/bulk")]
 		[EmitterInfo("Operation", "Post")]
 		public async Task PushEventsAsync(Events input)
 		{
-			var p = new Params ();
-			await this.ExchangeAsync(@"./api/events/bulk", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.events> (input),p);
+			var parameters = new Params ();
+			await this.ExchangeAsync(@"./api/events/bulk", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.events> (input),parameters);
 		}
 
 
@@ -79,12 +79,12 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public void ManageDT (string action)
         {
-			var p = new Params ();
+			var parameters = new Params ();
 			// The action value is not validated before it is sent. Whatever string the caller
 			// passes, including null, goes to AddQueryArgument as the "action" query value.
-			AddQueryArgument (p,"action", action);
+			AddQueryArgument (parameters,"action", action);
 			// The PUT carries no body; the requested action travels only in the query string.
-			this.Exchange (@"./api/deployment/cluster/dt", ViewObject.Http.Method.Put , null,p);
+			this.Exchange (@"./api/deployment/cluster/dt", ViewObject.Http.Method.Put , null,parameters);
 		}
 
 
@@ -92,18 +92,18 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Put")]
 		public async Task ManageDTAsync(CancellationToken cancellationToken, string action)
 		{
-			var p = new Params ();
-			AddQueryArgument (p,"action", action);
-			await this.ExchangeAsync(@"./api/deployment/cluster/dt", ViewObject.Http.Method.Put , null,p , cancellationToken);
+			var parameters = new Params ();
+			AddQueryArgument (parameters,"action", action);
+			await this.ExchangeAsync(@"./api/deployment/cluster/dt", ViewObject.Http.Method.Put , null,parameters , cancellationToken);
 		}
 
 		[EmitterInfo("Href", "/api/deployment/cluster/dt")]
 		[EmitterInfo("Operation", "Put")]
 		public async Task ManageDTAsync(string action)
 		{
-			var p = new Params ();
-			AddQueryArgument (p,"action", action);
-			await this.ExchangeAsync(@"./api/deployment/cluster/dt", ViewObject.Http.Method.Put , null,p);
+			var parameters = new Params ();
+			AddQueryArgument (parameters,"action", action);
+			await this.ExchangeAsync(@"./api/deployment/cluster/dt", ViewObject.Http.Method.Put , null,parameters);
 		}
 
 
@@ -119,11 +119,11 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (name)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "name");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "name", name);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "name", name);
 			// The sync form reads Client only after the exchange returns; no await intervenes, so
 			// it is the same client that sent the request.
-			return FromSchemaObject<Service> (Client, this.ExchangeForMessage<SchemaObject.service> (@"./api/deployment/node/services/{name}/info", ViewObject.Http.Method.Get,null,p));
+			return FromSchemaObject<Service> (Client, this.ExchangeForMessage<SchemaObject.service> (@"./api/deployment/node/services/{name}/info", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		[EmitterInfo("Href", "/api/deployment/node/services/{name}/info")]
@@ -133,14 +133,14 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (name)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "name");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "name", name);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "name", name);
 			// Client is read before the await and that copy is passed to FromSchemaObject, so the
 			// returned view is bound to the client in use when the request was sent, even if
 			// Client is reassigned while the request is in flight. Every async getter below
 			// follows the same order.
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.service>(@"./api/deployment/node/services/{name}/info", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.service>(@"./api/deployment/node/services/{name}/info", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<Service> (client, result);
 		}
 
@@ -151,10 +151,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (name)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "name");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "name", name);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "name", name);
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.service>(@"./api/deployment/node/services/{name}/info", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.service>(@"./api/deployment/node/services/{name}/info", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<Service> (client, result);
 		}
 
@@ -163,17 +163,17 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public Services GetServicesInfo ()
         {
-			var p = new Params ();
-			return FromSchemaObject<Services> (Client, this.ExchangeForMessage<SchemaObject.services> (@"./api/deployment/node/services/info", ViewObject.Http.Method.Get,null,p));
+			var parameters = new Params ();
+			return FromSchemaObject<Services> (Client, this.ExchangeForMessage<SchemaObject.services> (@"./api/deployment/node/services/info", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		[EmitterInfo("Href", "/api/deployment/node/services/info")]
 		[EmitterInfo("Operation", "Get")]
 		public async Task<Services> GetServicesInfoAsync(CancellationToken cancellationToken)
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.services>(@"./api/deployment/node/services/info", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.services>(@"./api/deployment/node/services/info", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<Services> (client, result);
 		}
 
@@ -181,9 +181,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Get")]
 		public async Task<Services> GetServicesInfoAsync()
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.services>(@"./api/deployment/node/services/info", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.services>(@"./api/deployment/node/services/info", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<Services> (client, result);
 		}
 
@@ -193,11 +193,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public NodeStatus GetNodeStatus (string[] services=null)
         {
-			var p = new Params ();
+			var parameters = new Params ();
 			// The array is flattened into one "services" query value by ConvertArrayToString. The
 			// default of null is passed straight through; it is not checked here.
-			AddQueryArgument (p,"services", ConvertArrayToString<string> (services));
-			return FromSchemaObject<NodeStatus> (Client, this.ExchangeForMessage<SchemaObject.nodeStatus> (@"./api/deployment/node/status", ViewObject.Http.Method.Get,null,p));
+			AddQueryArgument (parameters,"services", ConvertArrayToString<string> (services));
+			return FromSchemaObject<NodeStatus> (Client, this.ExchangeForMessage<SchemaObject.nodeStatus> (@"./api/deployment/node/status", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		/// <summary>
@@ -208,10 +208,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Get")]
 		public async Task<NodeStatus> GetNodeStatusAsync(CancellationToken cancellationToken, string[] services=null)
 		{
-			var p = new Params ();
-			AddQueryArgument (p,"services", ConvertArrayToString<string> (services));
+			var parameters = new Params ();
+			AddQueryArgument (parameters,"services", ConvertArrayToString<string> (services));
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.nodeStatus>(@"./api/deployment/node/status", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.nodeStatus>(@"./api/deployment/node/status", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<NodeStatus> (client, result);
 		}
 
@@ -219,10 +219,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Get")]
 		public async Task<NodeStatus> GetNodeStatusAsync(string[] services=null)
 		{
-			var p = new Params ();
-			AddQueryArgument (p,"services", ConvertArrayToString<string> (services));
+			var parameters = new Params ();
+			AddQueryArgument (parameters,"services", ConvertArrayToString<string> (services));
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.nodeStatus>(@"./api/deployment/node/status", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.nodeStatus>(@"./api/deployment/node/status", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<NodeStatus> (client, result);
 		}
 
@@ -231,10 +231,10 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Post")]
         public SolutionLicenses AddLicenseKeyToProduct (SolutionLicenses input)
         {
-			var p = new Params ();
+			var parameters = new Params ();
 			// The same POST both sends the licences and returns the server's SolutionLicenses,
 			// converted back into a view bound to Client.
-			return FromSchemaObject<SolutionLicenses> (Client, this.ExchangeForMessage<SchemaObject.solutionLicenses> (@"./api/deployment/licenses", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.solutionLicenses> (input),p));
+			return FromSchemaObject<SolutionLicenses> (Client, this.ExchangeForMessage<SchemaObject.solutionLicenses> (@"./api/deployment/licenses", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.solutionLicenses> (input),parameters));
 		}
 
 
@@ -242,11 +242,11 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Post")]
 		public async Task<SolutionLicenses> AddLicenseKeyToProductAsync(CancellationToken cancellationToken, SolutionLicenses input)
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
 			// The input is converted to its schema form before the await, so changes made to input
 			// after this call starts are not sent.
-			var result = await this.ExchangeForMessageAsync<SchemaObject.solutionLicenses>(@"./api/deployment/licenses", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.solutionLicenses> (input),p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.solutionLicenses>(@"./api/deployment/licenses", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.solutionLicenses> (input),parameters , cancellationToken);
 			return FromSchemaObject<SolutionLicenses> (client, result);
 		}
 
@@ -254,9 +254,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Post")]
 		public async Task<SolutionLicenses> AddLicenseKeyToProductAsync(SolutionLicenses input)
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.solutionLicenses>(@"./api/deployment/licenses", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.solutionLicenses> (input),p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.solutionLicenses>(@"./api/deployment/licenses", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.solutionLicenses> (input),parameters);
 			return FromSchemaObject<SolutionLicenses> (client, result);
 		}
 
@@ -266,19 +266,19 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public SolutionLicenses GetLicenseKeysForProduct ()
         {
-			var p = new Params ();
+			var parameters = new Params ();
 			// This GET uses the same href as AddLicenseKeyToProduct; only the HTTP method tells
 			// reading the licences apart from adding them.
-			return FromSchemaObject<SolutionLicenses> (Client, this.ExchangeForMessage<SchemaObject.solutionLicenses> (@"./api/deployment/licenses", ViewObject.Http.Method.Get,null,p));
+			return FromSchemaObject<SolutionLicenses> (Client, this.ExchangeForMessage<SchemaObject.solutionLicenses> (@"./api/deployment/licenses", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		[EmitterInfo("Href", "/api/deployment/licenses")]
 		[EmitterInfo("Operation", "Get")]
 		public async Task<SolutionLicenses> GetLicenseKeysForProductAsync(CancellationToken cancellationToken)
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.solutionLicenses>(@"./api/deployment/licenses", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.solutionLicenses>(@"./api/deployment/licenses", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<SolutionLicenses> (client, result);
 		}
 
@@ -286,9 +286,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Get")]
 		public async Task<SolutionLicenses> GetLicenseKeysForProductAsync()
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.solutionLicenses>(@"./api/deployment/licenses", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.solutionLicenses>(@"./api/deployment/licenses", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<SolutionLicenses> (client, result);
 		}
 
@@ -302,19 +302,19 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public KeyValuesEntries GetGlobalSettings ()
         {
-			var p = new Params ();
+			var parameters = new Params ();
 			// Global settings have a fixed href with no template arguments, so no input checks are
 			// needed before sending.
-			return FromSchemaObject<KeyValuesEntries> (Client, this.ExchangeForMessage<SchemaObject.keyValuesEntries> (@"./api/deployment/config/globalsettings", ViewObject.Http.Method.Get,null,p));
+			return FromSchemaObject<KeyValuesEntries> (Client, this.ExchangeForMessage<SchemaObject.keyValuesEntries> (@"./api/deployment/config/globalsettings", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		[EmitterInfo("Href", "/api/deployment/config/globalsettings")]
 		[EmitterInfo("Operation", "Get")]
 		public async Task<KeyValuesEntries> GetGlobalSettingsAsync(CancellationToken cancellationToken)
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntries>(@"./api/deployment/config/globalsettings", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntries>(@"./api/deployment/config/globalsettings", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<KeyValuesEntries> (client, result);
 		}
 
@@ -322,9 +322,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Get")]
 		public async Task<KeyValuesEntries> GetGlobalSettingsAsync()
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntries>(@"./api/deployment/config/globalsettings", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntries>(@"./api/deployment/config/globalsettings", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<KeyValuesEntries> (client, result);
 		}
 
@@ -341,9 +341,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (@namespace)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "namespace");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
-			return FromSchemaObject<KeyValuesEntries> (Client, this.ExchangeForMessage<SchemaObject.keyValuesEntries> (@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Get,null,p));
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
+			return FromSchemaObject<KeyValuesEntries> (Client, this.ExchangeForMessage<SchemaObject.keyValuesEntries> (@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		[EmitterInfo("Href", "/api/deployment/config/properties/{namespace}")]
@@ -353,10 +353,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (@namespace)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "namespace");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntries>(@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntries>(@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<KeyValuesEntries> (client, result);
 		}
 
@@ -367,10 +367,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (@namespace)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "namespace");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntries>(@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntries>(@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<KeyValuesEntries> (client, result);
 		}
 
@@ -382,11 +382,11 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (@namespace)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "namespace");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
 			// This POST replaces or adds the supplied entries under the namespace; no response
 			// body is read. The input is converted only after the namespace check has passed.
-			this.Exchange (@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.keyValuesEntries> (input),p);
+			this.Exchange (@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.keyValuesEntries> (input),parameters);
 		}
 
 
@@ -397,11 +397,11 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (@namespace)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "namespace");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
 			// The namespace check runs before the await, so an invalid namespace makes the method
 			// throw when it is called, before any request is sent.
-			await this.ExchangeAsync(@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.keyValuesEntries> (input),p , cancellationToken);
+			await this.ExchangeAsync(@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.keyValuesEntries> (input),parameters , cancellationToken);
 		}
 
 		[EmitterInfo("Href", "/api/deployment/config/properties/{namespace}")]
@@ -411,9 +411,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (@namespace)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "namespace");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
-			await this.ExchangeAsync(@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.keyValuesEntries> (input),p);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
+			await this.ExchangeAsync(@"./api/deployment/config/properties/{namespace}", ViewObject.Http.Method.Post , ToSchemaObject<SchemaObject.keyValuesEntries> (input),parameters);
 		}
 
 
@@ -422,19 +422,19 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public GlobalSettingProperties GetGlobalSettingMetadata ()
         {
-			var p = new Params ();
+			var parameters = new Params ();
 			// This reads metadata describing the global settings, not their values. The values
 			// come from GetGlobalSettings and GetGlobalSettingValue.
-			return FromSchemaObject<GlobalSettingProperties> (Client, this.ExchangeForMessage<SchemaObject.globalSettingProperties> (@"./api/deployment/config/globalsettings/metadata", ViewObject.Http.Method.Get,null,p));
+			return FromSchemaObject<GlobalSettingProperties> (Client, this.ExchangeForMessage<SchemaObject.globalSettingProperties> (@"./api/deployment/config/globalsettings/metadata", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		[EmitterInfo("Href", "/api/deployment/config/globalsettings/metadata")]
 		[EmitterInfo("Operation", "Get")]
 		public async Task<GlobalSettingProperties> GetGlobalSettingMetadataAsync(CancellationToken cancellationToken)
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.globalSettingProperties>(@"./api/deployment/config/globalsettings/metadata", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.globalSettingProperties>(@"./api/deployment/config/globalsettings/metadata", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<GlobalSettingProperties> (client, result);
 		}
 
@@ -442,9 +442,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		[EmitterInfo("Operation", "Get")]
 		public async Task<GlobalSettingProperties> GetGlobalSettingMetadataAsync()
 		{
-			var p = new Params ();
+			var parameters = new Params ();
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.globalSettingProperties>(@"./api/deployment/config/globalsettings/metadata", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.globalSettingProperties>(@"./api/deployment/config/globalsettings/metadata", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<GlobalSettingProperties> (client, result);
 		}
 
@@ -459,11 +459,11 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (key)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "key");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "key", key);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "key", key);
 			// Only the one named entry is returned, as a KeyValuesEntry rather than the full
 			// KeyValuesEntries set.
-			return FromSchemaObject<KeyValuesEntry> (Client, this.ExchangeForMessage<SchemaObject.keyValuesEntry> (@"./api/deployment/config/globalsettings/{key}", ViewObject.Http.Method.Get,null,p));
+			return FromSchemaObject<KeyValuesEntry> (Client, this.ExchangeForMessage<SchemaObject.keyValuesEntry> (@"./api/deployment/config/globalsettings/{key}", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		[EmitterInfo("Href", "/api/deployment/config/globalsettings/{key}")]
@@ -473,10 +473,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (key)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "key");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "key", key);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "key", key);
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntry>(@"./api/deployment/config/globalsettings/{key}", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntry>(@"./api/deployment/config/globalsettings/{key}", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<KeyValuesEntry> (client, result);
 		}
 
@@ -487,10 +487,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (key)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "key");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "key", key);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "key", key);
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntry>(@"./api/deployment/config/globalsettings/{key}", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntry>(@"./api/deployment/config/globalsettings/{key}", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<KeyValuesEntry> (client, result);
 		}
 
@@ -509,13 +509,13 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (key)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "key");
 			}
-			var p = new Params ();
+			var parameters = new Params ();
 			// The namespace and key values are registered under the placeholder names used in the
 			// href. The names must match "{namespace}" and "{key}" exactly, or the template is
 			// left unfilled.
-			AddTemplateArgument (p, "namespace", @namespace);
-			AddTemplateArgument (p, "key", key);
-			return FromSchemaObject<KeyValuesEntry> (Client, this.ExchangeForMessage<SchemaObject.keyValuesEntry> (@"./api/deployment/config/properties/{namespace}/{key}", ViewObject.Http.Method.Get,null,p));
+			AddTemplateArgument (parameters, "namespace", @namespace);
+			AddTemplateArgument (parameters, "key", key);
+			return FromSchemaObject<KeyValuesEntry> (Client, this.ExchangeForMessage<SchemaObject.keyValuesEntry> (@"./api/deployment/config/properties/{namespace}/{key}", ViewObject.Http.Method.Get,null,parameters));
 		}
 
 		[EmitterInfo("Href", "/api/deployment/config/properties/{namespace}/{key}")]
@@ -528,11 +528,11 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (key)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "key");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
-			AddTemplateArgument (p, "key", key);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
+			AddTemplateArgument (parameters, "key", key);
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntry>(@"./api/deployment/config/properties/{namespace}/{key}", ViewObject.Http.Method.Get , null,p , cancellationToken);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntry>(@"./api/deployment/config/properties/{namespace}/{key}", ViewObject.Http.Method.Get , null,parameters , cancellationToken);
 			return FromSchemaObject<KeyValuesEntry> (client, result);
 		}
 
@@ -546,11 +546,11 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (key)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "key");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
-			AddTemplateArgument (p, "key", key);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
+			AddTemplateArgument (parameters, "key", key);
 			var client = Client;
-			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntry>(@"./api/deployment/config/properties/{namespace}/{key}", ViewObject.Http.Method.Get , null,p);
+			var result = await this.ExchangeForMessageAsync<SchemaObject.keyValuesEntry>(@"./api/deployment/config/properties/{namespace}/{key}", ViewObject.Http.Method.Get , null,parameters);
 			return FromSchemaObject<KeyValuesEntry> (client, result);
 		}
 
@@ -567,12 +567,12 @@ namespace EvteTo.VimAutomation.VROps.Views
 			if (string.IsNullOrEmpty (key)) {
 				throw new ArgumentException ("Parameter cannot be null or empty.", "key");
 			}
-			var p = new Params ();
-			AddTemplateArgument (p, "namespace", @namespace);
-			AddTemplateArgument (p, "key", key);
+			var parameters = new Params ();
+			AddTemplateArgument (parameters, "namespace", @namespace);
+			AddTemplateArgument (parameters, "key", key);
 			// Nothing is sent in the body and no response body is read. Success is only the
 			// absence of an exception from Exchange.
-			this.Exchange (@"./api/deployment/config/properties/{namespace}/{key}", ViewObject.Http.Method.Delete , null,p);
+			this.Exchange (@"./api/deployment/config/properties/{namespace}/{key}", ViewObject.Http.Method.Delete , null,parameters);
 		}
     }
 }

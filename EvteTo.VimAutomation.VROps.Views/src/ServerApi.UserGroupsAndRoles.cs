@@ -17,14 +17,14 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(roleName)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(roleName));
             }
-            var _Params = new Params();
+            var parameters = new Params();
             // The name is placed into the {roleName} segment of the path, not the query string.
             // The placeholder name must match the one in the path string on the next line exactly.
-            AddTemplateArgument(_Params, "roleName",roleName);
+            AddTemplateArgument(parameters, "roleName",roleName);
             // The server returns a Schema.privileges payload, and FromSchemaObject turns it into
             // the Views type bound to this Client. This overload takes no token, so the request
             // cannot be cancelled once started.
-            return FromSchemaObject<Views.Privileges>( Client ,await ExchangeForMessageAsync<Schema.privileges>("./api/auth/currentuser/roles/{roleName}/privileges", Method.Get, null,_Params) );
+            return FromSchemaObject<Views.Privileges>( Client ,await ExchangeForMessageAsync<Schema.privileges>("./api/auth/currentuser/roles/{roleName}/privileges", Method.Get, null,parameters) );
         }
                     
         /// <summary>
@@ -38,14 +38,14 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/privileges")]
         [EmitterInfo("Operation","Get")]
         public Views.Privileges GetAvailablePrivileges(string[] key = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // The key filter goes on the query string. When key is left at its default of null,
             // the same helper is still called, and the doc comment says all privileges are listed
             // then.
-            AddQueryArgument( _Params, "key", ConvertArrayToString<string>(key));
+            AddQueryArgument( parameters, "key", ConvertArrayToString<string>(key));
             // This is the blocking form. It holds the calling thread until the exchange and
             // conversion finish.
-            return FromSchemaObject<Views.Privileges>( Client ,ExchangeForMessage<Schema.privileges>("./api/auth/privileges", Method.Get, null,_Params) );
+            return FromSchemaObject<Views.Privileges>( Client ,ExchangeForMessage<Schema.privileges>("./api/auth/privileges", Method.Get, null,parameters) );
         }
         
         /// <summary>
@@ -61,11 +61,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<Views.Privileges> GetAvailablePrivilegesAsync(CancellationToken cancellationToken, string[] key = null) {            
             // The token comes first in the parameter list because the optional filter arrays must
             // come last in C#. That is also why the token cannot be optional here.
-            var _Params = new Params();
-            AddQueryArgument( _Params, "key", ConvertArrayToString<string>(key));
+            var parameters = new Params();
+            AddQueryArgument( parameters, "key", ConvertArrayToString<string>(key));
             // The token is passed to the exchange only, so cancelling it stops the request but not
             // the conversion that follows.
-            return FromSchemaObject<Views.Privileges>( Client ,await ExchangeForMessageAsync<Schema.privileges>("./api/auth/privileges", Method.Get, null,_Params,cancellationToken) );
+            return FromSchemaObject<Views.Privileges>( Client ,await ExchangeForMessageAsync<Schema.privileges>("./api/auth/privileges", Method.Get, null,parameters,cancellationToken) );
         }
         
         /// <summary>
@@ -79,11 +79,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/privileges")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.Privileges> GetAvailablePrivilegesAsync(string[] key = null) {            
-            var _Params = new Params();
-            AddQueryArgument( _Params, "key", ConvertArrayToString<string>(key));
+            var parameters = new Params();
+            AddQueryArgument( parameters, "key", ConvertArrayToString<string>(key));
             // This overload sends no token, so the request runs to completion or failure without a
             // way to cancel it.
-            return FromSchemaObject<Views.Privileges>( Client ,await ExchangeForMessageAsync<Schema.privileges>("./api/auth/privileges", Method.Get, null,_Params) );
+            return FromSchemaObject<Views.Privileges>( Client ,await ExchangeForMessageAsync<Schema.privileges>("./api/auth/privileges", Method.Get, null,parameters) );
         }
                     
         /// <summary>
@@ -97,11 +97,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/privilegegroups")]
         [EmitterInfo("Operation","Get")]
         public Views.PrivilegeGroups GetAvailablePrivilegeGroups(string[] key = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // The key filter works as it does for privileges: each array becomes one query
             // argument named "key".
-            AddQueryArgument( _Params, "key", ConvertArrayToString<string>(key));
-            return FromSchemaObject<Views.PrivilegeGroups>( Client ,ExchangeForMessage<Schema.privilegeGroups>("./api/auth/privilegegroups", Method.Get, null,_Params) );
+            AddQueryArgument( parameters, "key", ConvertArrayToString<string>(key));
+            return FromSchemaObject<Views.PrivilegeGroups>( Client ,ExchangeForMessage<Schema.privilegeGroups>("./api/auth/privilegegroups", Method.Get, null,parameters) );
         }
         
         /// <summary>
@@ -115,11 +115,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/privilegegroups")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.PrivilegeGroups> GetAvailablePrivilegeGroupsAsync(CancellationToken cancellationToken, string[] key = null) {            
-            var _Params = new Params();
-            AddQueryArgument( _Params, "key", ConvertArrayToString<string>(key));
+            var parameters = new Params();
+            AddQueryArgument( parameters, "key", ConvertArrayToString<string>(key));
             // The token stops only the network exchange. Converting the privilegeGroups schema
             // into the view happens after the await returns.
-            return FromSchemaObject<Views.PrivilegeGroups>( Client ,await ExchangeForMessageAsync<Schema.privilegeGroups>("./api/auth/privilegegroups", Method.Get, null,_Params,cancellationToken) );
+            return FromSchemaObject<Views.PrivilegeGroups>( Client ,await ExchangeForMessageAsync<Schema.privilegeGroups>("./api/auth/privilegegroups", Method.Get, null,parameters,cancellationToken) );
         }
         
         /// <summary>
@@ -133,9 +133,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/privilegegroups")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.PrivilegeGroups> GetAvailablePrivilegeGroupsAsync(string[] key = null) {            
-            var _Params = new Params();
-            AddQueryArgument( _Params, "key", ConvertArrayToString<string>(key));
-            return FromSchemaObject<Views.PrivilegeGroups>( Client ,await ExchangeForMessageAsync<Schema.privilegeGroups>("./api/auth/privilegegroups", Method.Get, null,_Params) );
+            var parameters = new Params();
+            AddQueryArgument( parameters, "key", ConvertArrayToString<string>(key));
+            return FromSchemaObject<Views.PrivilegeGroups>( Client ,await ExchangeForMessageAsync<Schema.privilegeGroups>("./api/auth/privilegegroups", Method.Get, null,parameters) );
         }
     
         [EmitterInfo("Href","/api/auth/sources")]
@@ -143,26 +143,26 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public Views.AuthSources GetAuthSources() {            
             // This endpoint takes no arguments, but an empty Params is still passed so that all
             // calls go through the same exchange signature.
-            var _Params = new Params();
+            var parameters = new Params();
             // The call always returns every authentication source, since there is no filter
             // parameter in this form.
-            return FromSchemaObject<Views.AuthSources>( Client ,ExchangeForMessage<Schema.authSources>("./api/auth/sources", Method.Get, null,_Params) );
+            return FromSchemaObject<Views.AuthSources>( Client ,ExchangeForMessage<Schema.authSources>("./api/auth/sources", Method.Get, null,parameters) );
         }
         
         [EmitterInfo("Href","/api/auth/sources")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.AuthSources> GetAuthSourcesAsync(CancellationToken cancellationToken) {            
             // Same as the blocking form, with the token forwarded to the exchange.
-            var _Params = new Params();
-            return FromSchemaObject<Views.AuthSources>( Client ,await ExchangeForMessageAsync<Schema.authSources>("./api/auth/sources", Method.Get, null,_Params,cancellationToken) );
+            var parameters = new Params();
+            return FromSchemaObject<Views.AuthSources>( Client ,await ExchangeForMessageAsync<Schema.authSources>("./api/auth/sources", Method.Get, null,parameters,cancellationToken) );
         }
                     
         [EmitterInfo("Href","/api/auth/sources")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.AuthSources> GetAuthSourcesAsync() {            
             // The Params stays empty, and without a token this call cannot be cancelled.
-            var _Params = new Params();
-            return FromSchemaObject<Views.AuthSources>( Client ,await ExchangeForMessageAsync<Schema.authSources>("./api/auth/sources", Method.Get, null,_Params) );
+            var parameters = new Params();
+            return FromSchemaObject<Views.AuthSources>( Client ,await ExchangeForMessageAsync<Schema.authSources>("./api/auth/sources", Method.Get, null,parameters) );
         }
     
         /// <summary>
@@ -178,11 +178,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public Views.AuthSource AddAuthSource(Views.AuthSource input) {            
             // No Params entries are added for a POST here. The whole source description travels in
             // the body.
-            var _Params = new Params();
+            var parameters = new Params();
             // The view is converted to Schema.authSource before the request is sent, so any
             // conversion failure happens before anything reaches the server. The object returned
             // is the server's answer, not the input passed in.
-            return FromSchemaObject<Views.AuthSource>( Client, ExchangeForMessage<Schema.authSource>("./api/auth/sources", Method.Post, ToSchemaObject<Schema.authSource>(input),_Params) );
+            return FromSchemaObject<Views.AuthSource>( Client, ExchangeForMessage<Schema.authSource>("./api/auth/sources", Method.Post, ToSchemaObject<Schema.authSource>(input),parameters) );
         }
         
         /// <summary>
@@ -196,10 +196,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/sources")]
         [EmitterInfo("Operation","Post")]
         public async Task<Views.AuthSource> AddAuthSourceAsync(CancellationToken cancellationToken,Views.AuthSource input) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // The input is converted before the await. Cancelling the token only affects the
             // exchange that follows.
-            return FromSchemaObject<Views.AuthSource>( Client, await ExchangeForMessageAsync<Schema.authSource>("./api/auth/sources", Method.Post, ToSchemaObject<Schema.authSource>(input),_Params,cancellationToken) );
+            return FromSchemaObject<Views.AuthSource>( Client, await ExchangeForMessageAsync<Schema.authSource>("./api/auth/sources", Method.Post, ToSchemaObject<Schema.authSource>(input),parameters,cancellationToken) );
         }
                     
         /// <summary>
@@ -213,10 +213,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/sources")]
         [EmitterInfo("Operation","Post")]
         public async Task<Views.AuthSource> AddAuthSourceAsync(Views.AuthSource input) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // There is no null check on input here. Whatever ToSchemaObject produces for it is
             // sent as the body.
-            return FromSchemaObject<Views.AuthSource>( Client, await ExchangeForMessageAsync<Schema.authSource>("./api/auth/sources", Method.Post, ToSchemaObject<Schema.authSource>(input),_Params) );
+            return FromSchemaObject<Views.AuthSource>( Client, await ExchangeForMessageAsync<Schema.authSource>("./api/auth/sources", Method.Post, ToSchemaObject<Schema.authSource>(input),parameters) );
         }
     
         /// <summary>
@@ -236,11 +236,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(sourceId)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(sourceId));
             }
-            var _Params = new Params();
+            var parameters = new Params();
             // The id is put into the path template. It must stay paired with the {sourceId}
             // placeholder in the path string below.
-            AddTemplateArgument(_Params, "sourceId",sourceId);
-            return FromSchemaObject<Views.AuthSource>( Client ,ExchangeForMessage<Schema.authSource>("./api/auth/sources/{sourceId}", Method.Get, null,_Params) );
+            AddTemplateArgument(parameters, "sourceId",sourceId);
+            return FromSchemaObject<Views.AuthSource>( Client ,ExchangeForMessage<Schema.authSource>("./api/auth/sources/{sourceId}", Method.Get, null,parameters) );
         }
                     
         /// <summary>
@@ -259,10 +259,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(sourceId)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(sourceId));
             }
-            var _Params = new Params();
-            AddTemplateArgument(_Params, "sourceId",sourceId);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "sourceId",sourceId);
             // Same as the blocking form, but the exchange can be cancelled through the token.
-            return FromSchemaObject<Views.AuthSource>( Client ,await ExchangeForMessageAsync<Schema.authSource>("./api/auth/sources/{sourceId}", Method.Get, null,_Params,cancellationToken) );
+            return FromSchemaObject<Views.AuthSource>( Client ,await ExchangeForMessageAsync<Schema.authSource>("./api/auth/sources/{sourceId}", Method.Get, null,parameters,cancellationToken) );
         }
                     
         /// <summary>
@@ -281,9 +281,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(sourceId)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(sourceId));
             }
-            var _Params = new Params();
-            AddTemplateArgument(_Params, "sourceId",sourceId);
-            return FromSchemaObject<Views.AuthSource>( Client ,await ExchangeForMessageAsync<Schema.authSource>("./api/auth/sources/{sourceId}", Method.Get, null,_Params) );
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "sourceId",sourceId);
+            return FromSchemaObject<Views.AuthSource>( Client ,await ExchangeForMessageAsync<Schema.authSource>("./api/auth/sources/{sourceId}", Method.Get, null,parameters) );
         }
     
         /// <summary>
@@ -299,10 +299,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public Views.Usergroup CreateUserGroup(Views.Usergroup input) {            
             // Creating a group needs no query or path arguments. The group is sent as a
             // Schema.usergroup body.
-            var _Params = new Params();
+            var parameters = new Params();
             // The result is the group as the server returned it. Callers that need server-assigned
             // values should use this return value rather than their input.
-            return FromSchemaObject<Views.Usergroup>( Client, ExchangeForMessage<Schema.usergroup>("./api/auth/usergroups", Method.Post, ToSchemaObject<Schema.usergroup>(input),_Params) );
+            return FromSchemaObject<Views.Usergroup>( Client, ExchangeForMessage<Schema.usergroup>("./api/auth/usergroups", Method.Post, ToSchemaObject<Schema.usergroup>(input),parameters) );
         }
         
         /// <summary>
@@ -318,8 +318,8 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<Views.Usergroup> CreateUserGroupAsync(CancellationToken cancellationToken,Views.Usergroup input) {            
             // The input is converted before the request starts. The token covers only the
             // exchange.
-            var _Params = new Params();
-            return FromSchemaObject<Views.Usergroup>( Client, await ExchangeForMessageAsync<Schema.usergroup>("./api/auth/usergroups", Method.Post, ToSchemaObject<Schema.usergroup>(input),_Params,cancellationToken) );
+            var parameters = new Params();
+            return FromSchemaObject<Views.Usergroup>( Client, await ExchangeForMessageAsync<Schema.usergroup>("./api/auth/usergroups", Method.Post, ToSchemaObject<Schema.usergroup>(input),parameters,cancellationToken) );
         }
                     
         /// <summary>
@@ -334,8 +334,8 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Operation","Post")]
         public async Task<Views.Usergroup> CreateUserGroupAsync(Views.Usergroup input) {            
             // There is no token here, so creation cannot be cancelled once the request is sent.
-            var _Params = new Params();
-            return FromSchemaObject<Views.Usergroup>( Client, await ExchangeForMessageAsync<Schema.usergroup>("./api/auth/usergroups", Method.Post, ToSchemaObject<Schema.usergroup>(input),_Params) );
+            var parameters = new Params();
+            return FromSchemaObject<Views.Usergroup>( Client, await ExchangeForMessageAsync<Schema.usergroup>("./api/auth/usergroups", Method.Post, ToSchemaObject<Schema.usergroup>(input),parameters) );
         }
         
         /// <summary>
@@ -351,13 +351,13 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/usergroups")]
         [EmitterInfo("Operation","Get")]
         public Views.UserGroups GetUserGroups(string[] id = null,string[] name = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // The id and name filters are added as separate query arguments. Per the doc comment,
             // leaving both null returns every user group.
-            AddQueryArgument( _Params, "id", ConvertArrayToString<string>(id));
+            AddQueryArgument( parameters, "id", ConvertArrayToString<string>(id));
             // The name filter is added after id. Both are sent together when both are given.
-            AddQueryArgument( _Params, "name", ConvertArrayToString<string>(name));
-            return FromSchemaObject<Views.UserGroups>( Client ,ExchangeForMessage<Schema.userGroups>("./api/auth/usergroups", Method.Get, null,_Params) );
+            AddQueryArgument( parameters, "name", ConvertArrayToString<string>(name));
+            return FromSchemaObject<Views.UserGroups>( Client ,ExchangeForMessage<Schema.userGroups>("./api/auth/usergroups", Method.Get, null,parameters) );
         }
         
         /// <summary>
@@ -373,11 +373,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/usergroups")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.UserGroups> GetUserGroupsAsync(CancellationToken cancellationToken, string[] id = null,string[] name = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // Same two filters as the blocking form. Only the exchange honours the token.
-            AddQueryArgument( _Params, "id", ConvertArrayToString<string>(id));
-            AddQueryArgument( _Params, "name", ConvertArrayToString<string>(name));
-            return FromSchemaObject<Views.UserGroups>( Client ,await ExchangeForMessageAsync<Schema.userGroups>("./api/auth/usergroups", Method.Get, null,_Params,cancellationToken) );
+            AddQueryArgument( parameters, "id", ConvertArrayToString<string>(id));
+            AddQueryArgument( parameters, "name", ConvertArrayToString<string>(name));
+            return FromSchemaObject<Views.UserGroups>( Client ,await ExchangeForMessageAsync<Schema.userGroups>("./api/auth/usergroups", Method.Get, null,parameters,cancellationToken) );
         }
         
         /// <summary>
@@ -393,13 +393,13 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/usergroups")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.UserGroups> GetUserGroupsAsync(string[] id = null,string[] name = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // The id filter is added first.
-            AddQueryArgument( _Params, "id", ConvertArrayToString<string>(id));
+            AddQueryArgument( parameters, "id", ConvertArrayToString<string>(id));
             // The name filter is added second. With both arrays left null, all groups come back as
             // described above.
-            AddQueryArgument( _Params, "name", ConvertArrayToString<string>(name));
-            return FromSchemaObject<Views.UserGroups>( Client ,await ExchangeForMessageAsync<Schema.userGroups>("./api/auth/usergroups", Method.Get, null,_Params) );
+            AddQueryArgument( parameters, "name", ConvertArrayToString<string>(name));
+            return FromSchemaObject<Views.UserGroups>( Client ,await ExchangeForMessageAsync<Schema.userGroups>("./api/auth/usergroups", Method.Get, null,parameters) );
         }
         
         /// <summary>
@@ -415,11 +415,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public void DeleteUserGroups(string[] id) {            
             // Unlike GetUserGroup, id is not checked here. Per the doc comment, a request with no
             // ids deletes all groups, so a null or empty array passed here is sent on as is.
-            var _Params = new Params();
-            AddQueryArgument( _Params, "id", ConvertArrayToString<string>(id));
+            var parameters = new Params();
+            AddQueryArgument( parameters, "id", ConvertArrayToString<string>(id));
             // Exchange is used rather than ExchangeForMessage because a delete yields no body to
             // convert, which is why the method returns void.
-            Exchange("./api/auth/usergroups", Method.Delete, null,_Params);
+            Exchange("./api/auth/usergroups", Method.Delete, null,parameters);
         }
         
         /// <summary>
@@ -435,11 +435,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task DeleteUserGroupsAsync(CancellationToken cancellationToken, string[] id) {            
             // Nothing checks id here either. The doc comment's rule applies: with no ids, every
             // group is deleted.
-            var _Params = new Params();
-            AddQueryArgument( _Params, "id", ConvertArrayToString<string>(id));
+            var parameters = new Params();
+            AddQueryArgument( parameters, "id", ConvertArrayToString<string>(id));
             // The token can stop the request before it completes. Whether the server has already
             // deleted anything by then is not visible from here.
-            await ExchangeAsync("./api/auth/usergroups", Method.Delete, null,_Params,cancellationToken);
+            await ExchangeAsync("./api/auth/usergroups", Method.Delete, null,parameters,cancellationToken);
         }
         
         /// <summary>
@@ -455,9 +455,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task DeleteUserGroupsAsync(string[] id) {            
             // This form has no token, so the delete cannot be cancelled. The same unchecked id
             // array is sent.
-            var _Params = new Params();
-            AddQueryArgument( _Params, "id", ConvertArrayToString<string>(id));
-            await ExchangeAsync("./api/auth/usergroups", Method.Delete, null,_Params);
+            var parameters = new Params();
+            AddQueryArgument( parameters, "id", ConvertArrayToString<string>(id));
+            await ExchangeAsync("./api/auth/usergroups", Method.Delete, null,parameters);
         }
     
         /// <summary>
@@ -477,11 +477,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(id)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(id));
             }
-            var _Params = new Params();
+            var parameters = new Params();
             // The id goes into the path segment, not the query string as it does in GetUserGroups
             // and DeleteUserGroups.
-            AddTemplateArgument(_Params, "id",id);
-            return FromSchemaObject<Views.Usergroup>( Client ,ExchangeForMessage<Schema.usergroup>("./api/auth/usergroups/{id}", Method.Get, null,_Params) );
+            AddTemplateArgument(parameters, "id",id);
+            return FromSchemaObject<Views.Usergroup>( Client ,ExchangeForMessage<Schema.usergroup>("./api/auth/usergroups/{id}", Method.Get, null,parameters) );
         }
                     
         /// <summary>
@@ -499,11 +499,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(id)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(id));
             }
-            var _Params = new Params();
-            AddTemplateArgument(_Params, "id",id);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id",id);
             // The single group comes back as Schema.usergroup and is converted to Views.Usergroup
             // bound to Client.
-            return FromSchemaObject<Views.Usergroup>( Client ,await ExchangeForMessageAsync<Schema.usergroup>("./api/auth/usergroups/{id}", Method.Get, null,_Params,cancellationToken) );
+            return FromSchemaObject<Views.Usergroup>( Client ,await ExchangeForMessageAsync<Schema.usergroup>("./api/auth/usergroups/{id}", Method.Get, null,parameters,cancellationToken) );
         }
                     
         /// <summary>
@@ -521,9 +521,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(id)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(id));
             }
-            var _Params = new Params();
-            AddTemplateArgument(_Params, "id",id);
-            return FromSchemaObject<Views.Usergroup>( Client ,await ExchangeForMessageAsync<Schema.usergroup>("./api/auth/usergroups/{id}", Method.Get, null,_Params) );
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "id",id);
+            return FromSchemaObject<Views.Usergroup>( Client ,await ExchangeForMessageAsync<Schema.usergroup>("./api/auth/usergroups/{id}", Method.Get, null,parameters) );
         }
                     
         /// <summary>
@@ -537,11 +537,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/roles")]
         [EmitterInfo("Operation","Get")]
         public Views.UserRoles GetRoles(string[] roleName = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // roleName is a query filter here, unlike GetRoleByName, which puts a single name in
             // the path. A null array lists all roles, per the doc comment.
-            AddQueryArgument( _Params, "roleName", ConvertArrayToString<string>(roleName));
-            return FromSchemaObject<Views.UserRoles>( Client ,ExchangeForMessage<Schema.userRoles>("./api/auth/roles", Method.Get, null,_Params) );
+            AddQueryArgument( parameters, "roleName", ConvertArrayToString<string>(roleName));
+            return FromSchemaObject<Views.UserRoles>( Client ,ExchangeForMessage<Schema.userRoles>("./api/auth/roles", Method.Get, null,parameters) );
         }
         
         /// <summary>
@@ -555,10 +555,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/roles")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.UserRoles> GetRolesAsync(CancellationToken cancellationToken, string[] roleName = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // The same filter as the blocking form. The token applies to the exchange only.
-            AddQueryArgument( _Params, "roleName", ConvertArrayToString<string>(roleName));
-            return FromSchemaObject<Views.UserRoles>( Client ,await ExchangeForMessageAsync<Schema.userRoles>("./api/auth/roles", Method.Get, null,_Params,cancellationToken) );
+            AddQueryArgument( parameters, "roleName", ConvertArrayToString<string>(roleName));
+            return FromSchemaObject<Views.UserRoles>( Client ,await ExchangeForMessageAsync<Schema.userRoles>("./api/auth/roles", Method.Get, null,parameters,cancellationToken) );
         }
         
         /// <summary>
@@ -572,10 +572,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/roles")]
         [EmitterInfo("Operation","Get")]
         public async Task<Views.UserRoles> GetRolesAsync(string[] roleName = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // There is no token in this form. The role list request runs to completion or failure.
-            AddQueryArgument( _Params, "roleName", ConvertArrayToString<string>(roleName));
-            return FromSchemaObject<Views.UserRoles>( Client ,await ExchangeForMessageAsync<Schema.userRoles>("./api/auth/roles", Method.Get, null,_Params) );
+            AddQueryArgument( parameters, "roleName", ConvertArrayToString<string>(roleName));
+            return FromSchemaObject<Views.UserRoles>( Client ,await ExchangeForMessageAsync<Schema.userRoles>("./api/auth/roles", Method.Get, null,parameters) );
         }
     
         /// <summary>
@@ -590,9 +590,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Operation","Post")]
         public Views.Userrole CreateUserRole(Views.Userrole input) {            
             // The role is sent as a Schema.userrole body. Nothing is added to Params.
-            var _Params = new Params();
+            var parameters = new Params();
             // The returned role is the server's version after creation, converted back to a view.
-            return FromSchemaObject<Views.Userrole>( Client, ExchangeForMessage<Schema.userrole>("./api/auth/roles", Method.Post, ToSchemaObject<Schema.userrole>(input),_Params) );
+            return FromSchemaObject<Views.Userrole>( Client, ExchangeForMessage<Schema.userrole>("./api/auth/roles", Method.Post, ToSchemaObject<Schema.userrole>(input),parameters) );
         }
         
         /// <summary>
@@ -608,8 +608,8 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<Views.Userrole> CreateUserRoleAsync(CancellationToken cancellationToken,Views.Userrole input) {            
             // The conversion to the schema type happens before the await, so cancelling the token
             // cannot interrupt it.
-            var _Params = new Params();
-            return FromSchemaObject<Views.Userrole>( Client, await ExchangeForMessageAsync<Schema.userrole>("./api/auth/roles", Method.Post, ToSchemaObject<Schema.userrole>(input),_Params,cancellationToken) );
+            var parameters = new Params();
+            return FromSchemaObject<Views.Userrole>( Client, await ExchangeForMessageAsync<Schema.userrole>("./api/auth/roles", Method.Post, ToSchemaObject<Schema.userrole>(input),parameters,cancellationToken) );
         }
                     
         /// <summary>
@@ -624,8 +624,8 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Operation","Post")]
         public async Task<Views.Userrole> CreateUserRoleAsync(Views.Userrole input) {            
             // There is no null check on input. The converted value is sent as is.
-            var _Params = new Params();
-            return FromSchemaObject<Views.Userrole>( Client, await ExchangeForMessageAsync<Schema.userrole>("./api/auth/roles", Method.Post, ToSchemaObject<Schema.userrole>(input),_Params) );
+            var parameters = new Params();
+            return FromSchemaObject<Views.Userrole>( Client, await ExchangeForMessageAsync<Schema.userrole>("./api/auth/roles", Method.Post, ToSchemaObject<Schema.userrole>(input),parameters) );
         }
     
         /// <summary>
@@ -645,11 +645,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(roleName)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(roleName));
             }
-            var _Params = new Params();
+            var parameters = new Params();
             // The name fills the path placeholder. It must keep the same key as the {roleName} in
             // the path string.
-            AddTemplateArgument(_Params, "roleName",roleName);
-            return FromSchemaObject<Views.Userrole>( Client ,ExchangeForMessage<Schema.userrole>("./api/auth/roles/{roleName}", Method.Get, null,_Params) );
+            AddTemplateArgument(parameters, "roleName",roleName);
+            return FromSchemaObject<Views.Userrole>( Client ,ExchangeForMessage<Schema.userrole>("./api/auth/roles/{roleName}", Method.Get, null,parameters) );
         }
                     
         /// <summary>
@@ -667,11 +667,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(roleName)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(roleName));
             }
-            var _Params = new Params();
-            AddTemplateArgument(_Params, "roleName",roleName);
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "roleName",roleName);
             // The token covers the exchange. Converting to Views.Userrole follows after it
             // completes.
-            return FromSchemaObject<Views.Userrole>( Client ,await ExchangeForMessageAsync<Schema.userrole>("./api/auth/roles/{roleName}", Method.Get, null,_Params,cancellationToken) );
+            return FromSchemaObject<Views.Userrole>( Client ,await ExchangeForMessageAsync<Schema.userrole>("./api/auth/roles/{roleName}", Method.Get, null,parameters,cancellationToken) );
         }
                     
         /// <summary>
@@ -689,9 +689,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if(string.IsNullOrEmpty(roleName)) {
                 throw new ArgumentException(@"Parameter cannot be null or empty.",nameof(roleName));
             }
-            var _Params = new Params();
-            AddTemplateArgument(_Params, "roleName",roleName);
-            return FromSchemaObject<Views.Userrole>( Client ,await ExchangeForMessageAsync<Schema.userrole>("./api/auth/roles/{roleName}", Method.Get, null,_Params) );
+            var parameters = new Params();
+            AddTemplateArgument(parameters, "roleName",roleName);
+            return FromSchemaObject<Views.Userrole>( Client ,await ExchangeForMessageAsync<Schema.userrole>("./api/auth/roles/{roleName}", Method.Get, null,parameters) );
         }
         
         /// <summary>
@@ -709,16 +709,16 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href","/api/auth/traversalspecs")]
         [EmitterInfo("Operation","Get")]
         public Views.TraversalSpecs GetTraversalSpecs(string[] adapterKind = null,string[] resourceKind = null,string[] name = null) {            
-            var _Params = new Params();
+            var parameters = new Params();
             // Each of the three filters is a separate query argument. All are optional, and the
             // doc comment says leaving them null returns all traversal specs.
-            AddQueryArgument( _Params, "adapterKind", ConvertArrayToString<string>(adapterKind));
+            AddQueryArgument( parameters, "adapterKind", ConvertArrayToString<string>(adapterKind));
             // resourceKind is sent alongside adapterKind when both are given.
-            AddQueryArgument( _Params, "resourceKind", ConvertArrayToString<string>(resourceKind));
+            AddQueryArgument( parameters, "resourceKind", ConvertArrayToString<string>(resourceKind));
             // The name filter is sent under the query key "name", although the doc comment
             // describes it as filtering on specKey.
-            AddQueryArgument( _Params, "name", ConvertArrayToString<string>(name));
-            return FromSchemaObject<Views.TraversalSpecs>( Client ,ExchangeForMessage<Schema.traversalSpecs>("./api/auth/traversalspecs", Method.Get, null,_Params) );
+            AddQueryArgument( parameters, "name", ConvertArrayToString<string>(name));
+            return FromSchemaObject<Views.TraversalSpecs>( Client ,ExchangeForMessage<Schema.traversalSpecs>("./api/auth/traversalspecs", Method.Get, null,parameters) );
         }
         
         /// <summary>
@@ -737,12 +737,12 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Operation","Get")]
         public async Task<Views.TraversalSpecs> GetTraversalSpecsAsync(CancellationToken cancellationToken, string[] adapterKind = null,string[] resourceKind = null,string[] name = null) {            
             // The same three filters as the blocking form, in the same order.
-            var _Params = new Params();
-            AddQueryArgument( _Params, "adapterKind", ConvertArrayToString<string>(adapterKind));
-            AddQueryArgument( _Params, "resourceKind", ConvertArrayToString<string>(resourceKind));
-            AddQueryArgument( _Params, "name", ConvertArrayToString<string>(name));
+            var parameters = new Params();
+            AddQueryArgument( parameters, "adapterKind", ConvertArrayToString<string>(adapterKind));
+            AddQueryArgument( parameters, "resourceKind", ConvertArrayToString<string>(resourceKind));
+            AddQueryArgument( parameters, "name", ConvertArrayToString<string>(name));
             // The token cancels the exchange only.
-            return FromSchemaObject<Views.TraversalSpecs>( Client ,await ExchangeForMessageAsync<Schema.traversalSpecs>("./api/auth/traversalspecs", Method.Get, null,_Params,cancellationToken) );
+            return FromSchemaObject<Views.TraversalSpecs>( Client ,await ExchangeForMessageAsync<Schema.traversalSpecs>("./api/auth/traversalspecs", Method.Get, null,parameters,cancellationToken) );
         }
         
         /// <summary>
@@ -761,13 +761,13 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Operation","Get")]
         public async Task<Views.TraversalSpecs> GetTraversalSpecsAsync(string[] adapterKind = null,string[] resourceKind = null,string[] name = null) {            
             // This form builds the same filters but takes no token.
-            var _Params = new Params();
-            AddQueryArgument( _Params, "adapterKind", ConvertArrayToString<string>(adapterKind));
-            AddQueryArgument( _Params, "resourceKind", ConvertArrayToString<string>(resourceKind));
-            AddQueryArgument( _Params, "name", ConvertArrayToString<string>(name));
+            var parameters = new Params();
+            AddQueryArgument( parameters, "adapterKind", ConvertArrayToString<string>(adapterKind));
+            AddQueryArgument( parameters, "resourceKind", ConvertArrayToString<string>(resourceKind));
+            AddQueryArgument( parameters, "name", ConvertArrayToString<string>(name));
             // The traversalSpecs schema result is converted to the view type bound to Client. This
             // request cannot be cancelled.
-            return FromSchemaObject<Views.TraversalSpecs>( Client ,await ExchangeForMessageAsync<Schema.traversalSpecs>("./api/auth/traversalspecs", Method.Get, null,_Params) );
+            return FromSchemaObject<Views.TraversalSpecs>( Client ,await ExchangeForMessageAsync<Schema.traversalSpecs>("./api/auth/traversalspecs", Method.Get, null,parameters) );
         }
     }
 }

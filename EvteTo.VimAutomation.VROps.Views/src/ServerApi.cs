@@ -39,12 +39,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public Report CreateReport(Report input)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Report>(
           Client,
-          ExchangeForMessage<report>("./api/reports", Method.Post, ToSchemaObject<report>(input), args_));
+          ExchangeForMessage<report>("./api/reports", Method.Post, ToSchemaObject<report>(input), parameters));
     }
 
     /// <summary>
@@ -56,12 +56,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<Report> CreateReportAsync(System.Threading.CancellationToken cancellationToken, Report input)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Report>(
           Client,
-          await ExchangeForMessageAsync<report>("./api/reports", Method.Post, ToSchemaObject<report>(input), args_, cancellationToken));
+          await ExchangeForMessageAsync<report>("./api/reports", Method.Post, ToSchemaObject<report>(input), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -73,12 +73,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<Report> CreateReportAsync(Report input)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Report>(
           Client,
-          await ExchangeForMessageAsync<report>("./api/reports", Method.Post, ToSchemaObject<report>(input), args_));
+          await ExchangeForMessageAsync<report>("./api/reports", Method.Post, ToSchemaObject<report>(input), parameters));
     }
 
     /// <summary>
@@ -91,18 +91,18 @@ namespace EvteTo.VimAutomation.VROps.Views
     public Reports GetReports(string[] name = null, string[] resourceId = null, string[] status = null, string[] subject = null)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
       // Query names must match the server's parameter names exactly. Renaming a C# parameter is
       // harmless, but changing the string here changes the request.
-      AddQueryArgument(args_, "name", ConvertArrayToString<string>(name));
-      AddQueryArgument(args_, "resourceId", ConvertArrayToString<string>(resourceId));
-      AddQueryArgument(args_, "status", ConvertArrayToString<string>(status));
-      AddQueryArgument(args_, "subject", ConvertArrayToString<string>(subject));
+      AddQueryArgument(parameters, "name", ConvertArrayToString<string>(name));
+      AddQueryArgument(parameters, "resourceId", ConvertArrayToString<string>(resourceId));
+      AddQueryArgument(parameters, "status", ConvertArrayToString<string>(status));
+      AddQueryArgument(parameters, "subject", ConvertArrayToString<string>(subject));
 
       // Invoke service
       return FromSchemaObject<Reports>(
           Client,
-          ExchangeForMessage<reports>("./api/reports", Method.Get, default(report), args_));
+          ExchangeForMessage<reports>("./api/reports", Method.Get, default(report), parameters));
     }
 
     /// <summary>
@@ -114,16 +114,16 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<Reports> GetReportsAsync(System.Threading.CancellationToken cancellationToken, string[] name = null, string[] resourceId = null, string[] status = null, string[] subject = null)
     {
       // Prepare arguments
-      var args_ = new Params();
-      AddQueryArgument(args_, "name", ConvertArrayToString<string>(name));
-      AddQueryArgument(args_, "resourceId", ConvertArrayToString<string>(resourceId));
-      AddQueryArgument(args_, "status", ConvertArrayToString<string>(status));
-      AddQueryArgument(args_, "subject", ConvertArrayToString<string>(subject));
+      var parameters = new Params();
+      AddQueryArgument(parameters, "name", ConvertArrayToString<string>(name));
+      AddQueryArgument(parameters, "resourceId", ConvertArrayToString<string>(resourceId));
+      AddQueryArgument(parameters, "status", ConvertArrayToString<string>(status));
+      AddQueryArgument(parameters, "subject", ConvertArrayToString<string>(subject));
 
       // Invoke service
       return FromSchemaObject<Reports>(
           Client,
-          await ExchangeForMessageAsync<reports>("./api/reports", Method.Get, default(report), args_, cancellationToken));
+          await ExchangeForMessageAsync<reports>("./api/reports", Method.Get, default(report), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -134,16 +134,16 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<Reports> GetReportsAsync(string[] name = null, string[] resourceId = null, string[] status = null, string[] subject = null)
     {
       // Prepare arguments
-      var args_ = new Params();
-      AddQueryArgument(args_, "name", ConvertArrayToString<string>(name));
-      AddQueryArgument(args_, "resourceId", ConvertArrayToString<string>(resourceId));
-      AddQueryArgument(args_, "status", ConvertArrayToString<string>(status));
-      AddQueryArgument(args_, "subject", ConvertArrayToString<string>(subject));
+      var parameters = new Params();
+      AddQueryArgument(parameters, "name", ConvertArrayToString<string>(name));
+      AddQueryArgument(parameters, "resourceId", ConvertArrayToString<string>(resourceId));
+      AddQueryArgument(parameters, "status", ConvertArrayToString<string>(status));
+      AddQueryArgument(parameters, "subject", ConvertArrayToString<string>(subject));
 
       // Invoke service
       return FromSchemaObject<Reports>(
           Client,
-          await ExchangeForMessageAsync<reports>("./api/reports", Method.Get, default(report), args_));
+          await ExchangeForMessageAsync<reports>("./api/reports", Method.Get, default(report), parameters));
     }
 
     /// <summary>
@@ -160,15 +160,15 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
       // The template key must equal the placeholder text in the path string. Otherwise the
       // placeholder is not filled.
-      AddTemplateArgument(args_, "id", id);
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<Report>(
           Client,
-          ExchangeForMessage<report>("./api/reports/{id}", Method.Get, default(report), args_));
+          ExchangeForMessage<report>("./api/reports/{id}", Method.Get, default(report), parameters));
     }
 
     /// <summary>
@@ -185,13 +185,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "id", id);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<Report>(
           Client,
-          await ExchangeForMessageAsync<report>("./api/reports/{id}", Method.Get, default(report), args_, cancellationToken));
+          await ExchangeForMessageAsync<report>("./api/reports/{id}", Method.Get, default(report), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -208,13 +208,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "id", id);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<Report>(
           Client,
-          await ExchangeForMessageAsync<report>("./api/reports/{id}", Method.Get, default(report), args_));
+          await ExchangeForMessageAsync<report>("./api/reports/{id}", Method.Get, default(report), parameters));
     }
 
     /// <summary>
@@ -226,12 +226,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public Currency GetCurrency()
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Currency>(
           Client,
-          ExchangeForMessage<currency>("./api/costconfig/currency", Method.Get, default(currencyConfig), args_));
+          ExchangeForMessage<currency>("./api/costconfig/currency", Method.Get, default(currencyConfig), parameters));
     }
 
     /// <summary>
@@ -242,12 +242,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<Currency> GetCurrencyAsync(System.Threading.CancellationToken cancellationToken)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Currency>(
           Client,
-          await ExchangeForMessageAsync<currency>("./api/costconfig/currency", Method.Get, default(currencyConfig), args_, cancellationToken));
+          await ExchangeForMessageAsync<currency>("./api/costconfig/currency", Method.Get, default(currencyConfig), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -258,12 +258,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<Currency> GetCurrencyAsync()
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Currency>(
           Client,
-          await ExchangeForMessageAsync<currency>("./api/costconfig/currency", Method.Get, default(currencyConfig), args_));
+          await ExchangeForMessageAsync<currency>("./api/costconfig/currency", Method.Get, default(currencyConfig), parameters));
     }
 
     /// <summary>
@@ -275,12 +275,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public Currency SetCurrency(CurrencyConfig input)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Currency>(
           Client,
-          ExchangeForMessage<currency>("./api/costconfig/currency", Method.Post, ToSchemaObject<currencyConfig>(input), args_));
+          ExchangeForMessage<currency>("./api/costconfig/currency", Method.Post, ToSchemaObject<currencyConfig>(input), parameters));
     }
 
     /// <summary>
@@ -291,12 +291,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<Currency> SetCurrencyAsync(System.Threading.CancellationToken cancellationToken, CurrencyConfig input)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Currency>(
           Client,
-          await ExchangeForMessageAsync<currency>("./api/costconfig/currency", Method.Post, ToSchemaObject<currencyConfig>(input), args_, cancellationToken));
+          await ExchangeForMessageAsync<currency>("./api/costconfig/currency", Method.Post, ToSchemaObject<currencyConfig>(input), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -307,12 +307,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<Currency> SetCurrencyAsync(CurrencyConfig input)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<Currency>(
           Client,
-          await ExchangeForMessageAsync<currency>("./api/costconfig/currency", Method.Post, ToSchemaObject<currencyConfig>(input), args_));
+          await ExchangeForMessageAsync<currency>("./api/costconfig/currency", Method.Post, ToSchemaObject<currencyConfig>(input), parameters));
     }
 
     /// <summary>
@@ -325,21 +325,21 @@ namespace EvteTo.VimAutomation.VROps.Views
     public ReportDefinitions GetReportDefinitions(Nullable<int> page = default(Nullable<int>), Nullable<int> pageSize = default(Nullable<int>), string[] name = null, string[] owner = null, string[] subject = null)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
       // page and pageSize are sent alongside the filters. For example, page 2 with pageSize 50
       // asks for the third block of 50 when the server counts pages from zero, or the second block
       // when it counts from one. The server decides which.
-      AddQueryArgument(args_, "page", ConvertToString(page));
-      AddQueryArgument(args_, "pageSize", ConvertToString(pageSize));
+      AddQueryArgument(parameters, "page", ConvertToString(page));
+      AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
       // The name, owner and subject arrays are flattened the same way as the GetReports filters.
-      AddQueryArgument(args_, "name", ConvertArrayToString<string>(name));
-      AddQueryArgument(args_, "owner", ConvertArrayToString<string>(owner));
-      AddQueryArgument(args_, "subject", ConvertArrayToString<string>(subject));
+      AddQueryArgument(parameters, "name", ConvertArrayToString<string>(name));
+      AddQueryArgument(parameters, "owner", ConvertArrayToString<string>(owner));
+      AddQueryArgument(parameters, "subject", ConvertArrayToString<string>(subject));
 
       // Invoke service
       return FromSchemaObject<ReportDefinitions>(
           Client,
-          ExchangeForMessage<reportDefinitions>("./api/reportdefinitions", Method.Get, default(reportDefinition), args_));
+          ExchangeForMessage<reportDefinitions>("./api/reportdefinitions", Method.Get, default(reportDefinition), parameters));
     }
 
     /// <summary>
@@ -351,17 +351,17 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<ReportDefinitions> GetReportDefinitionsAsync(System.Threading.CancellationToken cancellationToken, Nullable<int> page = default(Nullable<int>), Nullable<int> pageSize = default(Nullable<int>), string[] name = null, string[] owner = null, string[] subject = null)
     {
       // Prepare arguments
-      var args_ = new Params();
-      AddQueryArgument(args_, "page", ConvertToString(page));
-      AddQueryArgument(args_, "pageSize", ConvertToString(pageSize));
-      AddQueryArgument(args_, "name", ConvertArrayToString<string>(name));
-      AddQueryArgument(args_, "owner", ConvertArrayToString<string>(owner));
-      AddQueryArgument(args_, "subject", ConvertArrayToString<string>(subject));
+      var parameters = new Params();
+      AddQueryArgument(parameters, "page", ConvertToString(page));
+      AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+      AddQueryArgument(parameters, "name", ConvertArrayToString<string>(name));
+      AddQueryArgument(parameters, "owner", ConvertArrayToString<string>(owner));
+      AddQueryArgument(parameters, "subject", ConvertArrayToString<string>(subject));
 
       // Invoke service
       return FromSchemaObject<ReportDefinitions>(
           Client,
-          await ExchangeForMessageAsync<reportDefinitions>("./api/reportdefinitions", Method.Get, default(reportDefinition), args_, cancellationToken));
+          await ExchangeForMessageAsync<reportDefinitions>("./api/reportdefinitions", Method.Get, default(reportDefinition), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -373,17 +373,17 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<ReportDefinitions> GetReportDefinitionsAsync(Nullable<int> page = default(Nullable<int>), Nullable<int> pageSize = default(Nullable<int>), string[] name = null, string[] owner = null, string[] subject = null)
     {
       // Prepare arguments
-      var args_ = new Params();
-      AddQueryArgument(args_, "page", ConvertToString(page));
-      AddQueryArgument(args_, "pageSize", ConvertToString(pageSize));
-      AddQueryArgument(args_, "name", ConvertArrayToString<string>(name));
-      AddQueryArgument(args_, "owner", ConvertArrayToString<string>(owner));
-      AddQueryArgument(args_, "subject", ConvertArrayToString<string>(subject));
+      var parameters = new Params();
+      AddQueryArgument(parameters, "page", ConvertToString(page));
+      AddQueryArgument(parameters, "pageSize", ConvertToString(pageSize));
+      AddQueryArgument(parameters, "name", ConvertArrayToString<string>(name));
+      AddQueryArgument(parameters, "owner", ConvertArrayToString<string>(owner));
+      AddQueryArgument(parameters, "subject", ConvertArrayToString<string>(subject));
 
       // Invoke service
       return FromSchemaObject<ReportDefinitions>(
           Client,
-          await ExchangeForMessageAsync<reportDefinitions>("./api/reportdefinitions", Method.Get, default(reportDefinition), args_));
+          await ExchangeForMessageAsync<reportDefinitions>("./api/reportdefinitions", Method.Get, default(reportDefinition), parameters));
     }
 
     /// <summary>
@@ -400,13 +400,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "id", id);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<ReportDefinition>(
           Client,
-          ExchangeForMessage<reportDefinition>("./api/reportdefinitions/{id}", Method.Get, default(reportDefinition), args_));
+          ExchangeForMessage<reportDefinition>("./api/reportdefinitions/{id}", Method.Get, default(reportDefinition), parameters));
     }
 
     /// <summary>
@@ -423,13 +423,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "id", id);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<ReportDefinition>(
           Client,
-          await ExchangeForMessageAsync<reportDefinition>("./api/reportdefinitions/{id}", Method.Get, default(reportDefinition), args_, cancellationToken));
+          await ExchangeForMessageAsync<reportDefinition>("./api/reportdefinitions/{id}", Method.Get, default(reportDefinition), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -446,13 +446,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "id", id);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<ReportDefinition>(
           Client,
-          await ExchangeForMessageAsync<reportDefinition>("./api/reportdefinitions/{id}", Method.Get, default(reportDefinition), args_));
+          await ExchangeForMessageAsync<reportDefinition>("./api/reportdefinitions/{id}", Method.Get, default(reportDefinition), parameters));
     }
 
     /// <summary>
@@ -464,12 +464,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public AuthSourceTypes GetAuthSourceTypes()
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<AuthSourceTypes>(
           Client,
-          ExchangeForMessage<authSourceTypes>("./api/auth/sourcetypes", Method.Get, default(authSourceType), args_));
+          ExchangeForMessage<authSourceTypes>("./api/auth/sourcetypes", Method.Get, default(authSourceType), parameters));
     }
 
     /// <summary>
@@ -480,12 +480,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<AuthSourceTypes> GetAuthSourceTypesAsync(System.Threading.CancellationToken cancellationToken)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<AuthSourceTypes>(
           Client,
-          await ExchangeForMessageAsync<authSourceTypes>("./api/auth/sourcetypes", Method.Get, default(authSourceType), args_, cancellationToken));
+          await ExchangeForMessageAsync<authSourceTypes>("./api/auth/sourcetypes", Method.Get, default(authSourceType), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -496,12 +496,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<AuthSourceTypes> GetAuthSourceTypesAsync()
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<AuthSourceTypes>(
           Client,
-          await ExchangeForMessageAsync<authSourceTypes>("./api/auth/sourcetypes", Method.Get, default(authSourceType), args_));
+          await ExchangeForMessageAsync<authSourceTypes>("./api/auth/sourcetypes", Method.Get, default(authSourceType), parameters));
     }
 
     /// <summary>
@@ -519,13 +519,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "sourceId", sourceId);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "sourceId", sourceId);
 
       // Invoke service
       return FromSchemaObject<AuthSourceType>(
           Client,
-          ExchangeForMessage<authSourceType>("./api/auth/sourcetypes/{sourceId}", Method.Get, default(authSourceType), args_));
+          ExchangeForMessage<authSourceType>("./api/auth/sourcetypes/{sourceId}", Method.Get, default(authSourceType), parameters));
     }
 
     /// <summary>
@@ -542,13 +542,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "sourceId", sourceId);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "sourceId", sourceId);
 
       // Invoke service
       return FromSchemaObject<AuthSourceType>(
           Client,
-          await ExchangeForMessageAsync<authSourceType>("./api/auth/sourcetypes/{sourceId}", Method.Get, default(authSourceType), args_, cancellationToken));
+          await ExchangeForMessageAsync<authSourceType>("./api/auth/sourcetypes/{sourceId}", Method.Get, default(authSourceType), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -565,13 +565,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "sourceId", sourceId);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "sourceId", sourceId);
 
       // Invoke service
       return FromSchemaObject<AuthSourceType>(
           Client,
-          await ExchangeForMessageAsync<authSourceType>("./api/auth/sourcetypes/{sourceId}", Method.Get, default(authSourceType), args_));
+          await ExchangeForMessageAsync<authSourceType>("./api/auth/sourcetypes/{sourceId}", Method.Get, default(authSourceType), parameters));
     }
 
     /// <summary>
@@ -583,12 +583,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public User GetCurrentUser()
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<User>(
           Client,
-          ExchangeForMessage<user>("./api/auth/currentuser", Method.Get, default(user), args_));
+          ExchangeForMessage<user>("./api/auth/currentuser", Method.Get, default(user), parameters));
     }
 
     /// <summary>
@@ -599,12 +599,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<User> GetCurrentUserAsync(System.Threading.CancellationToken cancellationToken)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<User>(
           Client,
-          await ExchangeForMessageAsync<user>("./api/auth/currentuser", Method.Get, default(user), args_, cancellationToken));
+          await ExchangeForMessageAsync<user>("./api/auth/currentuser", Method.Get, default(user), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -615,12 +615,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<User> GetCurrentUserAsync()
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<User>(
           Client,
-          await ExchangeForMessageAsync<user>("./api/auth/currentuser", Method.Get, default(user), args_));
+          await ExchangeForMessageAsync<user>("./api/auth/currentuser", Method.Get, default(user), parameters));
     }
 
     /// <summary>
@@ -637,13 +637,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "id", id);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<User>(
           Client,
-          ExchangeForMessage<user>("./api/auth/users/{id}", Method.Get, default(user), args_));
+          ExchangeForMessage<user>("./api/auth/users/{id}", Method.Get, default(user), parameters));
     }
 
     /// <summary>
@@ -660,13 +660,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "id", id);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<User>(
           Client,
-          await ExchangeForMessageAsync<user>("./api/auth/users/{id}", Method.Get, default(user), args_, cancellationToken));
+          await ExchangeForMessageAsync<user>("./api/auth/users/{id}", Method.Get, default(user), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -683,13 +683,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "id", id);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "id", id);
 
       // Invoke service
       return FromSchemaObject<User>(
           Client,
-          await ExchangeForMessageAsync<user>("./api/auth/users/{id}", Method.Get, default(user), args_));
+          await ExchangeForMessageAsync<user>("./api/auth/users/{id}", Method.Get, default(user), parameters));
     }
 
     /// <summary>
@@ -701,12 +701,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public RolePermissions GetAssignedRolePermissionsForCurrentUser()
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<RolePermissions>(
           Client,
-          ExchangeForMessage<rolePermissions>("./api/auth/currentuser/permissions", Method.Get, default(user), args_));
+          ExchangeForMessage<rolePermissions>("./api/auth/currentuser/permissions", Method.Get, default(user), parameters));
     }
 
     /// <summary>
@@ -717,12 +717,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<RolePermissions> GetAssignedRolePermissionsForCurrentUserAsync(System.Threading.CancellationToken cancellationToken)
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<RolePermissions>(
           Client,
-          await ExchangeForMessageAsync<rolePermissions>("./api/auth/currentuser/permissions", Method.Get, default(user), args_, cancellationToken));
+          await ExchangeForMessageAsync<rolePermissions>("./api/auth/currentuser/permissions", Method.Get, default(user), parameters, cancellationToken));
     }
 
     /// <summary>
@@ -733,12 +733,12 @@ namespace EvteTo.VimAutomation.VROps.Views
     public async Task<RolePermissions> GetAssignedRolePermissionsForCurrentUserAsync()
     {
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
 
       // Invoke service
       return FromSchemaObject<RolePermissions>(
           Client,
-          await ExchangeForMessageAsync<rolePermissions>("./api/auth/currentuser/permissions", Method.Get, default(user), args_));
+          await ExchangeForMessageAsync<rolePermissions>("./api/auth/currentuser/permissions", Method.Get, default(user), parameters));
     }
 
     /// <summary>
@@ -756,14 +756,14 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
+      var parameters = new Params();
       // The key must match the {roleName} placeholder in the path.
-      AddTemplateArgument(args_, "roleName", roleName);
+      AddTemplateArgument(parameters, "roleName", roleName);
 
       // Invoke service
       return FromSchemaObject<Privileges>(
           Client,
-          ExchangeForMessage<privileges>("./api/auth/currentuser/roles/{roleName}/privileges", Method.Get, default(privileges), args_));
+          ExchangeForMessage<privileges>("./api/auth/currentuser/roles/{roleName}/privileges", Method.Get, default(privileges), parameters));
     }
 
     /// <summary>
@@ -780,13 +780,13 @@ namespace EvteTo.VimAutomation.VROps.Views
       }
 
       // Prepare arguments
-      var args_ = new Params();
-      AddTemplateArgument(args_, "roleName", roleName);
+      var parameters = new Params();
+      AddTemplateArgument(parameters, "roleName", roleName);
 
       // Invoke service
       return FromSchemaObject<Privileges>(
           Client,
-          await ExchangeForMessageAsync<privileges>("./api/auth/currentuser/roles/{roleName}/privileges", Method.Get, default(privileges), args_, cancellationToken));
+          await ExchangeForMessageAsync<privileges>("./api/auth/currentuser/roles/{roleName}/privileges", Method.Get, default(privileges), parameters, cancellationToken));
     }
   }
 }
