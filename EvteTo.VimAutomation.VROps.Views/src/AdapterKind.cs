@@ -173,8 +173,8 @@ namespace EvteTo.VimAutomation.VROps.Views
       
         ViewBase.AddTemplateArgument(parameters, "resourceKindKey", resourceKindKey);
       
-        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
-        return ViewBase.FromSchemaObject<ResourceKind>(Client, rhs);
+        var response = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
+        return ViewBase.FromSchemaObject<ResourceKind>(Client, response);
       }
 
       /// <summary>
@@ -198,8 +198,8 @@ namespace EvteTo.VimAutomation.VROps.Views
       
         ViewBase.AddTemplateArgument(parameters, "resourceKindKey", resourceKindKey);
       
-        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
-        return ViewBase.FromSchemaObject<ResourceKind>(Client, rhs);
+        var response = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKind>("./api/adapterkinds/{adapterKindKey}/resourcekinds/{resourceKindKey}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
+        return ViewBase.FromSchemaObject<ResourceKind>(Client, response);
       }
 
       /// <summary>
@@ -246,8 +246,8 @@ namespace EvteTo.VimAutomation.VROps.Views
                 
         ViewBase.AddTemplateArgument(parameters, "key", Key);
       
-        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
-        return ViewBase.FromSchemaObject<ResourceKinds>(Client, rhs);
+        var response = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken);
+        return ViewBase.FromSchemaObject<ResourceKinds>(Client, response);
       }
 
       /// <summary>
@@ -268,8 +268,8 @@ namespace EvteTo.VimAutomation.VROps.Views
                 
         ViewBase.AddTemplateArgument(parameters, "key", Key);
       
-        var rhs = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
-        return ViewBase.FromSchemaObject<ResourceKinds>(Client, rhs);
+        var response = await base.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceKinds>("./api/adapterkinds/{key}/resourcekinds", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters);
+        return ViewBase.FromSchemaObject<ResourceKinds>(Client, response);
       }
 
       /// <summary>

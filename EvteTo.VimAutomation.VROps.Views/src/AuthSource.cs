@@ -169,18 +169,18 @@ namespace EvteTo.VimAutomation.VROps.Views {
             var parameters = new Params();
             // The client is captured before the await so the reply is wrapped with the same client
             // the request used.
-            var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), parameters, cancellationToken);
-            return FromSchemaObject<AuthSource>(_c, _rv);
+            var client = this.Client;
+            var response = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), parameters, cancellationToken);
+            return FromSchemaObject<AuthSource>(client, response);
         }
         
         [EmitterInfo("Href", "/api/auth/sources")]
         [EmitterInfo("Operation", "Put")]
         public async Task<AuthSource> UpdateAuthSourceAsync() {
             var parameters = new Params();
-            var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), parameters);
-            return FromSchemaObject<AuthSource>(_c, _rv);
+            var client = this.Client;
+            var response = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.authSource>("./api/auth/sources", Method.Put, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.authSource>(this), parameters);
+            return FromSchemaObject<AuthSource>(client, response);
         }
         
         /// <summary>
@@ -199,9 +199,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<UserGroupSearchResponses> SearchUserGroupsForAuthSourceAsync(CancellationToken cancellationToken, UserGroupSearchRequest input) {
             var parameters = new Params();
             ViewBase.AddTemplateArgument(parameters, "id", this.Id);
-            var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), parameters, cancellationToken);
-            return FromSchemaObject<UserGroupSearchResponses>(_c, _rv);
+            var client = this.Client;
+            var response = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), parameters, cancellationToken);
+            return FromSchemaObject<UserGroupSearchResponses>(client, response);
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/usergroups/search")]
@@ -209,9 +209,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<UserGroupSearchResponses> SearchUserGroupsForAuthSourceAsync(UserGroupSearchRequest input) {
             var parameters = new Params();
             ViewBase.AddTemplateArgument(parameters, "id", this.Id);
-            var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), parameters);
-            return FromSchemaObject<UserGroupSearchResponses>(_c, _rv);
+            var client = this.Client;
+            var response = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchResponses>("./api/auth/sources/{id}/usergroups/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userGroupSearchRequest>(input), parameters);
+            return FromSchemaObject<UserGroupSearchResponses>(client, response);
         }
         
         /// <summary>
@@ -231,9 +231,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<Userlist> ImportUsersAsync(CancellationToken cancellationToken, Userlist input) {
             var parameters = new Params();
             ViewBase.AddTemplateArgument(parameters, "id", this.Id);
-            var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), parameters, cancellationToken);
-            return FromSchemaObject<Userlist>(_c, _rv);
+            var client = this.Client;
+            var response = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), parameters, cancellationToken);
+            return FromSchemaObject<Userlist>(client, response);
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/users")]
@@ -241,9 +241,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<Userlist> ImportUsersAsync(Userlist input) {
             var parameters = new Params();
             ViewBase.AddTemplateArgument(parameters, "id", this.Id);
-            var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), parameters);
-            return FromSchemaObject<Userlist>(_c, _rv);
+            var client = this.Client;
+            var response = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userlist>("./api/auth/sources/{id}/users", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userlist>(input), parameters);
+            return FromSchemaObject<Userlist>(client, response);
         }
         
         /// <summary>
@@ -262,9 +262,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<UserSearchResponses> SearchUsersForAuthSourceAsync(CancellationToken cancellationToken, UserSearchRequest input) {
             var parameters = new Params();
             ViewBase.AddTemplateArgument(parameters, "id", this.Id);
-            var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), parameters, cancellationToken);
-            return FromSchemaObject<UserSearchResponses>(_c, _rv);
+            var client = this.Client;
+            var response = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), parameters, cancellationToken);
+            return FromSchemaObject<UserSearchResponses>(client, response);
         }
         
         [EmitterInfo("Href", "/api/auth/sources/{id}/users/search")]
@@ -272,9 +272,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         public async Task<UserSearchResponses> SearchUsersForAuthSourceAsync(UserSearchRequest input) {
             var parameters = new Params();
             ViewBase.AddTemplateArgument(parameters, "id", this.Id);
-            var _c = this.Client;
-            var _rv = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), parameters);
-            return FromSchemaObject<UserSearchResponses>(_c, _rv);
+            var client = this.Client;
+            var response = await this.ExchangeForMessageAsync<global::EvteTo.VimAutomation.VROps.Schema.userSearchResponses>("./api/auth/sources/{id}/users/search", Method.Post, ViewBase.ToSchemaObject<global::EvteTo.VimAutomation.VROps.Schema.userSearchRequest>(input), parameters);
+            return FromSchemaObject<UserSearchResponses>(client, response);
         }
 
 #endregion

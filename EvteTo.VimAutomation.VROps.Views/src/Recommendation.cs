@@ -189,9 +189,9 @@ namespace EvteTo.VimAutomation.VROps.Views
             Params parameters = new();
             // The client is captured before the await, so the returned view is bound to the client
             // the request was sent with.
-            IRestClient restClient_ = Client;
-            recommendation mapped_ = await ExchangeForMessageAsync<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), parameters, cancellationToken);
-            return FromSchemaObject<Recommendation>(restClient_, mapped_);
+            IRestClient client = Client;
+            recommendation response = await ExchangeForMessageAsync<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), parameters, cancellationToken);
+            return FromSchemaObject<Recommendation>(client, response);
         }
         /// <summary>
         /// Update the details of the recommendation.
@@ -201,9 +201,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         public async Task<Recommendation> UpdateRecommendationAsync()
         {
             Params parameters = new();
-            IRestClient restClient_ = Client;
-            recommendation mapped_ = await ExchangeForMessageAsync<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), parameters);
-            return FromSchemaObject<Recommendation>(restClient_, mapped_);
+            IRestClient client = Client;
+            recommendation response = await ExchangeForMessageAsync<recommendation>(@"./api/recommendations", Method.Put, ToSchemaObject<recommendation>(this), parameters);
+            return FromSchemaObject<Recommendation>(client, response);
         }
 
         #endregion

@@ -41,12 +41,12 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(args, "pluginTypeId", pluginTypeId);
          // Client is captured before the await so the result is wrapped with the client that
          // issued the request.
-         var restClient_ = Client;
+         var client = Client;
          // The response body is read as the schema type and then converted to the public view type
          // on the next line.
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginInstances>("./api/alertplugins", Http.Method.Get, 
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginInstances>("./api/alertplugins", Http.Method.Get, 
                   null, args, cancellationToken);
-         return FromSchemaObject<NotificationPluginInstances>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginInstances>(client, response);
       }
 
       /// <summary>
@@ -62,10 +62,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(args, "pluginTypeId", pluginTypeId);
          // This overload sends no cancellation token. Otherwise it builds the same query as the
          // cancellable form.
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginInstances>("./api/alertplugins", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginInstances>("./api/alertplugins", Http.Method.Get, 
                   null, args);
-         return FromSchemaObject<NotificationPluginInstances>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginInstances>(client, response);
       }
 
       /// <summary>
@@ -94,10 +94,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          Params args = new Params();
          // Client is read before the await so the returned view is built with the client that sent
          // the post.
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Post, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Post, 
                   ToSchemaObject<Schema.notificationPluginInstance>(input), args, cancellationToken);
-         return FromSchemaObject<NotificationPluginInstance>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginInstance>(client, response);
       }
 
       /// <summary>
@@ -108,10 +108,10 @@ namespace EvteTo.VimAutomation.VROps.Views
       public async Task<NotificationPluginInstance> CreateAlertPluginAsync(NotificationPluginInstance input)
       {
          Params args = new Params();
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Post, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Post, 
                   ToSchemaObject<Schema.notificationPluginInstance>(input), args);
-         return FromSchemaObject<NotificationPluginInstance>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginInstance>(client, response);
       }
 
       /// <summary>
@@ -140,10 +140,10 @@ namespace EvteTo.VimAutomation.VROps.Views
       public async Task<NotificationPluginTypes> GetAlertPluginTypesAsync(CancellationToken cancellationToken)
       {
          Params args = new Params();
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginTypes>("./api/alertplugins/types", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginTypes>("./api/alertplugins/types", Http.Method.Get, 
                   null, args, cancellationToken);
-         return FromSchemaObject<NotificationPluginTypes>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginTypes>(client, response);
       }
 
       /// <summary>
@@ -156,10 +156,10 @@ namespace EvteTo.VimAutomation.VROps.Views
       public async Task<NotificationPluginTypes> GetAlertPluginTypesAsync()
       {
          Params args = new Params();
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginTypes>("./api/alertplugins/types", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginTypes>("./api/alertplugins/types", Http.Method.Get, 
                   null, args);
-         return FromSchemaObject<NotificationPluginTypes>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginTypes>(client, response);
       }
 
       /// <summary>
@@ -205,12 +205,12 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddTemplateArgument(args, "pluginTypeId", pluginTypeId);
          // Client is read once, before the await, so the response is converted with the same
          // client that sent the request even if the property changes while the call is pending.
-         var restClient_ = Client;
+         var client = Client;
          // The token is passed through to the exchange, so cancelling it abandons the request. The
          // same check and path template are used as in the blocking form.
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginType>("./api/alertplugins/types/{pluginTypeId}", Http.Method.Get, 
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginType>("./api/alertplugins/types/{pluginTypeId}", Http.Method.Get, 
                   null, args, cancellationToken);
-         return FromSchemaObject<NotificationPluginType>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginType>(client, response);
       }
 
       /// <summary>
@@ -231,10 +231,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          Params args = new Params();
          AddTemplateArgument(args, "pluginTypeId", pluginTypeId);
          // Client is captured before awaiting for the same reason as in the cancellable form.
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginType>("./api/alertplugins/types/{pluginTypeId}", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginType>("./api/alertplugins/types/{pluginTypeId}", Http.Method.Get, 
                   null, args);
-         return FromSchemaObject<NotificationPluginType>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginType>(client, response);
       }
 
       /// <summary>
@@ -281,10 +281,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddTemplateArgument(args, "pluginId", pluginId);
          // Client is read before the await so the conversion uses the client that made the
          // request.
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginInstance>("./api/alertplugins/{pluginId}", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginInstance>("./api/alertplugins/{pluginId}", Http.Method.Get, 
                   null, args, cancellationToken);
-         return FromSchemaObject<NotificationPluginInstance>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginInstance>(client, response);
       }
 
       /// <summary>
@@ -303,10 +303,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 
          Params args = new Params();
          AddTemplateArgument(args, "pluginId", pluginId);
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationPluginInstance>("./api/alertplugins/{pluginId}", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationPluginInstance>("./api/alertplugins/{pluginId}", Http.Method.Get, 
                   null, args);
-         return FromSchemaObject<NotificationPluginInstance>(restClient_, rv_);
+         return FromSchemaObject<NotificationPluginInstance>(client, response);
       }
 
       /// <summary>
@@ -333,10 +333,10 @@ namespace EvteTo.VimAutomation.VROps.Views
       {
          Params args = new Params();
          // Client is captured before the await, as in the other asynchronous calls.
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationRule>("./api/notifications/rules", Http.Method.Post, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationRule>("./api/notifications/rules", Http.Method.Post, 
                   ToSchemaObject<Schema.notificationRule>(input), args, cancellationToken);
-         return FromSchemaObject<NotificationRule>(restClient_, rv_);
+         return FromSchemaObject<NotificationRule>(client, response);
       }
 
       /// <summary>
@@ -347,10 +347,10 @@ namespace EvteTo.VimAutomation.VROps.Views
       public async Task<NotificationRule> CreateNotificationPluginRuleAsync(NotificationRule input)
       {
          Params args = new Params();
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationRule>("./api/notifications/rules", Http.Method.Post, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationRule>("./api/notifications/rules", Http.Method.Post, 
                   ToSchemaObject<Schema.notificationRule>(input), args);
-         return FromSchemaObject<NotificationRule>(restClient_, rv_);
+         return FromSchemaObject<NotificationRule>(client, response);
       }
 
       /// <summary>
@@ -382,10 +382,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(args, "page", ConvertToString(page));
          AddQueryArgument(args, "pageSize", ConvertToString(pageSize));
          // Client is read before the await so conversion of the page uses the requesting client.
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationRules>("./api/notifications/rules", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationRules>("./api/notifications/rules", Http.Method.Get, 
                   null, args, cancellationToken);
-         return FromSchemaObject<NotificationRules>(restClient_, rv_);
+         return FromSchemaObject<NotificationRules>(client, response);
       }
 
       /// <summary>
@@ -399,10 +399,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          Params args = new Params();
          AddQueryArgument(args, "page", ConvertToString(page));
          AddQueryArgument(args, "pageSize", ConvertToString(pageSize));
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.notificationRules>("./api/notifications/rules", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.notificationRules>("./api/notifications/rules", Http.Method.Get, 
                   null, args);
-         return FromSchemaObject<NotificationRules>(restClient_, rv_);
+         return FromSchemaObject<NotificationRules>(client, response);
       }
 
       /// <summary>
@@ -570,10 +570,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddTemplateArgument(args, "adapterInstanceId", adapterInstanceId);
          // Client is captured before the await so the returned resource is converted with the
          // requesting client.
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.resourceDto>("./api/resources/adapters/{adapterInstanceId}", Http.Method.Post, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.resourceDto>("./api/resources/adapters/{adapterInstanceId}", Http.Method.Post, 
                   ToSchemaObject<Schema.resourceDto>(input), args, cancellationToken);
-         return FromSchemaObject<ResourceDto>(restClient_, rv_);
+         return FromSchemaObject<ResourceDto>(client, response);
       }
 
       /// <summary>
@@ -596,10 +596,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 
          Params args = new Params();
          AddTemplateArgument(args, "adapterInstanceId", adapterInstanceId);
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.resourceDto>("./api/resources/adapters/{adapterInstanceId}", Http.Method.Post, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.resourceDto>("./api/resources/adapters/{adapterInstanceId}", Http.Method.Post, 
                   ToSchemaObject<Schema.resourceDto>(input), args);
-         return FromSchemaObject<ResourceDto>(restClient_, rv_);
+         return FromSchemaObject<ResourceDto>(client, response);
       }
 
       /// <summary>
@@ -731,10 +731,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(args, "statKey", ConvertArrayToString(statKey));
          // Client is read before the await so the stats are converted with the client that made
          // the request.
-         var restClient_ = Client;
-         var rv_ = await ExchangeForMessageAsync<Schema.resourcesStats>("./api/resources/stats", Http.Method.Get, 
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.resourcesStats>("./api/resources/stats", Http.Method.Get, 
                   null, args, cancellationToken);
-         return FromSchemaObject<ResourcesStats>(restClient_, rv_);
+         return FromSchemaObject<ResourcesStats>(client, response);
       }
    }
 }

@@ -33,12 +33,12 @@ namespace EvteTo.VimAutomation.VROps.Views
          // Every request method in this class follows the same steps: build query arguments, send
          // the request with the input converted to its schema form, then convert the schema reply
          // back into a view bound to the client.
-         var c = Client;
+         var client = Client;
          // Client is read into a local before the await, so the result is wrapped with the client
          // as it stood when the call began, even if the property changes while the request is
          // pending. The token is passed through, so cancelling it ends this exchange.
-         var r = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts", Method.Post, ToSchemaObject<Schema.uuidvalues>(input), queryParams, cancellationToken);
-         return FromSchemaObject<Views.Alerts>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts", Method.Post, ToSchemaObject<Schema.uuidvalues>(input), queryParams, cancellationToken);
+         return FromSchemaObject<Views.Alerts>(client, response);
       }
 
       /// <summary>
@@ -56,11 +56,11 @@ namespace EvteTo.VimAutomation.VROps.Views
 
          // Client is captured before the await for the same reason as in the overload taking a
          // token.
-         var c = Client;
+         var client = Client;
          // This overload sends no cancellation token, so the request cannot be cancelled from
          // here; otherwise it matches the overload above.
-         var r = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts", Method.Post, ToSchemaObject<Schema.uuidvalues>(input), queryParams);
-         return FromSchemaObject<Views.Alerts>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts", Method.Post, ToSchemaObject<Schema.uuidvalues>(input), queryParams);
+         return FromSchemaObject<Views.Alerts>(client, response);
       }
 
       /// <summary>
@@ -96,11 +96,11 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "id", ConvertArrayToString(id) /* primitive-array */);
          AddQueryArgument(queryParams, "resourceId", ConvertArrayToString(resourceId) /* primitive-array */);
 
-         var c = Client;
+         var client = Client;
          // The GET carries default(object) as its body, so all filtering is done through the query
          // arguments built above.
-         var r = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts", Method.Get, default(object), queryParams, cancellationToken);
-         return FromSchemaObject<Views.Alerts>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts", Method.Get, default(object), queryParams, cancellationToken);
+         return FromSchemaObject<Views.Alerts>(client, response);
       }
 
       /// <summary>
@@ -116,10 +116,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "id", ConvertArrayToString(id) /* primitive-array */);
          AddQueryArgument(queryParams, "resourceId", ConvertArrayToString(resourceId) /* primitive-array */);
 
-         var c = Client;
+         var client = Client;
          // Same request as the overload above, minus the cancellation token.
-         var r = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts", Method.Get, default(object), queryParams);
-         return FromSchemaObject<Views.Alerts>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts", Method.Get, default(object), queryParams);
+         return FromSchemaObject<Views.Alerts>(client, response);
       }
 
       /// <summary>
@@ -150,9 +150,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          var queryParams = new Params();
          AddQueryArgument(queryParams, "ignoreLegacy", ConvertToString(ignoreLegacy) /* primitive */);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alertTypes>("./api/alerts/types", Method.Get, default(object), queryParams, cancellationToken);
-         return FromSchemaObject<Views.AlertTypes>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alertTypes>("./api/alerts/types", Method.Get, default(object), queryParams, cancellationToken);
+         return FromSchemaObject<Views.AlertTypes>(client, response);
       }
 
       /// <summary>
@@ -165,9 +165,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          var queryParams = new Params();
          AddQueryArgument(queryParams, "ignoreLegacy", ConvertToString(ignoreLegacy) /* primitive */);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alertTypes>("./api/alerts/types", Method.Get, default(object), queryParams);
-         return FromSchemaObject<Views.AlertTypes>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alertTypes>("./api/alerts/types", Method.Get, default(object), queryParams);
+         return FromSchemaObject<Views.AlertTypes>(client, response);
       }
 
       /// <summary>
@@ -197,11 +197,11 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "page", ConvertToString(page) /* primitive */);
          AddQueryArgument(queryParams, "pageSize", ConvertToString(pageSize) /* primitive */);
 
-         var c = Client;
+         var client = Client;
          // Input is converted with ToSchemaObject before sending, so any view field with no schema
          // counterpart is not sent.
-         var r = await ExchangeForMessageAsync<Schema.alertNotes>("./api/alerts/notes/query", Method.Post, ToSchemaObject<Schema.alertNotesQuery>(input), queryParams, cancellationToken);
-         return FromSchemaObject<Views.AlertNotes>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.alertNotes>("./api/alerts/notes/query", Method.Post, ToSchemaObject<Schema.alertNotesQuery>(input), queryParams, cancellationToken);
+         return FromSchemaObject<Views.AlertNotes>(client, response);
       }
 
       /// <summary>
@@ -215,9 +215,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "page", ConvertToString(page) /* primitive */);
          AddQueryArgument(queryParams, "pageSize", ConvertToString(pageSize) /* primitive */);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alertNotes>("./api/alerts/notes/query", Method.Post, ToSchemaObject<Schema.alertNotesQuery>(input), queryParams);
-         return FromSchemaObject<Views.AlertNotes>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alertNotes>("./api/alerts/notes/query", Method.Post, ToSchemaObject<Schema.alertNotesQuery>(input), queryParams);
+         return FromSchemaObject<Views.AlertNotes>(client, response);
       }
 
       /// <summary>
@@ -247,11 +247,11 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "page", ConvertToString(page) /* primitive */);
          AddQueryArgument(queryParams, "pageSize", ConvertToString(pageSize) /* primitive */);
 
-         var c = Client;
+         var client = Client;
          // The reply is read as Schema.alerts, the same type GetAlerts uses, so both calls yield
          // the same view type.
-         var r = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts/query", Method.Post, ToSchemaObject<Schema.alertQuery>(input), queryParams, cancellationToken);
-         return FromSchemaObject<Views.Alerts>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts/query", Method.Post, ToSchemaObject<Schema.alertQuery>(input), queryParams, cancellationToken);
+         return FromSchemaObject<Views.Alerts>(client, response);
       }
 
       /// <summary>
@@ -265,9 +265,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "page", ConvertToString(page) /* primitive */);
          AddQueryArgument(queryParams, "pageSize", ConvertToString(pageSize) /* primitive */);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts/query", Method.Post, ToSchemaObject<Schema.alertQuery>(input), queryParams);
-         return FromSchemaObject<Views.Alerts>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alerts>("./api/alerts/query", Method.Post, ToSchemaObject<Schema.alertQuery>(input), queryParams);
+         return FromSchemaObject<Views.Alerts>(client, response);
       }
 
       /// <summary>
@@ -295,10 +295,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          var queryParams = new Params();
          AddQueryArgument(queryParams, "id", ConvertArrayToString(id) /* primitive-array */);
 
-         var c = Client;
+         var client = Client;
          // Only the id argument is sent; there is no paging for this call.
-         var r = await ExchangeForMessageAsync<Schema.alertContributingSymptoms>("./api/alerts/contributingsymptoms", Method.Get, default(object), queryParams, cancellationToken);
-         return FromSchemaObject<Views.AlertContributingSymptoms>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.alertContributingSymptoms>("./api/alerts/contributingsymptoms", Method.Get, default(object), queryParams, cancellationToken);
+         return FromSchemaObject<Views.AlertContributingSymptoms>(client, response);
       }
 
       /// <summary>
@@ -311,9 +311,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          var queryParams = new Params();
          AddQueryArgument(queryParams, "id", ConvertArrayToString(id) /* primitive-array */);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alertContributingSymptoms>("./api/alerts/contributingsymptoms", Method.Get, default(object), queryParams);
-         return FromSchemaObject<Views.AlertContributingSymptoms>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alertContributingSymptoms>("./api/alerts/contributingsymptoms", Method.Get, default(object), queryParams);
+         return FromSchemaObject<Views.AlertContributingSymptoms>(client, response);
       }
 
       /// <summary>
@@ -405,9 +405,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          // absent in this call.
          AddTemplateArgument(queryParams, "id", id);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alert>("./api/alerts/{id}", Method.Get, default(object), queryParams, cancellationToken);
-         return FromSchemaObject<Views.Alert>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alert>("./api/alerts/{id}", Method.Get, default(object), queryParams, cancellationToken);
+         return FromSchemaObject<Views.Alert>(client, response);
       }
 
       /// <summary>
@@ -428,9 +428,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          var queryParams = new Params();
          AddTemplateArgument(queryParams, "id", id);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alert>("./api/alerts/{id}", Method.Get, default(object), queryParams);
-         return FromSchemaObject<Views.Alert>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alert>("./api/alerts/{id}", Method.Get, default(object), queryParams);
+         return FromSchemaObject<Views.Alert>(client, response);
       }
 
       /// <summary>
@@ -481,9 +481,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          // "groupingCondition" must match the placeholder in the path string below.
          AddTemplateArgument(queryParams, "groupingCondition", groupingCondition);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alertGroups>("./api/alerts/group/{groupingCondition}/query", Method.Post, ToSchemaObject<Schema.alertQuery>(input), queryParams, cancellationToken);
-         return FromSchemaObject<Views.AlertGroups>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alertGroups>("./api/alerts/group/{groupingCondition}/query", Method.Post, ToSchemaObject<Schema.alertQuery>(input), queryParams, cancellationToken);
+         return FromSchemaObject<Views.AlertGroups>(client, response);
       }
 
       /// <summary>
@@ -506,9 +506,9 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "pageSize", ConvertToString(pageSize) /* primitive */);
          AddTemplateArgument(queryParams, "groupingCondition", groupingCondition);
 
-         var c = Client;
-         var r = await ExchangeForMessageAsync<Schema.alertGroups>("./api/alerts/group/{groupingCondition}/query", Method.Post, ToSchemaObject<Schema.alertQuery>(input), queryParams);
-         return FromSchemaObject<Views.AlertGroups>(c, r);
+         var client = Client;
+         var response = await ExchangeForMessageAsync<Schema.alertGroups>("./api/alerts/group/{groupingCondition}/query", Method.Post, ToSchemaObject<Schema.alertQuery>(input), queryParams);
+         return FromSchemaObject<Views.AlertGroups>(client, response);
       }
 
       /// <summary>
@@ -548,10 +548,10 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "activeOnly", ConvertToString(activeOnly) /* primitive */);
          AddQueryArgument(queryParams, "includeAlarmInfo", ConvertToString(includeAlarmInfo) /* primitive */);
 
-         var c = Client;
+         var client = Client;
          // The token is passed so the GET can be cancelled while pending.
-         var r = await ExchangeForMessageAsync<Schema.symptoms>("./api/symptoms", Method.Get, default(object), queryParams, cancellationToken);
-         return FromSchemaObject<Views.Symptoms>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.symptoms>("./api/symptoms", Method.Get, default(object), queryParams, cancellationToken);
+         return FromSchemaObject<Views.Symptoms>(client, response);
       }
 
       /// <summary>
@@ -568,11 +568,11 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "activeOnly", ConvertToString(activeOnly) /* primitive */);
          AddQueryArgument(queryParams, "includeAlarmInfo", ConvertToString(includeAlarmInfo) /* primitive */);
 
-         var c = Client;
+         var client = Client;
          // No cancellation token is passed, so this call cannot be cancelled from the caller's
          // side.
-         var r = await ExchangeForMessageAsync<Schema.symptoms>("./api/symptoms", Method.Get, default(object), queryParams);
-         return FromSchemaObject<Views.Symptoms>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.symptoms>("./api/symptoms", Method.Get, default(object), queryParams);
+         return FromSchemaObject<Views.Symptoms>(client, response);
       }
 
       /// <summary>
@@ -603,11 +603,11 @@ namespace EvteTo.VimAutomation.VROps.Views
          AddQueryArgument(queryParams, "page", ConvertToString(page) /* primitive */);
          AddQueryArgument(queryParams, "pageSize", ConvertToString(pageSize) /* primitive */);
 
-         var c = Client;
+         var client = Client;
          // Client was captured before this await so the result is wrapped with the client in use
          // when the call began.
-         var r = await ExchangeForMessageAsync<Schema.symptoms>("./api/symptoms/query", Method.Post, ToSchemaObject<Schema.symptomQuery>(input), queryParams, cancellationToken);
-         return FromSchemaObject<Views.Symptoms>(c, r);
+         var response = await ExchangeForMessageAsync<Schema.symptoms>("./api/symptoms/query", Method.Post, ToSchemaObject<Schema.symptomQuery>(input), queryParams, cancellationToken);
+         return FromSchemaObject<Views.Symptoms>(client, response);
       }
    }
 }

@@ -136,9 +136,9 @@ namespace EvteTo.VimAutomation.VROps.Views
             var parameters = new Params();
             // The client is captured before the await, and the returned view is bound to that same
             // client.
-            var r = Client;
-            var m = await ExchangeForMessageAsync<superMetric>("./api/supermetrics", Method.Put, ToSchemaObject<superMetric>(this), parameters, cancellationToken);
-            return FromSchemaObject<SuperMetric>(r, m);
+            var client = Client;
+            var response = await ExchangeForMessageAsync<superMetric>("./api/supermetrics", Method.Put, ToSchemaObject<superMetric>(this), parameters, cancellationToken);
+            return FromSchemaObject<SuperMetric>(client, response);
         }
 
         [EmitterInfo("Href", "/api/supermetrics")]
@@ -146,9 +146,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         public async Task<SuperMetric> UpdateSuperMetricAsync()
         {
             var parameters = new Params();
-            var r = Client;
-            var m = await ExchangeForMessageAsync<superMetric>("./api/supermetrics", Method.Put, ToSchemaObject<superMetric>(this), parameters);
-            return FromSchemaObject<SuperMetric>(r, m);
+            var client = Client;
+            var response = await ExchangeForMessageAsync<superMetric>("./api/supermetrics", Method.Put, ToSchemaObject<superMetric>(this), parameters);
+            return FromSchemaObject<SuperMetric>(client, response);
         }
 
     }
