@@ -74,9 +74,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		/// </summary>
 		override protected object ToSchemaObject()
 		{
-			var o = new S::alertSubType();
-			PopulateSchemaObject(o);
-			return o;
+			var schemaObject = new S::alertSubType();
+			PopulateSchemaObject(schemaObject);
+			return schemaObject;
 		}
 
         /// <summary>

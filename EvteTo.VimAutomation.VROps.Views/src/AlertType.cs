@@ -78,9 +78,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		/// </summary>
 		override protected object ToSchemaObject()
 		{
-			var o = new S::alertType();
-			PopulateSchemaObject(o);
-			return o;
+			var schemaObject = new S::alertType();
+			PopulateSchemaObject(schemaObject);
+			return schemaObject;
 		}
 
         /// <summary>

@@ -60,9 +60,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		/// </summary>
 		override protected object ToSchemaObject()
 		{
-			var o = new S::alertTypeFilter();
-			PopulateSchemaObject(o);
-			return o;
+			var schemaObject = new S::alertTypeFilter();
+			PopulateSchemaObject(schemaObject);
+			return schemaObject;
 		}
 
         /// <summary>

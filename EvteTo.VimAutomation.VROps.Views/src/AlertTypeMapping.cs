@@ -52,9 +52,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		/// </summary>
 		override protected object ToSchemaObject()
 		{
-			var o = new S::alertTypeMapping();
-			PopulateSchemaObject(o);
-			return o;
+			var schemaObject = new S::alertTypeMapping();
+			PopulateSchemaObject(schemaObject);
+			return schemaObject;
 		}
 
         /// <summary>

@@ -51,9 +51,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		/// </summary>
 		override protected object ToSchemaObject()
 		{
-			var o = new S::alertTypes();
-			PopulateSchemaObject(o);
-			return o;
+			var schemaObject = new S::alertTypes();
+			PopulateSchemaObject(schemaObject);
+			return schemaObject;
 		}
 
         /// <summary>

@@ -69,9 +69,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		/// </summary>
 		override protected object ToSchemaObject()
 		{
-			var o = new S::alerts();
-			PopulateSchemaObject(o);
-			return o;
+			var schemaObject = new S::alerts();
+			PopulateSchemaObject(schemaObject);
+			return schemaObject;
 		}
 
         /// <summary>

@@ -69,9 +69,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		/// </summary>
 		override protected object ToSchemaObject()
 		{
-			var o = new S::applicationVersion();
-			PopulateSchemaObject(o);
-			return o;
+			var schemaObject = new S::applicationVersion();
+			PopulateSchemaObject(schemaObject);
+			return schemaObject;
 		}
 
         /// <summary>

@@ -51,9 +51,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 		/// </summary>
 		override protected object ToSchemaObject()
 		{
-			var o = new S::applicationVersionList();
-			PopulateSchemaObject(o);
-			return o;
+			var schemaObject = new S::applicationVersionList();
+			PopulateSchemaObject(schemaObject);
+			return schemaObject;
 		}
 
         /// <summary>

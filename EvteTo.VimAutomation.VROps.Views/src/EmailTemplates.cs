@@ -47,9 +47,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.emailTemplates();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.emailTemplates();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public EmailTemplate[] Emailtemplate { get; set; }
     }

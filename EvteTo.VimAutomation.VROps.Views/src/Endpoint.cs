@@ -45,9 +45,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.endpoint();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.endpoint();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public string Endpoint1 { get; set; }
     }

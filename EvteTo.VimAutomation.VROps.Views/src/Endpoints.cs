@@ -46,9 +46,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.endpoints();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.endpoints();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public Endpoint[] Endpoint { get; set; }
     }

@@ -71,9 +71,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.errorMessage();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.errorMessage();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public string Message { get; set; }
         public InputBodyLocation InputBodyLocation { get; set; }

@@ -77,9 +77,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.@event();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.@event();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public string Message { get; set; }
         public string Key { get; set; }

@@ -44,9 +44,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.events();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.events();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public Event[] Event { get; set; }
     }

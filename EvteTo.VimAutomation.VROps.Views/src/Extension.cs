@@ -48,9 +48,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.@extension();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.@extension();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public XmlElement[] Any { get; set; }
         public XmlAttribute[] AnyAttr { get; set; }

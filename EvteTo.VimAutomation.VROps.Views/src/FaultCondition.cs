@@ -51,9 +51,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.faultCondition();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.faultCondition();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public string FaultKey { get; set; }
         public string FaultEvents { get; set; }

@@ -52,9 +52,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.fixedPrice();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.fixedPrice();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public XmlElement[] Any { get; set; }
         public double Rate { get; set; }

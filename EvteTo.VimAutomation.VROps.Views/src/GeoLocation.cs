@@ -52,9 +52,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.geoLocation();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.geoLocation();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public double Latitude { get; set; }
         public bool LatitudeSpecified { get; set; }

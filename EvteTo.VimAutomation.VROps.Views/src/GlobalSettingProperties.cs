@@ -45,9 +45,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.globalSettingProperties();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.globalSettingProperties();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public GlobalSettingsProperty[] Globalsettingproperty { get; set; }
     }

@@ -63,9 +63,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            var o = new EvteTo.VimAutomation.VROps.Schema.globalSettingsProperty();
-            this.PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new EvteTo.VimAutomation.VROps.Schema.globalSettingsProperty();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         public string Unit { get; set; }
         public long MinValue { get; set; }

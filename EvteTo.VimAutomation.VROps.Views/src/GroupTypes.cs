@@ -61,9 +61,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object  ToSchemaObject()
         {
-            var o = new global::EvteTo.VimAutomation.VROps.Schema.groupTypes();
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new global::EvteTo.VimAutomation.VROps.Schema.groupTypes();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
 

@@ -77,9 +77,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object  ToSchemaObject()
         {
-            var o = new global::EvteTo.VimAutomation.VROps.Schema.groupmembershipdefn();
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new global::EvteTo.VimAutomation.VROps.Schema.groupmembershipdefn();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
 

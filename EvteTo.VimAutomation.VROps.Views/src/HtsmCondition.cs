@@ -72,9 +72,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object  ToSchemaObject()
         {
-            var o = new global::EvteTo.VimAutomation.VROps.Schema.htsmCondition();
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new global::EvteTo.VimAutomation.VROps.Schema.htsmCondition();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
 

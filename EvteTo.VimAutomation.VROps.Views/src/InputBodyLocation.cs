@@ -60,9 +60,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object  ToSchemaObject()
         {
-            var o = new global::EvteTo.VimAutomation.VROps.Schema.inputBodyLocation();
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new global::EvteTo.VimAutomation.VROps.Schema.inputBodyLocation();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
 

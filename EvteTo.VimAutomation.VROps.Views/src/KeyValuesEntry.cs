@@ -57,9 +57,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object  ToSchemaObject()
         {
-            var o = new global::EvteTo.VimAutomation.VROps.Schema.keyValuesEntry();
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new global::EvteTo.VimAutomation.VROps.Schema.keyValuesEntry();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
 

@@ -66,9 +66,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object  ToSchemaObject()
         {
-            var o = new global::EvteTo.VimAutomation.VROps.Schema.latestStatQuery();
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new global::EvteTo.VimAutomation.VROps.Schema.latestStatQuery();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
 

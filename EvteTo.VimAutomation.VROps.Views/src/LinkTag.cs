@@ -65,9 +65,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object  ToSchemaObject()
         {
-            var o = new global::EvteTo.VimAutomation.VROps.Schema.linkTag();
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new global::EvteTo.VimAutomation.VROps.Schema.linkTag();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
 

@@ -82,9 +82,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object  ToSchemaObject()
         {
-            var o = new global::EvteTo.VimAutomation.VROps.Schema.logForwardingConfiguration();
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new global::EvteTo.VimAutomation.VROps.Schema.logForwardingConfiguration();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
 

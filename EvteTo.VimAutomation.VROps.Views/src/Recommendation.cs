@@ -83,9 +83,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            recommendation rv = new recommendation();
-            PopulateSchemaObject(rv);
-            return rv;
+            recommendation schemaObject = new recommendation();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string Id

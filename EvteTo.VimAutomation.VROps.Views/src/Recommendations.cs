@@ -56,9 +56,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            recommendations rv = new recommendations();
-            PopulateSchemaObject(rv);
-            return rv;
+            recommendations schemaObject = new recommendations();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public Recommendation[] Recommendation

@@ -72,9 +72,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            recommendedAction rv = new recommendedAction();
-            PopulateSchemaObject(rv);
-            return rv;
+            recommendedAction schemaObject = new recommendedAction();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string ActionAdapterKindId

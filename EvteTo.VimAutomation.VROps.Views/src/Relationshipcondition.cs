@@ -71,9 +71,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            relationshipcondition rv = new relationshipcondition();
-            PopulateSchemaObject(rv);
-            return rv;
+            relationshipcondition schemaObject = new relationshipcondition();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string Relation

@@ -69,9 +69,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            relationshipconditionrule rv = new relationshipconditionrule();
-            PopulateSchemaObject(rv);
-            return rv;
+            relationshipconditionrule schemaObject = new relationshipconditionrule();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public System.Xml.XmlElement[] Any

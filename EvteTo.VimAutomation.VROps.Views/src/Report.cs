@@ -89,9 +89,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            report rv = new report();
-            PopulateSchemaObject(rv);
-            return rv;
+            report schemaObject = new report();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string Name

@@ -58,9 +58,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            resourceBootstrapStatus o = new resourceBootstrapStatus();
-            this.PopulateSchemaObject(o);
-            return o;
+            resourceBootstrapStatus schemaObject = new resourceBootstrapStatus();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public System.Xml.XmlElement[] Any { get; set; }

@@ -95,9 +95,9 @@ namespace EvteTo.VimAutomation.VROps.Views {
         /// view.
         /// </summary>
         protected override object ToSchemaObject() {
-            EvteTo.VimAutomation.VROps.Schema.resourceDto obj = new EvteTo.VimAutomation.VROps.Schema.resourceDto();
-            this.PopulateSchemaObject(obj);
-            return obj;
+            EvteTo.VimAutomation.VROps.Schema.resourceDto schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourceDto();
+            this.PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
         
         public string Description {

@@ -41,9 +41,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         protected override object ToSchemaObject()
         {
             // A new schema object per call, filled from the current property values.
-            var o = new resourceProperties {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourceProperties {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public Namevalue[] Property { get; set; }

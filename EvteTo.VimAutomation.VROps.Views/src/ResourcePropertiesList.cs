@@ -42,9 +42,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourcePropertiesList {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourcePropertiesList {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public ResourceProperties[] Resourceproperty { get; set; }

@@ -49,9 +49,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourcePropertyContents {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourcePropertyContents {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string ResourceId { get; set; }

@@ -110,9 +110,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourceQuery {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourceQuery {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string[] Name { get; set; }

@@ -48,9 +48,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourceRelationDto {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourceRelationDto {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public PageInfo PageInfo { get; set; }

@@ -55,9 +55,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourceRelations {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourceRelations {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public ResourceDto Resource { get; set; }

@@ -54,9 +54,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourceRelationshipsQuery {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourceRelationshipsQuery {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string ResourceIds { get; set; }

@@ -41,9 +41,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourceSelection {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourceSelection {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string[] ResourceId { get; set; }

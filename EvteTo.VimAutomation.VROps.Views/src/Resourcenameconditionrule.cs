@@ -56,9 +56,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         {
             // Each call builds a fresh schema object, so edits to the result do not reach this
             // view.
-            var o = new resourcenameconditionrule {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourcenameconditionrule {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public XmlElement[] Any { get; set; }

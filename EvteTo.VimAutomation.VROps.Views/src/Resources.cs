@@ -67,9 +67,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       /// </summary>
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourcesPropertyContents o = new EvteTo.VimAutomation.VROps.Schema.resourcesPropertyContents();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourcesPropertyContents schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourcesPropertyContents();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public ResourcePropertyContents[] Resourcepropertycontents
@@ -132,9 +132,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourcesRelations o = new EvteTo.VimAutomation.VROps.Schema.resourcesRelations();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourcesRelations schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourcesRelations();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public PageInfo PageInfo
@@ -204,9 +204,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourcesStatContents o = new EvteTo.VimAutomation.VROps.Schema.resourcesStatContents();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourcesStatContents schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourcesStatContents();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public ResourceStatContent[] Resourcestatcontent
@@ -254,9 +254,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourcesStats o = new EvteTo.VimAutomation.VROps.Schema.resourcesStats();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourcesStats schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourcesStats();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public ResourceStats[] Statsofresource
@@ -317,9 +317,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourceStat o = new EvteTo.VimAutomation.VROps.Schema.resourceStat();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourceStat schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourceStat();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public string ResourceId
@@ -410,9 +410,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourceStatContent o = new EvteTo.VimAutomation.VROps.Schema.resourceStatContent();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourceStatContent schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourceStatContent();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public Resourcekey ResourceKey
@@ -494,9 +494,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourceStatGroup o = new EvteTo.VimAutomation.VROps.Schema.resourceStatGroup();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourceStatGroup schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourceStatGroup();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public string GroupKey
@@ -575,9 +575,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList o = new EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public string GroupBy
@@ -640,9 +640,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourceStats o = new EvteTo.VimAutomation.VROps.Schema.resourceStats();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourceStats schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourceStats();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public string ResourceId
@@ -710,9 +710,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourceStatusState o = new EvteTo.VimAutomation.VROps.Schema.resourceStatusState();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourceStatusState schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourceStatusState();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public string AdapterInstanceId
@@ -800,9 +800,9 @@ namespace EvteTo.VimAutomation.VROps.Views
       
       protected override object ToSchemaObject()
       {
-         EvteTo.VimAutomation.VROps.Schema.resourceTag o = new EvteTo.VimAutomation.VROps.Schema.resourceTag();
-         PopulateSchemaObject(o);
-         return o;
+         EvteTo.VimAutomation.VROps.Schema.resourceTag schemaObject = new EvteTo.VimAutomation.VROps.Schema.resourceTag();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public System.Xml.XmlElement[] Any

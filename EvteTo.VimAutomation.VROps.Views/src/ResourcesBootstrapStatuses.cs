@@ -40,9 +40,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourcesBootstrapStatuses {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourcesBootstrapStatuses {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public ResourceBootstrapStatus[] Resourcebootstrapstatus { get; set; }

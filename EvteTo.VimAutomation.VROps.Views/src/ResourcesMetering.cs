@@ -38,9 +38,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            var o = new resourcesMetering {};
-            PopulateSchemaObject(o);
-            return o;
+            var schemaObject = new resourcesMetering {};
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public ResourceMetering[] Resourcemetering { get; set; }

@@ -81,9 +81,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
       protected override object ToSchemaObject()
       {
-         var o = new EvteTo.VimAutomation.VROps.Schema.service();
-         PopulateSchemaObject(o);
-         return o;
+         var schemaObject = new EvteTo.VimAutomation.VROps.Schema.service();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public string Details {get; set;}

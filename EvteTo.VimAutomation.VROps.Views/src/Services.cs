@@ -57,9 +57,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
       protected override object ToSchemaObject()
       {
-         var o = new EvteTo.VimAutomation.VROps.Schema.services();
-         PopulateSchemaObject(o);
-         return o;
+         var schemaObject = new EvteTo.VimAutomation.VROps.Schema.services();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public PageInfo PageInfo {get; set;}

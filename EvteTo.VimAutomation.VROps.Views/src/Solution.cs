@@ -68,9 +68,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
       protected override object ToSchemaObject()
       {
-         var o = new EvteTo.VimAutomation.VROps.Schema.solution();
-         PopulateSchemaObject(o);
-         return o;
+         var schemaObject = new EvteTo.VimAutomation.VROps.Schema.solution();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public string Name {get; set;}

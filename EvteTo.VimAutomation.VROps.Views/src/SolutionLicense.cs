@@ -70,9 +70,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
       protected override object ToSchemaObject()
       {
-         var o = new EvteTo.VimAutomation.VROps.Schema.solutionLicense();
-         PopulateSchemaObject(o);
-         return o;
+         var schemaObject = new EvteTo.VimAutomation.VROps.Schema.solutionLicense();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public long ExpirationDate {get; set;}

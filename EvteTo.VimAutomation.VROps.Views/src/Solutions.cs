@@ -48,9 +48,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
       protected override object ToSchemaObject()
       {
-         var o = new EvteTo.VimAutomation.VROps.Schema.solutions();
-         PopulateSchemaObject(o);
-         return o;
+         var schemaObject = new EvteTo.VimAutomation.VROps.Schema.solutions();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public Solution[] Solution {get; set;}

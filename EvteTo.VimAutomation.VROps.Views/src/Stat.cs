@@ -76,9 +76,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
       protected override object ToSchemaObject()
       {
-         var o = new EvteTo.VimAutomation.VROps.Schema.stat();
-         PopulateSchemaObject(o);
-         return o;
+         var schemaObject = new EvteTo.VimAutomation.VROps.Schema.stat();
+         PopulateSchemaObject(schemaObject);
+         return schemaObject;
       }
       
       public string Timestamps {get; set;}

@@ -83,9 +83,9 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// </summary>
         protected override object ToSchemaObject()
         {
-            symptom o = new symptom();
-            PopulateSchemaObject(o);
-            return o;
+            symptom schemaObject = new symptom();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string ResourceId { get; set; }

@@ -56,9 +56,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            symptomDefinition o = new symptomDefinition();
-            PopulateSchemaObject(o);
-            return o;
+            symptomDefinition schemaObject = new symptomDefinition();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string Name { get; set; }

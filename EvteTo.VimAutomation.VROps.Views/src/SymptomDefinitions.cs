@@ -44,9 +44,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            symptomDefinitions o = new symptomDefinitions();
-            PopulateSchemaObject(o);
-            return o;
+            symptomDefinitions schemaObject = new symptomDefinitions();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public PageInfo PageInfo { get; set; }

@@ -68,9 +68,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            symptomQuery o = new symptomQuery();
-            PopulateSchemaObject(o);
-            return o;
+            symptomQuery schemaObject = new symptomQuery();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string SymptomId { get; set; }

@@ -55,9 +55,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            symptomSet o = new symptomSet();
-            PopulateSchemaObject(o);
-            return o;
+            symptomSet schemaObject = new symptomSet();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public string[] SymptomDefinitionIds { get; set; }

@@ -45,9 +45,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            symptomState o = new symptomState();
-            PopulateSchemaObject(o);
-            return o;
+            symptomState schemaObject = new symptomState();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public Condition Condition { get; set; }

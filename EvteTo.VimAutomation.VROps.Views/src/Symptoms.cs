@@ -42,9 +42,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            symptoms o = new symptoms();
-            PopulateSchemaObject(o);
-            return o;
+            symptoms schemaObject = new symptoms();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public PageInfo PageInfo { get; set; }

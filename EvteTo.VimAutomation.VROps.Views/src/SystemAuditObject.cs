@@ -51,9 +51,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            systemAuditObject o = new systemAuditObject();
-            PopulateSchemaObject(o);
-            return o;
+            systemAuditObject schemaObject = new systemAuditObject();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public SystemAuditObject[] Audits { get; set; }

@@ -37,9 +37,9 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         protected override object ToSchemaObject()
         {
-            systemauditreports o = new systemauditreports();
-            PopulateSchemaObject(o);
-            return o;
+            systemauditreports schemaObject = new systemauditreports();
+            PopulateSchemaObject(schemaObject);
+            return schemaObject;
         }
 
         public SystemAuditObject[] Systemauditobject { get; set; }
