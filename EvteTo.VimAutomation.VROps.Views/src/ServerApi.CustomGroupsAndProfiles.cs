@@ -51,31 +51,31 @@ public partial class ServerApi : ViewBase {
     public ResourceStatGroupList GetTopNStatsOfResources(long? begin=null,bool? currentOnly=null,bool? dt=null,long? end=null,string groupBy=null,int? intervalQuantifier=null,string intervalType=null,int? latestMaxSamples=null,bool? metrics=null,string[] resourceId=null,string rollUpType=null,string sortOrder=null,string[] statKey=null,int? topN=null ) { 
         // Each argument is added under the exact query name the server expects, so renaming a C#
         // parameter must not change these string keys.
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // The nullable values are turned into strings by ConvertToString, so the query holds only
         // strings. The C# parameter being null is how the caller leaves an option out.
-        ViewBase.AddQueryArgument(_o,"begin",ViewBase.ConvertToString(begin));
-        ViewBase.AddQueryArgument(_o,"currentOnly",ViewBase.ConvertToString(currentOnly));
-        ViewBase.AddQueryArgument(_o,"dt",ViewBase.ConvertToString(dt));
-        ViewBase.AddQueryArgument(_o,"end",ViewBase.ConvertToString(end));
+        ViewBase.AddQueryArgument(parameters,"begin",ViewBase.ConvertToString(begin));
+        ViewBase.AddQueryArgument(parameters,"currentOnly",ViewBase.ConvertToString(currentOnly));
+        ViewBase.AddQueryArgument(parameters,"dt",ViewBase.ConvertToString(dt));
+        ViewBase.AddQueryArgument(parameters,"end",ViewBase.ConvertToString(end));
         // String options such as groupBy, intervalType, rollUpType and sortOrder are passed as
         // given and are not checked against their allowed values here. The server does that
         // validation.
-        ViewBase.AddQueryArgument(_o,"groupBy",groupBy);
-        ViewBase.AddQueryArgument(_o,"intervalQuantifier",ViewBase.ConvertToString(intervalQuantifier));
-        ViewBase.AddQueryArgument(_o,"intervalType",intervalType);
-        ViewBase.AddQueryArgument(_o,"latestMaxSamples",ViewBase.ConvertToString(latestMaxSamples));
-        ViewBase.AddQueryArgument(_o,"metrics",ViewBase.ConvertToString(metrics));
+        ViewBase.AddQueryArgument(parameters,"groupBy",groupBy);
+        ViewBase.AddQueryArgument(parameters,"intervalQuantifier",ViewBase.ConvertToString(intervalQuantifier));
+        ViewBase.AddQueryArgument(parameters,"intervalType",intervalType);
+        ViewBase.AddQueryArgument(parameters,"latestMaxSamples",ViewBase.ConvertToString(latestMaxSamples));
+        ViewBase.AddQueryArgument(parameters,"metrics",ViewBase.ConvertToString(metrics));
         // Array options go through ConvertArrayToString so that several identifiers share one
         // query key. statKey below uses the same conversion.
-        ViewBase.AddQueryArgument(_o,"resourceId",ViewBase.ConvertArrayToString(resourceId));
-        ViewBase.AddQueryArgument(_o,"rollUpType",rollUpType);
-        ViewBase.AddQueryArgument(_o,"sortOrder",sortOrder);
-        ViewBase.AddQueryArgument(_o,"statKey",ViewBase.ConvertArrayToString(statKey));
-        ViewBase.AddQueryArgument(_o,"topN",ViewBase.ConvertToString(topN));
+        ViewBase.AddQueryArgument(parameters,"resourceId",ViewBase.ConvertArrayToString(resourceId));
+        ViewBase.AddQueryArgument(parameters,"rollUpType",rollUpType);
+        ViewBase.AddQueryArgument(parameters,"sortOrder",sortOrder);
+        ViewBase.AddQueryArgument(parameters,"statKey",ViewBase.ConvertArrayToString(statKey));
+        ViewBase.AddQueryArgument(parameters,"topN",ViewBase.ConvertToString(topN));
         // The request is a GET with no body, so null is passed as the body. The reply is read as
         // Schema.resourceStatGroupList and wrapped as ResourceStatGroupList bound to Client.
-        return ViewBase.FromSchemaObject<ResourceStatGroupList>(Client, this.ExchangeForMessage<Schema.resourceStatGroupList>("./api/resources/stats/topn",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        return ViewBase.FromSchemaObject<ResourceStatGroupList>(Client, this.ExchangeForMessage<Schema.resourceStatGroupList>("./api/resources/stats/topn",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Get stats of up to N resources per resource kind in a specific group.
@@ -121,23 +121,23 @@ public partial class ServerApi : ViewBase {
     public async System.Threading.Tasks.Task<ResourceStatGroupList> GetTopNStatsOfResourcesAsync(System.Threading.CancellationToken cancellationToken,long? begin=null,bool? currentOnly=null,bool? dt=null,long? end=null,string groupBy=null,int? intervalQuantifier=null,string intervalType=null,int? latestMaxSamples=null,bool? metrics=null,string[] resourceId=null,string rollUpType=null,string sortOrder=null,string[] statKey=null,int? topN=null ) { 
         // This builds the same query as the blocking overload. Any parameter added to one of the
         // three overloads has to be added to all of them.
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"begin",ViewBase.ConvertToString(begin));
-        ViewBase.AddQueryArgument(_o,"currentOnly",ViewBase.ConvertToString(currentOnly));
-        ViewBase.AddQueryArgument(_o,"dt",ViewBase.ConvertToString(dt));
-        ViewBase.AddQueryArgument(_o,"end",ViewBase.ConvertToString(end));
-        ViewBase.AddQueryArgument(_o,"groupBy",groupBy);
-        ViewBase.AddQueryArgument(_o,"intervalQuantifier",ViewBase.ConvertToString(intervalQuantifier));
-        ViewBase.AddQueryArgument(_o,"intervalType",intervalType);
-        ViewBase.AddQueryArgument(_o,"latestMaxSamples",ViewBase.ConvertToString(latestMaxSamples));
-        ViewBase.AddQueryArgument(_o,"metrics",ViewBase.ConvertToString(metrics));
-        ViewBase.AddQueryArgument(_o,"resourceId",ViewBase.ConvertArrayToString(resourceId));
-        ViewBase.AddQueryArgument(_o,"rollUpType",rollUpType);
-        ViewBase.AddQueryArgument(_o,"sortOrder",sortOrder);
-        ViewBase.AddQueryArgument(_o,"statKey",ViewBase.ConvertArrayToString(statKey));
-        ViewBase.AddQueryArgument(_o,"topN",ViewBase.ConvertToString(topN));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"begin",ViewBase.ConvertToString(begin));
+        ViewBase.AddQueryArgument(parameters,"currentOnly",ViewBase.ConvertToString(currentOnly));
+        ViewBase.AddQueryArgument(parameters,"dt",ViewBase.ConvertToString(dt));
+        ViewBase.AddQueryArgument(parameters,"end",ViewBase.ConvertToString(end));
+        ViewBase.AddQueryArgument(parameters,"groupBy",groupBy);
+        ViewBase.AddQueryArgument(parameters,"intervalQuantifier",ViewBase.ConvertToString(intervalQuantifier));
+        ViewBase.AddQueryArgument(parameters,"intervalType",intervalType);
+        ViewBase.AddQueryArgument(parameters,"latestMaxSamples",ViewBase.ConvertToString(latestMaxSamples));
+        ViewBase.AddQueryArgument(parameters,"metrics",ViewBase.ConvertToString(metrics));
+        ViewBase.AddQueryArgument(parameters,"resourceId",ViewBase.ConvertArrayToString(resourceId));
+        ViewBase.AddQueryArgument(parameters,"rollUpType",rollUpType);
+        ViewBase.AddQueryArgument(parameters,"sortOrder",sortOrder);
+        ViewBase.AddQueryArgument(parameters,"statKey",ViewBase.ConvertArrayToString(statKey));
+        ViewBase.AddQueryArgument(parameters,"topN",ViewBase.ConvertToString(topN));
         // Only this overload forwards the cancellation token to the exchange.
-        return FromSchemaObject<ResourceStatGroupList>(Client, await this.ExchangeForMessageAsync<Schema.resourceStatGroupList>("./api/resources/stats/topn",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o,cancellationToken));
+        return FromSchemaObject<ResourceStatGroupList>(Client, await this.ExchangeForMessageAsync<Schema.resourceStatGroupList>("./api/resources/stats/topn",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters,cancellationToken));
     }
     /// <summary>
     /// Get stats of up to N resources per resource kind in a specific group.
@@ -181,23 +181,23 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Operation", "Get")]
     public async System.Threading.Tasks.Task<ResourceStatGroupList> GetTopNStatsOfResourcesAsync(long? begin=null,bool? currentOnly=null,bool? dt=null,long? end=null,string groupBy=null,int? intervalQuantifier=null,string intervalType=null,int? latestMaxSamples=null,bool? metrics=null,string[] resourceId=null,string rollUpType=null,string sortOrder=null,string[] statKey=null,int? topN=null ) { 
         // This builds the same query as the other two overloads.
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"begin",ViewBase.ConvertToString(begin));
-        ViewBase.AddQueryArgument(_o,"currentOnly",ViewBase.ConvertToString(currentOnly));
-        ViewBase.AddQueryArgument(_o,"dt",ViewBase.ConvertToString(dt));
-        ViewBase.AddQueryArgument(_o,"end",ViewBase.ConvertToString(end));
-        ViewBase.AddQueryArgument(_o,"groupBy",groupBy);
-        ViewBase.AddQueryArgument(_o,"intervalQuantifier",ViewBase.ConvertToString(intervalQuantifier));
-        ViewBase.AddQueryArgument(_o,"intervalType",intervalType);
-        ViewBase.AddQueryArgument(_o,"latestMaxSamples",ViewBase.ConvertToString(latestMaxSamples));
-        ViewBase.AddQueryArgument(_o,"metrics",ViewBase.ConvertToString(metrics));
-        ViewBase.AddQueryArgument(_o,"resourceId",ViewBase.ConvertArrayToString(resourceId));
-        ViewBase.AddQueryArgument(_o,"rollUpType",rollUpType);
-        ViewBase.AddQueryArgument(_o,"sortOrder",sortOrder);
-        ViewBase.AddQueryArgument(_o,"statKey",ViewBase.ConvertArrayToString(statKey));
-        ViewBase.AddQueryArgument(_o,"topN",ViewBase.ConvertToString(topN));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"begin",ViewBase.ConvertToString(begin));
+        ViewBase.AddQueryArgument(parameters,"currentOnly",ViewBase.ConvertToString(currentOnly));
+        ViewBase.AddQueryArgument(parameters,"dt",ViewBase.ConvertToString(dt));
+        ViewBase.AddQueryArgument(parameters,"end",ViewBase.ConvertToString(end));
+        ViewBase.AddQueryArgument(parameters,"groupBy",groupBy);
+        ViewBase.AddQueryArgument(parameters,"intervalQuantifier",ViewBase.ConvertToString(intervalQuantifier));
+        ViewBase.AddQueryArgument(parameters,"intervalType",intervalType);
+        ViewBase.AddQueryArgument(parameters,"latestMaxSamples",ViewBase.ConvertToString(latestMaxSamples));
+        ViewBase.AddQueryArgument(parameters,"metrics",ViewBase.ConvertToString(metrics));
+        ViewBase.AddQueryArgument(parameters,"resourceId",ViewBase.ConvertArrayToString(resourceId));
+        ViewBase.AddQueryArgument(parameters,"rollUpType",rollUpType);
+        ViewBase.AddQueryArgument(parameters,"sortOrder",sortOrder);
+        ViewBase.AddQueryArgument(parameters,"statKey",ViewBase.ConvertArrayToString(statKey));
+        ViewBase.AddQueryArgument(parameters,"topN",ViewBase.ConvertToString(topN));
         // No cancellation token is passed here.
-        return FromSchemaObject<ResourceStatGroupList>(Client, await this.ExchangeForMessageAsync<Schema.resourceStatGroupList>("./api/resources/stats/topn",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        return FromSchemaObject<ResourceStatGroupList>(Client, await this.ExchangeForMessageAsync<Schema.resourceStatGroupList>("./api/resources/stats/topn",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Create resource using an adapter.
@@ -214,15 +214,15 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(adapterKindKey)) {
             throw new ArgumentException("Parameter cannot be null or empty.","adapterKindKey");
         }
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // This is a template argument, not a query argument: the name must match the
         // {adapterKindKey} placeholder in the path below exactly, or the placeholder is not
         // filled.
-        ViewBase.AddTemplateArgument(_o,"adapterKindKey",adapterKindKey);
+        ViewBase.AddTemplateArgument(parameters,"adapterKindKey",adapterKindKey);
         // The body is converted to Schema.resourceDto before sending, and the reply is read as
         // Schema.resourceDto and wrapped as a ResourceDto bound to Client. The input itself is not
         // checked for null here.
-        return ViewBase.FromSchemaObject<ResourceDto>(Client, this.ExchangeForMessage<Schema.resourceDto>("./api/resources/adapterkinds/{adapterKindKey}",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceDto>(input),_o));
+        return ViewBase.FromSchemaObject<ResourceDto>(Client, this.ExchangeForMessage<Schema.resourceDto>("./api/resources/adapterkinds/{adapterKindKey}",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceDto>(input),parameters));
     }
     /// <summary>
     /// Create resource using an adapter.
@@ -239,11 +239,11 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(adapterKindKey)) {
             throw new ArgumentException("Parameter cannot be null or empty.","adapterKindKey");
         }
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddTemplateArgument(_o,"adapterKindKey",adapterKindKey);
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddTemplateArgument(parameters,"adapterKindKey",adapterKindKey);
         // The token is passed to the exchange, so cancelling it affects this request only while it
         // is running. The validation above is not cancellable.
-        return FromSchemaObject<ResourceDto>(Client, await this.ExchangeForMessageAsync<Schema.resourceDto>("./api/resources/adapterkinds/{adapterKindKey}",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceDto>(input),_o,cancellationToken));
+        return FromSchemaObject<ResourceDto>(Client, await this.ExchangeForMessageAsync<Schema.resourceDto>("./api/resources/adapterkinds/{adapterKindKey}",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceDto>(input),parameters,cancellationToken));
     }
     /// <summary>
     /// Create resource using an adapter.
@@ -259,10 +259,10 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(adapterKindKey)) {
             throw new ArgumentException("Parameter cannot be null or empty.","adapterKindKey");
         }
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddTemplateArgument(_o,"adapterKindKey",adapterKindKey);
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddTemplateArgument(parameters,"adapterKindKey",adapterKindKey);
         // Unlike the overload above, this call passes no cancellation token to the exchange.
-        return FromSchemaObject<ResourceDto>(Client, await this.ExchangeForMessageAsync<Schema.resourceDto>("./api/resources/adapterkinds/{adapterKindKey}",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceDto>(input),_o));
+        return FromSchemaObject<ResourceDto>(Client, await this.ExchangeForMessageAsync<Schema.resourceDto>("./api/resources/adapterkinds/{adapterKindKey}",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceDto>(input),parameters));
     }
     /// <summary>
     /// Get all resources that match the specified criteria based on their name, state or type.
@@ -275,14 +275,14 @@ public partial class ServerApi : ViewBase {
     public ResourceDtoList GetMatchingResources(ResourceQuery input,int? page=null,int? pageSize=null ) { 
         // page and pageSize are the only query arguments, and the filter itself travels in the
         // POST body.
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"page",ViewBase.ConvertToString(page));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"page",ViewBase.ConvertToString(page));
         // A pageSize of 0 is passed through unchanged. According to the parameter description,
         // that asks the server for all resources in one page.
-        ViewBase.AddQueryArgument(_o,"pageSize",ViewBase.ConvertToString(pageSize));
+        ViewBase.AddQueryArgument(parameters,"pageSize",ViewBase.ConvertToString(pageSize));
         // The body is converted to Schema.resourceQuery, not resourceDto, because this endpoint
         // takes a query and returns a list. The input is not checked for null here.
-        return ViewBase.FromSchemaObject<ResourceDtoList>(Client, this.ExchangeForMessage<Schema.resourceDtoList>("./api/resources/query",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceQuery>(input),_o));
+        return ViewBase.FromSchemaObject<ResourceDtoList>(Client, this.ExchangeForMessage<Schema.resourceDtoList>("./api/resources/query",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceQuery>(input),parameters));
     }
     /// <summary>
     /// Get all resources that match the specified criteria based on their name, state or type.
@@ -294,11 +294,11 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/query")]
     [EmitterInfo("Operation", "Post")]
     public async System.Threading.Tasks.Task<ResourceDtoList> GetMatchingResourcesAsync(System.Threading.CancellationToken cancellationToken,ResourceQuery input,int? page=null,int? pageSize=null ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"page",ViewBase.ConvertToString(page));
-        ViewBase.AddQueryArgument(_o,"pageSize",ViewBase.ConvertToString(pageSize));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"page",ViewBase.ConvertToString(page));
+        ViewBase.AddQueryArgument(parameters,"pageSize",ViewBase.ConvertToString(pageSize));
         // The token is forwarded to the exchange.
-        return FromSchemaObject<ResourceDtoList>(Client, await this.ExchangeForMessageAsync<Schema.resourceDtoList>("./api/resources/query",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceQuery>(input),_o,cancellationToken));
+        return FromSchemaObject<ResourceDtoList>(Client, await this.ExchangeForMessageAsync<Schema.resourceDtoList>("./api/resources/query",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceQuery>(input),parameters,cancellationToken));
     }
     /// <summary>
     /// Get all resources that match the specified criteria based on their name, state or type.
@@ -309,11 +309,11 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/query")]
     [EmitterInfo("Operation", "Post")]
     public async System.Threading.Tasks.Task<ResourceDtoList> GetMatchingResourcesAsync(ResourceQuery input,int? page=null,int? pageSize=null ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"page",ViewBase.ConvertToString(page));
-        ViewBase.AddQueryArgument(_o,"pageSize",ViewBase.ConvertToString(pageSize));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"page",ViewBase.ConvertToString(page));
+        ViewBase.AddQueryArgument(parameters,"pageSize",ViewBase.ConvertToString(pageSize));
         // No cancellation token is passed here.
-        return FromSchemaObject<ResourceDtoList>(Client, await this.ExchangeForMessageAsync<Schema.resourceDtoList>("./api/resources/query",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceQuery>(input),_o));
+        return FromSchemaObject<ResourceDtoList>(Client, await this.ExchangeForMessageAsync<Schema.resourceDtoList>("./api/resources/query",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.resourceQuery>(input),parameters));
     }
     /// <summary>
     /// Gets the list of all alert profiles. This list includes user-defined alert profiles and preloaded alert profiles. (All such profiles are identified by 'profilesList' attribute inside a &lt;profiles&gt; element.)
@@ -322,10 +322,10 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Operation", "Get")]
     public Customprofiles GetCustomProfiles(  ) { 
         // No arguments are sent. The empty Params is still required by the exchange signature.
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // The reply is read as Schema.customprofiles and wrapped as Customprofiles bound to
         // Client.
-        return ViewBase.FromSchemaObject<Customprofiles>(Client, this.ExchangeForMessage<Schema.customprofiles>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        return ViewBase.FromSchemaObject<Customprofiles>(Client, this.ExchangeForMessage<Schema.customprofiles>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Gets the list of all alert profiles. This list includes user-defined alert profiles and preloaded alert profiles. (All such profiles are identified by 'profilesList' attribute inside a &lt;profiles&gt; element.)
@@ -334,8 +334,8 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/profiles")]
     [EmitterInfo("Operation", "Get")]
     public async System.Threading.Tasks.Task<Customprofiles> GetCustomProfilesAsync(System.Threading.CancellationToken cancellationToken ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        return FromSchemaObject<Customprofiles>(Client, await this.ExchangeForMessageAsync<Schema.customprofiles>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o,cancellationToken));
+        ViewBase.Params parameters=new ViewBase.Params();
+        return FromSchemaObject<Customprofiles>(Client, await this.ExchangeForMessageAsync<Schema.customprofiles>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters,cancellationToken));
     }
     /// <summary>
     /// Gets the list of all alert profiles. This list includes user-defined alert profiles and preloaded alert profiles. (All such profiles are identified by 'profilesList' attribute inside a &lt;profiles&gt; element.)
@@ -343,8 +343,8 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/profiles")]
     [EmitterInfo("Operation", "Get")]
     public async System.Threading.Tasks.Task<Customprofiles> GetCustomProfilesAsync(  ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        return FromSchemaObject<Customprofiles>(Client, await this.ExchangeForMessageAsync<Schema.customprofiles>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        ViewBase.Params parameters=new ViewBase.Params();
+        return FromSchemaObject<Customprofiles>(Client, await this.ExchangeForMessageAsync<Schema.customprofiles>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Create an alert profile.
@@ -353,10 +353,10 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/profiles")]
     [EmitterInfo("Operation", "Post")]
     public Customprofile CreateCustomProfile(Customprofile input ) { 
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // This POST shares its path with GetCustomProfiles and is distinguished only by the
         // method. The reply is the created profile as returned by the server.
-        return ViewBase.FromSchemaObject<Customprofile>(Client, this.ExchangeForMessage<Schema.customprofile>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customprofile>(input),_o));
+        return ViewBase.FromSchemaObject<Customprofile>(Client, this.ExchangeForMessage<Schema.customprofile>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customprofile>(input),parameters));
     }
     /// <summary>
     /// Create an alert profile.
@@ -366,8 +366,8 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/profiles")]
     [EmitterInfo("Operation", "Post")]
     public async System.Threading.Tasks.Task<Customprofile> CreateCustomProfileAsync(System.Threading.CancellationToken cancellationToken,Customprofile input ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        return FromSchemaObject<Customprofile>(Client, await this.ExchangeForMessageAsync<Schema.customprofile>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customprofile>(input),_o,cancellationToken));
+        ViewBase.Params parameters=new ViewBase.Params();
+        return FromSchemaObject<Customprofile>(Client, await this.ExchangeForMessageAsync<Schema.customprofile>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customprofile>(input),parameters,cancellationToken));
     }
     /// <summary>
     /// Create an alert profile.
@@ -376,9 +376,9 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/profiles")]
     [EmitterInfo("Operation", "Post")]
     public async System.Threading.Tasks.Task<Customprofile> CreateCustomProfileAsync(Customprofile input ) { 
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // No cancellation token is passed here.
-        return FromSchemaObject<Customprofile>(Client, await this.ExchangeForMessageAsync<Schema.customprofile>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customprofile>(input),_o));
+        return FromSchemaObject<Customprofile>(Client, await this.ExchangeForMessageAsync<Schema.customprofile>("./api/resources/profiles",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customprofile>(input),parameters));
     }
     /// <summary>
     /// Get a specific alert profile.
@@ -393,10 +393,10 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(profileId)) {
             throw new ArgumentException("Parameter cannot be null or empty.","profileId");
         }
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // The name must match the {profileId} placeholder in the path string below.
-        ViewBase.AddTemplateArgument(_o,"profileId",profileId);
-        return ViewBase.FromSchemaObject<Customprofile>(Client, this.ExchangeForMessage<Schema.customprofile>("./api/resources/profiles/{profileId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        ViewBase.AddTemplateArgument(parameters,"profileId",profileId);
+        return ViewBase.FromSchemaObject<Customprofile>(Client, this.ExchangeForMessage<Schema.customprofile>("./api/resources/profiles/{profileId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Get a specific alert profile.
@@ -412,9 +412,9 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(profileId)) {
             throw new ArgumentException("Parameter cannot be null or empty.","profileId");
         }
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddTemplateArgument(_o,"profileId",profileId);
-        return FromSchemaObject<Customprofile>(Client, await this.ExchangeForMessageAsync<Schema.customprofile>("./api/resources/profiles/{profileId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o,cancellationToken));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddTemplateArgument(parameters,"profileId",profileId);
+        return FromSchemaObject<Customprofile>(Client, await this.ExchangeForMessageAsync<Schema.customprofile>("./api/resources/profiles/{profileId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters,cancellationToken));
     }
     /// <summary>
     /// Get a specific alert profile.
@@ -428,9 +428,9 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(profileId)) {
             throw new ArgumentException("Parameter cannot be null or empty.","profileId");
         }
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddTemplateArgument(_o,"profileId",profileId);
-        return FromSchemaObject<Customprofile>(Client, await this.ExchangeForMessageAsync<Schema.customprofile>("./api/resources/profiles/{profileId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddTemplateArgument(parameters,"profileId",profileId);
+        return FromSchemaObject<Customprofile>(Client, await this.ExchangeForMessageAsync<Schema.customprofile>("./api/resources/profiles/{profileId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Create a custom group. This API is deprecated. Use API &lt;b&gt;POST /api/resources/groups&lt;/b&gt; instead.
@@ -441,8 +441,8 @@ public partial class ServerApi : ViewBase {
     public Customgroup CreateCustomGroup(Customgroup input ) { 
         // The path is the same as GetCustomGroups, with POST creating a group and GET listing
         // groups.
-        ViewBase.Params _o=new ViewBase.Params();
-        return ViewBase.FromSchemaObject<Customgroup>(Client, this.ExchangeForMessage<Schema.customgroup>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customgroup>(input),_o));
+        ViewBase.Params parameters=new ViewBase.Params();
+        return ViewBase.FromSchemaObject<Customgroup>(Client, this.ExchangeForMessage<Schema.customgroup>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customgroup>(input),parameters));
     }
     /// <summary>
     /// Create a custom group. This API is deprecated. Use API &lt;b&gt;POST /api/resources/groups&lt;/b&gt; instead.
@@ -452,8 +452,8 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups")]
     [EmitterInfo("Operation", "Post")]
     public async System.Threading.Tasks.Task<Customgroup> CreateCustomGroupAsync(System.Threading.CancellationToken cancellationToken,Customgroup input ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        return FromSchemaObject<Customgroup>(Client, await this.ExchangeForMessageAsync<Schema.customgroup>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customgroup>(input),_o,cancellationToken));
+        ViewBase.Params parameters=new ViewBase.Params();
+        return FromSchemaObject<Customgroup>(Client, await this.ExchangeForMessageAsync<Schema.customgroup>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customgroup>(input),parameters,cancellationToken));
     }
     /// <summary>
     /// Create a custom group. This API is deprecated. Use API &lt;b&gt;POST /api/resources/groups&lt;/b&gt; instead.
@@ -462,8 +462,8 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups")]
     [EmitterInfo("Operation", "Post")]
     public async System.Threading.Tasks.Task<Customgroup> CreateCustomGroupAsync(Customgroup input ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        return FromSchemaObject<Customgroup>(Client, await this.ExchangeForMessageAsync<Schema.customgroup>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customgroup>(input),_o));
+        ViewBase.Params parameters=new ViewBase.Params();
+        return FromSchemaObject<Customgroup>(Client, await this.ExchangeForMessageAsync<Schema.customgroup>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.customgroup>(input),parameters));
     }
     /// <summary>
     /// Get all custom groups in the system. This API is deprecated. Use API &lt;b&gt;GET /api/resources/groups&lt;/b&gt; instead.
@@ -473,13 +473,13 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups")]
     [EmitterInfo("Operation", "Get")]
     public Cgroups GetCustomGroups(string[] groupId=null,bool? includePolicy=null ) { 
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // Group identifiers are joined by ConvertArrayToString into the single groupId query
         // value. Leaving the array null asks for all groups, as the summary describes.
-        ViewBase.AddQueryArgument(_o,"groupId",ViewBase.ConvertArrayToString(groupId));
-        ViewBase.AddQueryArgument(_o,"includePolicy",ViewBase.ConvertToString(includePolicy));
+        ViewBase.AddQueryArgument(parameters,"groupId",ViewBase.ConvertArrayToString(groupId));
+        ViewBase.AddQueryArgument(parameters,"includePolicy",ViewBase.ConvertToString(includePolicy));
         // This GET carries no body, so null is passed as the body argument.
-        return ViewBase.FromSchemaObject<Cgroups>(Client, this.ExchangeForMessage<Schema.cgroups>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        return ViewBase.FromSchemaObject<Cgroups>(Client, this.ExchangeForMessage<Schema.cgroups>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Get all custom groups in the system. This API is deprecated. Use API &lt;b&gt;GET /api/resources/groups&lt;/b&gt; instead.
@@ -490,10 +490,10 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups")]
     [EmitterInfo("Operation", "Get")]
     public async System.Threading.Tasks.Task<Cgroups> GetCustomGroupsAsync(System.Threading.CancellationToken cancellationToken,string[] groupId=null,bool? includePolicy=null ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"groupId",ViewBase.ConvertArrayToString(groupId));
-        ViewBase.AddQueryArgument(_o,"includePolicy",ViewBase.ConvertToString(includePolicy));
-        return FromSchemaObject<Cgroups>(Client, await this.ExchangeForMessageAsync<Schema.cgroups>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o,cancellationToken));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"groupId",ViewBase.ConvertArrayToString(groupId));
+        ViewBase.AddQueryArgument(parameters,"includePolicy",ViewBase.ConvertToString(includePolicy));
+        return FromSchemaObject<Cgroups>(Client, await this.ExchangeForMessageAsync<Schema.cgroups>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters,cancellationToken));
     }
     /// <summary>
     /// Get all custom groups in the system. This API is deprecated. Use API &lt;b&gt;GET /api/resources/groups&lt;/b&gt; instead.
@@ -503,11 +503,11 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups")]
     [EmitterInfo("Operation", "Get")]
     public async System.Threading.Tasks.Task<Cgroups> GetCustomGroupsAsync(string[] groupId=null,bool? includePolicy=null ) { 
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"groupId",ViewBase.ConvertArrayToString(groupId));
-        ViewBase.AddQueryArgument(_o,"includePolicy",ViewBase.ConvertToString(includePolicy));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"groupId",ViewBase.ConvertArrayToString(groupId));
+        ViewBase.AddQueryArgument(parameters,"includePolicy",ViewBase.ConvertToString(includePolicy));
         // No cancellation token is passed here.
-        return FromSchemaObject<Cgroups>(Client, await this.ExchangeForMessageAsync<Schema.cgroups>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        return FromSchemaObject<Cgroups>(Client, await this.ExchangeForMessageAsync<Schema.cgroups>("./api/resources/groups",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Get a specific custom group in the system. This API is deprecated. Use API &lt;b&gt;GET /api/resources/groups/{id}&lt;/b&gt; instead.
@@ -523,13 +523,13 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(groupId)) {
             throw new ArgumentException("Parameter cannot be null or empty.","groupId");
         }
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // includePolicy goes into the query string, while groupId below fills the path template.
         // Both are collected in the same Params object.
-        ViewBase.AddQueryArgument(_o,"includePolicy",ViewBase.ConvertToString(includePolicy));
+        ViewBase.AddQueryArgument(parameters,"includePolicy",ViewBase.ConvertToString(includePolicy));
         // The name must match the {groupId} placeholder in the path string below.
-        ViewBase.AddTemplateArgument(_o,"groupId",groupId);
-        return ViewBase.FromSchemaObject<Customgroup>(Client, this.ExchangeForMessage<Schema.customgroup>("./api/resources/groups/{groupId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        ViewBase.AddTemplateArgument(parameters,"groupId",groupId);
+        return ViewBase.FromSchemaObject<Customgroup>(Client, this.ExchangeForMessage<Schema.customgroup>("./api/resources/groups/{groupId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Get a specific custom group in the system. This API is deprecated. Use API &lt;b&gt;GET /api/resources/groups/{id}&lt;/b&gt; instead.
@@ -546,10 +546,10 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(groupId)) {
             throw new ArgumentException("Parameter cannot be null or empty.","groupId");
         }
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"includePolicy",ViewBase.ConvertToString(includePolicy));
-        ViewBase.AddTemplateArgument(_o,"groupId",groupId);
-        return FromSchemaObject<Customgroup>(Client, await this.ExchangeForMessageAsync<Schema.customgroup>("./api/resources/groups/{groupId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o,cancellationToken));
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"includePolicy",ViewBase.ConvertToString(includePolicy));
+        ViewBase.AddTemplateArgument(parameters,"groupId",groupId);
+        return FromSchemaObject<Customgroup>(Client, await this.ExchangeForMessageAsync<Schema.customgroup>("./api/resources/groups/{groupId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters,cancellationToken));
     }
     /// <summary>
     /// Get a specific custom group in the system. This API is deprecated. Use API &lt;b&gt;GET /api/resources/groups/{id}&lt;/b&gt; instead.
@@ -564,11 +564,11 @@ public partial class ServerApi : ViewBase {
         if (string.IsNullOrEmpty(groupId)) {
             throw new ArgumentException("Parameter cannot be null or empty.","groupId");
         }
-        ViewBase.Params _o=new ViewBase.Params();
-        ViewBase.AddQueryArgument(_o,"includePolicy",ViewBase.ConvertToString(includePolicy));
-        ViewBase.AddTemplateArgument(_o,"groupId",groupId);
+        ViewBase.Params parameters=new ViewBase.Params();
+        ViewBase.AddQueryArgument(parameters,"includePolicy",ViewBase.ConvertToString(includePolicy));
+        ViewBase.AddTemplateArgument(parameters,"groupId",groupId);
         // This overload passes no cancellation token.
-        return FromSchemaObject<Customgroup>(Client, await this.ExchangeForMessageAsync<Schema.customgroup>("./api/resources/groups/{groupId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        return FromSchemaObject<Customgroup>(Client, await this.ExchangeForMessageAsync<Schema.customgroup>("./api/resources/groups/{groupId}",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Adds a new group type.
@@ -577,10 +577,10 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups/types")]
     [EmitterInfo("Operation", "Post")]
     public void AddGroupType(GroupType input ) { 
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // The plain Exchange is used because nothing is read back from the reply, so the method
         // returns void. The body is converted to Schema.groupType.
-        this.Exchange("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.groupType>(input),_o);
+        this.Exchange("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.groupType>(input),parameters);
     }
     /// <summary>
     /// Adds a new group type.
@@ -590,9 +590,9 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups/types")]
     [EmitterInfo("Operation", "Post")]
     public async System.Threading.Tasks.Task AddGroupTypeAsync(System.Threading.CancellationToken cancellationToken,GroupType input ) { 
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // The method awaits the exchange with the token and returns a Task without a result.
-        await this.ExchangeAsync("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.groupType>(input),_o,cancellationToken);
+        await this.ExchangeAsync("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.groupType>(input),parameters,cancellationToken);
     }
     /// <summary>
     /// Adds a new group type.
@@ -601,9 +601,9 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups/types")]
     [EmitterInfo("Operation", "Post")]
     public async System.Threading.Tasks.Task AddGroupTypeAsync(GroupType input ) { 
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // No cancellation token is passed here.
-        await this.ExchangeAsync("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.groupType>(input),_o);
+        await this.ExchangeAsync("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Post,ToSchemaObject<Schema.groupType>(input),parameters);
     }
     /// <summary>
     /// Get all possible group types.
@@ -611,9 +611,9 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups/types")]
     [EmitterInfo("Operation", "Get")]
     public GroupTypes GetGroupTypes(  ) { 
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // This GET shares its path with AddGroupType. The reply is read as Schema.groupTypes.
-        return ViewBase.FromSchemaObject<GroupTypes>(Client, this.ExchangeForMessage<Schema.groupTypes>("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o));
+        return ViewBase.FromSchemaObject<GroupTypes>(Client, this.ExchangeForMessage<Schema.groupTypes>("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters));
     }
     /// <summary>
     /// Get all possible group types.
@@ -622,9 +622,9 @@ public partial class ServerApi : ViewBase {
     [EmitterInfo("Href", "/api/resources/groups/types")]
     [EmitterInfo("Operation", "Get")]
     public async System.Threading.Tasks.Task<GroupTypes> GetGroupTypesAsync(System.Threading.CancellationToken cancellationToken ) { 
-        ViewBase.Params _o=new ViewBase.Params();
+        ViewBase.Params parameters=new ViewBase.Params();
         // The token is forwarded to the exchange.
-        return FromSchemaObject<GroupTypes>(Client, await this.ExchangeForMessageAsync<Schema.groupTypes>("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,_o,cancellationToken));
+        return FromSchemaObject<GroupTypes>(Client, await this.ExchangeForMessageAsync<Schema.groupTypes>("./api/resources/groups/types",EvteTo.VimAutomation.VROps.Views.Http.Method.Get,null,parameters,cancellationToken));
     }
 } 
 }
