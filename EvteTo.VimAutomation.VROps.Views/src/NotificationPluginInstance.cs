@@ -134,13 +134,13 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public void DeleteAlertPlugin()
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
             // The path is built from PluginId, so it must be set before the call.
-            AddTemplateArgument(p, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
 
             // No body is sent; the plugin is named only by the {pluginId} path segment.
-            this.Exchange("./api/alertplugins/{pluginId}", Http.Method.Delete, null, p);
+            this.Exchange("./api/alertplugins/{pluginId}", Http.Method.Delete, null, parameters);
             
         }
 
@@ -148,22 +148,22 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Delete")]
         public async Task DeleteAlertPluginAsync(CancellationToken cancellationToken)
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
-            AddTemplateArgument(p, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
 
-            await this.ExchangeAsync("./api/alertplugins/{pluginId}", Http.Method.Delete, null, p, cancellationToken);
+            await this.ExchangeAsync("./api/alertplugins/{pluginId}", Http.Method.Delete, null, parameters, cancellationToken);
         }
 
         [EmitterInfo("Href", "/api/alertplugins/{pluginId}")]
         [EmitterInfo("Operation", "Delete")]
         public async Task DeleteAlertPluginAsync()
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
-            AddTemplateArgument(p, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
 
-            await this.ExchangeAsync("./api/alertplugins/{pluginId}", Http.Method.Delete, null, p);
+            await this.ExchangeAsync("./api/alertplugins/{pluginId}", Http.Method.Delete, null, parameters);
         }
         #endregion
         #region M:UpdateAlertPlugin:EvteTo.VimAutomation.VROps.Views.NotificationPluginInstance()
@@ -177,12 +177,12 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public NotificationPluginInstance UpdateAlertPlugin()
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
             // The whole instance, including PluginId and Version, goes in the PUT body because the
             // path has no id; the server's reply is returned as a new view and this object is left
             // unchanged.
-            return FromSchemaObject<EvteTo.VimAutomation.VROps.Views.NotificationPluginInstance>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>(this), p));
+            return FromSchemaObject<EvteTo.VimAutomation.VROps.Views.NotificationPluginInstance>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>(this), parameters));
 
 
             
@@ -192,12 +192,12 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task<NotificationPluginInstance> UpdateAlertPluginAsync(CancellationToken cancellationToken)
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
             // The client is captured before the await and reused to bind the returned view.
             var restClient = this.Client;
 
-            var result = await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>(this), p, cancellationToken);
+            var result = await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>(this), parameters, cancellationToken);
 
             return FromSchemaObject<NotificationPluginInstance>(restClient, result);
         }
@@ -206,11 +206,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Put")]
         public async Task<NotificationPluginInstance> UpdateAlertPluginAsync()
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
             var restClient = this.Client;
 
-            var result = await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>(this), p);
+            var result = await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>("./api/alertplugins", Http.Method.Put, ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.notificationPluginInstance>(this), parameters);
 
             return FromSchemaObject<NotificationPluginInstance>(restClient, result);
         }
@@ -229,14 +229,14 @@ namespace EvteTo.VimAutomation.VROps.Views
         {
             // Both path segments are filled in, for example pluginId "p1" and enabled true give
             // "./api/alertplugins/p1/enable/" followed by the string form of true.
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
-            AddTemplateArgument(p, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
             // ConvertToString gives the text form of the flag for the path segment.
-            AddTemplateArgument(p, "enabled", ConvertToString(enabled));
+            AddTemplateArgument(parameters, "enabled", ConvertToString(enabled));
 
             // Only the server-side state changes here; the local Enabled property is not updated.
-            this.Exchange("./api/alertplugins/{pluginId}/enable/{enabled}", Http.Method.Put, null, p);
+            this.Exchange("./api/alertplugins/{pluginId}/enable/{enabled}", Http.Method.Put, null, parameters);
         }
 
         [EmitterInfo("Href", "/api/alertplugins/{pluginId}/enable/{enabled}")]
@@ -244,12 +244,12 @@ namespace EvteTo.VimAutomation.VROps.Views
         public async Task ModifyAlertPluginStateAsync(CancellationToken cancellationToken, 
             bool enabled)
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
-            AddTemplateArgument(p, "pluginId", this.PluginId);
-            AddTemplateArgument(p, "enabled", ConvertToString(enabled));
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "enabled", ConvertToString(enabled));
 
-            await this.ExchangeAsync("./api/alertplugins/{pluginId}/enable/{enabled}", Http.Method.Put, null, p, cancellationToken);
+            await this.ExchangeAsync("./api/alertplugins/{pluginId}/enable/{enabled}", Http.Method.Put, null, parameters, cancellationToken);
         }
 
         [EmitterInfo("Href", "/api/alertplugins/{pluginId}/enable/{enabled}")]
@@ -257,12 +257,12 @@ namespace EvteTo.VimAutomation.VROps.Views
         public async Task ModifyAlertPluginStateAsync(
             bool enabled)
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
-            AddTemplateArgument(p, "pluginId", this.PluginId);
-            AddTemplateArgument(p, "enabled", ConvertToString(enabled));
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "enabled", ConvertToString(enabled));
 
-            await this.ExchangeAsync("./api/alertplugins/{pluginId}/enable/{enabled}", Http.Method.Put, null, p);
+            await this.ExchangeAsync("./api/alertplugins/{pluginId}/enable/{enabled}", Http.Method.Put, null, parameters);
         }
         #endregion
         #region M:GetRulesOfPlugin:EvteTo.VimAutomation.VROps.Views.NotificationRules()
@@ -276,13 +276,13 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public NotificationRules GetRulesOfPlugin()
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
-            AddTemplateArgument(p, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
 
             // Rules are read by PluginId and returned as a new NotificationRules view bound to
             // this client.
-            return FromSchemaObject<EvteTo.VimAutomation.VROps.Views.NotificationRules>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.notificationRules>("./api/alertplugins/{pluginId}/rules", Http.Method.Get, null, p));
+            return FromSchemaObject<EvteTo.VimAutomation.VROps.Views.NotificationRules>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.notificationRules>("./api/alertplugins/{pluginId}/rules", Http.Method.Get, null, parameters));
 
 
             
@@ -292,13 +292,13 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public async Task<NotificationRules> GetRulesOfPluginAsync(CancellationToken cancellationToken)
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
-            AddTemplateArgument(p, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
 
             var restClient = this.Client;
 
-            var result = await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.notificationRules>("./api/alertplugins/{pluginId}/rules", Http.Method.Get, null, p, cancellationToken);
+            var result = await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.notificationRules>("./api/alertplugins/{pluginId}/rules", Http.Method.Get, null, parameters, cancellationToken);
 
             return FromSchemaObject<NotificationRules>(restClient, result);
         }
@@ -307,13 +307,13 @@ namespace EvteTo.VimAutomation.VROps.Views
         [EmitterInfo("Operation", "Get")]
         public async Task<NotificationRules> GetRulesOfPluginAsync()
         {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params p = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
 
-            AddTemplateArgument(p, "pluginId", this.PluginId);
+            AddTemplateArgument(parameters, "pluginId", this.PluginId);
 
             var restClient = this.Client;
 
-            var result = await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.notificationRules>("./api/alertplugins/{pluginId}/rules", Http.Method.Get, null, p);
+            var result = await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.notificationRules>("./api/alertplugins/{pluginId}/rules", Http.Method.Get, null, parameters);
 
             return FromSchemaObject<NotificationRules>(restClient, result);
         }

@@ -193,51 +193,51 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/resources/{id}")]
         [EmitterInfo("Operation", "Delete")]
         public void DeleteResource() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
             // Identifier fills the {id} placeholder. All the resource-scoped calls below rely on
             // it in the same way.
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            this.Exchange("./api/resources/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            this.Exchange("./api/resources/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}")]
         [EmitterInfo("Operation", "Delete")]
         public async System.Threading.Tasks.Task DeleteResourceAsync(System.Threading.CancellationToken cancellationToken) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
             // The cast gives the empty body a compile-time type of object, so the call binds to
             // the intended ExchangeAsync overload.
-            await this.ExchangeAsync("./api/resources/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), ps, cancellationToken);
+            await this.ExchangeAsync("./api/resources/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}")]
         [EmitterInfo("Operation", "Delete")]
         public async System.Threading.Tasks.Task DeleteResourceAsync() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources")]
         [EmitterInfo("Operation", "Put")]
         public ResourceDto UpdateResource() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
             // Returns a new ResourceDto built from the reply. This instance keeps its old values.
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceDto>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceDto>("./api/resources", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.resourceDto>(this), ps));
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceDto>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceDto>("./api/resources", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.resourceDto>(this), parameters));
         }
         
         [EmitterInfo("Href", "/api/resources")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task<ResourceDto> UpdateResourceAsync(System.Threading.CancellationToken cancellationToken) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceDto>("./api/resources", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.resourceDto>(this), ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceDto>("./api/resources", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.resourceDto>(this), parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task<ResourceDto> UpdateResourceAsync() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceDto>("./api/resources", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.resourceDto>(this), ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceDto>("./api/resources", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.resourceDto>(this), parameters));
         }
         
         /// <summary>
@@ -247,352 +247,352 @@ namespace EvteTo.VimAutomation.VROps.Views {
         [EmitterInfo("Href", "/api/resources/{id}/stats")]
         [EmitterInfo("Operation", "Get")]
         public ResourcesStats GetStatsOfResource(long? begin = default, bool? currentOnly = default, bool? dt = default, long? end = default, int? intervalQuantifier = default, string intervalType = default, int? latestMaxSamples = default, bool? metrics = default, string[] resourceId = default, string rollUpType = default, string[] statKey = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
             // String filters go in as given. Nullable value types and arrays go through
             // ConvertToString or ConvertArrayToString first.
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalType", intervalType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalType", intervalType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
             // Several resource ids are collapsed into a single query value by
             // ConvertArrayToString.
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "rollUpType", rollUpType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "rollUpType", rollUpType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourcesStats> GetStatsOfResourceAsync(System.Threading.CancellationToken cancellationToken, long? begin = default, bool? currentOnly = default, bool? dt = default, long? end = default, int? intervalQuantifier = default, string intervalType = default, int? latestMaxSamples = default, bool? metrics = default, string[] resourceId = default, string rollUpType = default, string[] statKey = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalType", intervalType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "rollUpType", rollUpType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalType", intervalType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "rollUpType", rollUpType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourcesStats> GetStatsOfResourceAsync(long? begin = default, bool? currentOnly = default, bool? dt = default, long? end = default, int? intervalQuantifier = default, string intervalType = default, int? latestMaxSamples = default, bool? metrics = default, string[] resourceId = default, string rollUpType = default, string[] statKey = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalType", intervalType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "rollUpType", rollUpType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalType", intervalType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "rollUpType", rollUpType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
             // Identical to the overload above apart from having no cancellation token.
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats")]
         [EmitterInfo("Operation", "Post")]
         public void AddStats(StatContents input, bool? disableAnalyticsProcessing = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
             // input is converted without a null check here. ToSchemaObject decides what a null
             // input produces.
-            this.Exchange("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), ps);
+            this.Exchange("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats")]
         [EmitterInfo("Operation", "Post")]
         public async System.Threading.Tasks.Task AddStatsAsync(System.Threading.CancellationToken cancellationToken, StatContents input, bool? disableAnalyticsProcessing = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats")]
         [EmitterInfo("Operation", "Post")]
         public async System.Threading.Tasks.Task AddStatsAsync(StatContents input, bool? disableAnalyticsProcessing = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/stats", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/dt")]
         [EmitterInfo("Operation", "Get")]
         public ResourcesStats GetDTStatsOfResource(string[] resourceId, string[] statKey, long? begin = default, long? end = default, bool? showSmooth = default, double? smoothFactor = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "showSmooth", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(showSmooth));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "showSmooth", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(showSmooth));
             // smoothFactor is a double that is converted to a string like the other nullable
             // arguments.
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "smoothFactor", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(smoothFactor));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/dt", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "smoothFactor", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(smoothFactor));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/dt", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/dt")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourcesStats> GetDTStatsOfResourceAsync(System.Threading.CancellationToken cancellationToken, string[] resourceId, string[] statKey, long? begin = default, long? end = default, bool? showSmooth = default, double? smoothFactor = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "showSmooth", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(showSmooth));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "smoothFactor", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(smoothFactor));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/dt", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "showSmooth", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(showSmooth));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "smoothFactor", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(smoothFactor));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/dt", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/dt")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourcesStats> GetDTStatsOfResourceAsync(string[] resourceId, string[] statKey, long? begin = default, long? end = default, bool? showSmooth = default, double? smoothFactor = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "showSmooth", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(showSmooth));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "smoothFactor", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(smoothFactor));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/dt", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "showSmooth", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(showSmooth));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "smoothFactor", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(smoothFactor));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/dt", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/latest")]
         [EmitterInfo("Operation", "Get")]
         public ResourcesStats GetLatestStats(bool? currentOnly = default, int? maxSamples = default, bool? metrics = default, string[] resourceId = default, string[] statKey = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "maxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(maxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/latest", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "maxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(maxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/latest", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/latest")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourcesStats> GetLatestStatsAsync(System.Threading.CancellationToken cancellationToken, bool? currentOnly = default, int? maxSamples = default, bool? metrics = default, string[] resourceId = default, string[] statKey = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "maxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(maxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/latest", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "maxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(maxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/latest", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/latest")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourcesStats> GetLatestStatsAsync(bool? currentOnly = default, int? maxSamples = default, bool? metrics = default, string[] resourceId = default, string[] statKey = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "maxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(maxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/latest", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "maxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(maxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/latest", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/topn")]
         [EmitterInfo("Operation", "Get")]
         public ResourceStatGroupList GetTopNStatsOfResource(long? begin = default, bool? currentOnly = default, bool? dt = default, long? end = default, string groupBy = default, int? intervalQuantifier = default, string intervalType = default, int? latestMaxSamples = default, bool? metrics = default, string[] resourceId = default, string rollUpType = default, string sortOrder = default, string[] statKey = default, int? topN = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "groupBy", groupBy);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalType", intervalType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "rollUpType", rollUpType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "sortOrder", sortOrder);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "topN", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(topN));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceStatGroupList>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList>("./api/resources/{id}/stats/topn", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "groupBy", groupBy);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalType", intervalType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "rollUpType", rollUpType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "sortOrder", sortOrder);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "topN", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(topN));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceStatGroupList>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList>("./api/resources/{id}/stats/topn", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/topn")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourceStatGroupList> GetTopNStatsOfResourceAsync(System.Threading.CancellationToken cancellationToken, long? begin = default, bool? currentOnly = default, bool? dt = default, long? end = default, string groupBy = default, int? intervalQuantifier = default, string intervalType = default, int? latestMaxSamples = default, bool? metrics = default, string[] resourceId = default, string rollUpType = default, string sortOrder = default, string[] statKey = default, int? topN = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "groupBy", groupBy);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalType", intervalType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "rollUpType", rollUpType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "sortOrder", sortOrder);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "topN", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(topN));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceStatGroupList>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList>("./api/resources/{id}/stats/topn", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "groupBy", groupBy);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalType", intervalType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "rollUpType", rollUpType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "sortOrder", sortOrder);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "topN", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(topN));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceStatGroupList>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList>("./api/resources/{id}/stats/topn", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/topn")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourceStatGroupList> GetTopNStatsOfResourceAsync(long? begin = default, bool? currentOnly = default, bool? dt = default, long? end = default, string groupBy = default, int? intervalQuantifier = default, string intervalType = default, int? latestMaxSamples = default, bool? metrics = default, string[] resourceId = default, string rollUpType = default, string sortOrder = default, string[] statKey = default, int? topN = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "groupBy", groupBy);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "intervalType", intervalType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "rollUpType", rollUpType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "sortOrder", sortOrder);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "topN", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(topN));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceStatGroupList>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList>("./api/resources/{id}/stats/topn", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "begin", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(begin));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "currentOnly", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(currentOnly));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "dt", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(dt));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "groupBy", groupBy);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalQuantifier", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(intervalQuantifier));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "intervalType", intervalType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latestMaxSamples", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latestMaxSamples));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "metrics", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(metrics));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "resourceId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(resourceId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "rollUpType", rollUpType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "sortOrder", sortOrder);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "statKey", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(statKey));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "topN", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(topN));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceStatGroupList>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceStatGroupList>("./api/resources/{id}/stats/topn", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/statkeys")]
         [EmitterInfo("Operation", "Get")]
         public StatKeyList GetStatKeys() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.StatKeyList>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.statKeyList>("./api/resources/{id}/statkeys", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.StatKeyList>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.statKeyList>("./api/resources/{id}/statkeys", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/statkeys")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<StatKeyList> GetStatKeysAsync(System.Threading.CancellationToken cancellationToken) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.StatKeyList>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.statKeyList>("./api/resources/{id}/statkeys", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.StatKeyList>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.statKeyList>("./api/resources/{id}/statkeys", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/statkeys")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<StatKeyList> GetStatKeysAsync() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.StatKeyList>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.statKeyList>("./api/resources/{id}/statkeys", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.StatKeyList>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.statKeyList>("./api/resources/{id}/statkeys", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/monitoringstate/stop")]
         [EmitterInfo("Operation", "Put")]
         public void StopMonitoringResource(string[] adapterId = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            this.Exchange("./api/resources/{id}/monitoringstate/stop", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, null, ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            this.Exchange("./api/resources/{id}/monitoringstate/stop", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, null, parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/monitoringstate/stop")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task StopMonitoringResourceAsync(System.Threading.CancellationToken cancellationToken, string[] adapterId = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/monitoringstate/stop", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/monitoringstate/stop", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/monitoringstate/stop")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task StopMonitoringResourceAsync(string[] adapterId = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/monitoringstate/stop", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/monitoringstate/stop", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/monitoringstate/start")]
         [EmitterInfo("Operation", "Put")]
         public void StartMonitoringResource(string[] adapterId = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            this.Exchange("./api/resources/{id}/monitoringstate/start", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, null, ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            this.Exchange("./api/resources/{id}/monitoringstate/start", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, null, parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/monitoringstate/start")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task StartMonitoringResourceAsync(System.Threading.CancellationToken cancellationToken, string[] adapterId = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/monitoringstate/start", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/monitoringstate/start", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/monitoringstate/start")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task StartMonitoringResourceAsync(string[] adapterId = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/monitoringstate/start", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "adapterId", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertArrayToString<string>(adapterId));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/monitoringstate/start", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships")]
         [EmitterInfo("Operation", "Get")]
         public ResourceRelationDto GetRelationships(int? page = default, int? pageSize = default, string relationshipType = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "relationshipType", relationshipType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "relationshipType", relationshipType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourceRelationDto> GetRelationshipsAsync(System.Threading.CancellationToken cancellationToken, int? page = default, int? pageSize = default, string relationshipType = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "relationshipType", relationshipType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "relationshipType", relationshipType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourceRelationDto> GetRelationshipsAsync(int? page = default, int? pageSize = default, string relationshipType = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "relationshipType", relationshipType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "relationshipType", relationshipType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -603,12 +603,12 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -617,12 +617,12 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -631,12 +631,12 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "page", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(page));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "pageSize", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(pageSize));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceRelationDto>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceRelationDto>("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -645,10 +645,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            this.Exchange("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            this.Exchange("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -657,10 +657,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -669,10 +669,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -681,10 +681,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            this.Exchange("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            this.Exchange("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -693,10 +693,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}")]
@@ -705,10 +705,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relationshipType)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relationshipType");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.uuidvalues>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}/{relatedId}")]
@@ -722,11 +722,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relatedId)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relatedId");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relatedId", relatedId);
-            this.Exchange("./api/resources/{id}/relationships/{relationshipType}/{relatedId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relatedId", relatedId);
+            this.Exchange("./api/resources/{id}/relationships/{relationshipType}/{relatedId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}/{relatedId}")]
@@ -738,11 +738,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relatedId)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relatedId");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relatedId", relatedId);
-            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}/{relatedId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relatedId", relatedId);
+            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}/{relatedId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/relationships/{relationshipType}/{relatedId}")]
@@ -754,11 +754,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(relatedId)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "relatedId");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relationshipType", relationshipType);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "relatedId", relatedId);
-            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}/{relatedId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relationshipType", relationshipType);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "relatedId", relatedId);
+            await this.ExchangeAsync("./api/resources/{id}/relationships/{relationshipType}/{relatedId}", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/adapterkinds/{adapterKind}")]
@@ -768,11 +768,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(adapterKind)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "adapterKind");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "adapterKind", adapterKind);
-            this.Exchange("./api/resources/{id}/stats/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "adapterKind", adapterKind);
+            this.Exchange("./api/resources/{id}/stats/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/adapterkinds/{adapterKind}")]
@@ -781,11 +781,11 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(adapterKind)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "adapterKind");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "adapterKind", adapterKind);
-            await this.ExchangeAsync("./api/resources/{id}/stats/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "adapterKind", adapterKind);
+            await this.ExchangeAsync("./api/resources/{id}/stats/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/adapterkinds/{adapterKind}")]
@@ -794,137 +794,137 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(adapterKind)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "adapterKind");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "adapterKind", adapterKind);
-            await this.ExchangeAsync("./api/resources/{id}/stats/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "disableAnalyticsProcessing", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(disableAnalyticsProcessing));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "adapterKind", adapterKind);
+            await this.ExchangeAsync("./api/resources/{id}/stats/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statContents>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/query")]
         [EmitterInfo("Operation", "Post")]
         public ResourcesStats GetStatsForResource(StatQuery input) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statQuery>(input), ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statQuery>(input), parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/query")]
         [EmitterInfo("Operation", "Post")]
         public async System.Threading.Tasks.Task<ResourcesStats> GetStatsForResourceAsync(System.Threading.CancellationToken cancellationToken, StatQuery input) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statQuery>(input), ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statQuery>(input), parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/stats/query")]
         [EmitterInfo("Operation", "Post")]
         public async System.Threading.Tasks.Task<ResourcesStats> GetStatsForResourceAsync(StatQuery input) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statQuery>(input), ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourcesStats>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourcesStats>("./api/resources/{id}/stats/query", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.statQuery>(input), parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/maintained")]
         [EmitterInfo("Operation", "Put")]
         public void MarkResourceAsBeingMaintained(int? duration = default, long? end = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "duration", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(duration));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            this.Exchange("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, null, ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "duration", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(duration));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            this.Exchange("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, null, parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/maintained")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task MarkResourceAsBeingMaintainedAsync(System.Threading.CancellationToken cancellationToken, int? duration = default, long? end = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "duration", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(duration));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "duration", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(duration));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/maintained")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task MarkResourceAsBeingMaintainedAsync(int? duration = default, long? end = default) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "duration", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(duration));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "duration", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(duration));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "end", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(end));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/maintained")]
         [EmitterInfo("Operation", "Delete")]
         public void UnmarkResourceAsBeingMaintained() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            this.Exchange("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            this.Exchange("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, null, parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/maintained")]
         [EmitterInfo("Operation", "Delete")]
         public async System.Threading.Tasks.Task UnmarkResourceAsBeingMaintainedAsync(System.Threading.CancellationToken cancellationToken) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/maintained")]
         [EmitterInfo("Operation", "Delete")]
         public async System.Threading.Tasks.Task UnmarkResourceAsBeingMaintainedAsync() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/maintained", EvteTo.VimAutomation.VROps.Views.Http.Method.Delete, ((object)(null)), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties")]
         [EmitterInfo("Operation", "Post")]
         public void AddProperties(PropertyContents input) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            this.Exchange("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            this.Exchange("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties")]
         [EmitterInfo("Operation", "Post")]
         public async System.Threading.Tasks.Task AddPropertiesAsync(System.Threading.CancellationToken cancellationToken, PropertyContents input) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties")]
         [EmitterInfo("Operation", "Post")]
         public async System.Threading.Tasks.Task AddPropertiesAsync(PropertyContents input) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties")]
         [EmitterInfo("Operation", "Get")]
         public ResourceProperties GetResourceProperties() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceProperties>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceProperties>("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceProperties>(this.Client, this.ExchangeForMessage<EvteTo.VimAutomation.VROps.Schema.resourceProperties>("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourceProperties> GetResourcePropertiesAsync(System.Threading.CancellationToken cancellationToken) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceProperties>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceProperties>("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps, cancellationToken));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceProperties>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceProperties>("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters, cancellationToken));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties")]
         [EmitterInfo("Operation", "Get")]
         public async System.Threading.Tasks.Task<ResourceProperties> GetResourcePropertiesAsync() {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceProperties>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceProperties>("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, ps));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            return EvteTo.VimAutomation.VROps.Views.ViewBase.FromSchemaObject<EvteTo.VimAutomation.VROps.Views.ResourceProperties>(this.Client, await this.ExchangeForMessageAsync<EvteTo.VimAutomation.VROps.Schema.resourceProperties>("./api/resources/{id}/properties", EvteTo.VimAutomation.VROps.Views.Http.Method.Get, null, parameters));
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties/adapterkinds/{adapterKind}")]
@@ -934,10 +934,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(adapterKind)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "adapterKind");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "adapterKind", adapterKind);
-            this.Exchange("./api/resources/{id}/properties/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "adapterKind", adapterKind);
+            this.Exchange("./api/resources/{id}/properties/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties/adapterkinds/{adapterKind}")]
@@ -946,10 +946,10 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(adapterKind)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "adapterKind");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "adapterKind", adapterKind);
-            await this.ExchangeAsync("./api/resources/{id}/properties/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "adapterKind", adapterKind);
+            await this.ExchangeAsync("./api/resources/{id}/properties/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/properties/adapterkinds/{adapterKind}")]
@@ -958,40 +958,40 @@ namespace EvteTo.VimAutomation.VROps.Views {
             if (string.IsNullOrEmpty(adapterKind)) {
                 throw new System.ArgumentException("Parameter cannot be null or empty.", "adapterKind");
             }
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "adapterKind", adapterKind);
-            await this.ExchangeAsync("./api/resources/{id}/properties/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "adapterKind", adapterKind);
+            await this.ExchangeAsync("./api/resources/{id}/properties/adapterkinds/{adapterKind}", EvteTo.VimAutomation.VROps.Views.Http.Method.Post, EvteTo.VimAutomation.VROps.Views.ViewBase.ToSchemaObject<EvteTo.VimAutomation.VROps.Schema.propertyContents>(input), parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/geolocation")]
         [EmitterInfo("Operation", "Put")]
         public void UpdateGeoLocationOfResource(double latitude, double longitude) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latitude));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "longitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(longitude));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            this.Exchange("./api/resources/{id}/geolocation", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, null, ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latitude));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "longitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(longitude));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            this.Exchange("./api/resources/{id}/geolocation", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, null, parameters);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/geolocation")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task UpdateGeoLocationOfResourceAsync(System.Threading.CancellationToken cancellationToken, double latitude, double longitude) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latitude));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "longitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(longitude));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/geolocation", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), ps, cancellationToken);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latitude));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "longitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(longitude));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/geolocation", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), parameters, cancellationToken);
         }
         
         [EmitterInfo("Href", "/api/resources/{id}/geolocation")]
         [EmitterInfo("Operation", "Put")]
         public async System.Threading.Tasks.Task UpdateGeoLocationOfResourceAsync(double latitude, double longitude) {
-            EvteTo.VimAutomation.VROps.Views.ViewBase.Params ps = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "latitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latitude));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(ps, "longitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(longitude));
-            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(ps, "id", this.Identifier);
-            await this.ExchangeAsync("./api/resources/{id}/geolocation", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), ps);
+            EvteTo.VimAutomation.VROps.Views.ViewBase.Params parameters = new EvteTo.VimAutomation.VROps.Views.ViewBase.Params();
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "latitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(latitude));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddQueryArgument(parameters, "longitude", EvteTo.VimAutomation.VROps.Views.ViewBase.ConvertToString(longitude));
+            EvteTo.VimAutomation.VROps.Views.ViewBase.AddTemplateArgument(parameters, "id", this.Identifier);
+            await this.ExchangeAsync("./api/resources/{id}/geolocation", EvteTo.VimAutomation.VROps.Views.Http.Method.Put, ((object)(null)), parameters);
         }
     }
 }
