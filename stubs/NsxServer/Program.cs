@@ -122,8 +122,7 @@ JsonObject ListBody(string path, IEnumerable<JsonNode> items)
     var last = path.Substring(path.LastIndexOf('/') + 1);
     // The dashboard lists name their arrays after the collection; the rest use "results".
     var key = last == "ui-views" ? "views" : last == "widgetconfigurations" ? "widgetconfigurations" : "results";
-    var body = new JsonObject { [key] = array, ["result_count"] = array.Count };
-    return body;
+    return new JsonObject { [key] = array, ["result_count"] = array.Count };
 }
 
 app.Map(prefix + "/{**rest}", async (HttpContext context, string rest) =>
