@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Client
 
         public T Deserialize<T>(HttpResponseMessage response)
         {
-            var result = (T)Deserialize(response, typeof(T));
-            return result;
+            return (T)Deserialize(response, typeof(T));
         }
 
         /// <summary>
@@ -144,8 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Client
                         }
                     }
                 }
-                var stream = new MemoryStream(bytes);
-                return stream;
+                return new MemoryStream(bytes);
             }
 
             if (type.Name.StartsWith("System.Nullable`1[[System.DateTime")) // return a datetime object

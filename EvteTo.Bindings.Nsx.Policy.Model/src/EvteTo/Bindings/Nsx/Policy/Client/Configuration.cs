@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Client
             foreach (var kvp in second.ApiKeyPrefix) apiKeyPrefix[kvp.Key] = kvp.Value;
             foreach (var kvp in second.DefaultHeaders) defaultHeaders[kvp.Key] = kvp.Value;
 
-            var config = new Configuration
+            return new Configuration
             {
                 ApiKey = apiKey,
                 ApiKeyPrefix = apiKeyPrefix,
@@ -295,7 +295,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Client
                 DateTimeFormat = second.DateTimeFormat ?? first.DateTimeFormat,
                 ClientCertificates = second.ClientCertificates ?? first.ClientCertificates,
             };
-            return config;
         }
     }
 }
