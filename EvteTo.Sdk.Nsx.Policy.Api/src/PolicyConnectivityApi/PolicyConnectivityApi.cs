@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         {
             // ValidateNotNullOrEmpty rejects an explicit empty array or null at binding, so a
             // non-null Server here always has at least one entry.
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         {
             // An explicit -Server takes precedence over the session default, even when the session
             // holds other connections.
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -167,7 +167,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -227,7 +227,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -284,7 +284,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -346,7 +346,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -401,7 +401,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -458,7 +458,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -518,7 +518,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -572,7 +572,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -624,7 +624,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -685,7 +685,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -740,7 +740,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
@@ -793,7 +793,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         override protected void BeginProcessing()
         {
-            if ((object)Server != null)
+            if (Server != null)
             {
                 _resolvedServers = Server;
             }
