@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPFIXDFWApi
             // piped ids and 3 servers give 6 calls and 6 objects. An exception stops the servers
             // after it.
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWProfile result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(server.GetClient(), server.GetConfigucation(), null).GlobalInfraCreateOrReplaceIPFIXDFWProfile(IpfixDfwProfileId, IPFIXDFWProfile, _override);
-             WriteObject((object) result);
+             WriteObject(result);
         }
     }
 }

@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPFIXDFWApi
             // Options not given stay null and are passed as null. Each server's page is written as
             // its own result and is not merged: 3 servers give 3 list objects per record.
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfileListResult result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(server.GetClient(), server.GetConfigucation(), null).GlobalInfraListIPFIXDFWCollectorProfiles(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
-             WriteObject((object) result);
+             WriteObject(result);
         }
     }
 }

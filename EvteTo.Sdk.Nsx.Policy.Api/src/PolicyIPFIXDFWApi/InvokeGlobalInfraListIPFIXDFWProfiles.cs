@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPFIXDFWApi
             // Unset paging and sort options are passed as null. Results are written per server and
             // never combined: 2 piped cursors and 2 servers give 4 list objects.
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWProfileListResult result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(server.GetClient(), server.GetConfigucation(), null).GlobalInfraListIPFIXDFWProfiles(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
-             WriteObject((object) result);
+             WriteObject(result);
         }
     }
 }

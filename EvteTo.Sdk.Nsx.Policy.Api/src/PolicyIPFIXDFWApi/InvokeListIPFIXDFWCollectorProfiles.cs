@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPFIXDFWApi
             // Options left unset are passed as null. Each server's page is its own output object:
             // 3 servers give 3 list results per record.
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfileListResult result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(server.GetClient(), server.GetConfigucation(), null).ListIPFIXDFWCollectorProfiles(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
-             WriteObject((object) result);
+             WriteObject(result);
         }
     }
 }

@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPFIXDFWApi
             // Unset paging and sort options stay null. Results are written per server and never
             // combined: 2 cursors and 2 servers give 4 list objects.
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWProfileListResult result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(server.GetClient(), server.GetConfigucation(), null).ListIPFIXDFWProfiles(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
-             WriteObject((object) result);
+             WriteObject(result);
         }
     }
 }

@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPFIXDFWApi
             // One object is written per server for each id, so the same id yields one result from
             // each server. An exception stops the servers after it.
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfile result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(server.GetClient(), server.GetConfigucation(), null).ReadIPFIXDFWCollectorProfile(IpfixDfwCollectorProfileId);
-             WriteObject((object) result);
+             WriteObject(result);
         }
     }
 }

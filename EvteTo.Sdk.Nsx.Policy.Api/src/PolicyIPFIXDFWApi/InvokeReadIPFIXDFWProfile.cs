@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPFIXDFWApi
             // Each server's reply is written on its own: 1 id and 2 servers give 2 objects. A
             // failure stops the servers after it.
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWProfile result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(server.GetClient(), server.GetConfigucation(), null).ReadIPFIXDFWProfile(IpfixDfwProfileId);
-             WriteObject((object) result);
+             WriteObject(result);
         }
     }
 }
