@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server) {
             // A fresh binding is built per server and per record, taking that server's client and
             // configuration; the null handler is passed typed to pick the constructor overload.
-            var serviceInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+            var serviceInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
 
             var result = serviceInstance. GlobalInfraGetInfraSegmentTepTable(SegmentId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);
             WriteObject(result);

@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
         private void ProcessSingleServer(IServerConnection server) {
             // Binding built per server and per record from that server's client and configuration.
-            var serviceInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+            var serviceInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
 
             var result = serviceInstance. GlobalInfraGetPolicyInterSiteStatus(Tier0Id, LocaleServicesId, Cursor, EdgePath, IncludedFields, PageSize, SortAscending, SortBy);
             WriteObject(result);

@@ -117,13 +117,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             var client = server.GetClient();
             var configuration = server.GetConfigucation();
-            // A null handler is passed as is. Any connection settings come only from the client
-            // and configuration returned by the server object.
-            var httpClientHandler = (HttpClientHandler) null;
 
             // A new API wrapper is built for each server on each record, so nothing is shared
             // between servers.
-            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, httpClientHandler);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, null);
 
             // Unset optional parameters go through as null, so the server applies its own defaults
             // for source and transport node.

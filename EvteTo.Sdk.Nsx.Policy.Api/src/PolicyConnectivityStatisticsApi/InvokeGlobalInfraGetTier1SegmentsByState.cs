@@ -108,9 +108,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             // Client and configuration both come from the connection object, so each request uses
             // that server's own settings.
             var configuration = server.GetConfigucation();
-            var httpClientHandler = (HttpClientHandler) null;
 
-            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, httpClientHandler);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, null);
 
             // A null ConfigurationState, EnforcementPointPath or Source is passed through
             // unchanged, leaving filtering to the server.

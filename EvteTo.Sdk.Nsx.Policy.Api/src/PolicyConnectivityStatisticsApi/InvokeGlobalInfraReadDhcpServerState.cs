@@ -143,12 +143,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             var client = server.GetClient();
             var configuration = server.GetConfigucation();
-            // The handler argument is always null here.
-            var httpClientHandler = (HttpClientHandler) null;
 
             // A fresh wrapper is built per server per record, so no state carries over between
             // calls.
-            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, httpClientHandler);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, null);
 
             // The positional order must match the wrapper method. Same-typed neighbours such as
             // Cursor and EnforcementPointPath would swap silently.

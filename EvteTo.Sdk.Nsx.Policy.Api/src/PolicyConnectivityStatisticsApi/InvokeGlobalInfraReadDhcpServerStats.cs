@@ -142,11 +142,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             var client = server.GetClient();
             var configuration = server.GetConfigucation();
-            // The handler argument is always null here.
-            var httpClientHandler = (HttpClientHandler) null;
 
             // Built anew for each server, using that connection's client and configuration.
-            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, httpClientHandler);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, null);
 
             // Arguments are positional. Keep the order aligned with the wrapper, because
             // same-typed string and bool? parameters would not cause a compile error if swapped.

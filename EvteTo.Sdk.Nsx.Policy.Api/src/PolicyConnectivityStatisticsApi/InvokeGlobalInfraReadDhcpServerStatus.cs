@@ -142,10 +142,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             var client = server.GetClient();
             var configuration = server.GetConfigucation();
-            // The handler argument is always null here.
-            var httpClientHandler = (HttpClientHandler) null;
 
-            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, httpClientHandler);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, null);
 
             // The order must track the wrapper signature, since several neighbouring arguments
             // share a type. Null optionals are sent as unset.

@@ -93,9 +93,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             var client = server.GetClient();
             var configuration = server.GetConfigucation();
-            var httpClientHandler = (HttpClientHandler) null;
 
-            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, httpClientHandler);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, null);
 
             // Only the two IDs are sent, so there is no enforcement point or paging input.
             var result = apiClient.GlobalInfraReadInfraSegmentDhcpStaticBindingState(SegmentId, BindingId);

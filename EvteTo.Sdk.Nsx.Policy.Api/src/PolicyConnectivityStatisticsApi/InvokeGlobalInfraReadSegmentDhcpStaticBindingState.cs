@@ -98,9 +98,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             var client = server.GetClient();
             var configuration = server.GetConfigucation();
-            var httpClientHandler = (HttpClientHandler) null;
 
-            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, httpClientHandler);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(client, configuration, null);
 
             // All three IDs are strings passed by position, so reordering them would compile but
             // query the wrong objects.

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLatencyApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLatencyApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.CreateOrReplacePolicyLatencyStatProfile(ProfileId, PolicyLatencyStatProfile);
             WriteObject(result);
         }
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLatencyApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLatencyApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             api.DeletePolicyLatencyStatProfile(ProfileId);
         }
     }

@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.GetL2VPNSessionPeerConfig(Tier0Id, LocaleServiceId, ServiceId, SessionId, EnforcementPointPath);
             // One output object per server. With two servers, each input record yields two
             // results.
@@ -160,7 +160,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.GetTier1L2VPNService(Tier1Id, LocaleServiceId, ServiceId);
             WriteObject(result);
         }
@@ -221,7 +221,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.GetTier1L2VPNSession(Tier1Id, LocaleServiceId, ServiceId, SessionId);
             WriteObject(result);
         }
@@ -285,7 +285,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.GetTier1L2VPNSessionPeerConfig(Tier1Id, LocaleServiceId, ServiceId, SessionId, EnforcementPointPath);
             WriteObject(result);
         }
@@ -370,7 +370,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.ListL2VPNServices(Tier0Id, LocaleServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             WriteObject(result);
         }
@@ -451,7 +451,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.ListL2VPNSessions(Tier0Id, LocaleServiceId, ServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             WriteObject(result);
         }
@@ -524,7 +524,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.ListTier1L2VPNServices(Tier1Id, LocaleServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             WriteObject(result);
         }
@@ -601,7 +601,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
         private void ProcessSingleServer(IServerConnection server) {
             var api = new
                 EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(
-                              server.GetClient(), server.GetConfigucation(), (HttpClientHandler)null);
+                              server.GetClient(), server.GetConfigucation(), null);
             var result = api.ListTier1L2VPNSessions(Tier1Id, LocaleServiceId, ServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             WriteObject(result);
         }

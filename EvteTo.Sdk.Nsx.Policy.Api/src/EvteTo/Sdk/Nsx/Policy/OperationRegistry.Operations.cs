@@ -57,11 +57,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
         }
 
         private EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor GetPolicyIPFIXDFWApiAccessor(HttpClient client, string basePath) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(client, basePath, (HttpClientHandler)null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXDFWApi(client, basePath, null);
         }
 
         private EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor GetPolicyMonitoringProfileBindingApiAccessor(HttpClient client, string basePath) {
-            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(client, basePath, (HttpClientHandler)null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(client, basePath, null);
         }
     }
 }

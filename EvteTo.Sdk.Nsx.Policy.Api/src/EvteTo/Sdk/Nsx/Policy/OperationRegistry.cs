@@ -67,9 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy {
       /// base path. A new binding instance is returned on every call.
       /// </summary>
       private EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor GetPolicyIPFIXSwitchApiAccessor(HttpClient client, string basePath) {
-         // The null is cast to HttpClientHandler so the compiler binds to the constructor overload
-         // taking that parameter type. A bare null would not say which overload to use.
-         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXSwitchApi(client, basePath, (HttpClientHandler)null);
+         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXSwitchApi(client, basePath, null);
       }
    }
 }
