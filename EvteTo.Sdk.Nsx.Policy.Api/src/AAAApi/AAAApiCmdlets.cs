@@ -6,7 +6,7 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Validation;
-using s = EvteTo.Bindings.Nsx.Policy.Api.AAAApi;
+using BindingApi = EvteTo.Bindings.Nsx.Policy.Api.AAAApi;
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
@@ -70,7 +70,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // The result from each server is written separately, so the output holds one NewRole
             // per server per piped name.
             var result = svc.CloneRole(Role, NewRole);
@@ -133,7 +133,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // One result is written per server.
             var result = svc.CreateOrUpdateRole(Role, RoleWithFeatures);
             WriteObject(result);
@@ -188,7 +188,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // A failure on one server stops the loop, leaving the binding on earlier servers only.
             var result = svc.CreateRoleBinding(RoleBinding);
             WriteObject(result);
@@ -268,7 +268,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // Deletes on every resolved server, once per pipeline record, with the same filter
             // values each time.
             svc.DeleteAllStaleRoleBindings(Cursor, IdentitySourceId, IdentitySourceType, IncludedFields, Name, PageSize, Role, SortAscending, SortBy, Type);
@@ -328,7 +328,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
         /// earlier servers have already lost the role.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // The same role name is sent unchanged to every server.
             svc.DeleteRole(Role);
         }
@@ -413,7 +413,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
         /// Writes no output. A failure on one server stops the deletes for the servers after it.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // Arguments are passed in positional order, with unset optional filters as null.
             // Reordering them would send values to the wrong parameters.
             svc.DeleteRoleBinding(BindingId, Cursor, IdentitySourceId, IdentitySourceType, IncludedFields, Name, PageSize, Role, SortAscending, SortBy, Type);
@@ -493,7 +493,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // Each call returns one page per server. Cursor and PageSize apply to every server
             // alike, although each server keeps its own paging state.
             var result = svc.GetAllRoleBindings(Cursor, IdentitySourceId, IdentitySourceType, IncludedFields, Name, PageSize, Role, SortAscending, SortBy, Type);
@@ -545,7 +545,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // Takes no filters, so piped input only repeats the same query.
             var result = svc.GetAllRolesInfo();
             // One RoleListResult is written per server.

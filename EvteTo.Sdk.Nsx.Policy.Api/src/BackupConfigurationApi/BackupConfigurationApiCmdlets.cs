@@ -6,7 +6,7 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Validation;
-using s = EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi;
+using BindingApi = EvteTo.Bindings.Nsx.Policy.Api.BackupConfigurationApi;
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace  EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
@@ -113,7 +113,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
         private void ProcessSingleServer(IServerConnection server) {
             // A new service object is built for every server and every record. Each call therefore
             // uses that connection's own client and configuration.
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             var result = svc.GetBackupOverview(Cursor, FrameType, IncludedFields, PageSize, ShowBackupsList, SiteId, SortAscending, SortBy);
             // Writes one overview per server. With two connections the output holds two objects,
             // with nothing marking which server each came from.
@@ -165,7 +165,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // Takes no arguments, so each record yields the same query against every server.
             var result = svc.GetBackupStatus();
             WriteObject(result);
@@ -215,7 +215,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             var result = svc.GetRestoreConfig();
             WriteObject(result);
         }
@@ -266,7 +266,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // The same request object is passed to each server. One fingerprint is written per
             // server.
             var result = svc.GetSshFingerprintOfServer(RemoteServerFingerprintRequest);
@@ -326,7 +326,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
         /// on one server stops the loop for the servers after it.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // A separate backup is requested on every resolved server, once for each pipeline
             // record. Piping N records triggers N backups per server.
             svc.RequestOnetimeBackup(FrameType, SiteId);
@@ -374,7 +374,7 @@ namespace  EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
         /// Writes no output. A failure on one server skips the servers after it in the list.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var svc = new s(server.GetClient(), server.GetConfigucation());
+            var svc = new BindingApi(server.GetClient(), server.GetConfigucation());
             // Called once per server for each record, so running the command once triggers one
             // summary on every resolved server.
             svc.RequestOnetimeInventorySummary();
