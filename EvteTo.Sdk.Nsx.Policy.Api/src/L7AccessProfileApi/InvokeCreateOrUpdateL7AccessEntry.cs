@@ -126,13 +126,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // from properties or arguments.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // Create and update share this call, so running it again with the same ids replaces
             // the entry instead of adding a duplicate.
-            EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry response = radom.CreateOrUpdateL7AccessEntry(L7AccessProfileId, L7AccessEntryId, L7AccessEntry);
+            EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry response = apiClient.CreateOrUpdateL7AccessEntry(L7AccessProfileId, L7AccessEntryId, L7AccessEntry);
             
             
             // Emits the entry as returned by the server, once per server.

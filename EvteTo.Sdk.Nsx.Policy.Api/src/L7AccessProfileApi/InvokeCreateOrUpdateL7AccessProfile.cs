@@ -126,13 +126,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // A fresh API object is created for every server call.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // The whole profile is replaced when it exists, so fields missing from L7AccessProfile
             // are not kept.
-            EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile response = radom.CreateOrUpdateL7AccessProfile(L7AccessProfileId, L7AccessProfile, _override);
+            EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile response = apiClient.CreateOrUpdateL7AccessProfile(L7AccessProfileId, L7AccessProfile, _override);
             
             
             // Returns the stored profile from each server.

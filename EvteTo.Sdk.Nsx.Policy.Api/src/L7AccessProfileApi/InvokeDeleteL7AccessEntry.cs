@@ -122,12 +122,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // Deletion order follows the server array; a failure stops the rest.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // Returns nothing, so the cmdlet writes no output, matching OutputType void.
-            radom.DeleteL7AccessEntry(L7AccessProfileId, L7AccessEntryId, _override);
+            apiClient.DeleteL7AccessEntry(L7AccessProfileId, L7AccessEntryId, _override);
             
             
             

@@ -111,12 +111,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // No output is produced; success means only that no exception was thrown.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // An exception on one server leaves profiles already deleted on earlier servers.
-            radom.DeleteL7AccessProfile(L7AccessProfileId, _override);
+            apiClient.DeleteL7AccessProfile(L7AccessProfileId, _override);
             
             
             

@@ -103,12 +103,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // A new API instance is made per server.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // Errors such as a missing profile propagate and stop the remaining servers.
-            EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile response = radom.GetL7AccessProfile(L7AccessProfileId);
+            EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile response = apiClient.GetL7AccessProfile(L7AccessProfileId);
             
             
             // Written as-is; multiple servers produce multiple profiles with the same id.

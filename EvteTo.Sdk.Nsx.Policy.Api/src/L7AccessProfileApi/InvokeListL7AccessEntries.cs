@@ -152,13 +152,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // another.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // Only one page is fetched; following pages need another call with the returned
             // cursor.
-            EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntryListResult response = radom.ListL7AccessEntries(L7AccessProfileId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntryListResult response = apiClient.ListL7AccessEntries(L7AccessProfileId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             
             
             // Writes the list result object, not the separate entries.

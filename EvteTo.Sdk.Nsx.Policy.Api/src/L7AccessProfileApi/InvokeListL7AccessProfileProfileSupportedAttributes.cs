@@ -155,12 +155,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // adjacent.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // Returns one page; repeat with the returned cursor for more.
-            EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfileListResult response = radom.ListL7AccessProfileProfileSupportedAttributes(AttributeKey, AttributeSource, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfileListResult response = apiClient.ListL7AccessProfileProfileSupportedAttributes(AttributeKey, AttributeSource, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             
             
             // Writes one list object per server.

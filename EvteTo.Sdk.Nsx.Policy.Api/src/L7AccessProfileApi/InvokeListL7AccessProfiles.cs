@@ -149,12 +149,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // The same cursor is sent to every server.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // Fetches a single page per server.
-            EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfileListResult response = radom.ListL7AccessProfiles(Cursor, IncludeEntryCount, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfileListResult response = apiClient.ListL7AccessProfiles(Cursor, IncludeEntryCount, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             
             
             // Writes the page result object as a whole.

@@ -124,12 +124,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // New API wrapper per server.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // Unlike CreateOrUpdate, only the fields supplied in L7AccessEntry are applied.
-            EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry response = radom.PatchL7AccessEntry(L7AccessProfileId, L7AccessEntryId, L7AccessEntry);
+            EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry response = apiClient.PatchL7AccessEntry(L7AccessProfileId, L7AccessEntryId, L7AccessEntry);
             
             
             // Returns the entry as the server reports it.

@@ -123,13 +123,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // Fresh API object per server.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // Creates the profile when absent, otherwise merges, so repeating it leaves one
             // profile.
-            EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile response = radom.PatchL7AccessProfile(L7AccessProfileId, L7AccessProfile, _override);
+            EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile response = apiClient.PatchL7AccessProfile(L7AccessProfileId, L7AccessProfile, _override);
             
             
             // Writes the resulting profile per server.

@@ -111,12 +111,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         // A new API instance per server call.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi radom = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // A missing entry raises an exception that stops later servers.
-            EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry response = radom.ReadL7AccessEntry(L7AccessProfileId, L7AccessEntryId);
+            EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry response = apiClient.ReadL7AccessEntry(L7AccessProfileId, L7AccessEntryId);
             
             
             // One entry object written per server.

@@ -108,12 +108,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         // A new API wrapper is built per server and call, so no state is carried between servers.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi radom = new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // An exception here stops the remaining servers and records; nothing is caught.
-            EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource response = radom.ReadLdapIdentitySource(LdapIdentitySourceId);
+            EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource response = apiClient.ReadLdapIdentitySource(LdapIdentitySourceId);
             
             
             // One object is written per server, so two servers yield two results for the same id.

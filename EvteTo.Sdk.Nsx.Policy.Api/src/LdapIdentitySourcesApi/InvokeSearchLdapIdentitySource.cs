@@ -126,12 +126,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         // source id.
         private void ProcessSingleServer(IServerConnection server)
         {
-            EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi radom = new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(server.GetClient(), server.GetConfigucation(), null);
 
             
             
             // The filter goes to the server unchanged; wildcard rules are applied there, not here.
-            EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySourceSearchResultList response = radom.SearchLdapIdentitySource(LdapIdentitySourceId, FilterValue);
+            EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySourceSearchResultList response = apiClient.SearchLdapIdentitySource(LdapIdentitySourceId, FilterValue);
             
             
             // Writes the result list as one object per server, not its individual entries.

@@ -50,9 +50,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
         {
             // A fresh API object is built for each server and record, so no client state carries
             // between servers.
-            var vapiAuthHelper = server.GetClient();
-            var stubConfiguration = server.GetConfigucation();
-            var _local_api_instance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(vapiAuthHelper, stubConfiguration);
+            var client = server.GetClient();
+            var configuration = server.GetConfigucation();
+            var _local_api_instance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, configuration);
             _local_api_instance.PatchInfra(Infra, EnforceRevisionCheck);
         }
     }

@@ -43,10 +43,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var vapiAuthHelper = server.GetClient();
-            var stubConfiguration = server.GetConfigucation();
+            var client = server.GetClient();
+            var configuration = server.GetConfigucation();
             // Built for each call from that server's client and configuration.
-            var _local_api_instance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(vapiAuthHelper, stubConfiguration);
+            var _local_api_instance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, configuration);
             _local_api_instance.PatchOpsGlobalConfig(OpsGlobalConfig);
         }
     }

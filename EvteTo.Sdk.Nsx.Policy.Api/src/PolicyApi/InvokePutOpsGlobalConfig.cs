@@ -43,9 +43,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var vapiAuthHelper = server.GetClient();
-            var stubConfiguration = server.GetConfigucation();
-            var _local_api_instance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(vapiAuthHelper, stubConfiguration);
+            var client = server.GetClient();
+            var configuration = server.GetConfigucation();
+            var _local_api_instance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, configuration);
             // The result comes from this server's reply rather than from the input object.
             var result = _local_api_instance.PutOpsGlobalConfig(OpsGlobalConfig);
             WriteObject(result);

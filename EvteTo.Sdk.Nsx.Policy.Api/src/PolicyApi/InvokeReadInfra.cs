@@ -42,9 +42,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var vapiAuthHelper = server.GetClient();
-            var stubConfiguration = server.GetConfigucation();
-            var _local_api_instance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(vapiAuthHelper, stubConfiguration);
+            var client = server.GetClient();
+            var configuration = server.GetConfigucation();
+            var _local_api_instance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(client, configuration);
             // Filters that were not set are passed as null.
             var result = _local_api_instance.ReadInfra(BasePath, Filter, TypeFilter);
             WriteObject(result);

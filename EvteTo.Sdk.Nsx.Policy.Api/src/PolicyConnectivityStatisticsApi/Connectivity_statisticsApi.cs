@@ -157,10 +157,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             // through as given, and this cmdlet never loops to fetch further pages. Null optional
             // parameters are passed through as null, which means the value was not given. A new
             // API object is built for every call from that server's client and configuration.
-            var newobj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier0RouterLinkSummaryStatistics(this.Tier0Id, this.Tier1Path, this.Cursor, this.EdgePath, this.EnforcementPointPath, this.IncludeMarkForDeleteObjects, this.IncludedFields, this.PageSize, this.SortAscending, this.SortBy);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier0RouterLinkSummaryStatistics(this.Tier0Id, this.Tier1Path, this.Cursor, this.EdgePath, this.EnforcementPointPath, this.IncludeMarkForDeleteObjects, this.IncludedFields, this.PageSize, this.SortAscending, this.SortBy);
             // Each server's result goes to the pipeline as soon as it arrives, so output for
             // earlier servers is already out if a later server fails.
-            this.WriteObject(newobj);
+            this.WriteObject(result);
         }
     }
 
@@ -288,8 +288,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // The arguments are passed by position, so their order must match the API method's
             // signature, not the order the properties are declared in.
-            var newobj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier0Routes(this.Tier0Id, this.Cursor, this.EdgeId, this.EdgePath, this.EnforcementPointPath, this.IncludedFields, this.NetworkPrefix, this.PageSize, this.RouteSource, this.SortAscending, this.SortBy);
-            this.WriteObject(newobj);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier0Routes(this.Tier0Id, this.Cursor, this.EdgeId, this.EdgePath, this.EnforcementPointPath, this.IncludedFields, this.NetworkPrefix, this.PageSize, this.RouteSource, this.SortAscending, this.SortBy);
+            this.WriteObject(result);
         }
     }
 
@@ -409,8 +409,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // The positional argument order is the same as for the non-CSV routes call. Keep the
             // two in step if either changes.
-            var newobj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier0RoutesCsv(this.Tier0Id, this.Cursor, this.EdgeId, this.EdgePath, this.EnforcementPointPath, this.IncludedFields, this.NetworkPrefix, this.PageSize, this.RouteSource, this.SortAscending, this.SortBy);
-            this.WriteObject(newobj);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier0RoutesCsv(this.Tier0Id, this.Cursor, this.EdgeId, this.EdgePath, this.EnforcementPointPath, this.IncludedFields, this.NetworkPrefix, this.PageSize, this.RouteSource, this.SortAscending, this.SortBy);
+            this.WriteObject(result);
         }
     }
 
@@ -516,8 +516,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // Type is passed last, after the sort arguments. The positional order must match the
             // API method.
-            var newobj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier0State(this.Tier0Id, this.Cursor, this.EnforcementPointPath, this.IncludedFields, this.InterfacePath, this.PageSize, this.SortAscending, this.SortBy, this.Type);
-            this.WriteObject(newobj);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier0State(this.Tier0Id, this.Cursor, this.EnforcementPointPath, this.IncludedFields, this.InterfacePath, this.PageSize, this.SortAscending, this.SortBy, this.Type);
+            this.WriteObject(result);
         }
     }
 
@@ -637,8 +637,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             // Tier1Id is passed before LocaleServiceId, the reverse of the order the properties
             // are declared in. Swapping them would compile, because both are strings, but would
             // query the wrong path.
-            var newobj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier1ArpProxies(this.Tier1Id, this.LocaleServiceId, this.Cursor, this.EnforcementPointPath, this.IncludedFields, this.PageSize, this.SortAscending, this.SortBy, this.Source, this.TransportNodeId);
-            this.WriteObject(newobj);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier1ArpProxies(this.Tier1Id, this.LocaleServiceId, this.Cursor, this.EnforcementPointPath, this.IncludedFields, this.PageSize, this.SortAscending, this.SortBy, this.Source, this.TransportNodeId);
+            this.WriteObject(result);
         }
     }
 
@@ -758,8 +758,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // The positional order matches the Tier-0 routes call except that the first argument
             // is Tier1Id.
-            var newobj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier1ForwardingTable(this.Tier1Id, this.Cursor, this.EdgeId, this.EdgePath, this.EnforcementPointPath, this.IncludedFields, this.NetworkPrefix, this.PageSize, this.RouteSource, this.SortAscending, this.SortBy);
-            this.WriteObject(newobj);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier1ForwardingTable(this.Tier1Id, this.Cursor, this.EdgeId, this.EdgePath, this.EnforcementPointPath, this.IncludedFields, this.NetworkPrefix, this.PageSize, this.RouteSource, this.SortAscending, this.SortBy);
+            this.WriteObject(result);
         }
     }
 
@@ -877,8 +877,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             }
         }
         private void ProcessSingleServer(IServerConnection server) {
-            var newobj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier1ForwardingTableCsv(this.Tier1Id, this.Cursor, this.EdgeId, this.EdgePath, this.EnforcementPointPath, this.IncludedFields, this.NetworkPrefix, this.PageSize, this.RouteSource, this.SortAscending, this.SortBy);
-            this.WriteObject(newobj);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier1ForwardingTableCsv(this.Tier1Id, this.Cursor, this.EdgeId, this.EdgePath, this.EnforcementPointPath, this.IncludedFields, this.NetworkPrefix, this.PageSize, this.RouteSource, this.SortAscending, this.SortBy);
+            this.WriteObject(result);
         }
     }
 
@@ -990,8 +990,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // Source and TransportNodeId come after the sort arguments. The positional order must
             // match the API method.
-            var newobj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier1GatewayArpProxies(this.Tier1Id, this.Cursor, this.EnforcementPointPath, this.IncludedFields, this.PageSize, this.SortAscending, this.SortBy, this.Source, this.TransportNodeId);
-            this.WriteObject(newobj);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetTier1GatewayArpProxies(this.Tier1Id, this.Cursor, this.EnforcementPointPath, this.IncludedFields, this.PageSize, this.SortAscending, this.SortBy, this.Source, this.TransportNodeId);
+            this.WriteObject(result);
         }
     }
 #pragma warning restore

@@ -130,11 +130,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
         {
             // A new binding object is built for every server on every record, using that
             // connection's own client and configuration.
-            var rVal = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
             // The arguments are positional and must keep the binding method's order. The optional
             // parameters are passed as null when not supplied, which leaves the choice of defaults
             // to the binding.
-            var result = rVal.GlobalInfraGetGroupVIFMembers(DomainId, GroupId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            var result = apiClient.GlobalInfraGetGroupVIFMembers(DomainId, GroupId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
          
             // The whole list result is written as one object per server, not one object per
             // member. Results from different servers are not merged, and callers can tell them
@@ -252,10 +252,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server)
         {
-            var rVal = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
             // Cursor and PageSize are sent as given. No further pages are fetched, so a paged
             // result holds only one page.
-            var result = rVal.GlobalInfraGetGroupVMMembers(DomainId, GroupId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            var result = apiClient.GlobalInfraGetGroupVMMembers(DomainId, GroupId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
          
             // One RealizedVirtualMachineListResult is written for each server.
             WriteObject(result);
@@ -361,10 +361,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server)
         {
-            var rVal = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
             // PodId comes first, and there is no domain argument. The remaining optional values
             // keep the binding's order.
-            var result = rVal.GlobalInfraGetGroupsForContainerApplicationInstance(PodId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            var result = apiClient.GlobalInfraGetGroupsForContainerApplicationInstance(PodId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
          
             // Written as a single object, so a caller needs to read its members to get the
             // individual group references.
@@ -466,10 +466,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var rVal = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
             // IpAddress is passed through as given. This code does no parsing or format check on
             // it before the request.
-            var result = rVal.GlobalInfraGetGroupsForIPAddress(IpAddress, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            var result = apiClient.GlobalInfraGetGroupsForIPAddress(IpAddress, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
          
             // One result per server is written, even when it lists no groups.
             WriteObject(result);
@@ -567,10 +567,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var rVal = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
             // IntentPath is the object path being looked up. Its argument position must stay
             // first.
-            var result = rVal.GlobalInfraGetGroupsForObject(IntentPath, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            var result = apiClient.GlobalInfraGetGroupsForObject(IntentPath, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
          
             WriteObject(result);
         }
@@ -665,10 +665,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var rVal = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
             // VifExternalId comes first, followed by the shared optional arguments in the
             // binding's order.
-            var result = rVal.GlobalInfraGetGroupsForVIF(VifExternalId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            var result = apiClient.GlobalInfraGetGroupsForVIF(VifExternalId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
          
             WriteObject(result);
         }
@@ -762,10 +762,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var rVal = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
             // The positional order must match the binding method. Unset nullable values are passed
             // as null.
-            var result = rVal.GlobalInfraGetGroupsForVM(VmExternalId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            var result = apiClient.GlobalInfraGetGroupsForVM(VmExternalId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
          
             // One PolicyResourceReferenceForEPListResult is written for each server.
             WriteObject(result);
@@ -856,10 +856,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var rVal = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfigucation());
             // Unlike the other commands, this call takes no EnforcementPointPath, so Cursor
             // directly follows IntentPath.
-            var result = rVal.GlobalInfraGetPolicyGroupServiceAssociations(IntentPath, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            var result = apiClient.GlobalInfraGetPolicyGroupServiceAssociations(IntentPath, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
          
             // Writes a PolicyResourceReferenceListResult rather than the per-enforcement-point
             // list type used by the other commands.
