@@ -339,42 +339,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             // model constructor gives it.
             if (_SelfSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ValueResult).Self = Self;
+                ValueResult.Self = Self;
             }
             if (_RevisionSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.RevisionedResource)ValueResult).Revision = Revision;
+                ValueResult.Revision = Revision;
             }
             if (_DescriptionSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).Description = Description;
+                ValueResult.Description = Description;
             }
             if (_DisplayNameSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).DisplayName = DisplayName;
+                ValueResult.DisplayName = DisplayName;
             }
             if (_IdSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).Id = Id;
+                ValueResult.Id = Id;
             }
             if (_ResourceTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).ResourceType = ResourceType;
+                ValueResult.ResourceType = ResourceType;
             }
             if (_TagsSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).Tags = Tags;
+                ValueResult.Tags = Tags;
             }
-            // Children is declared on PolicyConfigResource, one level below ManagedResource in the
-            // casts used here.
             if (_ChildrenSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource)ValueResult).Children = Children;
+                ValueResult.Children = Children;
             }
             if (_ClusterIdSpecified)
             {
                 // The remaining assignments target members declared on CloudNativeDeploymentConfig
-                // itself, so no cast is needed.
+                // itself.
                 ValueResult.ClusterId = ClusterId;
             }
             if (_DeploymentActionSpecified)
@@ -396,9 +394,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             // Validation runs only after every supplied value is set, so rules that compare
             // several properties see the finished object.
             var ValidationContext = new ValidationContext(ValueResult);
-            // Validate is called through the Resource type, so whichever implementation that call
-            // resolves to decides which rules run.
-            var ValidationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ValueResult).Validate(ValidationContext);
+            var ValidationResults = ValueResult.Validate(ValidationContext);
             // A null result counts as passing, the same as an empty sequence.
             if ((ValidationResults != null) && ValidationResults.Any())
             {

@@ -192,27 +192,27 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             EvteTo.Bindings.Nsx.Policy.Model.CloudNativeServiceInstance ValueResult = new EvteTo.Bindings.Nsx.Policy.Model.CloudNativeServiceInstance();
             if (_SelfSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ValueResult).Self = Self;
+                ValueResult.Self = Self;
             }
             if (_DescriptionSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.DiscoveredResource)ValueResult).Description = Description;
+                ValueResult.Description = Description;
             }
             if (_DisplayNameSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.DiscoveredResource)ValueResult).DisplayName = DisplayName;
+                ValueResult.DisplayName = DisplayName;
             }
             if (_ResourceTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.DiscoveredResource)ValueResult).ResourceType = ResourceType;
+                ValueResult.ResourceType = ResourceType;
             }
             if (_ScopeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.DiscoveredResource)ValueResult).Scope = Scope;
+                ValueResult.Scope = Scope;
             }
             if (_TagsSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.DiscoveredResource)ValueResult).Tags = Tags;
+                ValueResult.Tags = Tags;
             }
             if (_SourceSpecified)
             {
@@ -221,9 +221,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             }
             // Validation sees the fully populated object, after every supplied value is assigned.
             var ValidationContext = new ValidationContext(ValueResult);
-            // Calling Validate through the Resource type decides which rules run, as in the other
-            // cmdlets here.
-            var ValidationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ValueResult).Validate(ValidationContext);
+            var ValidationResults = ValueResult.Validate(ValidationContext);
             // A null result and an empty result both count as success.
             if ((ValidationResults != null) && ValidationResults.Any())
             {

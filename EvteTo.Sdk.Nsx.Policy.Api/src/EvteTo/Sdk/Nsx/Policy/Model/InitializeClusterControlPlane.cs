@@ -291,40 +291,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             EvteTo.Bindings.Nsx.Policy.Model.ClusterControlPlane ValueResult = new EvteTo.Bindings.Nsx.Policy.Model.ClusterControlPlane();
             if (_SelfSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ValueResult).Self = Self;
+                ValueResult.Self = Self;
             }
-            // The cast to RevisionedResource assumes that type is in the ClusterControlPlane
-            // hierarchy, since Revision is declared there.
             if (_RevisionSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.RevisionedResource)ValueResult).Revision = Revision;
+                ValueResult.Revision = Revision;
             }
             // Description, DisplayName, Id, ResourceType and Tags are assigned through
             // ManagedResource, the type that declares them.
             if (_DescriptionSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).Description = Description;
+                ValueResult.Description = Description;
             }
             if (_DisplayNameSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).DisplayName = DisplayName;
+                ValueResult.DisplayName = DisplayName;
             }
             if (_IdSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).Id = Id;
+                ValueResult.Id = Id;
             }
             if (_ResourceTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).ResourceType = ResourceType;
+                ValueResult.ResourceType = ResourceType;
             }
             if (_TagsSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)ValueResult).Tags = Tags;
+                ValueResult.Tags = Tags;
             }
             // Children is assigned through PolicyConfigResource, which declares it.
             if (_ChildrenSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource)ValueResult).Children = Children;
+                ValueResult.Children = Children;
             }
             if (_CertificateSpecified)
             {
@@ -342,8 +340,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             // Validation follows all assignments so that it checks the object exactly as it would
             // be emitted.
             var ValidationContext = new ValidationContext(ValueResult);
-            // The call goes through the Resource type, so that type's Validate is the one invoked.
-            var ValidationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ValueResult).Validate(ValidationContext);
+            var ValidationResults = ValueResult.Validate(ValidationContext);
             // Null is treated as no failures.
             if ((ValidationResults != null) && ValidationResults.Any())
             {
