@@ -146,12 +146,11 @@ namespace evteto.vapi.bindings
       protected async Task<T> InvokeMethodAsync<T>(MethodIdentifier methodId, StructValue input, StructType inputType, IType outputType,
                                                    IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<evteto.vapi.std.Progress> progress)
       {
-         StructValue inputValue = input;
-         inputType.Validate(inputValue);
+         inputType.Validate(input);
 
          MethodResult result = await apiProvider.InvokeAsync(methodId.GetInterfaceIdentifier().GetName(),
                                                              methodId.GetName(),
-                                                             inputValue,
+                                                             input,
                                                              CreateExecutionContext(invocationConfig),
                                                              null).ConfigureAwait(false);
          if (result.Success)
@@ -244,7 +243,7 @@ namespace evteto.vapi.bindings
       public T CreateStub<T>(IStubConfiguration config) where T : IService
       {
          Type serviceInterface = typeof(T);
-         string stubName = (serviceInterface.IsInterface ? serviceInterface.FullName : serviceInterface.FullName) + "Stub";
+         string stubName = serviceInterface.FullName + "Stub";
          Type stubClass = serviceInterface.Assembly.GetType(stubName);
          if (stubClass == null || !serviceInterface.IsAssignableFrom(stubClass))
          {
