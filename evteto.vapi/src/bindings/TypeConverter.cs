@@ -94,7 +94,7 @@ namespace evteto.vapi.bindings
          if (type is BinaryType)
          {
             byte[] bytes = value as byte[];
-            return bytes != null ? (IDataValue)new BlobValue(bytes) : new BlobValue(Convert.FromBase64String(value.ToString()));
+            return bytes != null ? new BlobValue(bytes) : new BlobValue(Convert.FromBase64String(value.ToString()));
          }
          if (type is EnumType)
          {
