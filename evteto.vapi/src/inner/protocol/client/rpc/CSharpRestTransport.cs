@@ -62,48 +62,48 @@ namespace evteto.vapi.inner.protocol.client.rpc
       protected HttpRequestMessage CreateRequest(HttpRequest request)
       {
          // Every case below assigns this or throws, so it is always set after the switch.
-         HttpRequestMessage wrequest;
+         HttpRequestMessage requestMessage;
 
          /*** Create C# HttpRequestMessage object ***/
          switch (request.Method)
          {
             case HttpMethod.GET:
-               wrequest = new HttpRequestMessage
+               requestMessage = new HttpRequestMessage
                {
                   RequestUri = new System.Uri(request.Url),
                   Method = System.Net.Http.HttpMethod.Get
                };
                break;
             case HttpMethod.HEAD:
-               wrequest = new HttpRequestMessage
+               requestMessage = new HttpRequestMessage
                {
                   RequestUri = new System.Uri(request.Url),
                   Method = System.Net.Http.HttpMethod.Head
                };
                break;
             case HttpMethod.POST:
-               wrequest = new HttpRequestMessage
+               requestMessage = new HttpRequestMessage
                {
                   RequestUri = new System.Uri(request.Url),
                   Method = System.Net.Http.HttpMethod.Post
                };
                break;
             case HttpMethod.PUT:
-               wrequest = new HttpRequestMessage
+               requestMessage = new HttpRequestMessage
                {
                   RequestUri = new System.Uri(request.Url),
                   Method = System.Net.Http.HttpMethod.Put
                };
                break;
             case HttpMethod.DELETE:
-               wrequest = new HttpRequestMessage
+               requestMessage = new HttpRequestMessage
                {
                   RequestUri = new System.Uri(request.Url),
                   Method = System.Net.Http.HttpMethod.Delete
                };
                break;
             case HttpMethod.OPTIONS:
-               wrequest = new HttpRequestMessage
+               requestMessage = new HttpRequestMessage
                {
                   RequestUri = new System.Uri(request.Url),
                   Method = System.Net.Http.HttpMethod.Options
@@ -112,7 +112,7 @@ namespace evteto.vapi.inner.protocol.client.rpc
             // PATCH has no static property on System.Net.Http.HttpMethod in .NET Framework 4.5, so
             // it is built from its method name.
             case HttpMethod.PATCH:
-               wrequest = new HttpRequestMessage
+               requestMessage = new HttpRequestMessage
                {
                   RequestUri = new System.Uri(request.Url),
                   Method = new System.Net.Http.HttpMethod("PATCH")
@@ -129,7 +129,7 @@ namespace evteto.vapi.inner.protocol.client.rpc
          {
             // A null Body leaves Content unset. Without Content, a Content-Type header from the
             // request is dropped further down.
-            wrequest.Content = new System.Net.Http.ByteArrayContent(request.Body);
+            requestMessage.Content = new System.Net.Http.ByteArrayContent(request.Body);
          }
 
          /***
@@ -144,7 +144,7 @@ namespace evteto.vapi.inner.protocol.client.rpc
             // the configuration must hold request headers only.
             foreach (var entry in httpConfig.HttpRequestHeaders)
             {
-               wrequest.Headers.Add(entry.Key, entry.Value);
+               requestMessage.Headers.Add(entry.Key, entry.Value);
             }
          }
 
@@ -156,7 +156,7 @@ namespace evteto.vapi.inner.protocol.client.rpc
          {
             if (!header.Key.Equals(HttpConstants.HEADER_CONTENT_TYPE))
             {
-               wrequest.Headers.Remove(header.Key);
+               requestMessage.Headers.Remove(header.Key);
             }
             // A header with several values is added once per value, so repeated values keep their
             // order.
@@ -164,22 +164,22 @@ namespace evteto.vapi.inner.protocol.client.rpc
             {
                // Content-Type is honoured only when a body exists. Each further value replaces the
                // one set before, so the last value wins.
-               if (header.Key.Equals(HttpConstants.HEADER_CONTENT_TYPE) && wrequest.Content != null)
+               if (header.Key.Equals(HttpConstants.HEADER_CONTENT_TYPE) && requestMessage.Content != null)
                {
                   /*** Application is expected to set content type headers in the request
                    * but these will be set in the Content and not in the headers
                    * as C# HttpResponseMessage does not allow setting content-type
                    * headers as part of additional request headers
                    ***/
-                  wrequest.Content.Headers.ContentType = new MediaTypeHeaderValue(value);
+                  requestMessage.Content.Headers.ContentType = new MediaTypeHeaderValue(value);
                }
                else if (!header.Key.Equals(HttpConstants.HEADER_CONTENT_TYPE))
                {
-                  wrequest.Headers.Add(header.Key, value);
+                  requestMessage.Headers.Add(header.Key, value);
                }
             }
          }
-         return wrequest;
+         return requestMessage;
       }
    }
 }

@@ -64,11 +64,11 @@ namespace evteto.vapi.inner.protocol.client.rpc
                 * to write their own lambda wrappers to do the actual certificate validation which would have been
                 * needed for compatibility in both .Net Framework and .NET Core
                 ***/
-               handler.ServerCertificateValidationCallback = (httpRequesetMessage, cert, certChain, policyErrors) =>
+               handler.ServerCertificateValidationCallback = (httpRequestMessage, cert, certChain, policyErrors) =>
                {
                   // The configuration object is captured, so the callback read at validation time
                   // is the one it holds then.
-                  return httpConfig.ServerCertificateValidationCallback(httpRequesetMessage, cert, certChain, policyErrors);
+                  return httpConfig.ServerCertificateValidationCallback(httpRequestMessage, cert, certChain, policyErrors);
                };
             }
 

@@ -67,14 +67,14 @@ namespace evteto.vapi.inner.protocol.client.rpc.http
       /// <returns>The framework</returns>
       public static string GetDotnetFramework()
       {
-         string dotnetFramewokStrFromRuntime = RuntimeInformation.FrameworkDescription;
+         string frameworkDescription = RuntimeInformation.FrameworkDescription;
          // The Framework check runs first, so a description that contains both strings is reported
          // as .NET Framework.
-         if (dotnetFramewokStrFromRuntime.Contains(DotnetFrameworkStr))
+         if (frameworkDescription.Contains(DotnetFrameworkStr))
          {
             return DotnetFrameworkStr;
          }
-         else if (dotnetFramewokStrFromRuntime.Contains(DotnetCoreFrameworkStr))
+         else if (frameworkDescription.Contains(DotnetCoreFrameworkStr))
          {
             return DotnetCoreFrameworkStr;
          }

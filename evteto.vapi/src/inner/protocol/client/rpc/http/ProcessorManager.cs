@@ -46,10 +46,10 @@ namespace evteto.vapi.inner.protocol.client.rpc.http
             return result;
          }
 
-         foreach (var preProcessor in PostProcessors)
+         foreach (var postProcessor in PostProcessors)
          {
             // The result is chained the same way. An exception stops the remaining processors.
-            result = preProcessor.Handle(serviceId, operationId, result, response);
+            result = postProcessor.Handle(serviceId, operationId, result, response);
          }
 
          return result;
