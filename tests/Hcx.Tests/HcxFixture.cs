@@ -37,13 +37,13 @@ namespace Hcx.Tests
          int httpPort = FreePort();
          Port = FreePort();
          var start = new ProcessStartInfo("dotnet") { UseShellExecute = false };
-         foreach (var a in new[] { Path.Combine(root.FullName, "stubs", "HcxServer", "bin", "Debug", "net10.0", "HcxServer.dll"),
-                                   "--port", httpPort.ToString(), "--https-port", Port.ToString(), "--user", "admin:pw", "--user", "viewer:pw2",
-                                   "--cluster", "c1", "--cluster", "c2", "--datastore", "ds1", "--datastore", "ds2",
-                                   "--dvs", "dvs1", "--dvs", "dvs2", "--network", "net1", "--network", "net2",
-                                   "--storage-profile", "sp1", "--storage-profile", "sp2", "--gateway", "gw1", "--gateway", "gw2",
-                                   "--vm", "vm1", "--vm", "vm2:off", "--vm", "vm3", "--vm", "vm4", "--vm", "vm5", "--vm", "vm6", "--vm", "vm7", "--vm", "vm8", "--vm", "vm9" })
-            start.ArgumentList.Add(a);
+         foreach (var argument in new[] { Path.Combine(root.FullName, "stubs", "HcxServer", "bin", "Debug", "net10.0", "HcxServer.dll"),
+                                          "--port", httpPort.ToString(), "--https-port", Port.ToString(), "--user", "admin:pw", "--user", "viewer:pw2",
+                                          "--cluster", "c1", "--cluster", "c2", "--datastore", "ds1", "--datastore", "ds2",
+                                          "--dvs", "dvs1", "--dvs", "dvs2", "--network", "net1", "--network", "net2",
+                                          "--storage-profile", "sp1", "--storage-profile", "sp2", "--gateway", "gw1", "--gateway", "gw2",
+                                          "--vm", "vm1", "--vm", "vm2:off", "--vm", "vm3", "--vm", "vm4", "--vm", "vm5", "--vm", "vm6", "--vm", "vm7", "--vm", "vm8", "--vm", "vm9" })
+            start.ArgumentList.Add(argument);
          if (mobilityOperations != null)
          {
             start.ArgumentList.Add("--feature");
@@ -52,7 +52,7 @@ namespace Hcx.Tests
          _server = Process.Start(start);
          for (int i = 0; i < 300; i++)
          {
-            try { using var c = new TcpClient(); c.Connect(IPAddress.Loopback, Port); break; }
+            try { using var client = new TcpClient(); client.Connect(IPAddress.Loopback, Port); break; }
             catch (SocketException) { Thread.Sleep(100); }
          }
          var state = InitialSessionState.CreateDefault2();
@@ -78,10 +78,10 @@ $global:dst = Get-HCXSite -Destination | Where-Object EndpointName -eq '127.0.0.
 
       private static int FreePort()
       {
-         var l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint) l.LocalEndpoint).Port;
-         l.Stop();
+         var listener = new TcpListener(IPAddress.Loopback, 0);
+         listener.Start();
+         int port = ((IPEndPoint) listener.LocalEndpoint).Port;
+         listener.Stop();
          return port;
       }
 

@@ -21,10 +21,10 @@ namespace Util.Tests
 
         public OAuthClientTests()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint) l.LocalEndpoint).Port;
-            l.Stop();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint) listener.LocalEndpoint).Port;
+            listener.Stop();
             string dll = Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "OAuthServer",
                 "bin", "Debug", "net10.0", "OAuthServer.dll");
             _server = Process.Start(new ProcessStartInfo("dotnet",
