@@ -149,7 +149,7 @@ $global:migration", out var created);
          Assert.Empty(errors);
          var migration = created.Single();
          Assert.Null(migration.Properties["Id"].Value);
-         Assert.Equal("vm3b", ((System.Management.Automation.PSObject) System.Management.Automation.PSObject.AsPSObject(migration.Properties["GuestOSCustomization"].Value)).Properties["HostName"].Value);
+         Assert.Equal("vm3b", System.Management.Automation.PSObject.AsPSObject(migration.Properties["GuestOSCustomization"].Value).Properties["HostName"].Value);
 
          errors = _hcx.Run("Start-HCXMigration -Migration $global:migration -Confirm:$false", out var started);
          Assert.Empty(errors);
@@ -217,7 +217,7 @@ Start-HCXReplication -Replication $global:replication -Confirm:$false", out var 
 
          errors = _hcx.Run($"Get-HCXReplication -Id {id}", out var found);
          Assert.Empty(errors);
-         Assert.Equal("ds2", ((System.Management.Automation.PSObject) System.Management.Automation.PSObject.AsPSObject(found.Single().Properties["TargetDatastore"].Value)).Properties["Name"].Value);
+         Assert.Equal("ds2", System.Management.Automation.PSObject.AsPSObject(found.Single().Properties["TargetDatastore"].Value).Properties["Name"].Value);
 
          // The stand-in takes a snapshot at each query of an active replication and keeps the
          // last SnapshotNumber of them.

@@ -43,7 +43,7 @@ namespace Security.Tests
          _s.Run("$info = Get-AttestationServiceInfo | Where-Object ServiceAddress -eq 'esx1.local'; " +
                 "Get-TrustedCluster -Name Workload | Add-TrustedClusterAttestationServiceInfo -AttestationServiceInfo $info");
          var trusted = _s.Run("Get-TrustedCluster -Name Workload").Single();
-         Assert.Equal("esx1.local", ((object[])SecuritySession.Prop(trusted, "AttestationServiceInfo")).Cast<object>()
+         Assert.Equal("esx1.local", ((object[])SecuritySession.Prop(trusted, "AttestationServiceInfo"))
             .Select(i => SecuritySession.Prop(new System.Management.Automation.PSObject(i), "ServiceAddress").ToString()).Single());
 
          // The mistake the code checks: a trust authority cluster cannot take attestation services as a trusted cluster.

@@ -120,12 +120,11 @@ namespace WM.Tests
       /// </summary>
       private void EnableThroughRest(string cluster, string network)
       {
-         var http = _http;
          var login = new HttpRequestMessage(HttpMethod.Post, "session");
          login.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":" + Password)));
-         var session = JsonNode.Parse(http.Send(login).EnsureSuccessStatusCode().Content.ReadAsStringAsync().Result)!.GetValue<string>();
-         http.DefaultRequestHeaders.Add("evteto-api-session-id", session);
-         var policy = JsonNode.Parse(http.GetStringAsync("vcenter/storage/policies").Result)!.AsArray()
+         var session = JsonNode.Parse(_http.Send(login).EnsureSuccessStatusCode().Content.ReadAsStringAsync().Result)!.GetValue<string>();
+         _http.DefaultRequestHeaders.Add("evteto-api-session-id", session);
+         var policy = JsonNode.Parse(_http.GetStringAsync("vcenter/storage/policies").Result)!.AsArray()
             .Single(p => p!["name"]!.GetValue<string>() == "Gold")!["policy"]!.GetValue<string>();
          var spec = new JsonObject
          {
@@ -137,7 +136,7 @@ namespace WM.Tests
             ["ephemeral_storage_policy"] = policy,
             ["image_storage"] = new JsonObject { ["storage_policy"] = policy },
          };
-         http.PostAsync($"vcenter/namespace-management/clusters/{cluster}?action=enable",
+         _http.PostAsync($"vcenter/namespace-management/clusters/{cluster}?action=enable",
             new StringContent(spec.ToJsonString(), Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
          // A supervisor takes namespaces once it runs.
          var deadline = DateTime.UtcNow.AddSeconds(30);
