@@ -15,36 +15,36 @@ namespace Security.Tests
    {
       private const string Cluster = "(Get-TrustAuthorityCluster -Name TaCluster)";
 
-      private readonly SecuritySession _s;
+      private readonly SecuritySession _session;
 
       public PrincipalTpmImageTests(SecuritySession session)
       {
-         _s = session;
+         _session = session;
       }
 
       [Fact]
       public void PrincipalsAreTrustedFromTheServerAndByName()
       {
-         Assert.Equal("vpxd-extension", _s.Run("(Get-TrustedPrincipal).Name").Single().ToString());
-         var file = Path.Combine(_s.WorkDir, "principal.json");
-         _s.Run($"Export-TrustedPrincipal -FilePath '{file}' | Out-Null");
+         Assert.Equal("vpxd-extension", _session.Run("(Get-TrustedPrincipal).Name").Single().ToString());
+         var file = Path.Combine(_session.WorkDir, "principal.json");
+         _session.Run($"Export-TrustedPrincipal -FilePath '{file}' | Out-Null");
          Assert.Contains("vpxd-extension", File.ReadAllText(file));
          // A folder gets a file of a made-up name in it.
-         var inFolder = _s.Run($"(Export-TrustedPrincipal -FilePath '{_s.WorkDir}').FullName").Single().ToString();
+         var inFolder = _session.Run($"(Export-TrustedPrincipal -FilePath '{_session.WorkDir}').FullName").Single().ToString();
          Assert.Contains("vpxd-extension", File.ReadAllText(inFolder));
 
-         _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -FilePath '{file}' | Out-Null");
-         _s.Run($"$chain = (Get-TrustedPrincipal).CertificateChain; " +
-                $"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -Name solution-user -Domain vsphere.local -Issuer 'https://sts.other.local' -CertificateChain $chain | Out-Null");
-         var names = _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
+         _session.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -FilePath '{file}' | Out-Null");
+         _session.Run($"$chain = (Get-TrustedPrincipal).CertificateChain; " +
+                      $"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -Name solution-user -Domain vsphere.local -Issuer 'https://sts.other.local' -CertificateChain $chain | Out-Null");
+         var names = _session.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
          Assert.Equal(new[] { "solution-user", "vpxd-extension" }, names);
 
          // The mistake the code checks: the same principal of the same issuer a second time.
-         _s.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -TrustedPrincipal (Get-TrustedPrincipal)", out var errors);
+         _session.Run($"New-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} -TrustedPrincipal (Get-TrustedPrincipal)", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("already exists"));
 
-         _s.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityPrincipal");
-         Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+         _session.Run($"Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityPrincipal");
+         Assert.Equal(0, _session.Run($"@(Get-TrustAuthorityPrincipal -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 
       [Fact]
@@ -52,23 +52,23 @@ namespace Security.Tests
       {
          var ca1 = WriteCertificate("ca1.pem", "CN=TPM CA one");
          var ca2 = WriteCertificate("ca2.pem", "CN=TPM CA two");
-         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca1 -FilePath '{ca1}' | Out-Null");
-         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca2 -FilePath '{ca2}' | Out-Null");
-         Assert.Equal(new[] { "ca1", "ca2" }, _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
+         _session.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca1 -FilePath '{ca1}' | Out-Null");
+         _session.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca2 -FilePath '{ca2}' | Out-Null");
+         Assert.Equal(new[] { "ca1", "ca2" }, _session.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
          // Without a name, a CA certificate is named after its subject key identifier.
          var ca3 = WriteCertificate("ca3.pem", "CN=TPM CA three", new X509Extension("1.3.6.1.4.1.55555.1", new byte[] { 5, 0 }, false), new X509SubjectKeyIdentifierExtension("0102030405", false));
-         Assert.Equal("0102030405", _s.Run($"(New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -FilePath '{ca3}').Name").Single().ToString());
+         Assert.Equal("0102030405", _session.Run($"(New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -FilePath '{ca3}').Name").Single().ToString());
 
          // Each host with a TPM has one; the standalone esx4.local has none (the mistake the code checks: no key, a warning).
-         Assert.Equal(new[] { "2.0", "2.0" }, _s.Run("Get-VMHostTPM -VMHost esx1.local, esx2.local | ForEach-Object Version").Select(o => o.ToString()));
-         var none = _s.Run("Get-Tpm2EndorsementKey -VMHost esx4.local 3>&1");
+         Assert.Equal(new[] { "2.0", "2.0" }, _session.Run("Get-VMHostTPM -VMHost esx1.local, esx2.local | ForEach-Object Version").Select(o => o.ToString()));
+         var none = _session.Run("Get-Tpm2EndorsementKey -VMHost esx4.local 3>&1");
          Assert.Contains(none, o => o.BaseObject is System.Management.Automation.WarningRecord);
          // The key's certificate text is PEM of whole 64-character lines.
-         Assert.DoesNotContain("\n\n", _s.Run("(Get-Tpm2EndorsementKey -VMHost esx1.local).CertificateRawData").Single().ToString().Replace("\r", ""));
+         Assert.DoesNotContain("\n\n", _session.Run("(Get-Tpm2EndorsementKey -VMHost esx1.local).CertificateRawData").Single().ToString().Replace("\r", ""));
 
          // The CA that issued a host's endorsement key, fetched from the key certificate's issuer information.
-         var zip = Path.Combine(_s.WorkDir, "tpm-ca.zip");
-         _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local | Export-Tpm2CACertificate -FilePath '{zip}' | Out-Null");
+         var zip = Path.Combine(_session.WorkDir, "tpm-ca.zip");
+         _session.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local | Export-Tpm2CACertificate -FilePath '{zip}' | Out-Null");
          using (var archive = System.IO.Compression.ZipFile.OpenRead(zip))
          {
             var entry = Assert.Single(archive.Entries);
@@ -78,57 +78,57 @@ namespace Security.Tests
             Assert.Equal("CN=Stand-in TPM Manufacturer CA", X509CertificateLoader.LoadCertificate(buffer.ToArray()).Subject);
          }
 
-         var keys = _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local, esx2.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}");
+         var keys = _session.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local, esx2.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}");
          Assert.Equal(2, keys.Count);
-         Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+         Assert.Equal(2, _session.Run($"@(Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
 
-         _s.Run($"Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2EndorsementKey");
-         _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2CACertificate");
-         Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}).Count + @(Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+         _session.Run($"Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2EndorsementKey");
+         _session.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2CACertificate");
+         Assert.Equal(0, _session.Run($"@(Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster}).Count + @(Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 
       [Fact]
       public void ObjectsAreFoundByTheirOwnIds()
       {
          var ca = WriteCertificate("ca-id.pem", "CN=TPM CA by id");
-         var image = Path.Combine(_s.WorkDir, "boot-id_imgdb.tgz");
+         var image = Path.Combine(_session.WorkDir, "boot-id_imgdb.tgz");
          File.WriteAllBytes(image, new byte[] { 0x1f, 0x8b, 8, 0, 9, 9, 9, 9 });
-         _s.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca-id -FilePath '{ca}' | Out-Null");
-         _s.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Out-Null");
-         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image}' | Out-Null");
+         _session.Run($"New-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} -Name ca-id -FilePath '{ca}' | Out-Null");
+         _session.Run($"Get-Tpm2EndorsementKey -VMHost esx1.local | New-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Out-Null");
+         _session.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image}' | Out-Null");
 
          // Each object comes back by its own Id: the cluster's mo id with the object's name.
          foreach (var kind in new[] { "TrustAuthorityTpm2CACertificate", "TrustAuthorityTpm2EndorsementKey", "TrustAuthorityVMHostBaseImage" })
-            Assert.Equal("True", _s.Run($"$o = Get-{kind} -TrustAuthorityCluster {Cluster}; (Get-{kind} -Id $o.Id).Id -eq $o.Id").Single().ToString());
-         Assert.Equal(new[] { "kms1", "kms2" }, _s.Run("Get-KeyProvider -Id KeyProvider-kms1, KeyProvider-kms2 | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
+            Assert.Equal("True", _session.Run($"$o = Get-{kind} -TrustAuthorityCluster {Cluster}; (Get-{kind} -Id $o.Id).Id -eq $o.Id").Single().ToString());
+         Assert.Equal(new[] { "kms1", "kms2" }, _session.Run("Get-KeyProvider -Id KeyProvider-kms1, KeyProvider-kms2 | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal));
 
-         _s.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2CACertificate");
-         _s.Run($"Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2EndorsementKey");
-         _s.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage");
+         _session.Run($"Get-TrustAuthorityTpm2CACertificate -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2CACertificate");
+         _session.Run($"Get-TrustAuthorityTpm2EndorsementKey -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityTpm2EndorsementKey");
+         _session.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage");
       }
 
       [Fact]
       public void BaseImagesAreImportedOnceEachAndRemoved()
       {
-         var image1 = Path.Combine(_s.WorkDir, "boot1_imgdb.tgz");
-         var image2 = Path.Combine(_s.WorkDir, "boot2_imgdb.tgz");
+         var image1 = Path.Combine(_session.WorkDir, "boot1_imgdb.tgz");
+         var image2 = Path.Combine(_session.WorkDir, "boot2_imgdb.tgz");
          File.WriteAllBytes(image1, new byte[] { 0x1f, 0x8b, 8, 0, 1, 2, 3, 4 });
          File.WriteAllBytes(image2, new byte[] { 0x1f, 0x8b, 8, 0, 5, 6, 7, 8 });
-         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}' | Out-Null");
-         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image2}' | Out-Null");
-         Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+         _session.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}' | Out-Null");
+         _session.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image2}' | Out-Null");
+         Assert.Equal(2, _session.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
 
          // The mistake the code checks: the same image database again.
-         _s.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}'", out var errors);
+         _session.Run($"New-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -FilePath '{image1}'", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("already exists"));
 
          // A version filter gives that image alone, so piping it into Remove leaves the other.
-         _s.Run($"$v = (Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster})[0].VMHostVersion; " +
-                $"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -VMHostVersion $v | Remove-TrustAuthorityVMHostBaseImage");
-         Assert.Equal(1, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+         _session.Run($"$v = (Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster})[0].VMHostVersion; " +
+                      $"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} -VMHostVersion $v | Remove-TrustAuthorityVMHostBaseImage");
+         Assert.Equal(1, _session.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
 
-         _s.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage");
-         Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+         _session.Run($"Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityVMHostBaseImage");
+         Assert.Equal(0, _session.Run($"@(Get-TrustAuthorityVMHostBaseImage -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 
       private string WriteCertificate(string name, string subject, params X509Extension[] extensions)
@@ -139,7 +139,7 @@ namespace Security.Tests
          foreach (var extension in extensions)
             request.CertificateExtensions.Add(extension);
          using var cert = request.CreateSelfSigned(System.DateTimeOffset.UtcNow.AddDays(-1), System.DateTimeOffset.UtcNow.AddYears(1));
-         var path = Path.Combine(_s.WorkDir, name);
+         var path = Path.Combine(_session.WorkDir, name);
          File.WriteAllText(path, cert.ExportCertificatePem());
          return path;
       }

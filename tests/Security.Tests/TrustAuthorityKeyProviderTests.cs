@@ -13,72 +13,72 @@ namespace Security.Tests
    {
       private const string Cluster = "(Get-TrustAuthorityCluster -Name TaCluster)";
 
-      private readonly SecuritySession _s;
+      private readonly SecuritySession _session;
 
       public TrustAuthorityKeyProviderTests(SecuritySession session)
       {
-         _s = session;
+         _session = session;
       }
 
       [Fact]
       public void KeyProvidersAreCreatedGivenServersCertificatesAndRemoved()
       {
-         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -PrimaryKeyId mk1 -KmipServerAddress kmip1.local -KmipServerPort 5696 | Out-Null");
-         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2 -PrimaryKeyId mk2 -KmipServerAddress kmip2.local | Out-Null");
-         var names = _s.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
+         _session.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -PrimaryKeyId mk1 -KmipServerAddress kmip1.local -KmipServerPort 5696 | Out-Null");
+         _session.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2 -PrimaryKeyId mk2 -KmipServerAddress kmip2.local | Out-Null");
+         var names = _session.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | ForEach-Object Name").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
          Assert.Equal(new[] { "kp1", "kp2" }, names);
 
          // The mistake the code checks: a second provider of the same name.
-         _s.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -PrimaryKeyId mk9 -KmipServerAddress kmip9.local", out var errors);
+         _session.Run($"New-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1 -PrimaryKeyId mk9 -KmipServerAddress kmip9.local", out var errors);
          Assert.Contains(errors, e => e.ToString().Contains("already exists"));
 
          var kp1 = $"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp1)";
-         Assert.Equal("mk7", _s.Run($"({kp1} | Set-TrustAuthorityKeyProvider -PrimaryKeyId mk7).MasterKeyId").Single().ToString());
+         Assert.Equal("mk7", _session.Run($"({kp1} | Set-TrustAuthorityKeyProvider -PrimaryKeyId mk7).MasterKeyId").Single().ToString());
 
-         _s.Run($"{kp1} | Add-TrustAuthorityKeyProviderServer -Address kmip1b.local -Name kmip1b | Out-Null");
-         var servers = _s.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer | ForEach-Object Address").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
+         _session.Run($"{kp1} | Add-TrustAuthorityKeyProviderServer -Address kmip1b.local -Name kmip1b | Out-Null");
+         var servers = _session.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer | ForEach-Object Address").Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal);
          Assert.Equal(new[] { "kmip1.local", "kmip1b.local" }, servers);
-         _s.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer -Address kmip1b.local | Remove-TrustAuthorityKeyProviderServer");
-         Assert.Equal(1, _s.Run($"@({kp1} | Get-TrustAuthorityKeyProviderServer).Count").Single().BaseObject);
+         _session.Run($"{kp1} | Get-TrustAuthorityKeyProviderServer -Address kmip1b.local | Remove-TrustAuthorityKeyProviderServer");
+         Assert.Equal(1, _session.Run($"@({kp1} | Get-TrustAuthorityKeyProviderServer).Count").Single().BaseObject);
 
          // Client certificate: made by the server, then read back as a certificate.
-         _s.Run($"{kp1} | New-TrustAuthorityKeyProviderClientCertificate | Out-Null");
-         Assert.Contains("CN=kp1-client", _s.Run($"({kp1} | Get-TrustAuthorityKeyProviderClientCertificate).Subject").Single().ToString());
+         _session.Run($"{kp1} | New-TrustAuthorityKeyProviderClientCertificate | Out-Null");
+         Assert.Contains("CN=kp1-client", _session.Run($"({kp1} | Get-TrustAuthorityKeyProviderClientCertificate).Subject").Single().ToString());
          // A CSR for kp2, for a certificate authority to sign.
-         _s.Run($"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2) | New-TrustAuthorityKeyProviderClientCertificateCSR | Out-Null");
-         Assert.Contains("BEGIN CERTIFICATE REQUEST", _s.Run($"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2) | Get-TrustAuthorityKeyProviderClientCertificateCSR").Single().ToString());
+         _session.Run($"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2) | New-TrustAuthorityKeyProviderClientCertificateCSR | Out-Null");
+         Assert.Contains("BEGIN CERTIFICATE REQUEST", _session.Run($"(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} -Name kp2) | Get-TrustAuthorityKeyProviderClientCertificateCSR").Single().ToString());
 
          // The KMIP server presents its certificate; trusting it makes the server trusted.
          var serverCert = $"({kp1} | Get-TrustAuthorityKeyProviderServer | Get-TrustAuthorityKeyProviderServerCertificate)";
-         Assert.Equal(false, _s.Run($"{serverCert}.Trusted").Single().BaseObject);
-         _s.Run($"{serverCert} | Add-TrustAuthorityKeyProviderServerCertificate | Out-Null");
-         Assert.Equal(true, _s.Run($"{serverCert}.Trusted").Single().BaseObject);
+         Assert.Equal(false, _session.Run($"{serverCert}.Trusted").Single().BaseObject);
+         _session.Run($"{serverCert} | Add-TrustAuthorityKeyProviderServerCertificate | Out-Null");
+         Assert.Equal(true, _session.Run($"{serverCert}.Trusted").Single().BaseObject);
 
-         _s.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityKeyProvider");
-         Assert.Equal(0, _s.Run($"@(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
+         _session.Run($"Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster} | Remove-TrustAuthorityKeyProvider");
+         Assert.Equal(0, _session.Run($"@(Get-TrustAuthorityKeyProvider -TrustAuthorityCluster {Cluster}).Count").Single().BaseObject);
       }
 
       [Fact]
       public void KeyProviderServicesAreRegisteredAndGivenToATrustedCluster()
       {
-         var services = _s.Run($"Get-TrustAuthorityKeyProviderService -TrustAuthorityCluster {Cluster} | ForEach-Object ServiceAddress")
+         var services = _session.Run($"Get-TrustAuthorityKeyProviderService -TrustAuthorityCluster {Cluster} | ForEach-Object ServiceAddress")
             .Select(o => o.ToString()).OrderBy(x => x, System.StringComparer.Ordinal).ToArray();
          Assert.Equal(new[] { "esx1.local", "esx2.local" }, services);
 
-         Assert.Equal(2, _s.Run($"@(Get-TrustAuthorityKeyProviderService -TrustAuthorityCluster {Cluster} | Add-KeyProviderServiceInfo).Count").Single().BaseObject);
-         Assert.Equal(2, _s.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
+         Assert.Equal(2, _session.Run($"@(Get-TrustAuthorityKeyProviderService -TrustAuthorityCluster {Cluster} | Add-KeyProviderServiceInfo).Count").Single().BaseObject);
+         Assert.Equal(2, _session.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
 
-         _s.Run("Get-TrustedCluster -Name Workload2 | Add-TrustedClusterKeyProviderServiceInfo -KeyProviderServiceInfo (Get-KeyProviderServiceInfo) | Out-Null");
-         Assert.Equal(2, _s.Run("@((Get-TrustedCluster -Name Workload2).KeyProviderServiceInfo).Count").Single().BaseObject);
+         _session.Run("Get-TrustedCluster -Name Workload2 | Add-TrustedClusterKeyProviderServiceInfo -KeyProviderServiceInfo (Get-KeyProviderServiceInfo) | Out-Null");
+         Assert.Equal(2, _session.Run("@((Get-TrustedCluster -Name Workload2).KeyProviderServiceInfo).Count").Single().BaseObject);
 
          // The mistake the code checks: a service still given to a trusted cluster cannot be unregistered.
-         _s.Run("Get-KeyProviderServiceInfo | Select-Object -First 1 | Remove-KeyProviderServiceInfo", out var errors);
+         _session.Run("Get-KeyProviderServiceInfo | Select-Object -First 1 | Remove-KeyProviderServiceInfo", out var errors);
          Assert.NotEmpty(errors);
-         Assert.Equal(2, _s.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
+         Assert.Equal(2, _session.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
 
-         _s.Run("Get-TrustedCluster -Name Workload2 | Remove-TrustedClusterKeyProviderServiceInfo -KeyProviderServiceInfo (Get-KeyProviderServiceInfo) | Out-Null");
-         _s.Run("Get-KeyProviderServiceInfo | Remove-KeyProviderServiceInfo");
-         Assert.Equal(0, _s.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
+         _session.Run("Get-TrustedCluster -Name Workload2 | Remove-TrustedClusterKeyProviderServiceInfo -KeyProviderServiceInfo (Get-KeyProviderServiceInfo) | Out-Null");
+         _session.Run("Get-KeyProviderServiceInfo | Remove-KeyProviderServiceInfo");
+         Assert.Equal(0, _session.Run("@(Get-KeyProviderServiceInfo).Count").Single().BaseObject);
       }
    }
 }
