@@ -37,10 +37,10 @@ namespace CloudServices.Tests
       public void ServiceAppContext_ConnectsAsTheApp()
       {
          using var session = new CloudServicesSession();
-         var server = session.Run($"$ctx = New-VcsOAuthSecurityContext -VcsServer 127.0.0.1 -AppId '{VcsServerStandIn.AppId}' -AppSecret '{VcsServerStandIn.AppSecret}' -OrganizationId '{VcsServerStandIn.Org}' -IgnoreSslValidationErrors; " +
-                                  "$ctx.Type.ToString(); $ctx.AppId; " +
-                                  $"(Connect-Vcs -Server '{_server.Server}' -OAuthSecurityContext $ctx).User").Select(o => o.BaseObject.ToString());
-         Assert.Equal(new[] { "Service", VcsServerStandIn.AppId, VcsServerStandIn.AppId }, server);
+         var typeAppAndUser = session.Run($"$ctx = New-VcsOAuthSecurityContext -VcsServer 127.0.0.1 -AppId '{VcsServerStandIn.AppId}' -AppSecret '{VcsServerStandIn.AppSecret}' -OrganizationId '{VcsServerStandIn.Org}' -IgnoreSslValidationErrors; " +
+                                          "$ctx.Type.ToString(); $ctx.AppId; " +
+                                          $"(Connect-Vcs -Server '{_server.Server}' -OAuthSecurityContext $ctx).User").Select(o => o.BaseObject.ToString());
+         Assert.Equal(new[] { "Service", VcsServerStandIn.AppId, VcsServerStandIn.AppId }, typeAppAndUser);
          session.Run("Disconnect-Vcs -Confirm:$false");
       }
 
@@ -50,9 +50,9 @@ namespace CloudServices.Tests
          using var session = new CloudServicesSession();
          var signIn = $"New-VcsOAuthSecurityContext -VcsServer 127.0.0.1 -AppId '{VcsServerStandIn.AppId}' -RedirectUrl http://127.0.0.1:{{0}}/callback/ " +
                       $"-OrganizationId '{VcsServerStandIn.Org}' -IgnoreSslValidationErrors -AppSecret ";
-         var server = session.Run("$ctx = " + string.Format(signIn, VcsServerStandIn.FreePort()) + $"'{VcsServerStandIn.AppSecret}'; $ctx.Type.ToString(); " +
-                                  $"(Connect-Vcs -Server '{_server.Server}' -OAuthSecurityContext $ctx).User").Select(o => o.BaseObject.ToString());
-         Assert.Equal(new[] { "WebBrowser", "alice@example.com" }, server);
+         var typeAndUser = session.Run("$ctx = " + string.Format(signIn, VcsServerStandIn.FreePort()) + $"'{VcsServerStandIn.AppSecret}'; $ctx.Type.ToString(); " +
+                                       $"(Connect-Vcs -Server '{_server.Server}' -OAuthSecurityContext $ctx).User").Select(o => o.BaseObject.ToString());
+         Assert.Equal(new[] { "WebBrowser", "alice@example.com" }, typeAndUser);
          session.Run("Disconnect-Vcs -Confirm:$false");
 
          var output = session.Run(string.Format(signIn, VcsServerStandIn.FreePort()) + "'wrong'", out var errors);

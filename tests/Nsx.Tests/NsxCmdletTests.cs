@@ -65,8 +65,8 @@ namespace Nsx.Tests
       {
          using var shell = NewShell();
          Connect(shell);
-         var count = Run(shell, "$global:defaultNsxConnections.Count; $global:defaultNsxConnections[0].IsConnected; $global:defaultNsxConnections[0].Port");
-         Assert.Equal(new object[] { 1, true, _server.Port }, count.Select(o => o.BaseObject));
+         var connections = Run(shell, "$global:defaultNsxConnections.Count; $global:defaultNsxConnections[0].IsConnected; $global:defaultNsxConnections[0].Port");
+         Assert.Equal(new object[] { 1, true, _server.Port }, connections.Select(o => o.BaseObject));
 
          var after = Run(shell, "$c = $global:defaultNsxConnections[0]; Disconnect-NsxServer; $global:defaultNsxConnections.Count; $c.IsConnected");
          Assert.Equal(new object[] { 0, false }, after.Select(o => o.BaseObject));
