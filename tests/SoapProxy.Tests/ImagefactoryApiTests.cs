@@ -4,7 +4,7 @@ using System.Web.Services.Protocols;
 using ImagefactoryApi;
 using Xunit;
 
-namespace SoapProxy.Tests.SoapB
+namespace SoapProxy.Tests
 {
    /// <summary>
    /// The image factory proxy (ImagefactoryApi.ImagefactoryService on the SoapHttpClientProtocol

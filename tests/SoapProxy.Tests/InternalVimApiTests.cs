@@ -1,9 +1,8 @@
 using System.ServiceModel;
 using InternalVimApi_70;
-using SoapProxy.Tests.SoapB;
 using Xunit;
 
-namespace SoapProxy.Tests.SoapA
+namespace SoapProxy.Tests
 {
    /// <summary>
    /// The internal Vim 7.0 proxy (InternalVimApi70), made as the Security implementation makes it

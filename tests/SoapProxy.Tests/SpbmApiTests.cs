@@ -1,9 +1,8 @@
 using System.ServiceModel;
 using SpbmApi;
-using SoapProxy.Tests.SoapB;
 using Xunit;
 
-namespace SoapProxy.Tests.SoapA
+namespace SoapProxy.Tests
 {
    /// <summary>The storage policy proxy (SpbmApi) against the VI server stand-in's urn:pbm endpoint.</summary>
    public class SpbmApiTests : IClassFixture<ViServerStandIn>

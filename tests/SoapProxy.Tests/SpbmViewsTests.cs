@@ -2,10 +2,9 @@ using System;
 using System.ServiceModel;
 using EvteTo.Spbm.Views;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
-using SoapProxy.Tests.SoapB;
 using Xunit;
 
-namespace SoapProxy.Tests.SoapA
+namespace SoapProxy.Tests
 {
    /// <summary>The storage policy views (EvteTo.Spbm.Views) read through a SpbmClient whose service is the SpbmApi proxy.</summary>
    public class SpbmViewsTests : IClassFixture<ViServerStandIn>

@@ -5,7 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
-namespace SoapProxy.Tests.SoapB
+namespace SoapProxy.Tests
 {
    /// <summary>
    /// Runs a stand-in's built dll (stubs/&lt;name&gt;) on a free 127.0.0.1 port and stops it when

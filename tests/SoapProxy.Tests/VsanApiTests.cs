@@ -2,7 +2,7 @@ using System;
 using System.ServiceModel;
 using Xunit;
 
-namespace SoapProxy.Tests.SoapB
+namespace SoapProxy.Tests
 {
    /// <summary>The vSAN proxies (VsanApi and its 6.5.0 client in VsanApi650) against the VI server stand-in.</summary>
    public class VsanApiTests : IClassFixture<ViServerStandIn>

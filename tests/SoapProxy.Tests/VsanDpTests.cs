@@ -5,7 +5,7 @@ using EvteTo.VsanDp;
 using EvteTo.VsanDp.Views;
 using Xunit;
 
-namespace SoapProxy.Tests.SoapB
+namespace SoapProxy.Tests
 {
    /// <summary>
    /// The vSAN data protection proxy (VsanDpApi) and its views (EvteTo.VsanDp.Views) against the
