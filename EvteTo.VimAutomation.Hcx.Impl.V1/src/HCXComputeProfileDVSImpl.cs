@@ -29,19 +29,18 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
         }
 
         /// <summary>
-        /// Copies the switch's data from its HCXVCDetails view, so the dvs passed in must also
-        /// implement HCXVCDetails or the cast throws InvalidCastException.
+        /// Copies the switch's data, its id, name and type from its HCXVCDetails members.
         /// </summary>
         public HCXComputeProfileDVSImpl(HCXApplianceDVS dvs,
                                         int applianceLimit,
                                         HcxClient client)
-            : base(((HCXVCDetails)dvs).Id,
-                   ((HCXVCDetails)dvs).Name,
-                   ((HCXVCDetails)dvs).Name,
+            : base(dvs.Id,
+                   dvs.Name,
+                   dvs.Name,
                    client)
         {
             MaxMTU = dvs.MaxMTU;
-            Type = ((HCXVCDetails)dvs).Type;
+            Type = dvs.Type;
             VcId = dvs.VcId;
             // The int limit widens to long?, so this constructor never gives a null
             // ApplianceLimit.

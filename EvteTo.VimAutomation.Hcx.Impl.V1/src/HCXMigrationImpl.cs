@@ -33,7 +33,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
                               IEnumerable<HCXNetworkMapping> network, System.DateTime? scheduleStartTime, 
                               System.DateTime? scheduleEndTime, string migrationType, DiskProvisionType? diskProvisionType, HCXDecisionRules decisionRules, HcxClient client)
          : this(sourceSite, destinationSite, vm, container, folder, datastore, network, scheduleStartTime, scheduleEndTime, migrationType,
-                diskProvisionType, decisionRules, null, 0, null, null, null, null, (HCXGuestOSCustomization)null, client)
+                diskProvisionType, decisionRules, null, 0, null, null, null, null, null, client)
       {
          // Has to be set here because the chained constructor never assigns TargetStorageProfile.
          TargetStorageProfile = storageProfile;
@@ -92,7 +92,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
                               IEnumerable<HCXNetworkMapping> network, System.DateTime? scheduleStartTime, System.DateTime? scheduleEndTime,
                               string migrationType, DiskProvisionType? diskProvisionType, HCXDecisionRules decisionRules, HcxClient client)
          : this(sourceSite, destinationSite, vm, datastore, network, scheduleStartTime, scheduleEndTime, migrationType,
-                diskProvisionType, decisionRules, null, 0, null, null, null, null, (HCXGuestOSCustomization)null, client)
+                diskProvisionType, decisionRules, null, 0, null, null, null, null, null, client)
       {
          TargetStorageProfile = storageProfile;
       }

@@ -275,7 +275,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
                                                  HcxClient client,
                                                  HCXStorageProfile targetStorageProfile,
                                                  HCXGuestOSCustomization guestOSCustomization)
-                                : base(GetName(sourceSite, destinationSite), GetName(sourceSite, destinationSite), (CisClientBase)client)
+                                : base(GetName(sourceSite, destinationSite), GetName(sourceSite, destinationSite), client)
         {
             SourceSite = sourceSite;
             DestinationSite = destinationSite;
@@ -544,7 +544,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
         public HCXMobilityGroupImpl(string name,
                                     HCXMobilityGroupConfiguration groupConfiguration,
                                     HCXMobilityGroupMigration[] migrations,
-                                    HcxClient client) : base(name, name, (CisClientBase)client)
+                                    HcxClient client) : base(name, name, client)
         {           
             GroupConfiguration = groupConfiguration;
             Migration = migrations;
@@ -563,7 +563,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
                                     string[] warning,
                                     HCXMobilityGroupConfiguration groupConfiguration,
                                     HCXMobilityGroupMigration[] migration,
-                                    HcxClient client) : base(id, name, "MobilityGroup", (CisClientBase)client)
+                                    HcxClient client) : base(id, name, "MobilityGroup", client)
         {
             SourceSite = sourceSite;
             DestinationSite = destinationSite;

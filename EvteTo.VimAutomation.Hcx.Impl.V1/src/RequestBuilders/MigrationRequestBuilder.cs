@@ -184,17 +184,17 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
 
                 // These are the wall-clock fields of the DateTime exactly as given, with no UTC
                 // conversion. The time zone travels separately in the offset below.
-                reqSchedule.SetStartYear((long)hcxMigration.ScheduleStartTime.Value.Year);
-                reqSchedule.SetStartMonth((long)hcxMigration.ScheduleStartTime.Value.Month);
-                reqSchedule.SetStartDay((long)hcxMigration.ScheduleStartTime.Value.Day);
-                reqSchedule.SetStartHour((long)hcxMigration.ScheduleStartTime.Value.Hour);
-                reqSchedule.SetStartMinute((long)hcxMigration.ScheduleStartTime.Value.Minute);
+                reqSchedule.SetStartYear(hcxMigration.ScheduleStartTime.Value.Year);
+                reqSchedule.SetStartMonth(hcxMigration.ScheduleStartTime.Value.Month);
+                reqSchedule.SetStartDay(hcxMigration.ScheduleStartTime.Value.Day);
+                reqSchedule.SetStartHour(hcxMigration.ScheduleStartTime.Value.Hour);
+                reqSchedule.SetStartMinute(hcxMigration.ScheduleStartTime.Value.Minute);
 
-                reqSchedule.SetEndYear((long)hcxMigration.ScheduleEndTime.Value.Year);
-                reqSchedule.SetEndMonth((long)hcxMigration.ScheduleEndTime.Value.Month);
-                reqSchedule.SetEndDay((long)hcxMigration.ScheduleEndTime.Value.Day);
-                reqSchedule.SetEndHour((long)hcxMigration.ScheduleEndTime.Value.Hour);
-                reqSchedule.SetEndMinute((long)hcxMigration.ScheduleEndTime.Value.Minute);
+                reqSchedule.SetEndYear(hcxMigration.ScheduleEndTime.Value.Year);
+                reqSchedule.SetEndMonth(hcxMigration.ScheduleEndTime.Value.Month);
+                reqSchedule.SetEndDay(hcxMigration.ScheduleEndTime.Value.Day);
+                reqSchedule.SetEndHour(hcxMigration.ScheduleEndTime.Value.Hour);
+                reqSchedule.SetEndMinute(hcxMigration.ScheduleEndTime.Value.Minute);
 
                 reqSchedule.SetScheduledFailover(true);
 
@@ -253,7 +253,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
             summary.SetGuestHostName(hcxMigration.VM.Summary.GuestHostName);
             summary.SetMemorySize(hcxMigration.VM.Summary.MemorySize);
             // NumCpu is widened to long, and a missing value stays null rather than becoming 0.
-            summary.SetNumCpu(hcxMigration.VM.Summary.NumCpu != null ? (long?)hcxMigration.VM.Summary.NumCpu.Value : null);
+            summary.SetNumCpu(hcxMigration.VM.Summary.NumCpu != null ? hcxMigration.VM.Summary.NumCpu.Value : null);
             summary.SetMemorySizeMB(hcxMigration.VM.Summary.MemorySizeMB);
             summary.SetDiskSize(hcxMigration.VM.Summary.DiskSize);
 
@@ -487,8 +487,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
             // null.
             if(hcxMigration.MigrationType.Equals(MigrationType.OsAssistedMigration.ToString()))
             {
-                reqOptions.SetMemory(hcxMigration.Memory != null ? (long?)hcxMigration.Memory.Value : null);
-                reqOptions.SetVcpus(hcxMigration.Vcpus != null ? (long?)hcxMigration.Vcpus.Value : null);
+                reqOptions.SetMemory(hcxMigration.Memory != null ? hcxMigration.Memory.Value : null);
+                reqOptions.SetVcpus(hcxMigration.Vcpus != null ? hcxMigration.Vcpus.Value : null);
             }
 
             // Each flag is added only when it is non-null, so an unset flag is left out of the
@@ -669,8 +669,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
             
             if (hcxMigration.MigrationType.Equals(MigrationType.OsAssistedMigration.ToString()))
             {
-                reqOptions.SetMemory(hcxMigration.Memory != null ? (long?)hcxMigration.Memory.Value : null);
-                reqOptions.SetVcpus(hcxMigration.Vcpus != null ? (long?)hcxMigration.Vcpus.Value : null);
+                reqOptions.SetMemory(hcxMigration.Memory != null ? hcxMigration.Memory.Value : null);
+                reqOptions.SetVcpus(hcxMigration.Vcpus != null ? hcxMigration.Vcpus.Value : null);
             }
 
             reqSwitchoverParams.SetOptions(reqOptions);

@@ -54,12 +54,11 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
             {
                 var hcxGroupConfig = new evteto.hcx.mobilitygroup.model.GroupConfiguration();
                 // When the group configuration has no site, the first migration supplies it. A
-                // non-null but empty migrations sequence makes First throw here. Each element is
-                // cast to HCXMigration, so the elements must be of that type.
+                // non-null but empty migrations sequence makes First throw here.
                 HCXSite sourceSite = groupConfiguration != null && groupConfiguration.SourceSite != null ? groupConfiguration.SourceSite :
-                    (migrations != null ? ((HCXMigration)(migrations.First())).SourceSite : null);
+                    (migrations != null ? migrations.First().SourceSite : null);
                 HCXSite destinationSite = groupConfiguration != null && groupConfiguration.DestinationSite != null ? groupConfiguration.DestinationSite :
-                    (migrations != null ? ((HCXMigration)(migrations.First())).DestinationSite : null);
+                    (migrations != null ? migrations.First().DestinationSite : null);
                 hcxGroupConfig.SetSource(createSite(sourceSite));
                 hcxGroupConfig.SetDestination(createSite(destinationSite));
                 mobilityGroupItems.SetGroupDefaults(GetMobilityGroupConfigurationRequest(groupConfiguration, hcxGroupConfig));
@@ -437,8 +436,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                 var schedule = new Schedule();
                 // Both times are converted to UTC before becoming Unix timestamps, so a local
                 // DateTime and a UTC DateTime for the same instant give the same value.
-                long startTime = HcxUtil.convertDateTimeToUnixTimeStamp((DateTime)((scheduleStartTime.Value).ToUniversalTime()));
-                long endTime = HcxUtil.convertDateTimeToUnixTimeStamp((DateTime)((scheduleEndTime.Value).ToUniversalTime()));
+                long startTime = HcxUtil.convertDateTimeToUnixTimeStamp((scheduleStartTime.Value).ToUniversalTime());
+                long endTime = HcxUtil.convertDateTimeToUnixTimeStamp((scheduleEndTime.Value).ToUniversalTime());
                 schedule.SetStartTime(startTime);
                 schedule.SetExpiryTime(endTime);
                 switchOverParams.SetSchedule(schedule);
@@ -615,10 +614,9 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
         private static GuestOSCustomization GetGuestOSCustomizationParams(HCXMobilityGroupMigration hcxMigration, HCXMobilityGroupConfiguration groupConfiguration)
         {
             HCXGuestOSCustomization hcxGuestOSCustomization = null;
-            // hcxMigration is cast to HCXMigration, so a migration of another type fails here.
-            if (hcxMigration != null && ((HCXMigration)hcxMigration).GuestOSCustomization != null)
+            if (hcxMigration != null && hcxMigration.GuestOSCustomization != null)
             {
-                hcxGuestOSCustomization = ((HCXMigration)hcxMigration).GuestOSCustomization;
+                hcxGuestOSCustomization = hcxMigration.GuestOSCustomization;
             }
             else if (groupConfiguration != null && groupConfiguration.GuestOSCustomization != null)
             {
@@ -653,7 +651,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.RequestBuilders
                 }
                 else if (hcxMigration != null)
                 {
-                    identity.SetName(((HCXMigration)hcxMigration).VM.Summary.GuestHostName);
+                    identity.SetName(hcxMigration.VM.Summary.GuestHostName);
                 }
 
                 if (!string.IsNullOrEmpty(hcxGuestOSCustomization.DomainName))

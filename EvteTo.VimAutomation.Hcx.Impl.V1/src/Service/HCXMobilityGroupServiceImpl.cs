@@ -223,7 +223,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service {
                     return ServiceCallResultImpl<HCXMobilityGroup>.FromResultWithExceptions(
                         new HCXMobilityGroupImpl("VALIDATION_ERROR",
                                                  "There are one or more validation Errors/Warngins", null,
-                                                 (long)migration.Count(), 0, 0, 0, null, error.ToArray(), Client),
+                                                 migration.Count(), 0, 0, 0, null, error.ToArray(), Client),
                         exceptions);
                 }
             }

@@ -1859,9 +1859,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
         {
             var inventory = this.Client.ConnectionService.GetService<Inventory>();
             var site = this.GetSourceSite();
-            // The dvs is cast to HCXVCDetails, so an implementation not deriving from it throws
-            // InvalidCastException.
-            var vcComputes = inventory.GetVcCompute(dvs != null ? ((HCXVCDetails)dvs).Id : null, network?.Id);
+            var vcComputes = inventory.GetVcCompute(dvs != null ? dvs.Id : null, network?.Id);
             var vcdata = new List<VCData>();
 
             if (vcComputes != null)
@@ -1883,7 +1881,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
                     var key = this.GetVCList();
                     if (key.IsFaulted)
                     {
-                        errors.Add(((ServiceCallError)key).Exception);
+                        errors.Add(key.Exception);
                     }
 
                     hcxComputes.Add(this.ApplianceComputeBuilder.FromVCData(compute, site, key.Result));
@@ -1953,7 +1951,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
             {
                 try
                 {
-                    var query = "parentId==" + ((HCXVCDetails)cluster).Id;
+                    var query = "parentId==" + cluster.Id;
 
                     foreach (var rpool in inventory.GetVCEntity("application/json", ENTITY_TYPE_RESOURCE_POOL, ENTITY_TYPE_CLUSTER, query))
                     {
@@ -2002,7 +2000,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
                         var key = this.GetVCList();
                         if (key.IsFaulted)
                         {
-                            errors.Add(((ServiceCallError)key).Exception);
+                            errors.Add(key.Exception);
                         }
                         
                         hcxDvs.Add(this.ApplianceDvsBuilder.FromVCData(dvs, site, key.Result));
@@ -2033,7 +2031,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
             var computeIds = new List<string>();
             foreach (var item in compute)
             {
-                computeIds.Add(((HCXVCDetails)item).Id);
+                computeIds.Add(item.Id);
             }
 
             var filterclusters = new VCCLusterFilter();
@@ -2086,7 +2084,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
             var computeIds = new List<string>();
             foreach (var item in compute)
             {
-                computeIds.Add(((HCXVCDetails)item).Id);
+                computeIds.Add(item.Id);
             }
 
             var filterclusters = new VCCLusterFilter();
@@ -2130,7 +2128,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
             if (siteResult.IsFaulted)
             {
                 // A failed source site lookup is thrown rather than returned.
-                throw ((ServiceCallError)siteResult).Exception;
+                throw siteResult.Exception;
             }
             return siteResult.Result;
         }

@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl
          {
             // The error value is named after the service_unavailable error type, with no fields
             // declared in that type.
-            var errorMessage = new ErrorValue(((evteto.vapi.bindings.type.StructType)new evteto.vapi.bindings.type.ErrorType("com.evteto.vapi.std.errors.service_unavailable", new Dictionary<string, evteto.vapi.bindings.type.IType>(), typeof(ServiceUnavailable))).Name);
+            var errorMessage = new ErrorValue(new evteto.vapi.bindings.type.ErrorType("com.evteto.vapi.std.errors.service_unavailable", new Dictionary<string, evteto.vapi.bindings.type.IType>(), typeof(ServiceUnavailable)).Name);
             var data = new StructValue("data");
             data.SetField("error", new StringValue(Strings.HcxMigrationServiceImpl_HcxParser_ServiceUnavailble));
             errorMessage.SetField("data", data);
