@@ -118,14 +118,14 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             var connectResult = new ConnectResult();
             try
             {
-                connectResult.CisServer = (CisServerInterop)HcxServiceFactory.HcxCoreService.ClientManager.
+                connectResult.CisServer = HcxServiceFactory.HcxCoreService.ClientManager.
                     ConnectHcxServer(server, port, LastExtractedCredential.UserName,
                     LastExtractedCredential.Password, certificateValidator
                         );
 
                 // Registration happens only after the connect call returns, so a failed connection
                 // never appears in DefaultHcxServers.
-                SessionManager.AddServerToDefaultServersPSVariables((CisServer)connectResult.CisServer, SessionState, Host);
+                SessionManager.AddServerToDefaultServersPSVariables(connectResult.CisServer, SessionState, Host);
             }
             catch (CisException ex)
             {

@@ -42,7 +42,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             if (Name == null)
             {
                result =
-                  context.Client.MobilityGroupService.QueryMobilityGroup((IEnumerable<string>)null);
+                  context.Client.MobilityGroupService.QueryMobilityGroup(null);
             }
             else
             {
