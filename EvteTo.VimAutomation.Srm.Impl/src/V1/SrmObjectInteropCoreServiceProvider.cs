@@ -160,7 +160,7 @@ namespace EvteTo.VimAutomation.Srm.Impl.V1
          var nameMatcher = CommonUtil.CreateMatcher(objectNameList);
          // The matcher tests only the Sdk-level Name of each item against any of the given
          // patterns.
-         return item => CommonUtil.MatchAny(nameMatcher, ((NamedObject)item).Name);
+         return item => CommonUtil.MatchAny(nameMatcher, item.Name);
       }
 
       #endregion
