@@ -231,7 +231,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
          var migrationType = (boundParameters.ContainsKey(nameof(MigrationType))) ? MigrationType.ToString() : migration.MigrationType;
          var scheduleStartTime = (boundParameters.ContainsKey(nameof(ScheduleStartTime))) ? ScheduleStartTime : migration.ScheduleStartTime;
          var scheduleEndTime = (boundParameters.ContainsKey(nameof(ScheduleEndTime))) ? ScheduleEndTime : migration.ScheduleEndTime;
-         //validations to be done by client before initiation.PR - 2032874
+         //validations to be done by client before initiation.
          var vm = migration.VM;
          // The checks below only report non-terminating errors; the updated object is still built
          // and returned, so the caller submits it whatever they found. Only the first matching
