@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
     {
         const string STATE_COMPLETED = "COMPLETED";
         const string STATE_FAILED = "FAILED";
-        const string STATE_RUNNING = "QUEUED";
+        const string STATE_QUEUED = "QUEUED";
 
         internal HCXVM[] vms;
 
