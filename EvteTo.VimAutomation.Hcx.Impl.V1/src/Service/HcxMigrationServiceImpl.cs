@@ -545,8 +545,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          // matched before the generic key rule. Nested '[' or '{' values are left unquoted. Any
          // input these patterns do not turn into valid JSON makes the caller's deserialization
          // throw.
-         string processedMsg = Regex.Replace(Regex.Replace(Regex.Replace(Regex.Replace(Regex.Replace(Regex.Replace(rawjson, "^[a-zA-Z0-9-._ ]*{", "{"), "}[^}]*$", "}").Replace("struct {", "{").Replace("\"", ""), "'message'[ ]*\\:[ ]*([a-zA-Z0-9-_ .!?,'%\\\\*+<>~=;:$#@/\\(\\)&]*)([ ]*,[ ]*)('code':[ ]*[0-9]*[ ]*)", "\"message\": \"$1\", $3"), "'message'[ ]*\\:[ ]*([a-zA-Z0-9-_ .!?,'%\\\\*+<>~=;:$#@/\\(\\)&]*)[ ]*([}])", "\"message\": \"$1\"$2"), "'([a-zA-Z0-9_-]*)'[ ]*\\:[ ]*([a-zA-Z0-9-_ .!'%\\\\*+<>~=;:$#@/\\(\\)&]*)[ ]*([,}])", "\"$1\": \"$2\"$3"), "'([a-zA-Z0-9_-]*)'[ ]*\\:[ ]*([\\[{])", "\"$1\": $2");
-         return processedMsg;
+         return Regex.Replace(Regex.Replace(Regex.Replace(Regex.Replace(Regex.Replace(Regex.Replace(rawjson, "^[a-zA-Z0-9-._ ]*{", "{"), "}[^}]*$", "}").Replace("struct {", "{").Replace("\"", ""), "'message'[ ]*\\:[ ]*([a-zA-Z0-9-_ .!?,'%\\\\*+<>~=;:$#@/\\(\\)&]*)([ ]*,[ ]*)('code':[ ]*[0-9]*[ ]*)", "\"message\": \"$1\", $3"), "'message'[ ]*\\:[ ]*([a-zA-Z0-9-_ .!?,'%\\\\*+<>~=;:$#@/\\(\\)&]*)[ ]*([}])", "\"message\": \"$1\"$2"), "'([a-zA-Z0-9_-]*)'[ ]*\\:[ ]*([a-zA-Z0-9-_ .!'%\\\\*+<>~=;:$#@/\\(\\)&]*)[ ]*([,}])", "\"$1\": \"$2\"$3"), "'([a-zA-Z0-9_-]*)'[ ]*\\:[ ]*([\\[{])", "\"$1\": $2");
       }
 
       public ServiceCallResult<IEnumerable<HCXMigration>> QueryMigration(
