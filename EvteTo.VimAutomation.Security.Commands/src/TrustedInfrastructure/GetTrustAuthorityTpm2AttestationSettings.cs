@@ -51,12 +51,10 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         // gets null.
         public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
-            var worker = new GetTpm2AttestationSettingsWorker(this.ParameterSetName,
+            return new GetTpm2AttestationSettingsWorker(this.ParameterSetName,
                  outputSink,
                 connectionId,
                 (moList ?? new List<VIObjectCoreInterop>()).DowncastList<VIObjectCoreInterop, VIObjectCoreInterop>());
-
-            return worker;
         }
         # endregion
 

@@ -51,14 +51,12 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         // on the parameter set.
         public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
-            var worker = new GetTATpm2CaCertificateWorker(this.ParameterSetName,
+            return new GetTATpm2CaCertificateWorker(this.ParameterSetName,
                 Id,
                 Name,
                  outputSink,
                 connectionId,
                 (moList ?? new List<VIObjectCoreInterop>()).DowncastList<VIObjectCoreInterop, VIObjectCoreInterop>());
-
-            return worker;
         }
         # endregion
 

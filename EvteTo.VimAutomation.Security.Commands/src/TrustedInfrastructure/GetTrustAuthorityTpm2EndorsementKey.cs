@@ -46,14 +46,12 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         #region Cmdlet worker creator
         public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
-            var worker = new GetTATpm2EndorsementKeyWorker(this.ParameterSetName,
+            return new GetTATpm2EndorsementKeyWorker(this.ParameterSetName,
                 Id,
                 Name,
                  outputSink,
                 connectionId,
                 (moList ?? new List<VIObjectCoreInterop>()).DowncastList<VIObjectCoreInterop, VIObjectCoreInterop>());
-
-            return worker;
         }
         # endregion
 

@@ -49,15 +49,13 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
         #region Cmdlet worker creator
         public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
-            var worker = new GetTrustedBaseImageWorker(this.ParameterSetName,
+            return new GetTrustedBaseImageWorker(this.ParameterSetName,
                 Id,
                 Health,
                 VMHostVersion,
                 outputSink,
                 connectionId,
                 (moList ?? new List<VIObjectCoreInterop>()).DowncastList<VIObjectCoreInterop, VIObjectCoreInterop>());
-
-            return worker;
         }
         # endregion
 
