@@ -111,8 +111,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.TrustedInfrastructure
          {
             // The stored array is handed out as is, so a caller that changes its elements changes
             // this object.
-            TrustAuthorityKeyProviderServer[] retVal = _servers;
-            return retVal;
+            return _servers;
          }
       }
 

@@ -301,13 +301,12 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Utils
                 // This follows the CSR structure: outer SEQUENCE, then the request-info SEQUENCE,
                 // then its second SEQUENCE, which is the subject public key info, then the
                 // algorithm SEQUENCE and its OID. A missing level gives a NullReferenceException.
-                string pkoid =
+                return
                     asnObjs.Where(x => x.Tag == 16).FirstOrDefault().Nested
                     .Where(a => a.Tag == 16).FirstOrDefault().Nested
                     .Where(b => b.Tag == 16).Skip(1).FirstOrDefault().Nested
                     .Where(c => c.Tag == 16).FirstOrDefault().Nested
                     .Where(d => d.Tag == 6).FirstOrDefault().Value;
-                return pkoid;
             }
             catch (Exception)
             {

@@ -89,9 +89,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             // The summary's cluster is a managed object id; a cluster the inventory does not hold
             // makes the lookup throw.
             var normName = Utils.TrustedObjectConverter.GetNormalCluster(moId, isMorId: true, client: (Interop.SecurityClient)_client).Name;
-            var trustAuthorityClusterImpl = new Impl.V1.TrustedInfrastructure.TrustAuthorityClusterImpl(_connectionId, normName, _serverGuid, moId, Utils.EnumConverter.ConvertToTrustedState(sum.GetState()));
-
-            return trustAuthorityClusterImpl;
+            return new Impl.V1.TrustedInfrastructure.TrustAuthorityClusterImpl(_connectionId, normName, _serverGuid, moId, Utils.EnumConverter.ConvertToTrustedState(sum.GetState()));
         }
 
         /// <summary>
@@ -215,8 +213,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             if (taTask.GetStatus() == evteto.cis.task.Status.SUCCEEDED)
             {
                 var taskResult = Impl.V1.Task.TaskUtils.ConvertTaskResult<CisTACluster.attestation.ServiceStatusTypes.Info>((evteto.vapi.data.StructValue)taTask.GetResult());
-                var taStatus = new Impl.V1.TrustedInfrastructure.TrustAuthorityAttestationServiceStatusImpl(_connectionId, clusterId, taskResult);
-                return taStatus;
+                return new Impl.V1.TrustedInfrastructure.TrustAuthorityAttestationServiceStatusImpl(_connectionId, clusterId, taskResult);
             }
             ErrorCategory errorType;
             // Task errors whose message contains "unauthorized" are classed as PermissionDenied.
@@ -235,8 +232,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             if (taTask.GetStatus() == evteto.cis.task.Status.SUCCEEDED)
             {
                 var taskResult = Impl.V1.Task.TaskUtils.ConvertTaskResult<CisTACluster.kms.ServiceStatusTypes.Info>((evteto.vapi.data.StructValue)taTask.GetResult());
-                var kpServiceStatus = new Impl.V1.TrustedInfrastructure.TrustAuthorityKeyProviderServiceStatusImpl(_connectionId, clusterId, taskResult);
-                return kpServiceStatus;
+                return new Impl.V1.TrustedInfrastructure.TrustAuthorityKeyProviderServiceStatusImpl(_connectionId, clusterId, taskResult);
             }
             ErrorCategory errorType;
             string errorMessage = GetTaskError(taTask, out errorType);

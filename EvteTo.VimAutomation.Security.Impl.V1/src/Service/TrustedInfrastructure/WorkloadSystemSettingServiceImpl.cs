@@ -654,9 +654,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
             //get full info of created client
             var attestInfo = attestdService.Get(attestedIdResult);
-            AttestationServiceInfoInterop attestResult = new AttestationServiceInfoImpl(attestedIdResult, this._connectionId, attestInfo);
-
-            return attestResult;
+            return new AttestationServiceInfoImpl(attestedIdResult, this._connectionId, attestInfo);
         }
         /// <summary>
         /// clusterId, trustedClusterId and runAsync are not used, and the result is read back with
@@ -755,9 +753,8 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 return new FileInfo(imageFilePath);
             });
 
-            TaskInterop taskInterop = ClientSideTaskImpl.Run("Downloading baseImage file",
+            return ClientSideTaskImpl.Run("Downloading baseImage file",
                 null, downloadActionCompletedCallback);
-            return taskInterop;
         }
 
         private string GetBaseImageUrl(VMHostInterop vmhost)
@@ -861,8 +858,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         {
             var ekHost = this.GetTpm2EndorsementKey(vmhost) as Tpm2EndorsementKeyImpl;
             var settings = new Newtonsoft.Json.JsonSerializerSettings { DefaultValueHandling = Newtonsoft.Json.DefaultValueHandling.Ignore };
-            string jsondata = Newtonsoft.Json.JsonConvert.SerializeObject(ekHost, Newtonsoft.Json.Formatting.Indented, settings);
-            return jsondata;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(ekHost, Newtonsoft.Json.Formatting.Indented, settings);
         }
 
         /// <summary>
@@ -998,8 +994,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         {
             if (id == null) throw new ArgumentNullException(nameof(id));
 
-            var result = CommonUtil.FilterStream(GetKeyProvider(null), "Id", new List<string>(id), inclusive: true);
-            return result;
+            return CommonUtil.FilterStream(GetKeyProvider(null), "Id", new List<string>(id), inclusive: true);
         }
 
         private FileInfo DownloadCAFile(X509Certificate2 certificate, string file)
@@ -1074,10 +1069,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             });
 
 
-            TaskInterop taskInterop =
+            return
                 ClientSideTaskImpl.Run("Downloading CA Certificate file",
                 null, downloadActionCompletedCallback);
-            return taskInterop;
         }
 
         /// <summary>
@@ -1471,13 +1465,11 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         /// </summary>
         public IEnumerable<TrustedClusterInterop> GetTrustedCluster(List<string> clusterIds)
         {
-            var result = CommonUtil.FilterStream(
+            return CommonUtil.FilterStream(
                 this.GetTrustedCluster(null, null),
                 "Id",
                 clusterIds,
                 true);
-
-            return result;
         }
         #endregion << TrustedCluster >>
         #endregion << public API >>

@@ -256,9 +256,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          // The delta depends on Id only. Address and certificate are not compared here.
          var keys = kmxd != null ? GetDeltaServices(kmxd.ToArray(), trustedCluster.KeyProviderServiceInfo) : null;
 
-         var configuredFinal = PublishServicesToTrustedCluster(trustedCluster, services, keys);
-
-         return configuredFinal;
+         return PublishServicesToTrustedCluster(trustedCluster, services, keys);
       }
 
       /// <summary>
@@ -294,8 +292,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
          // The cluster is rebuilt after removal, so its service lists reflect the server's state
          // and not the stale input object.
-         var configuredFinal = CreateTrustedCluster(cluster.Id, cluster.Name);
-         return configuredFinal;
+         return CreateTrustedCluster(cluster.Id, cluster.Name);
       }
 
       /// <summary>
@@ -324,9 +321,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
          // The cluster is read back from the server, so the returned lists include services that
          // were already published as well as the new ones.
-         var refreshedCluster = CreateTrustedCluster(cluster.Id, cluster.Name);
-
-         return refreshedCluster;
+         return CreateTrustedCluster(cluster.Id, cluster.Name);
       }
 
       /// <summary>
@@ -400,9 +395,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          var kmxd =
             GetClusterKeyProviderServiceInfo(clusterId,null).ToArray();
 
-         TrustedClusterImpl refreshedCluster = new TrustedClusterImpl(id, name, connId, attestd, kmxd);
-         
-         return refreshedCluster;
+         return new TrustedClusterImpl(id, name, connId, attestd, kmxd);
       }
 
       private void RemoveClusterKeyProviderServiceInfo(
@@ -506,8 +499,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          // not just the input values.
          var attestInfo = attestd.Get(serviceId);
          
-         var svc = new AttestationServiceInfoImpl(serviceId, _connectionId, attestInfo);
-         return svc;
+         return new AttestationServiceInfoImpl(serviceId, _connectionId, attestInfo);
       }
 
       public AttestationServiceInfoInterop NewAttestationServiceInfo(TrustAuthorityAttestationServiceInterop attestd)
@@ -526,8 +518,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
          // Unlike the overload above, this one does not read the service back. The returned object
          // is built from the imported values and the new Id.
-         var svc = new AttestationServiceInfoImpl(serviceId, _connectionId, attestd);
-         return svc;
+         return new AttestationServiceInfoImpl(serviceId, _connectionId, attestd);
       }
 
       public void PublishAttestationToCluster(AttestationServiceInfoInterop serviceInfo,
@@ -753,8 +744,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
          var serviceId = NewKeyProviderServiceInfoInt(spec);
 
-         var svc = new KeyProviderServiceInfoImpl(serviceId, _connectionId, kmxd);
-         return svc;
+         return new KeyProviderServiceInfoImpl(serviceId, _connectionId, kmxd);
       }
 
       public KeyProviderServiceInfoInterop NewKeyProviderServiceInfo(
@@ -780,8 +770,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         
          var kmxInfo = kms.Get(serviceId);
          
-         var svc = new KeyProviderServiceInfoImpl(serviceId, _connectionId, kmxInfo);
-         return svc;
+         return new KeyProviderServiceInfoImpl(serviceId, _connectionId, kmxInfo);
       }
 
       public void PublishKeyProviderServiceToCluster(KeyProviderServiceInfoInterop serviceInfo,
@@ -1399,9 +1388,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          var attest = GetAttestationServiceAppliedStatus(validCluster.Id).ToArray();
          var km = GetKeyProviderServiceAppliedStatus(validCluster.Id).ToArray();
 
-         var status = new TrustedClusterAppliedStatusImpl(_connectionId, validCluster.Id, infoAll, attest, km);
-
-         return status;
+         return new TrustedClusterAppliedStatusImpl(_connectionId, validCluster.Id, infoAll, attest, km);
       }
 
       private ClusterServicesAppliedConfigTypes.Info GetTrustedClusterAppliedStatusInfo(string clusterId)
