@@ -106,7 +106,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
 
          // Name is set to the id because the info carries no separate name. Missing stats read as
          // zero usage.
-         var wmNamespace = new WMNamespaceImpl(Sdk.Types.V1.DistinguishedName.AppendRdn(contract.ConnectionId, "WMNamespace", id))
+         return new WMNamespaceImpl(Sdk.Types.V1.DistinguishedName.AppendRdn(contract.ConnectionId, "WMNamespace", id))
          {
             Id = id,
             Name = id,
@@ -117,8 +117,6 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
             UsedStorageMiB = fullInfo.GetStats()?.GetStorageUsed() ?? 0,
             Cluster = cluster
          };
-
-         return wmNamespace;
       }
 
       #endregion

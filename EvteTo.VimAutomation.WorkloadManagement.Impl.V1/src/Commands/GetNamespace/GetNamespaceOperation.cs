@@ -113,10 +113,9 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespace
             {
                 // API exceptions are wrapped with the contract name and connection id, for error
                 // reporting.
-                var get = ErrorUtility.HandleApiExceptions(() => Api.Get(id),
+                return ErrorUtility.HandleApiExceptions(() => Api.Get(id),
                     nameof(GetByIdApiContract),
                     _client.ConnectionId);
-                return get;
             }
 
             public void ProcessError(VimException exception)

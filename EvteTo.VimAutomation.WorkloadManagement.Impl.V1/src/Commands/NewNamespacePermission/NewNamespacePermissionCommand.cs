@@ -61,9 +61,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.NewNamespaceP
 
          // The lookup can return several grants for the same principal; only the one with the
          // requested type and role counts, and Single throws if none or more than one match.
-         var createdPermission = command.Execute().Single(permission => permission.PrincipalType == PrincipalType && permission.Role == Role);
-
-         return createdPermission;
+         return command.Execute().Single(permission => permission.PrincipalType == PrincipalType && permission.Role == Role);
       }
 
       #endregion
