@@ -120,10 +120,9 @@ namespace EvteTo.CloudServices.Impl.V1.Authentication
                         var serializer =
                             new System.Runtime.Serialization.Json.DataContractJsonSerializer(
                                 typeof(ExchangeVcsRefreshTokenResponse));
-                        var oauthResponse =
+                        return
                             (ExchangeVcsRefreshTokenResponse)serializer.ReadObject(
                                 await response.Content.ReadAsStreamAsync());
-                        return oauthResponse;
                     }
                 }
             }

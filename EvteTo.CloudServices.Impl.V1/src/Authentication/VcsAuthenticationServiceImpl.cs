@@ -100,9 +100,8 @@ namespace EvteTo.CloudServices.Impl.V1.Authentication
             }
 
 
-            var oauthContext = CreateVcsOAuthSecurityContext(oauth2SecurityContext, cspApiEndpoint,
+            return CreateVcsOAuthSecurityContext(oauth2SecurityContext, cspApiEndpoint,
                VcsOAuthSecurityContextType.Service, appId: appId);
-            return oauthContext;
         }
 
         public static IVcsOAuthSecurityContextInterop CreateVcsOAuthSecurityContext(
