@@ -232,9 +232,7 @@ namespace EvteTo.Util.OAuth2.Flows
 
          // Blocks the caller until the token exchange finishes, because this method is
          // synchronous.
-         AccessTokenResponse tokenResponse = task.GetAwaiter().GetResult();
-
-         return tokenResponse;
+         return task.GetAwaiter().GetResult();
       }
 
       public void Cancel()

@@ -47,9 +47,7 @@ namespace EvteTo.Util.OAuth2.Util
         public static Dictionary<AccessTokenPropertyEnum, string> ExtractClaimsFromAccessToken(SecureString accessToken)
         {
             var accessTokenContents = ExtractAccessTokenContents(accessToken);
-            var propertyValues = GetPropertyValuesFromAccessToken(accessTokenContents);
-
-            return propertyValues;
+            return GetPropertyValuesFromAccessToken(accessTokenContents);
         }
 
         internal static Dictionary<AccessTokenPropertyEnum, string> GetPropertyValuesFromAccessToken(byte[] accessToken)
@@ -186,11 +184,9 @@ namespace EvteTo.Util.OAuth2.Util
             }
 
             int actualSize = tokenContentStartIndex - tokenHeaderStartIndex;
-            var unencodedToken = ExtractPartOfToken(charSecureStringBuffer,
+            return ExtractPartOfToken(charSecureStringBuffer,
                 tokenHeaderStartIndex,
                 actualSize);
-
-            return unencodedToken;
         }
 
         private static bool IsAccessTokenJWT(byte[] accessToken)
