@@ -75,8 +75,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             {
                 foreach (var sum in sumList)
                 {
-                    Interop.TrustedInfrastructure.TrustAuthorityClusterInterop tacluster = CreateTACluster(sum);
-                    yield return tacluster;
+                    yield return CreateTACluster(sum);
                 }
             }
         }
@@ -547,8 +546,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             {
                 // Unlike key provider services, a conversion failure here is not caught and ends
                 // the enumeration.
-                Interop.TrustedInfrastructure.TrustAuthorityAttestationServiceInterop tatAserv = new Impl.V1.TrustedInfrastructure.TrustAuthorityAttestationServiceImpl(_serverGuid, _connectionId, summ);
-                yield return tatAserv;
+                yield return new Impl.V1.TrustedInfrastructure.TrustAuthorityAttestationServiceImpl(_serverGuid, _connectionId, summ);
             }
         }
 

@@ -269,9 +269,8 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 string attestd = result.GetService();
                 evteto.vcenter.trusted_infrastructure.attestation.ServicesTypes.Info info =
                     attestdService.Get(attestd);
-                AttestationServiceInfoInterop attestationInfo =
+                yield return
                         new AttestationServiceInfoImpl(attestd, _connectionId, info);
-                yield return attestationInfo;
             }
             yield break;
         }
@@ -388,9 +387,8 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 string attestd = result.GetService();
                 evteto.vcenter.trusted_infrastructure.kms.ServicesTypes.Info info =
                     kmsdService.Get(attestd);
-                KeyProviderServiceInfoInterop infoInterop =
+                yield return
                     new KeyProviderServiceInfoImpl(attestd, _connectionId, info);
-                yield return infoInterop;
             }
             yield break;
         }

@@ -197,8 +197,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
          foreach (var sourceCls in clusters)
          {
-            var cls = CreateTrustedCluster(sourceCls.Id, sourceCls.Name);
-            yield return cls;
+            yield return CreateTrustedCluster(sourceCls.Id, sourceCls.Name);
          }
       }
 
@@ -569,8 +568,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          foreach (var serviceId in serviceList)
          {
             var attestInfo = attestd.Get(serviceId.GetService());
-            var svc = new AttestationServiceInfoImpl(serviceId.GetService(), _connectionId, attestInfo);
-            yield return svc;
+            yield return new AttestationServiceInfoImpl(serviceId.GetService(), _connectionId, attestInfo);
          }
       }
 
@@ -647,8 +645,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          foreach (var service in serviceList)
          {
             var attestInfo = atstd.Get(clsId,service.GetService());
-            var svc = new AttestationServiceInfoImpl(service.GetService(), _connectionId, attestInfo);
-            yield return svc;
+            yield return new AttestationServiceInfoImpl(service.GetService(), _connectionId, attestInfo);
          }
       }
 
@@ -811,8 +808,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          foreach (var serviceId in serviceList)
          {
             var kmInfo = kmxd.Get(serviceId.GetService());
-            var svc = new KeyProviderServiceInfoImpl(serviceId.GetService(), _connectionId, kmInfo);
-            yield return svc;
+            yield return new KeyProviderServiceInfoImpl(serviceId.GetService(), _connectionId, kmInfo);
          }
       }
 
@@ -868,8 +864,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          foreach (var service in serviceList)
          {
             var kmInfo = kmxd.Get(clsId,service.GetService());
-            var svc = new KeyProviderServiceInfoImpl(service.GetService(), _connectionId, kmInfo);
-            yield return svc;
+            yield return new KeyProviderServiceInfoImpl(service.GetService(), _connectionId, kmInfo);
          }
       }
 
@@ -1461,13 +1456,11 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
             var info = GetAttServiceAppliedConfigInfo(appliedService, clusterId, service.GetAddress());
 
-            var svc = new AttestationServiceInfoAppliedStatusImpl(
+            yield return new AttestationServiceInfoAppliedStatusImpl(
                _connectionId,
                service.GetService(),
                addrSvc,
                info);
-
-            yield return svc;
          }
       }
 
@@ -1505,13 +1498,11 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
             var info = GetKmsServiceAppliedConfigInfo(appliedService, clusterId, service.GetAddress());
 
-            var svc = new KeyProviderServiceInfoAppliedStatusImpl(
+            yield return new KeyProviderServiceInfoAppliedStatusImpl(
                _connectionId,
                service.GetService(),
                addrSvc,
                info);
-            
-            yield return svc;
          }
       }
 
@@ -1558,7 +1549,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
             // The version string is built as major.minor. For example, 2 and 0 give "2.0".
             string version = tpmInfo.GetMajorVersion().ToString() + "." + tpmInfo.GetMinorVersion().ToString();
-            VMHostTPMInterop tpmInterop = new VMHostTPMImpl(
+            yield return new VMHostTPMImpl(
                _connectionId,
                tpm,
                tpm,
@@ -1568,8 +1559,6 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                tpmInfo.GetModel(),
                tpmInfo.GetFirmwareVersion(),
                vmhost.Id);
-
-            yield return tpmInterop;
          }
       }
 
@@ -1605,7 +1594,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             }
 
             string version = tpmInfo.GetMajorVersion().ToString() + "." + tpmInfo.GetMinorVersion().ToString();
-            VMHostTPMInterop tpmInterop = new VMHostTPMImpl(
+            yield return new VMHostTPMImpl(
                _connectionId,
                realTpmId,
                realTpmId,
@@ -1615,8 +1604,6 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                tpmInfo.GetModel(),
                tpmInfo.GetFirmwareVersion(),
                hostId);
-
-            yield return tpmInterop;
          }
       }
 
@@ -1683,15 +1670,13 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                throw TaskUtils.ToCisException(e, "Security_Impl_CisException_error");
             }
             
-            var key = new Tpm2EndorsementKeyImpl(
+            yield return new Tpm2EndorsementKeyImpl(
                _client.StorageClient.VIClient.ConnectionId,
                keyInfo.GetCertificate(),
                keyInfo.GetPublicKey(),
                hostComp.Hardware.SystemInfo.Uuid,
                tpm.VMHostId,
                tpm.TpmId);
-
-            yield return key;
          }
       }
 
