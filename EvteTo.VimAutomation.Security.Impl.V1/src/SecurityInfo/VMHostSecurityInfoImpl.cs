@@ -58,7 +58,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.SecurityInfo
       /// </summary>
       public bool? IsEncryptionModeEnabled => _coreClient.ConnectivityService.
          IsApiVersionSupported(6, 5) ?
-            (bool?)_extensionData.Runtime.CryptoState?.Equals("safe", StringComparison.InvariantCultureIgnoreCase) ?? (bool?) false : null;
+            _extensionData.Runtime.CryptoState?.Equals("safe", StringComparison.InvariantCultureIgnoreCase) ?? (bool?) false : null;
 
       /// <summary>
       /// A missing CryptoSupported capability is reported as false, never as null.

@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
          var destPath = FileHelper.ValidateFilePath(filepath, force, _client.StorageClient.VIClient.ConnectivityService.ServerAddress,
             "NativeKeyProvider", ".p12");
 
-         var providers = ((CisConnectionServiceBase)_cisClient.ConnectionService).GetService<Providers>();
+         var providers = _cisClient.ConnectionService.GetService<Providers>();
 
          var spec = new ExportSpec();
          spec.SetProvider(keyprovider.Name);
@@ -127,7 +127,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
       {
          var configFile = File.ReadAllBytes(file);
 
-         var providers = ((CisConnectionServiceBase)_cisClient.ConnectionService).GetService<Providers>();
+         var providers = _cisClient.ConnectionService.GetService<Providers>();
 
          var spec = new ImportSpec();
          spec.SetConfig(configFile);

@@ -346,7 +346,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
              else
              {
                  result.AddRange(CommonUtil.UpcastStream<TrustAuthorityKeyProviderInterop, NamedObjectInterop>(
-                     client.TAKeyProviderSettingService.GetKeyProvider((string[])null)));
+                     client.TAKeyProviderSettingService.GetKeyProvider(null)));
              }
          }
 

@@ -83,7 +83,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Task
             return ClientSideTaskImpl.Run(
                     taskCa: null,
                     task: task,
-                    operationTimeout: (double?)null,
+                    operationTimeout: null,
                     completedCallback: callback);
         }
 

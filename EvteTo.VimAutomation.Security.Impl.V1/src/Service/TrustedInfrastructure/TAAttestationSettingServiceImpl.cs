@@ -491,7 +491,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             }
             if (result.GetStatus().Equals(stdtask.Status.SUCCEEDED))
             {
-                var tpm2EKs = TaskUtils.ConvertTaskResult<IDictionary<string, tas_tpm2ek.EndorsementKeysTypes.Info>>((evteto.vapi.data.IDataValue)result.GetResult());
+                var tpm2EKs = TaskUtils.ConvertTaskResult<IDictionary<string, tas_tpm2ek.EndorsementKeysTypes.Info>>(result.GetResult());
 
                 foreach (var ekey in tpm2EKs)
                 {
@@ -859,7 +859,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             }
             if (result.GetStatus().Equals(stdtask.Status.SUCCEEDED))
             {
-                var tpm2CaInfo = TaskUtils.ConvertTaskResult<IDictionary<string, tas_tpm2cc.CaCertificatesTypes.Info>>((evteto.vapi.data.IDataValue)result.GetResult());
+                var tpm2CaInfo = TaskUtils.ConvertTaskResult<IDictionary<string, tas_tpm2cc.CaCertificatesTypes.Info>>(result.GetResult());
 
                 foreach (var ca in tpm2CaInfo)
                 {
@@ -1109,7 +1109,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             if (result.GetStatus().Equals(stdtask.Status.SUCCEEDED))
             {
                 var images = TaskUtils.ConvertTaskResult<IDictionary<string, tas_vmhost.BaseImagesTypes.Summary>>(
-                    (evteto.vapi.data.IDataValue)result.GetResult());
+                    result.GetResult());
 
                 foreach (var img in images)
                 {

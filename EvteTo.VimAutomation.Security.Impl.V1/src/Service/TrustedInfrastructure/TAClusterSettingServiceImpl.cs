@@ -87,7 +87,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             var moId = sum.GetCluster(); //we do NOT use the MoId setter cause that process cannot go for non-VCenter clusters
             // The summary's cluster is a managed object id; a cluster the inventory does not hold
             // makes the lookup throw.
-            var normName = Utils.TrustedObjectConverter.GetNormalCluster(moId, isMorId: true, client: (Interop.SecurityClient)_client).Name;
+            var normName = Utils.TrustedObjectConverter.GetNormalCluster(moId, isMorId: true, client: _client).Name;
             return new Impl.V1.TrustedInfrastructure.TrustAuthorityClusterImpl(_connectionId, normName, _serverGuid, moId, Utils.EnumConverter.ConvertToTrustedState(sum.GetState()));
         }
 

@@ -212,7 +212,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     // This calls through the client's service property rather than this. The new
                     // entry is also published to each given cluster.
                     attestInfo = this._client.WorkloadSystemSettingService.NewAttestationServiceInfo(
-                        attestClient as TrustAuthorityAttestationServiceInterop, clusters);
+                        attestClient, clusters);
                 }
                 catch (Exception error)
                 {
@@ -227,7 +227,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 try
                 {
                     keyProviderInfo = this._client.WorkloadSystemSettingService.NewKeyProviderServiceInfo(
-                        kmsClient as TrustAuthorityKeyProviderServiceInterop, clusters);
+                        kmsClient, clusters);
                 }
                 catch (Exception error)
                 {

@@ -238,7 +238,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
       private TrustedClusterInterop EnableTrustedCluster(TrustedClusterInterop cluster)
       {
          var trustedCluster = ValidateTrustedCluster(cluster);
-         var attestd = GetAttestationServiceInfo((string[])null);
+         var attestd = GetAttestationServiceInfo(null);
          // Enabling without any attestation service is rejected. Key provider services are
          // optional and may be absent.
          if (attestd.Count() == 0)
@@ -248,7 +248,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                                   Strings.Security_Impl_WorkloadVCSetting_EnableTrustedCluster_NoAttestationServiceInfoExists);
          }
 
-         var kmxd = GetKeyProviderServiceInfo((string[])null);
+         var kmxd = GetKeyProviderServiceInfo(null);
 
          // delta
          var services = GetDeltaServices(attestd.ToArray(), trustedCluster.AttestationServiceInfo);
@@ -881,7 +881,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
       {
          // Key provider services come out before attestation services. Both lists are read eagerly
          // here, at the start of each loop section.
-         var kmxdConfigured = GetKeyProviderServiceInfo((string[])null).ToArray();
+         var kmxdConfigured = GetKeyProviderServiceInfo(null).ToArray();
          foreach (var service in kmxdConfigured)
          {
             // A configured key provider service is yielded only when none of the given services
@@ -898,7 +898,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             yield return service;
          }
 
-         var attestsConfigured = GetAttestationServiceInfo((string[])null).ToArray();
+         var attestsConfigured = GetAttestationServiceInfo(null).ToArray();
          foreach (var service in attestsConfigured)
          {
             if (attestd != null
@@ -1041,16 +1041,16 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          // The import cluster Id is reduced to its managed-object form so it can be compared with
          // the Ids of services already on the server.
          tacluster = CommonHelper.GetMoId(tacluster);
-         var vcAttestd = GetAttestationServiceInfo((string[])null).ToArray();
-         var vcKmxd = GetKeyProviderServiceInfo((string[])null).ToArray();
+         var vcAttestd = GetAttestationServiceInfo(null).ToArray();
+         var vcKmxd = GetKeyProviderServiceInfo(null).ToArray();
 
          // The server's cluster is taken from the first attestation service, or else from the
          // first key provider service. With neither present, any imported cluster is accepted.
          var tacluster_vc = 
             !CommonUtil.IsEmpty(vcAttestd) 
-            ? (vcAttestd.First() as TAServiceInfo).TAClusterId
+            ? vcAttestd.First().TAClusterId
             : (!CommonUtil.IsEmpty(vcKmxd)
-               ? (vcKmxd.First() as TAServiceInfo).TAClusterId
+               ? vcKmxd.First().TAClusterId
                : null);
 
          if ((!string.IsNullOrEmpty(tacluster_vc))
@@ -1084,9 +1084,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          // that survived the removal.
          RemoveDeltaConfiguredServices(servicesToRemove, clusters);
 
-         var deltaAttestd = GetAttestationServiceInfo((string[])null).ToArray();
+         var deltaAttestd = GetAttestationServiceInfo(null).ToArray();
 
-         var deltaKmxd = GetKeyProviderServiceInfo((string[])null).ToArray();
+         var deltaKmxd = GetKeyProviderServiceInfo(null).ToArray();
 
          // Publish service
          if (attestdToImport!=null && attestdToImport.Length != 0)
@@ -1276,7 +1276,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          foreach (var attest in attestds)
          {
             // The as-cast does not fail here, since the Impl type is stored through its interface.
-            attesti.Add(attest as TrustAuthorityAttestationServiceInterop);
+            attesti.Add(attest);
          }
 
          return attesti.ToArray();
@@ -1294,7 +1294,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          List<TrustAuthorityKeyProviderServiceInterop> kmxis = new List<TrustAuthorityKeyProviderServiceInterop>();
          foreach (var kmxd in kmxds)
          {
-            kmxis.Add(kmxd as TrustAuthorityKeyProviderServiceInterop);
+            kmxis.Add(kmxd);
          }
 
          return kmxis.ToArray();

@@ -26,7 +26,7 @@ namespace EvteTo.VimAutomation.Storage.Interop.V1.Service.Spbm
          {
             return null;
          }
-         return service.GetStoragePolicyById(new[] { policyId }).FirstOrDefault() as StoragePolicy;
+         return service.GetStoragePolicyById(new[] { policyId }).FirstOrDefault();
       }
    }
 }
