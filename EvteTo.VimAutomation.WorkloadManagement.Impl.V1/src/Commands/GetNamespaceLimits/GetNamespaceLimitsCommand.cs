@@ -83,9 +83,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceL
 
                 // Conversion sits outside the try, so an error while converting or fetching the
                 // cluster ends the enumeration instead of skipping the id.
-                var limits = ToWMNamespaceLimits(namespaceId, fullInfo, clusterCache);
-
-                yield return limits;
+                yield return ToWMNamespaceLimits(namespaceId, fullInfo, clusterCache);
             }
         }
 

@@ -128,12 +128,10 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.GetNamespaceP
 
             foreach (var access in namespaceAccess)
             {
-                WMNamespacePermission permission = new WMNamespacePermissionImpl(namespaceFromCache,
+                yield return new WMNamespacePermissionImpl(namespaceFromCache,
                     ToWMNamespacePermissionRole(access.GetRole()),
                     access.GetDomain(), access.GetSubject(),
                     ToWMNamespacePermissionPrincipalType(access.GetSubjectType()));
-
-                yield return permission;
             }
         }
 
