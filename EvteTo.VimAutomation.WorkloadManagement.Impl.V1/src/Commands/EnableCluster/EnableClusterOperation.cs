@@ -141,7 +141,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.EnableCluster
                   "Host.Name"
                });
 
-            var clusterLinkedView = (ComputeResource_LinkedView)((ClusterComputeResource)viCluster).LinkedView;
+            var clusterLinkedView = ((ClusterComputeResource)viCluster).LinkedView;
             // Only the first host in the cluster is read. The switch is looked up by name on that
             // host alone, so a switch that exists only on other hosts is reported as not found.
             HostSystem h = clusterLinkedView.Host.FirstOrDefault();

@@ -81,7 +81,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetCluster
             // The cluster is identified to the API by the managed object reference value of its
             // inventory object, reached through two casts. Any other WMClusterInterop
             // implementation fails here with an InvalidCastException.
-            _apiContract.Update(((EvteTo.Vim.ViewBase) ((WMCluster) Cluster).Cluster.ExtensionData).MoRef.Value, updateSpec);
+            _apiContract.Update(((EvteTo.Vim.ViewBase) Cluster.Cluster.ExtensionData).MoRef.Value, updateSpec);
          }
          catch (VimException.VimException ex)
          {
@@ -112,7 +112,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetCluster
             if (DefaultImageRegistryHostPort >= 0)
             {
                imageRegistrySpec.SetPort(DefaultImageRegistryHostPort == null
-                  ? (long?) null
+                  ? null
                   : (long)DefaultImageRegistryHostPort);
             }
 
@@ -132,18 +132,18 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetCluster
 
          if (ContentLibrary != null)
          {
-            updateSpec.SetDefaultKubernetesServiceContentLibrary((string)ContentLibrary.Id);
+            updateSpec.SetDefaultKubernetesServiceContentLibrary(ContentLibrary.Id);
          }
 
          if (EphemeralStoragePolicy != null)
          {
-            updateSpec.SetEphemeralStoragePolicy((string)EphemeralStoragePolicy.Id);
+            updateSpec.SetEphemeralStoragePolicy(EphemeralStoragePolicy.Id);
          }
 
          if (ImageStoragePolicy != null)
          {
             var imageStorageSpec = new ClustersTypes.ImageStorageSpec();
-            imageStorageSpec.SetStoragePolicy((string)ImageStoragePolicy.Id);
+            imageStorageSpec.SetStoragePolicy(ImageStoragePolicy.Id);
             updateSpec.SetImageStorage(imageStorageSpec);
          }
 
@@ -183,7 +183,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetCluster
 
          if (MasterStoragePolicy != null)
          {
-            updateSpec.SetMasterStoragePolicy((string)MasterStoragePolicy.Id);
+            updateSpec.SetMasterStoragePolicy(MasterStoragePolicy.Id);
          }
 
          // The enum name is upper-cased to match the SDK constant, e.g. Small becomes "SMALL".
