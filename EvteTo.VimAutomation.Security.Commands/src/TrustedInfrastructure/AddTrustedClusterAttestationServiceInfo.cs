@@ -94,7 +94,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          {
             foreach (var attestationService in AttestationServiceInfo.ConvertToVersion<AttestationServiceInfoInterop>())
             {
-               SharedParameterHelper.AssertSameClient(attestationService, attestationService.Name, ((SecurityObjectCoreInterop)trustedClusterInterop).GetClient().StorageClient.VIClient);
+               SharedParameterHelper.AssertSameClient(attestationService, attestationService.Name, trustedClusterInterop.GetClient().StorageClient.VIClient);
             }
          }
          catch (InvalidArgument ex)

@@ -95,7 +95,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                   // Each key provider service must share the cluster's connection; otherwise
                   // InvalidArgument is raised and turned into a terminating error below.
                   SharedParameterHelper.AssertSameClient(keyProviderService, keyProviderService.Name,
-                     ((SecurityObjectCoreInterop)trustedClusterInterop).GetClient().StorageClient.VIClient);
+                     trustedClusterInterop.GetClient().StorageClient.VIClient);
                }
             }
          }

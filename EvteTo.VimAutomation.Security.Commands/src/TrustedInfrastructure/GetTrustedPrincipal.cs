@@ -75,7 +75,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          {
             foreach (var server in Server)
             {
-               resultList.Add(MoHelper.ConvertToVersion<VIObjectCoreInterop>((VIObjectCore)server));
+               resultList.Add(MoHelper.ConvertToVersion<VIObjectCoreInterop>(server));
             }
          }
 

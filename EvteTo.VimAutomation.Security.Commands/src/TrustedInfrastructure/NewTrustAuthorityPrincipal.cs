@@ -93,7 +93,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 
         protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
         {
-            moList = (this.TrustAuthorityCluster.ToInteropVersion() as VIObjectCoreInterop).CreateSingleElementList<VIObjectCoreInterop>();
+            moList = this.TrustAuthorityCluster.ToInteropVersion().CreateSingleElementList<VIObjectCoreInterop>();
             parameterName = "TrustAuthorityCluster";
             isServerParameterObnOnly = true;
         }
@@ -111,7 +111,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                 {
                     foreach (VIServer server in Server)
                     {
-                        connections.Add((VIConnection)server);
+                        connections.Add(server);
                     }
                 }
                 else

@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                {
                   // A null trusted cluster is passed on purpose. The entry is identified by the
                   // service info object alone.
-                  client.WorkloadVCSettingService.RemoveKeyProviderServiceInfo((TrustedClusterInterop)null,
+                  client.WorkloadVCSettingService.RemoveKeyProviderServiceInfo(null,
                      keyProviderServiceInfo);
                }
             }

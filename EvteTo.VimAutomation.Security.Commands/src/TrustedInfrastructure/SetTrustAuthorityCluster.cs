@@ -74,7 +74,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                {
                   // One task is added per cluster the user confirms. Clusters that are declined
                   // add nothing to the list.
-                  var value = client.TAClusterSettingService.SetTrustAuthorityCluster(State, (TrustAuthorityClusterInterop)trustAuthorityCluster, ShouldRunAsync);
+                  var value = client.TAClusterSettingService.SetTrustAuthorityCluster(State, trustAuthorityCluster, ShouldRunAsync);
                   taskList.Add(value);
                }
             }

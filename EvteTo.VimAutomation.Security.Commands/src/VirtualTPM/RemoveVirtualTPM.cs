@@ -79,7 +79,7 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.VirtualTPM
             {
                // The cast reaches Parent on the VirtualDevice base, and the parent VM's name is
                // used in the prompt messages.
-               string parentVmName = ((EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.VirtualDevice)vTpm).Parent.Name;
+               string parentVmName = vTpm.Parent.Name;
                var actionName = string.Format(
                      Strings.Security_RemoveVtpm_DoWork_ShouldProcessMessage,
                      parentVmName);
