@@ -151,14 +151,14 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Commands.Cmdlets
          List<string> parametersNameList = new List<string>();
          if (Namespace != null)
          {
-            inteflist.Add((VimInteropSdk.VIObjectCoreInterop)MoHelper.
+            inteflist.Add(MoHelper.
                ConvertToVersion<VimInteropCore.VIObjectCoreInterop>(Namespace));
             parametersNameList.Add(nameof(Namespace));
          }
 
          if (StoragePolicy != null)
          {
-            inteflist.Add((VimInteropSdk.VIObjectCoreInterop)MoHelper.
+            inteflist.Add(MoHelper.
                ConvertToVersion<VimInteropCore.VIObjectCoreInterop>(StoragePolicy));
             parametersNameList.Add(nameof(StoragePolicy));
          }
