@@ -71,7 +71,7 @@ namespace EvteTo.CloudServices.Impl.V1.CmdletOutput
         /// </summary>
         bool EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop.IsConvertableTo(System.Type toType)
         {
-            return toType.IsInstanceOfType((object)this);
+            return toType.IsInstanceOfType(this);
         }
 
         #region IVcsObject Members

@@ -29,9 +29,7 @@ namespace EvteTo.CloudServices.Impl.V1.CmdletService
         public CloudServicesService(VcsCmdletClientImpl cmdletClient)
         {
             _cmdletClient = cmdletClient;
-            // The connection service is cast to the base type to reach GetService; any other
-            // implementation makes the constructor throw.
-            _organizationsApi = ((CisConnectionServiceBase)_cmdletClient.ViewCisClient.ConnectionService).GetService<OrganizationsV2>();
+            _organizationsApi = _cmdletClient.ViewCisClient.ConnectionService.GetService<OrganizationsV2>();
         }
 
         #endregion

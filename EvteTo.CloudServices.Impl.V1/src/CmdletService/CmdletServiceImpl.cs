@@ -23,7 +23,7 @@ namespace EvteTo.CloudServices.Impl.V1.CmdletService
             {
                 // A fresh wrapper is made on every read, and every client managed there has to be
                 // an IVcsCisClient or the cast throws.
-                return ((CisClientManagerBase)VcsComponentServiceFactory.VcsComponentService.ClientManager)
+                return VcsComponentServiceFactory.VcsComponentService.ClientManager
                    .BaseClientList.
                    Select(viewClient => new VcsCmdletClientImpl((IVcsCisClient)viewClient)).ToList<IVcsCmdletClient>();
             }

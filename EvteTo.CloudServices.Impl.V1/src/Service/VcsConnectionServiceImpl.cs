@@ -408,7 +408,7 @@ namespace EvteTo.CloudServices.Impl.V1.Service
             // stays usable for that caller.
             if (CspSecurityContext != null && _ownsSecurityContext)
             {
-                ((IDisposable)CspSecurityContext).Dispose();
+                CspSecurityContext.Dispose();
                 CspSecurityContext = null;
             }
         }
