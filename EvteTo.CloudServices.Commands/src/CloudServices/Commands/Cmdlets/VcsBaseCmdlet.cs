@@ -46,7 +46,7 @@ namespace EvteTo.CloudServices.Commands.Cmdlets {
          var parameterFilter = new ArrayPropertyElementFilter(
             this, GetDispatchableParameterListCached(),
             element => (connection?.Id == null) ||
-                       DistinguishedName.GetConnectionDn(((VIObjectCore)(VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop)element).Uid) ==
+                       DistinguishedName.GetConnectionDn(((VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop)element).Uid) ==
                        connection.Id);
 
          // Filter, work and Restore must run in this order so the next connection sees the full

@@ -294,8 +294,7 @@ namespace EvteTo.CloudServices.Commands.Cmdlets.Connection
          {
             if (ParameterSetName == OAuthContextParamSetName)
             {
-               // The cast assumes the client manager returns a CisServerInterop.
-               connectResult.CisServer = (CisServerInterop)VcsComponentServiceFactory.VcsComponentService.ClientManager
+               connectResult.CisServer = VcsComponentServiceFactory.VcsComponentService.ClientManager
                                                                                      .ConnectVcsServer(server,
                                                                                         port,
                                                                                         OAuthSecurityContext,
@@ -305,7 +304,7 @@ namespace EvteTo.CloudServices.Commands.Cmdlets.Connection
             {
                // LastExtractedCredential is not null here, because ExtractCredentials throws when
                // it cannot set one.
-               connectResult.CisServer = (CisServerInterop)VcsComponentServiceFactory.VcsComponentService.ClientManager
+               connectResult.CisServer = VcsComponentServiceFactory.VcsComponentService.ClientManager
                                                                                      .ConnectVcsServer(server,
                                                                                         port,
                                                                                         LastExtractedCredential.Password, // apiToken 

@@ -202,10 +202,7 @@ namespace EvteTo.CloudServices.Commands.Cmdlets.Connection
         {
             try
             {
-                // The returned context is cast to VcsOAuthSecurityContext; a context of any other
-                // type makes the cast throw, which the catch below reports as an
-                // unhandled-connection error.
-                return new ResultUnion<VcsOAuthSecurityContext>((VcsOAuthSecurityContext)VcsComponentServiceFactory.VcsComponentService.VcsAuthenticationService
+                return new ResultUnion<VcsOAuthSecurityContext>(VcsComponentServiceFactory.VcsComponentService.VcsAuthenticationService
                     .CreateVcsApiTokenSecurityContext(
                         _apiEndpointUrl,
                         ApiToken,
