@@ -17,12 +17,12 @@ namespace EvteTo.VimAutomation.Security.Impl.V1
 
 		#region Constructors
 
-		protected SecurityObjectCoreImpl(string id, string ditinguishedNameKey, string connectionId)
+		protected SecurityObjectCoreImpl(string id, string distinguishedNameKey, string connectionId)
 		{
 			_connectionId = connectionId;
 			// The UID is the connection id with one more RDN for this key and id appended, so
-			// GetConnectionidFromUid can strip it off again.
-			_uid = DistinguishedName.AppendRdn(_connectionId, ditinguishedNameKey, id);
+			// GetConnectionIdFromUid can strip it off again.
+			_uid = DistinguishedName.AppendRdn(_connectionId, distinguishedNameKey, id);
 		}
 
 		/// <summary>
@@ -33,7 +33,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1
 		{
 			// This assumes the UID holds at least one '/'; without one LastIndexOf returns -1 and
 			// Substring throws.
-			_connectionId = GetConnectionidFromUid(uid);
+			_connectionId = GetConnectionIdFromUid(uid);
 			_uid = uid;
 		}
 
@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1
 
 		#region Private/internal methods
 
-		static private string GetConnectionidFromUid(string uid)
+		static private string GetConnectionIdFromUid(string uid)
 		{
 			// A single trailing '/' is dropped first, so "conn/key=x/" and "conn/key=x" both give
 			// "conn".

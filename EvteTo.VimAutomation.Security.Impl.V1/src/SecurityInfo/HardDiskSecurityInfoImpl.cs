@@ -20,7 +20,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.SecurityInfo
    /// </summary>
    internal class HardDiskSecurityInfoImpl : SecurityObjectImpl, HardDiskSecurityInfoInterop, HardDiskSecurityInfo
    {
-      private readonly VirtualDisk _extentionData;
+      private readonly VirtualDisk _extensionData;
       private readonly VirtualDiskFlatVer2BackingInfo _backingInfo;
       private readonly SecurityClient _client;
       private readonly VIAutomation _coreClient;
@@ -32,8 +32,8 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.SecurityInfo
       public HardDiskSecurityInfoImpl(HardDiskInterop hd, SecurityClient client) :
          base(hd.Id, hd.Uid, nameof(HardDiskSecurityInfo), nameof(HardDiskSecurityInfo), nameof(SecurityInfo), client.StorageClient.VIClient.ConnectionId)
       {
-         _extentionData = hd.ExtensionData as VirtualDisk;
-         _backingInfo = _extentionData.Backing as VirtualDiskFlatVer2BackingInfo;
+         _extensionData = hd.ExtensionData as VirtualDisk;
+         _backingInfo = _extensionData.Backing as VirtualDiskFlatVer2BackingInfo;
          _client = client;
          _coreClient = _client.StorageClient.VIClient;
          _parent = hd;
@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.SecurityInfo
                                  _backingInfo != null &&
                                  _backingInfo.KeyId != null;
 
-      public string[] Iofilters => _extentionData.Iofilter;
+      public string[] Iofilters => _extensionData.Iofilter;
 
       public StoragePolicy StoragePolicy
       {

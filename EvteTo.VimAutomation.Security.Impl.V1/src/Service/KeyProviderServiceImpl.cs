@@ -123,7 +123,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
       /// Reads the whole file into memory and sends it as the provider configuration; a missing
       /// file throws before any server call.
       /// </summary>
-      public BaseKeyProviderInterop ImportKeyProvider(string file, SecureString password, bool? tpmRequried, bool? dryRun)
+      public BaseKeyProviderInterop ImportKeyProvider(string file, SecureString password, bool? tpmRequired, bool? dryRun)
       {
          var configFile = File.ReadAllBytes(file);
 
@@ -131,11 +131,11 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service
 
          var spec = new ImportSpec();
          spec.SetConfig(configFile);
-         // A null tpmRequried leaves the constraints unset entirely rather than sending false.
-         if (tpmRequried != null)
+         // A null tpmRequired leaves the constraints unset entirely rather than sending false.
+         if (tpmRequired != null)
          {
             var constraints = new ConstraintsSpec();
-            constraints.SetTpmRequired((tpmRequried));
+            constraints.SetTpmRequired((tpmRequired));
             spec.SetConstraints(constraints);
          }
 

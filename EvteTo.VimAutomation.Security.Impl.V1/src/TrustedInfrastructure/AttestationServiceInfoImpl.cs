@@ -215,20 +215,20 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.TrustedInfrastructure
             _serverGuid = serverGuid;
         }
 
-        internal TrustAuthorityAttestationServiceImpl(string serverGuid, string connectionId, evteto.vcenter.trusted_infrastructure.trust_authority_hosts.AttestationTypes.Summary attestaionInfo)
-            : base(attestaionInfo.GetAddress().GetHostname(), KIND, connectionId)
+        internal TrustAuthorityAttestationServiceImpl(string serverGuid, string connectionId, evteto.vcenter.trusted_infrastructure.trust_authority_hosts.AttestationTypes.Summary attestationInfo)
+            : base(attestationInfo.GetAddress().GetHostname(), KIND, connectionId)
         {
             // The host id is a "HostSystem" id and the cluster id carries
             // TrustAuthorityClusterImpl.KIND, giving both the same prefixed form that the JSON
             // path stores.
-            _vmhostId = "HostSystem" + ConnectionNodeIdParser.SEPARATOR + attestaionInfo.GetHost();
-            _address = attestaionInfo.GetAddress().GetHostname();
+            _vmhostId = "HostSystem" + ConnectionNodeIdParser.SEPARATOR + attestationInfo.GetHost();
+            _address = attestationInfo.GetAddress().GetHostname();
             // The port is copied as it arrives and may be null; it is not unwrapped here.
-            ServicePort = attestaionInfo.GetAddress().GetPort();
-            _serviceGroup = attestaionInfo.GetGroup();
-            _trustedCA = CertificateConverter.ConvertvAPICert(attestaionInfo.GetTrustedCA());
-            _trustAuthorityClusterId = TrustAuthorityClusterImpl.KIND + ConnectionNodeIdParser.SEPARATOR + attestaionInfo.GetCluster();
-            _certRawData = attestaionInfo.GetTrustedCA().GetCertChain();
+            ServicePort = attestationInfo.GetAddress().GetPort();
+            _serviceGroup = attestationInfo.GetGroup();
+            _trustedCA = CertificateConverter.ConvertvAPICert(attestationInfo.GetTrustedCA());
+            _trustAuthorityClusterId = TrustAuthorityClusterImpl.KIND + ConnectionNodeIdParser.SEPARATOR + attestationInfo.GetCluster();
+            _certRawData = attestationInfo.GetTrustedCA().GetCertChain();
             _serverGuid = serverGuid;
         }
         

@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.Security.Interop.V1.Service
       /// Nullable flags leave the choice to the implementation when a caller passes null; dryRun,
       /// when set, is meant to validate the file without importing.
       /// </summary>
-      BaseKeyProviderInterop ImportKeyProvider(string file, SecureString password, bool? tpmRequried, bool? dryRun);
+      BaseKeyProviderInterop ImportKeyProvider(string file, SecureString password, bool? tpmRequired, bool? dryRun);
 
       /// <summary>
       /// The password protects the exported file; force allows an existing file at filepath to be

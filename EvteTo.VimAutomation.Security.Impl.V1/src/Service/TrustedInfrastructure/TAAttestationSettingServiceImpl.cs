@@ -64,13 +64,13 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         /// Sets TPM2 attestation settings.
         /// </summary>
         /// <param name="tpm2Setting">TPM2 attestation settings to be set.</param>
-        /// <param name="requireCertificateValition">A value indicating whether certificate validation is required.</param>
+        /// <param name="requireCertificateValidation">A value indicating whether certificate validation is required.</param>
         /// <param name="requireEndorsementKey">A value indicating whether endorsement key validation is required.</param>
         public TrustAuthorityTpm2AttestationSettingsInterop SetTrustedTpm2AttestationSettings(
-            TrustAuthorityTpm2AttestationSettings tpm2Setting, bool requireCertificateValition, bool requireEndorsementKey
+            TrustAuthorityTpm2AttestationSettings tpm2Setting, bool requireCertificateValidation, bool requireEndorsementKey
         )
         {
-            return SetTrustedTpm2AttestationSettings(tpm2Setting.TrustAuthorityClusterId, requireCertificateValition,
+            return SetTrustedTpm2AttestationSettings(tpm2Setting.TrustAuthorityClusterId, requireCertificateValidation,
                 requireEndorsementKey);
         }
 
@@ -78,13 +78,13 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         /// Sets TPM2 attestation settings.
         /// </summary>
         /// <param name="tacluster">Cluster to which this attestation settings belongs to.</param>
-        /// <param name="requireCertificateValition">A value indicating whether certificate validation is required.</param>
+        /// <param name="requireCertificateValidation">A value indicating whether certificate validation is required.</param>
         /// <param name="requireEndorsementKey">A value indicating whether endorsement key validation is required.</param>
         public TrustAuthorityTpm2AttestationSettingsInterop SetTrustedTpm2AttestationSettings(
-            TrustAuthorityCluster tacluster, bool requireCertificateValition, bool requireEndorsementKey
+            TrustAuthorityCluster tacluster, bool requireCertificateValidation, bool requireEndorsementKey
         )
         {
-            return SetTrustedTpm2AttestationSettings(tacluster.Id, requireCertificateValition, requireEndorsementKey);
+            return SetTrustedTpm2AttestationSettings(tacluster.Id, requireCertificateValidation, requireEndorsementKey);
         }
 
         /// <summary>
@@ -124,19 +124,19 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         /// Sets TPM2 attestation settings.
         /// </summary>
         /// <param name="clusterId">Cluster identifier to which this attestation settings belongs to.</param>
-        /// <param name="requireCertificateValition">A value indicating whether certificate validation is required.</param>
+        /// <param name="requireCertificateValidation">A value indicating whether certificate validation is required.</param>
         /// <param name="requireEndorsementKey">A value indicating whether endorsement key validation is required.</param>
         private TrustAuthorityTpm2AttestationSettingsInterop SetTrustedTpm2AttestationSettings(
-            string clusterId, bool requireCertificateValition, bool requireEndorsementKey
+            string clusterId, bool requireCertificateValidation, bool requireEndorsementKey
         )
         {
             var services = _cisClient.ConnectionService.GetService<tas_tpm2ek.Settings>();
 
-            var updatSpec = new tas_tpm2ek.SettingsTypes.UpdateSpec();
-            updatSpec.SetRequireCertificateValidation(requireCertificateValition);
-            updatSpec.SetRequireEndorsementKeys(requireEndorsementKey);
+            var updateSpec = new tas_tpm2ek.SettingsTypes.UpdateSpec();
+            updateSpec.SetRequireCertificateValidation(requireCertificateValidation);
+            updateSpec.SetRequireEndorsementKeys(requireEndorsementKey);
 
-            var result = TaskUtils.RunVapiTaskAndWait(_cisClient, services.Update_Task, clusterId.GetMoId(), updatSpec);
+            var result = TaskUtils.RunVapiTaskAndWait(_cisClient, services.Update_Task, clusterId.GetMoId(), updateSpec);
             if (result.GetStatus().Equals(stdtask.Status.SUCCEEDED))
             {
                 // Once the update succeeds, the settings are read back so the caller gets the
@@ -239,7 +239,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     // fetched and filtered by cluster.
                     if (!names.IsEmpty())
                     {
-                        bool unauthroizedErrorProcessed = false;
+                        bool unauthorizedErrorProcessed = false;
                         foreach (var epName in names)
                         {
                             TrustAuthorityTpm2EndorsementKeyInterop endorsementKey = null;
@@ -253,10 +253,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                                 // Only the first "unauthorized" failure in this loop is reported,
                                 // so a bad session does not produce one error per name. Every
                                 // other failure is dropped quietly and the name is simply skipped.
-                                if (ex.Message.Contains("unauthorized") && !unauthroizedErrorProcessed)
+                                if (ex.Message.Contains("unauthorized") && !unauthorizedErrorProcessed)
                                 {
                                     CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
-                                    unauthroizedErrorProcessed = true;
+                                    unauthorizedErrorProcessed = true;
                                 }
                             }
 
@@ -300,7 +300,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             if (ids != null)
             {
                 var services = _cisClient.ConnectionService.GetService<tas_tpm2ek.EndorsementKeys>();
-                bool unauthroizedErrorProcessed = false;
+                bool unauthorizedErrorProcessed = false;
                 
                 foreach (var id in ids)
                 {
@@ -324,10 +324,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     {
                         // One report per call covers an "unauthorized" failure across all ids.
                         // Other failures skip the id without any report.
-                        if (ex.Message.Contains("unauthorized") && !unauthroizedErrorProcessed)
+                        if (ex.Message.Contains("unauthorized") && !unauthorizedErrorProcessed)
                         {
                             CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
-                            unauthroizedErrorProcessed = true;
+                            unauthorizedErrorProcessed = true;
                         }
                     }
 
@@ -529,7 +529,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 {
                     if (!names.IsEmpty())
                     {
-                        bool unauthroizedErrorProcessed = false;
+                        bool unauthorizedErrorProcessed = false;
                         foreach (var caName in names)
                         {
                             TrustAuthorityTpm2CACertificateInterop caCert = null;
@@ -543,10 +543,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                                 // Only the first "unauthorized" failure for this cluster's name
                                 // list is reported. Other failures skip the name without any
                                 // report.
-                                if (ex.Message.Contains("unauthorized") && !unauthroizedErrorProcessed)
+                                if (ex.Message.Contains("unauthorized") && !unauthorizedErrorProcessed)
                                 {
                                     CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
-                                    unauthroizedErrorProcessed = true;
+                                    unauthorizedErrorProcessed = true;
                                 }
                             }
 
@@ -590,7 +590,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             if (ids != null)
             {
                 var services = _cisClient.ConnectionService.GetService<tas_tpm2cc.CaCertificates>();
-                bool unauthroizedErrorProcessed = false;
+                bool unauthorizedErrorProcessed = false;
                 
                 foreach (var id in ids)
                 {
@@ -614,10 +614,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     {
                         // One report per call covers an "unauthorized" failure across all ids.
                         // Other failures skip the id without any report.
-                        if (ex.Message.Contains("unauthorized") && !unauthroizedErrorProcessed)
+                        if (ex.Message.Contains("unauthorized") && !unauthorizedErrorProcessed)
                         {
                             CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
-                            unauthroizedErrorProcessed = true;
+                            unauthorizedErrorProcessed = true;
                         }
                     }
                     
@@ -951,7 +951,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             if (ids != null)
             {
                 var spec = new tas_vmhost.BaseImagesTypes.FilterSpec();
-                bool unauthroizedErrorProcessed = false;
+                bool unauthorizedErrorProcessed = false;
                 
                 foreach (var id in ids)
                 {
@@ -977,10 +977,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                     {
                         // One report per call covers an "unauthorized" failure across all ids.
                         // Other failures skip the id without any report.
-                        if (ex.Message.Contains("unauthorized") && !unauthroizedErrorProcessed)
+                        if (ex.Message.Contains("unauthorized") && !unauthorizedErrorProcessed)
                         {
                             CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
-                            unauthroizedErrorProcessed = true;
+                            unauthorizedErrorProcessed = true;
                         }
                     }
                     

@@ -151,10 +151,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             // With Ignore, properties holding their default values (null, 0, false) are omitted
             // from the JSON instead of being written out.
             jsonSerializeSettings.DefaultValueHandling =  DefaultValueHandling.Ignore;
-            string serval = JsonConvert.SerializeObject(new Impl.V1.TrustedInfrastructure.TrustAuthorityServicesInfoImpl(taCluster.Id, _connectionId, servicesOfSelectedCluster.ToArray(), kpServicesOfSelectedCluster.ToArray()), Formatting.Indented, jsonSerializeSettings);
+            string servicesInfoJson = JsonConvert.SerializeObject(new Impl.V1.TrustedInfrastructure.TrustAuthorityServicesInfoImpl(taCluster.Id, _connectionId, servicesOfSelectedCluster.ToArray(), kpServicesOfSelectedCluster.ToArray()), Formatting.Indented, jsonSerializeSettings);
             // WriteAllText overwrites an existing file. Whether overwriting is allowed is decided
             // by the force flag during path validation above.
-            File.WriteAllText(exportFile, serval);
+            File.WriteAllText(exportFile, servicesInfoJson);
 
             return new FileInfo(exportFile);
         }
@@ -182,10 +182,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
             }
 
-            Interop.TrustedInfrastructure.TrustAuthorityKeyProviderServiceStatusInterop kpServiceStatus2 = null;
+            Interop.TrustedInfrastructure.TrustAuthorityKeyProviderServiceStatusInterop kpServiceStatus = null;
             try
             {
-                kpServiceStatus2 = GetKeyProviderServiceStatus(trustedCluster.Id);
+                kpServiceStatus = GetKeyProviderServiceStatus(trustedCluster.Id);
             }
             catch (VimException ex)// API may throw not found ex. We need to suppress the error so that the attestation service status is shown
             {
@@ -195,9 +195,9 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             }
             // The result is null only when both lookups failed. If one of them failed, the
             // returned object carries null for that half.
-            if (attestationServiceStatus != null || kpServiceStatus2 != null)
+            if (attestationServiceStatus != null || kpServiceStatus != null)
             {
-                return new Impl.V1.TrustedInfrastructure.TrustAuthorityServicesStatusImpl(_connectionId, trustedCluster.Id, attestationServiceStatus, kpServiceStatus2);
+                return new Impl.V1.TrustedInfrastructure.TrustAuthorityServicesStatusImpl(_connectionId, trustedCluster.Id, attestationServiceStatus, kpServiceStatus);
             }
             return null;
         }
@@ -327,7 +327,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         public Interop.TrustedInfrastructure.TrustAuthorityPrincipalInterop NewTrustAuthorityPrincipal(Interop.TrustedInfrastructure.TrustAuthorityClusterInterop cluster, string name,
             string domain, string issuer, X509Chain[] certificateChain, TrustedInfrastructure.PrincipalType type)
         {
-            var taPricipalService = _cisClient.ConnectionService.GetService<CisTACluster.ConsumerPrincipals>();
+            var taPrincipalService = _cisClient.ConnectionService.GetService<CisTACluster.ConsumerPrincipals>();
 
             var createSpec = new CisTACluster.ConsumerPrincipalsTypes.CreateSpec();
             // The certificate chain must not be null, because ToList throws on null.
@@ -346,12 +346,12 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             createSpec.SetIssuerAlias(issuer);
 
             var moId = Utils.CommonHelper.GetMoId(cluster.Id);
-            var taTask = TaskUtils.RunVapiTaskAndWait(_cisClient, taPricipalService.Create_Task, moId, createSpec);
+            var taTask = TaskUtils.RunVapiTaskAndWait(_cisClient, taPrincipalService.Create_Task, moId, createSpec);
             if (taTask.GetStatus() == evteto.cis.task.Status.SUCCEEDED)
             {
                 // The create task returns only the new principal id, so a second Get call is made
                 // to build the full principal object.
-                return GetTAPrincipalFromTaskResult(taPricipalService, taTask.GetResult(), cluster.Id);
+                return GetTAPrincipalFromTaskResult(taPrincipalService, taTask.GetResult(), cluster.Id);
             }
             throw TaskUtils.ConvertRawServerException(_client, taTask.GetError());
         }
@@ -389,14 +389,14 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
         public void RemoveTrustAuthorityPrincipal(TrustedInfrastructure.TrustAuthorityPrincipal principal)
         {
-            var taPricipalService = _cisClient.ConnectionService.GetService<CisTACluster.ConsumerPrincipals>();
+            var taPrincipalService = _cisClient.ConnectionService.GetService<CisTACluster.ConsumerPrincipals>();
 
             var moId = Utils.CommonHelper.GetMoId(principal.TrustAuthorityClusterId);
             // The principal's own id is turned back into the server-side principal name relative
             // to the cluster before deletion.
             string name = Utils.CommonHelper.GetTAObjectName(principal.Id, moId);
 
-            evteto.cis.task.Info taTask = TaskUtils.RunVapiTaskAndWait(_cisClient, taPricipalService.Delete_Task, moId, name);
+            evteto.cis.task.Info taTask = TaskUtils.RunVapiTaskAndWait(_cisClient, taPrincipalService.Delete_Task, moId, name);
             if (taTask.GetStatus() == evteto.cis.task.Status.SUCCEEDED)
             {
                 return;
@@ -407,11 +407,11 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
         // Domain and Issuer limits the retrieved result, can be used optionally. Name must be used together with Domain.
         private IEnumerable<Interop.TrustedInfrastructure.TrustAuthorityPrincipalInterop> GetTrustAuthorityPrincipalInt(CisTACluster.ConsumerPrincipalsTypes.FilterSpec spec, string clusterId)
         {
-            var taPricipalService = _cisClient.ConnectionService.GetService<CisTACluster.ConsumerPrincipals>();
+            var taPrincipalService = _cisClient.ConnectionService.GetService<CisTACluster.ConsumerPrincipals>();
             var moId = Utils.CommonHelper.GetMoId(clusterId);
             var filterSpec = spec;
 
-            System.Collections.IEnumerator getCertEnumerator = (TaskUtils.RunVapiTaskAndWait(_cisClient, taPricipalService.List_Task, moId, filterSpec).GetResult() as evteto.vapi.data.ListValue)?.GetEnumerator();
+            System.Collections.IEnumerator getCertEnumerator = (TaskUtils.RunVapiTaskAndWait(_cisClient, taPrincipalService.List_Task, moId, filterSpec).GetResult() as evteto.vapi.data.ListValue)?.GetEnumerator();
 
             // A null enumerator means the get task produced no result. That gives an empty
             // sequence rather than an error.
@@ -581,11 +581,11 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
                 }
             }
 
-            CisTAHost.Attestation attVehicle = _cisClient.ConnectionService.GetService<CisTAHost.Attestation>();
+            CisTAHost.Attestation attestationTaHostService = _cisClient.ConnectionService.GetService<CisTAHost.Attestation>();
             
             try
             {
-                return attVehicle.List(filter, CisTAHost.AttestationTypes.SummaryType.FULL).ToArray();
+                return attestationTaHostService.List(filter, CisTAHost.AttestationTypes.SummaryType.FULL).ToArray();
             }
             catch (Exception ex)
             {

@@ -433,21 +433,21 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
          if (address != null && address.Length != 0)
          {
-            var networkAddessList = new List<NetworkAddress>();
+            var networkAddressList = new List<NetworkAddress>();
             foreach (var addr in address)
             {
-               NetworkAddress networkAddess = new NetworkAddress();
-               networkAddess.SetHostname(addr);
+               NetworkAddress networkAddress = new NetworkAddress();
+               networkAddress.SetHostname(addr);
                // The port is applied to every address filter only when one is given. Without it,
                // each filter matches on host name alone.
                if (port.HasValue)
                {
-                  networkAddess.SetPort(port.Value);
+                  networkAddress.SetPort(port.Value);
                }
-               networkAddessList.Add(networkAddess);
+               networkAddressList.Add(networkAddress);
             }
 
-            spec.SetAddress(networkAddessList);
+            spec.SetAddress(networkAddressList);
          }
 
          if (taclusterIds != null && taclusterIds.Length != 0)
@@ -670,19 +670,19 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
 
          if (address != null && address.Length != 0)
          {
-            var networkAddessList = new List<NetworkAddress>();
+            var networkAddressList = new List<NetworkAddress>();
             foreach (var addr in address)
             {
-               NetworkAddress networkAddess = new NetworkAddress();
-               networkAddess.SetHostname(addr);
+               NetworkAddress networkAddress = new NetworkAddress();
+               networkAddress.SetHostname(addr);
                if (port.HasValue)
                {
-                  networkAddess.SetPort(port.Value);
+                  networkAddress.SetPort(port.Value);
                }
-               networkAddessList.Add(networkAddess);
+               networkAddressList.Add(networkAddress);
             }
 
-            spec.SetAddress(networkAddessList);
+            spec.SetAddress(networkAddressList);
          }
 
          if (taclusterIds != null && taclusterIds.Length != 0)

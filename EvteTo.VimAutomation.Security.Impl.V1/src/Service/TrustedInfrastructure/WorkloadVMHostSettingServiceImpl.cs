@@ -174,10 +174,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
             }
          };
 
-         InternalVimApi_70.ReadEndorsementKeyResponse1 reaponse = null;
+         InternalVimApi_70.ReadEndorsementKeyResponse1 response = null;
          try
          {
-            reaponse = client.ReadEndorsementKey(readEKRequest);
+            response = client.ReadEndorsementKey(readEKRequest);
          }
          catch (InvalidOperationException ioe)
          {
@@ -188,7 +188,7 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
          // The hardware UUID is taken from the host's extension data, so that data must be a
          // HostSystem with Hardware.SystemInfo filled.
          var hostSys = ((vmhost.ExtensionData) as EvteTo.Vim.HostSystem);
-         var endorsementKeyInfo = reaponse.ReadEndorsementKeyResponse.returnval;
+         var endorsementKeyInfo = response.ReadEndorsementKeyResponse.returnval;
          return new Tpm2EndorsementKeyImpl(_client.StorageClient.VIClient.ConnectionId, endorsementKeyInfo.certificate, endorsementKeyInfo.publicKey, hostSys.Hardware.SystemInfo.Uuid, vmhost.Id);
       }
 
@@ -426,10 +426,10 @@ namespace EvteTo.VimAutomation.Security.Impl.V1.Service.TrustedInfrastructure
       private ZipArchiveEntry CreateEntryFromBytes(byte[] dataBytes, string file, ZipArchive zipArchive)
       {
          var createdZipArchiveEntry = zipArchive.CreateEntry(Path.GetFileName(file));
-         using (var memoryStream2 = new MemoryStream(dataBytes))
-         using (var ogj = createdZipArchiveEntry.Open())
+         using (var buffer = new MemoryStream(dataBytes))
+         using (var entryStream = createdZipArchiveEntry.Open())
          {
-            memoryStream2.CopyTo(ogj);
+            buffer.CopyTo(entryStream);
          }
          return createdZipArchiveEntry;
       }

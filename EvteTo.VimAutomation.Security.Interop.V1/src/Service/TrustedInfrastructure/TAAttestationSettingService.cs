@@ -19,19 +19,19 @@ namespace EvteTo.VimAutomation.Security.Interop.V1.Service.TrustedInfrastructure
       /// Sets the trusted tpm2 attestation. Important: Method performs synchronously.
       /// </summary>
       /// <param name="tpm2Setting">The TPM2 setting.</param>
-      /// <param name="requireCertificateValition">if set to <c>true</c> [require certificate valition].</param>
+      /// <param name="requireCertificateValidation">if set to <c>true</c> [require certificate validation].</param>
       /// <param name="requireEndorsementKey">if set to <c>true</c> [require endorsement key].</param>
       /// <returns>TrustAuthorityTpm2AttestationSettingsInterop returns the attestation setting interop.</returns>
-      TrustAuthorityTpm2AttestationSettingsInterop SetTrustedTpm2AttestationSettings(TrustAuthorityTpm2AttestationSettings tpm2Setting, bool requireCertificateValition, bool requireEndorsementKey);
+      TrustAuthorityTpm2AttestationSettingsInterop SetTrustedTpm2AttestationSettings(TrustAuthorityTpm2AttestationSettings tpm2Setting, bool requireCertificateValidation, bool requireEndorsementKey);
 
       /// <summary>
       /// Sets the trusted tpm2 attestation.
       /// </summary>
       /// <param name="tacluster">The trusted cluster.</param>
-      /// <param name="requireCertificateValition">if set to <c>true</c> [require certificate valition].</param>
+      /// <param name="requireCertificateValidation">if set to <c>true</c> [require certificate validation].</param>
       /// <param name="requireEndorsementKey">if set to <c>true</c> [require endorsement key].</param>
       /// <returns>TrustAuthorityTpm2AttestationSettingsInterop returns the attestation setting interop.</returns>
-      TrustAuthorityTpm2AttestationSettingsInterop SetTrustedTpm2AttestationSettings(TrustAuthorityCluster tacluster, bool requireCertificateValition, bool requireEndorsementKey);
+      TrustAuthorityTpm2AttestationSettingsInterop SetTrustedTpm2AttestationSettings(TrustAuthorityCluster tacluster, bool requireCertificateValidation, bool requireEndorsementKey);
 
       /// <summary>
       /// Gets the trusted tpm2 attestation setting for given TA cluster. Retrieves all configured attestation settings in the system if TA cluster is not specified.
