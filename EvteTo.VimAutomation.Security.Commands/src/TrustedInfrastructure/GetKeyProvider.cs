@@ -133,14 +133,14 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          private readonly string _parameterSet;
 
          public GetKeyProviderWorker(
-            string paramaterSet, 
+            string parameterSet, 
             string[] name,
             string[] id,
             List<VIObjectCoreInterop> moList,
             string connectionId, ThreadSafeList outputSink)
             : base(outputSink, connectionId, moList)
          {
-           _parameterSet = paramaterSet;
+           _parameterSet = parameterSet;
            _name = name;
            _id = id;
          }

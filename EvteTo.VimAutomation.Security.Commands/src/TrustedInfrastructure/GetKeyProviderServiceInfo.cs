@@ -86,9 +86,9 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                 // written separately so it reaches the output sink one at a time.
                 if (!CommonUtil.IsEmpty(svcInfos))
                 {
-                    foreach (var svcINfo in svcInfos)
+                    foreach (var svcInfo in svcInfos)
                     {
-                        WriteOutput(svcINfo);
+                        WriteOutput(svcInfo);
                     }
                 }
                 

@@ -177,13 +177,13 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
          {
             // Applies the values and removes the services that were computed before the prompt,
             // not a fresh copy read after confirmation.
-            var serivceInfos = client.WorkloadVCSettingService.ImportTrustAuthorityServicesInfo(attestationOutInfo, keyProviderOutInfo, servicesToRemove, clusters).ToArray();
+            var serviceInfos = client.WorkloadVCSettingService.ImportTrustAuthorityServicesInfo(attestationOutInfo, keyProviderOutInfo, servicesToRemove, clusters).ToArray();
 
-            if (!serivceInfos.IsEmpty())
+            if (!serviceInfos.IsEmpty())
             {
-               foreach (var serivceInfo in serivceInfos)
+               foreach (var serviceInfo in serviceInfos)
                {
-                  WriteObject(serivceInfo);
+                  WriteObject(serviceInfo);
                }
             }
          }
