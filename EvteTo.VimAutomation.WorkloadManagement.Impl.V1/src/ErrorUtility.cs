@@ -12,9 +12,9 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
       {
          // Nested aggregates are unwrapped recursively until a single non-aggregate exception is
          // reached.
-         if (exception is AggregateException aggreggateInnerException)
+         if (exception is AggregateException aggregateException)
          {
-            return TryConvertAggregateException(errorId, aggreggateInnerException, connectionId);
+            return TryConvertAggregateException(errorId, aggregateException, connectionId);
          }
 
          if (exception is Error error)

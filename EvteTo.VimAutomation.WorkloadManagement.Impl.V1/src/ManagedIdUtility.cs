@@ -36,15 +36,15 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
       {
          if (powerCliId == null) throw new ArgumentNullException(nameof(powerCliId));
 
-         var indexOfHiphen = powerCliId.IndexOf('-');
-         if (indexOfHiphen < 0)
+         var indexOfHyphen = powerCliId.IndexOf('-');
+         if (indexOfHyphen < 0)
          {
             throw new ArgumentOutOfRangeException(nameof(powerCliId),
                                                   $"Id '{powerCliId}' is not a PowerCLI Id.");
          }
 
          // Only the first '-' is cut, so hyphens inside the vAPI id are kept.
-         return powerCliId.Substring(indexOfHiphen + 1);
+         return powerCliId.Substring(indexOfHyphen + 1);
       }
 
       /// <summary>

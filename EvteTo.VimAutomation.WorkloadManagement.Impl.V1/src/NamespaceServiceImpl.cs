@@ -32,10 +32,10 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
    {
       private readonly GetNamespaceOperation _getNamespaceOperation;
       private readonly GetNamespaceStoragePolicyOperation _getNamespaceStoragePolicyOperation;
-      private readonly GetNamespacePermissionOperation _getNamespacePremissionOperation;
+      private readonly GetNamespacePermissionOperation _getNamespacePermissionOperation;
       private readonly GetNamespaceLimitsOperation _getNamespaceLimitsOperation;
       private readonly SetNamespaceLimitsOperation _setNamespaceLimitsOperation;
-      private readonly NewNamespacePermissionOperation _newNamespacePremissionOperation;
+      private readonly NewNamespacePermissionOperation _newNamespacePermissionOperation;
       private readonly NewNamespaceOperation _newNamespaceOperation;
       private readonly RemoveNamespaceOperation _removeNamespaceOperation;
       private readonly RemoveNamespacePermissionOperation _removeNamespacePermissionOperation;
@@ -53,9 +53,9 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
       {
          _getNamespaceOperation = new GetNamespaceOperation(client);
          _getNamespaceStoragePolicyOperation = new GetNamespaceStoragePolicyOperation(client, storageClient);
-         _getNamespacePremissionOperation = new GetNamespacePermissionOperation(client);
+         _getNamespacePermissionOperation = new GetNamespacePermissionOperation(client);
          _getNamespaceLimitsOperation = new GetNamespaceLimitsOperation(client);
-         _newNamespacePremissionOperation = new NewNamespacePermissionOperation(client);
+         _newNamespacePermissionOperation = new NewNamespacePermissionOperation(client);
          // Only create, remove and change of a namespace receive the task service, so only these
          // three hand back tasks; the other calls return their result directly.
          _newNamespaceOperation = new NewNamespaceOperation(client, taskService);
@@ -123,12 +123,12 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
 
       public IEnumerable<WMNamespacePermission> GetNamespacePermission(IEnumerable<string> @namespace, IEnumerable<string> domain, IEnumerable<string> principalName)
       {
-         return _getNamespacePremissionOperation.GetNamespacePermission(@namespace, domain, principalName);
+         return _getNamespacePermissionOperation.GetNamespacePermission(@namespace, domain, principalName);
       }
 
       public WMNamespacePermission NewWMNamespacePermission(string namespaceId, WMNamespacePermissionRole role, string domain, string principalName, WMNamespacePermissionPrincipalType principalType)
       {
-         return _newNamespacePremissionOperation.NewNamespacePermission(namespaceId, role, domain, principalName, principalType);
+         return _newNamespacePermissionOperation.NewNamespacePermission(namespaceId, role, domain, principalName, principalType);
       }
 
       /// <summary>

@@ -236,7 +236,7 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
 
             // Starts empty. Only fields whose *Set flag is true are written, so quotas the caller
             // did not name stay as they are on the server.
-            var quoataOptions = new ResourceQuotaOptionsV1Update();
+            var quotaOptions = new ResourceQuotaOptionsV1Update();
 
             // Each quota follows one rule. If its flag is false it is left alone. A positive value
             // sets the limit. Zero, a negative number such as -1, or null clears it. For example,
@@ -247,11 +247,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
                 // unset branch and .Value is never read on null.
                 if (ConfigMaps > 0)
                 {
-                    quoataOptions.SetConfigMapCount(ConfigMaps.Value);
+                    quotaOptions.SetConfigMapCount(ConfigMaps.Value);
                 }
                 else
                 {
-                    quoataOptions.SetConfigMapCountUnset(true);
+                    quotaOptions.SetConfigMapCountUnset(true);
                 }
             }
 
@@ -259,11 +259,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (CpuLimitMhz > 0)
                 {
-                    quoataOptions.SetCpuLimit(CpuLimitMhz.Value);
+                    quotaOptions.SetCpuLimit(CpuLimitMhz.Value);
                 }
                 else
                 {
-                    quoataOptions.SetCpuLimitUnset(true);
+                    quotaOptions.SetCpuLimitUnset(true);
                 }
             }
 
@@ -271,11 +271,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (DefaultCpuLimitMhz > 0)
                 {
-                    quoataOptions.SetCpuLimitDefault(DefaultCpuLimitMhz.Value);
+                    quotaOptions.SetCpuLimitDefault(DefaultCpuLimitMhz.Value);
                 }
                 else
                 {
-                    quoataOptions.SetCpuLimitDefaultUnset(true);
+                    quotaOptions.SetCpuLimitDefaultUnset(true);
                 }
             }
 
@@ -283,11 +283,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (DefaultCpuRequestMhz > 0)
                 {
-                    quoataOptions.SetCpuRequestDefault(DefaultCpuRequestMhz.Value);
+                    quotaOptions.SetCpuRequestDefault(DefaultCpuRequestMhz.Value);
                 }
                 else
                 {
-                    quoataOptions.SetCpuRequestDefaultUnset(true);
+                    quotaOptions.SetCpuRequestDefaultUnset(true);
                 }
             }
 
@@ -295,11 +295,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (DaemonSets > 0)
                 {
-                    quoataOptions.SetDaemonSetCount(DaemonSets.Value);
+                    quotaOptions.SetDaemonSetCount(DaemonSets.Value);
                 }
                 else
                 {
-                    quoataOptions.SetDaemonSetCountUnset(true);
+                    quotaOptions.SetDaemonSetCountUnset(true);
                 }
             }
 
@@ -307,11 +307,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (Deployments > 0)
                 {
-                    quoataOptions.SetDeploymentCount(Deployments.Value);
+                    quotaOptions.SetDeploymentCount(Deployments.Value);
                 }
                 else
                 {
-                    quoataOptions.SetDeploymentCountUnset(true);
+                    quotaOptions.SetDeploymentCountUnset(true);
                 }
             }
 
@@ -319,11 +319,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (Jobs > 0)
                 {
-                    quoataOptions.SetJobCount(Jobs.Value);
+                    quotaOptions.SetJobCount(Jobs.Value);
                 }
                 else
                 {
-                    quoataOptions.SetJobCountUnset(true);
+                    quotaOptions.SetJobCountUnset(true);
                 }
             }
 
@@ -331,11 +331,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (MemoryLimitMiB > 0)
                 {
-                    quoataOptions.SetMemoryLimit(MemoryLimitMiB.Value);
+                    quotaOptions.SetMemoryLimit(MemoryLimitMiB.Value);
                 }
                 else
                 {
-                    quoataOptions.SetMemoryLimitUnset(true);
+                    quotaOptions.SetMemoryLimitUnset(true);
                 }
             }
 
@@ -343,11 +343,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (DefaultMemoryLimitMiB > 0)
                 {
-                    quoataOptions.SetMemoryLimitDefault(DefaultMemoryLimitMiB.Value);
+                    quotaOptions.SetMemoryLimitDefault(DefaultMemoryLimitMiB.Value);
                 }
                 else
                 {
-                    quoataOptions.SetMemoryLimitDefaultUnset(true);
+                    quotaOptions.SetMemoryLimitDefaultUnset(true);
                 }
             }
 
@@ -357,11 +357,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (DefaultMemoryRequestMhz > 0)
                 {
-                    quoataOptions.SetMemoryRequestDefault(DefaultMemoryRequestMhz.Value);
+                    quotaOptions.SetMemoryRequestDefault(DefaultMemoryRequestMhz.Value);
                 }
                 else
                 {
-                    quoataOptions.SetMemoryRequestDefaultUnset(true);
+                    quotaOptions.SetMemoryRequestDefaultUnset(true);
                 }
             }
 
@@ -369,11 +369,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (PersistentVolumeClaims > 0)
                 {
-                    quoataOptions.SetPersistentVolumeClaimCount(PersistentVolumeClaims.Value);
+                    quotaOptions.SetPersistentVolumeClaimCount(PersistentVolumeClaims.Value);
                 }
                 else
                 {
-                    quoataOptions.SetPersistentVolumeClaimCountUnset(true);
+                    quotaOptions.SetPersistentVolumeClaimCountUnset(true);
                 }
             }
 
@@ -381,11 +381,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (Pods > 0)
                 {
-                    quoataOptions.SetPodCount(Pods.Value);
+                    quotaOptions.SetPodCount(Pods.Value);
                 }
                 else
                 {
-                    quoataOptions.SetPodCountUnset(true);
+                    quotaOptions.SetPodCountUnset(true);
                 }
             }
 
@@ -393,11 +393,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (ReplicaSets > 0)
                 {
-                    quoataOptions.SetReplicaSetCount(ReplicaSets.Value);
+                    quotaOptions.SetReplicaSetCount(ReplicaSets.Value);
                 }
                 else
                 {
-                    quoataOptions.SetReplicaSetCountUnset(true);
+                    quotaOptions.SetReplicaSetCountUnset(true);
                 }
             }
 
@@ -405,11 +405,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (ReplicationControllers > 0)
                 {
-                    quoataOptions.SetReplicationControllerCount(ReplicationControllers.Value);
+                    quotaOptions.SetReplicationControllerCount(ReplicationControllers.Value);
                 }
                 else
                 {
-                    quoataOptions.SetReplicationControllerCountUnset(true);
+                    quotaOptions.SetReplicationControllerCountUnset(true);
                 }
             }
 
@@ -417,11 +417,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (Secrets > 0)
                 {
-                    quoataOptions.SetSecretCount(Secrets.Value);
+                    quotaOptions.SetSecretCount(Secrets.Value);
                 }
                 else
                 {
-                    quoataOptions.SetSecretCountUnset(true);
+                    quotaOptions.SetSecretCountUnset(true);
                 }
             }
 
@@ -429,11 +429,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (Services > 0)
                 {
-                    quoataOptions.SetServiceCount(Services.Value);
+                    quotaOptions.SetServiceCount(Services.Value);
                 }
                 else
                 {
-                    quoataOptions.SetServiceCountUnset(true);
+                    quotaOptions.SetServiceCountUnset(true);
                 }
             }
 
@@ -441,11 +441,11 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (StatefulSets > 0)
                 {
-                    quoataOptions.SetStatefulSetCount(StatefulSets.Value);
+                    quotaOptions.SetStatefulSetCount(StatefulSets.Value);
                 }
                 else
                 {
-                    quoataOptions.SetStatefulSetCountUnset(true);
+                    quotaOptions.SetStatefulSetCountUnset(true);
                 }
             }
 
@@ -454,18 +454,18 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1.Commands.SetNamespaceL
             {
                 if (StorageLimitMiB > 0)
                 {
-                    quoataOptions.SetStorageRequestLimit(StorageLimitMiB.Value);
+                    quotaOptions.SetStorageRequestLimit(StorageLimitMiB.Value);
                 }
                 else
                 {
-                    quoataOptions.SetStorageRequestLimitUnset(true);
+                    quotaOptions.SetStorageRequestLimitUnset(true);
                 }
             }
 
             // Only the resource spec is filled, so this update changes quotas and nothing else on
             // the namespace. If no flag was set, an empty quota update is still sent.
             var spec = new UpdateSpec();
-            spec.SetResourceSpec(quoataOptions);
+            spec.SetResourceSpec(quotaOptions);
 
             ErrorUtility.HandleApiExceptions(
                 () =>
