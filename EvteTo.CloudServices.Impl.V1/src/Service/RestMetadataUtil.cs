@@ -27,7 +27,7 @@ namespace EvteTo.CloudServices.Impl.V1.Service
                 throw new ArgumentNullException(nameof(componentMetadata));
             }
 
-            var restMedataProvider = new OperationRestMetadataProviderImpl();
+            var restMetadataProvider = new OperationRestMetadataProviderImpl();
             foreach (var componentData in componentMetadata)
             {
                 var packageData = componentData.GetPackages();
@@ -55,13 +55,13 @@ namespace EvteTo.CloudServices.Impl.V1.Service
                             {
                                 // Keys are the service and operation ids. The provider lowercases
                                 // them, so ids that differ only in case overwrite one another.
-                                restMedataProvider.AddMetadata(serviceInfo.Key, operationInfo.Key, restMetadata);
+                                restMetadataProvider.AddMetadata(serviceInfo.Key, operationInfo.Key, restMetadata);
                             }
                         }
                     }
                 }
             }
-            return restMedataProvider;
+            return restMetadataProvider;
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace EvteTo.CloudServices.Impl.V1.Service
                 new Dictionary<string, string>();
             IDictionary<string, string> requestParamsToFieldNames =
                 new Dictionary<string, string>();
-            IDictionary<string, string> requestHeadersToFieldNamse =
+            IDictionary<string, string> requestHeadersToFieldNames =
                 new Dictionary<string, string>();
             IDictionary<string, List<string>> fixedHeaders =
                 new Dictionary<string, List<string>>();
@@ -192,7 +192,7 @@ namespace EvteTo.CloudServices.Impl.V1.Service
                                         = paramMetadata.GetName();
                                     break;
                                 case "RequestHeader":
-                                    requestHeadersToFieldNamse[
+                                    requestHeadersToFieldNames[
                                         metadata.Value.GetElements()["value"].GetStringValue()]
                                         = paramMetadata.GetName();
                                     break;
@@ -216,7 +216,7 @@ namespace EvteTo.CloudServices.Impl.V1.Service
             return new OperationRestMetadataImpl(
                 pathVariablesToFieldNames,
                 requestParamsToFieldNames,
-                requestHeadersToFieldNamse,
+                requestHeadersToFieldNames,
                 method,
                 urlTemplate,
                 requestBodyFieldName,
