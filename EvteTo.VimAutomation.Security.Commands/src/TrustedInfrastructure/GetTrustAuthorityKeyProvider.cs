@@ -97,9 +97,9 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
 
                 if (!CommonUtil.IsEmpty(providers))
                 {
-                    foreach (var provder in providers )
+                    foreach (var provider in providers )
                     {
-                        WriteOutput(provder);
+                        WriteOutput(provider);
                     }
                 }
                 
