@@ -1,4 +1,4 @@
-// Type definitions of the cis task structures (evteto.cis.task: Info, CommonInfo, Progress): no 043
+// Type definitions of the cis task structures (evteto.cis.task: Info, CommonInfo, Progress): no generated
 // file defines them; fields and wire names as the three classes' _GetDataValue write them.
 using System;
 using System.Collections.Generic;

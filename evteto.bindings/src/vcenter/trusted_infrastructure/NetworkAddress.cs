@@ -1,5 +1,5 @@
 // Binding struct evteto.vcenter.trusted_infrastructure.NetworkAddress (wire name
-// com.evteto.vcenter.trusted_infrastructure.network_address): no 043 file defines it.
+// com.evteto.vcenter.trusted_infrastructure.network_address): no generated file defines it.
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.core;

@@ -1,5 +1,5 @@
-// Bindings of the server's trusted infrastructure principal service (com.evteto.vcenter.trusted_infrastructure.principal): no 043 file
-// has them; interface, stub, types and definitions carry what 027 (WorkloadSystemSettingServiceImpl.GetPrincipalImpl:
+// Bindings of the server's trusted infrastructure principal service (com.evteto.vcenter.trusted_infrastructure.principal): no generated file
+// has them; interface, stub, types and definitions carry what EvteTo.VimAutomation.Security.Impl.V1 (WorkloadSystemSettingServiceImpl.GetPrincipalImpl:
 // Get-TrustAuthorityPrincipal / Export-TrustedPrincipal) calls and reads.
 using System;
 using System.Collections.Generic;

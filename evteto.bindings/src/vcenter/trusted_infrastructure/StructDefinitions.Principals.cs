@@ -1,5 +1,5 @@
 // The struct types of evteto.vcenter.trusted_infrastructure.X509CertChain, StsPrincipalId and
-// StsPrincipal (their files are still left out of 043; this part joins with them).
+// StsPrincipal (their classes are in X509CertChain.cs, StsPrincipalId.cs and StsPrincipal.cs).
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

@@ -1,4 +1,4 @@
-// Struct types of the evteto.vcenter.trusted_infrastructure package (no 043 file defines this
+// Struct types of the evteto.vcenter.trusted_infrastructure package (no generated file defines this
 // class). The definitions of the package's X509CertChain/StsPrincipal/StsPrincipalId structs join
 // as another part of this class together with those files.
 using System;

@@ -1,4 +1,4 @@
-// Type definitions of evteto.vcenter.trusted_infrastructure.kms.Services (no 043 file defines them): the kms
+// Type definitions of evteto.vcenter.trusted_infrastructure.kms.Services (no generated file defines them): the kms
 // services mirror the attestation services field for field (kms/ServicesTypes.cs, kms/ServicesStub.cs).
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // The plain (non-task) list and get of the trusted clusters' applied attestation and key provider
-// services: their definitions (listInput/listOutput, get_Input/get_Output) are in the first-commit
-// definitions; the interfaces and stubs there carry only the $task forms.
+// services: their definitions (listInput/listOutput, get_Input/get_Output) are in their
+// ServicesAppliedConfigDefinitions; their generated interfaces and stubs carry only the $task forms.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

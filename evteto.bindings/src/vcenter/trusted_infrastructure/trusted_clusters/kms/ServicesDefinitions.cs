@@ -1,4 +1,4 @@
-// Struct and operation types of the com.evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.services interface (no 043 file defines this class).
+// Struct and operation types of the com.evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.services interface (no generated file defines this class).
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

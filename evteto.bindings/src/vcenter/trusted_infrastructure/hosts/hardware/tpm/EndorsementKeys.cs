@@ -1,5 +1,5 @@
-// Bindings of the TPMs of hosts (com.evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.endorsement_keys): no 043 file has them;
-// the service interface, stub, types and definitions below carry the operations and fields that 027
+// Bindings of the TPMs of hosts (com.evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.endorsement_keys): no generated file has them;
+// the service interface, stub, types and definitions below carry the operations and fields that EvteTo.VimAutomation.Security.Impl.V1
 // (WorkloadVCSettingServiceImpl: Get-VMHostTPM, Get-Tpm2EndorsementKey) calls and reads.
 using System;
 using System.Collections.Generic;

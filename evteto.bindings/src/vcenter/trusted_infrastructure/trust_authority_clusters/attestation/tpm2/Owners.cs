@@ -1,5 +1,5 @@
 // The trust authority clusters a TPM 2.0 endorsement key or CA certificate belongs to: the list
-// of all keys / certificates (027 TAAttestationSettingServiceImpl) is one map for every cluster,
+// of all keys / certificates (EvteTo.VimAutomation.Security.Impl.V1 TAAttestationSettingServiceImpl) is one map for every cluster,
 // each entry naming its owner clusters (ids) in "tpm2_ek_owners" / "tpm2_ca_owners".
 using System.Collections.Generic;
 

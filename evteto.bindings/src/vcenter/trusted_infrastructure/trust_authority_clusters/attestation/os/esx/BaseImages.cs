@@ -1,7 +1,7 @@
 // Bindings of the trust authority cluster's ESX base images service
 // (com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.os.esx.base_images): BaseImagesStub.cs is the
-// only 043 file of it; the service interface, its types and definitions below follow the stub's calls
-// and the members 027 (TAAttestationSettingServiceImpl, TrustAuthorityVMHostBaseImageImpl) reads.
+// only generated file of it; the service interface, its types and definitions below follow the stub's calls
+// and the members EvteTo.VimAutomation.Security.Impl.V1 (TAAttestationSettingServiceImpl, TrustAuthorityVMHostBaseImageImpl) reads.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
