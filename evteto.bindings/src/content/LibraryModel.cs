@@ -81,8 +81,7 @@ public sealed class LibraryModel : evteto.vapi.bindings.IStaticStructure {
                 public static LibraryModel.LibraryType[] GetValues() {
                     // A clone is returned so callers cannot replace the shared instances held in
                     // VALUES.
-                    LibraryModel.LibraryType[] values = (LibraryModel.LibraryType[])VALUES.Clone();
-                    return values;
+                    return (LibraryModel.LibraryType[])VALUES.Clone();
                 }
                 
                 /// <summary>

@@ -95,8 +95,7 @@ public sealed class SharesInfo : evteto.vapi.bindings.IStaticStructure {
 #pragma warning restore 1591 // Enable warnings on missing documentation comments
             // This returns a copy of the array. A caller that reorders or overwrites the result
             // cannot damage VALUES or the name map built from it.
-            Level[] result = (Level[]) VALUES.Clone();
-            return result;
+            return (Level[]) VALUES.Clone();
         }
 
         /**

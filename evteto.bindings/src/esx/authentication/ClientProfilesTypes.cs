@@ -530,8 +530,7 @@ return BindingsUtil.ConvertToString(this, __origStructValue);
 /// Only the filter_spec type name is set here. The fields are added later by _GetDataValue.
 /// </summary>
 static private StructValue CreateEmptyStructValue() {
-StructValue structValue = new StructValue(ClientProfilesDefinitions.filterSpec.Value.Name);
-return structValue;
+return new StructValue(ClientProfilesDefinitions.filterSpec.Value.Name);
 }
 
 /// <summary>
@@ -732,8 +731,7 @@ return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 
 static private StructValue CreateEmptyStructValue() {
-StructValue structValue = new StructValue(ClientProfilesDefinitions.accessGrant.Value.Name);
-return structValue;
+return new StructValue(ClientProfilesDefinitions.accessGrant.Value.Name);
 }
 
 public sealed class Builder {
@@ -964,8 +962,7 @@ return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 
 static private StructValue CreateEmptyStructValue() {
-StructValue structValue = new StructValue(ClientProfilesDefinitions.subject.Value.Name);
-return structValue;
+return new StructValue(ClientProfilesDefinitions.subject.Value.Name);
 }
 
 public sealed class Builder {
@@ -1192,8 +1189,7 @@ return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 
 static private StructValue CreateEmptyStructValue() {
-StructValue structValue = new StructValue(ClientProfilesDefinitions.summary.Value.Name);
-return structValue;
+return new StructValue(ClientProfilesDefinitions.summary.Value.Name);
 }
 
 public sealed class Builder {
@@ -1374,8 +1370,7 @@ return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 
 static private StructValue CreateEmptyStructValue() {
-StructValue structValue = new StructValue(ClientProfilesDefinitions.info.Value.Name);
-return structValue;
+return new StructValue(ClientProfilesDefinitions.info.Value.Name);
 }
 
 public sealed class Builder {
@@ -1638,8 +1633,7 @@ return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 
 static private StructValue CreateEmptyStructValue() {
-StructValue structValue = new StructValue(ClientProfilesDefinitions.createSpec.Value.Name);
-return structValue;
+return new StructValue(ClientProfilesDefinitions.createSpec.Value.Name);
 }
 
 public sealed class Builder {
@@ -1826,8 +1820,7 @@ return BindingsUtil.ConvertToString(this, __origStructValue);
 }
 
 static private StructValue CreateEmptyStructValue() {
-StructValue structValue = new StructValue(ClientProfilesDefinitions.updateSpec.Value.Name);
-return structValue;
+return new StructValue(ClientProfilesDefinitions.updateSpec.Value.Name);
 }
 
 public sealed class Builder {

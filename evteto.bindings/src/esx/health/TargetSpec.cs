@@ -98,8 +98,7 @@ namespace evteto.esx.health {
 
             public TargetSpec Build() {
                 // Every Build returns a new, empty instance.
-                TargetSpec ret = new TargetSpec();
-                return ret;
+                return new TargetSpec();
             }
         }
 

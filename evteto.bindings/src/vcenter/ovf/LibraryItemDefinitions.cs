@@ -27,8 +27,7 @@ public class LibraryItemDefinitions {
             // An empty validator list, unlike the null used by the other definitions, so this
             // struct is checked against no constraints.
             validators = new List<ConstraintValidator>(0);
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.deployable_identity", fields, typeof(LibraryItemTypes.DeployableIdentity), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.deployable_identity", fields, typeof(LibraryItemTypes.DeployableIdentity), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> resourcePoolDeploymentSpec =
         new System.Lazy<StructType>(() => {
@@ -48,8 +47,7 @@ public class LibraryItemDefinitions {
             fields.Add("additional_parameters", new OptionalType(new ListType(new DynamicStructType())));
             fields.Add("default_datastore_id", new OptionalType(new IdType("Datastore")));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.resource_pool_deployment_spec", fields, typeof(LibraryItemTypes.ResourcePoolDeploymentSpec), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.resource_pool_deployment_spec", fields, typeof(LibraryItemTypes.ResourcePoolDeploymentSpec), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> storageGroupMapping =
         new System.Lazy<StructType>(() => {
@@ -77,8 +75,7 @@ public class LibraryItemDefinitions {
                 validators.Add(new evteto.vapi.data.UnionValidator("type", unionFields));
             }
 
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.storage_group_mapping", fields, typeof(LibraryItemTypes.StorageGroupMapping), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.storage_group_mapping", fields, typeof(LibraryItemTypes.StorageGroupMapping), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> resultInfo =
         new System.Lazy<StructType>(() => {
@@ -89,8 +86,7 @@ public class LibraryItemDefinitions {
             fields.Add("warnings", new ListType(new TypeReferenceImpl(new System.Lazy<IType>(() => { return StructDefinitions.ovfWarning.Value; }))));
             fields.Add("information", new ListType(new TypeReferenceImpl(new System.Lazy<IType>(() => { return StructDefinitions.ovfInfo.Value; }))));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.result_info", fields, typeof(LibraryItemTypes.ResultInfo), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.result_info", fields, typeof(LibraryItemTypes.ResultInfo), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> deploymentResult =
         new System.Lazy<StructType>(() => {
@@ -101,8 +97,7 @@ public class LibraryItemDefinitions {
             fields.Add("resource_id", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => { return deployableIdentity.Value; }))));
             fields.Add("error", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => { return resultInfo.Value; }))));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.deployment_result", fields, typeof(LibraryItemTypes.DeploymentResult), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.deployment_result", fields, typeof(LibraryItemTypes.DeploymentResult), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> deploymentTarget =
         new System.Lazy<StructType>(() => {
@@ -113,8 +108,7 @@ public class LibraryItemDefinitions {
             fields.Add("host_id", new OptionalType(new IdType("HostSystem")));
             fields.Add("folder_id", new OptionalType(new IdType("Folder")));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.deployment_target", fields, typeof(LibraryItemTypes.DeploymentTarget), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.deployment_target", fields, typeof(LibraryItemTypes.DeploymentTarget), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> ovfSummary =
         new System.Lazy<StructType>(() => {
@@ -128,8 +122,7 @@ public class LibraryItemDefinitions {
             fields.Add("storage_groups", new OptionalType(new ListType(new StringType())));
             fields.Add("additional_params", new OptionalType(new ListType(new DynamicStructType())));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.ovf_summary", fields, typeof(LibraryItemTypes.OvfSummary), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.ovf_summary", fields, typeof(LibraryItemTypes.OvfSummary), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> createTarget =
         new System.Lazy<StructType>(() => {
@@ -139,8 +132,7 @@ public class LibraryItemDefinitions {
             fields.Add("library_id", new OptionalType(new IdType("com.evteto.content.Library")));
             fields.Add("library_item_id", new OptionalType(new IdType("com.evteto.content.library.Item")));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.create_target", fields, typeof(LibraryItemTypes.CreateTarget), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.create_target", fields, typeof(LibraryItemTypes.CreateTarget), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> createSpec =
         new System.Lazy<StructType>(() => {
@@ -149,8 +141,7 @@ public class LibraryItemDefinitions {
             fields.Add("description", new OptionalType(new StringType()));
             fields.Add("flags", new OptionalType(new ListType(new StringType())));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.create_spec", fields, typeof(LibraryItemTypes.CreateSpec), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.create_spec", fields, typeof(LibraryItemTypes.CreateSpec), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> createResult =
         new System.Lazy<StructType>(() => {
@@ -159,8 +150,7 @@ public class LibraryItemDefinitions {
             fields.Add("ovf_library_item_id", new OptionalType(new IdType("com.evteto.content.library.Item")));
             fields.Add("error", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => { return resultInfo.Value; }))));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("com.evteto.vcenter.ovf.library_item.create_result", fields, typeof(LibraryItemTypes.CreateResult), validators, false, null);
-            return def;
+            return new StructType("com.evteto.vcenter.ovf.library_item.create_result", fields, typeof(LibraryItemTypes.CreateResult), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> deployInput =
         new System.Lazy<StructType>(() => {
@@ -175,8 +165,7 @@ public class LibraryItemDefinitions {
             fields.Add("target", new TypeReferenceImpl(new System.Lazy<IType>(() => { return deploymentTarget.Value; })));
             fields.Add("deployment_spec", new TypeReferenceImpl(new System.Lazy<IType>(() => { return resourcePoolDeploymentSpec.Value; })));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
-            return def;
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> deployOutput =
         new System.Lazy<IType>(() => {
@@ -190,8 +179,7 @@ public class LibraryItemDefinitions {
             fields.Add("ovf_library_item_id", new IdType("com.evteto.content.library.Item"));
             fields.Add("target", new TypeReferenceImpl(new System.Lazy<IType>(() => { return deploymentTarget.Value; })));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
-            return def;
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> filterOutput =
         new System.Lazy<IType>(() => {
@@ -207,8 +195,7 @@ public class LibraryItemDefinitions {
             fields.Add("target", new TypeReferenceImpl(new System.Lazy<IType>(() => { return createTarget.Value; })));
             fields.Add("create_spec", new TypeReferenceImpl(new System.Lazy<IType>(() => { return createSpec.Value; })));
             List<ConstraintValidator> validators = null;
-            var def = new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
-            return def;
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.IType> createOutput =
         new System.Lazy<IType>(() => {

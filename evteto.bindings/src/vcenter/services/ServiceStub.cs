@@ -256,8 +256,7 @@ namespace evteto.vcenter.services {
             // Get is the only single-service call with a result. The generic argument
             // ServiceTypes.Info must agree with get_Output, since the base call converts the reply
             // to that type. Only notFound and error are declared here.
-            ServiceTypes.Info result = base.InvokeMethod<ServiceTypes.Info>(new MethodIdentifier(interfaceId, "get"), _invocationInput, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })) }, _invocationConfig, _progress);
-            return result;
+            return base.InvokeMethod<ServiceTypes.Info>(new MethodIdentifier(interfaceId, "get"), _invocationInput, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })) }, _invocationConfig, _progress);
         }
 
         /// <summary>
@@ -391,8 +390,7 @@ namespace evteto.vcenter.services {
             // The wire method name is "list_details", with an underscore, not the C# method name.
             // The reply is converted to a dictionary keyed by service identifier, and only the
             // generic error struct is declared.
-            System.Collections.Generic.Dictionary<string,ServiceTypes.Info> result = base.InvokeMethod<System.Collections.Generic.Dictionary<string,ServiceTypes.Info>>(new MethodIdentifier(interfaceId, "list_details"), _invocationInput, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })) }, _invocationConfig, _progress);
-            return result;
+            return base.InvokeMethod<System.Collections.Generic.Dictionary<string,ServiceTypes.Info>>(new MethodIdentifier(interfaceId, "list_details"), _invocationInput, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })) }, _invocationConfig, _progress);
         }
 
         /// <summary>

@@ -174,8 +174,7 @@ public class LibraryItemTypes {
         /// </summary>
         private static StructValue CreateEmptyStructValue() {
             // Only the type name is set. Fields stay absent until _GetDataValue fills them in.
-            StructValue structValue = new StructValue(LibraryItemDefinitions.info.Value.Name);
-            return structValue;
+            return new StructValue(LibraryItemDefinitions.info.Value.Name);
         }
         /// <summary>
         /// Builder class for Info instances.
@@ -349,8 +348,7 @@ public class LibraryItemTypes {
         /// </summary>
         private static StructValue CreateEmptyStructValue() {
             // Only the type name is set. library_item is filled in later by _GetDataValue.
-            StructValue structValue = new StructValue(LibraryItemDefinitions.checkOutInfo.Value.Name);
-            return structValue;
+            return new StructValue(LibraryItemDefinitions.checkOutInfo.Value.Name);
         }
         /// <summary>
         /// Builder class for CheckOutInfo instances.

@@ -121,8 +121,7 @@ namespace evteto.content.library.item {
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
                 // Starts from an empty struct named after the info definition; fields are only
                 // filled when _GetDataValue runs.
-                var v = new evteto.vapi.data.StructValue(TaggingDefinitions.info.Value.Name);
-                return v;
+                return new evteto.vapi.data.StructValue(TaggingDefinitions.info.Value.Name);
             }
 
             /**

@@ -126,8 +126,7 @@ namespace evteto.content.library.item {
 
         private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
             // Starts an empty struct named after the transfer endpoint definition.
-            var v = new evteto.vapi.data.StructValue(StructDefinitions.transferEndpoint.Value.Name);
-            return v;
+            return new evteto.vapi.data.StructValue(StructDefinitions.transferEndpoint.Value.Name);
         }
 
         /**

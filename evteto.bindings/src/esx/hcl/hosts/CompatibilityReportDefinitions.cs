@@ -65,8 +65,7 @@ namespace evteto.esx.hcl.hosts {
                 // The canonical name ties this description to the wire schema; it must match the
                 // service's name exactly for values to be converted to and from
                 // CompatibilityReportTypes.BiosConstraint.
-                var biosConstraint_result = new StructType("com.evteto.esx.hcl.hosts.compatibility_report.bios_constraint", biosConstraint_fields, typeof(CompatibilityReportTypes.BiosConstraint), biosConstraint_validators);
-                return biosConstraint_result;
+                return new StructType("com.evteto.esx.hcl.hosts.compatibility_report.bios_constraint", biosConstraint_fields, typeof(CompatibilityReportTypes.BiosConstraint), biosConstraint_validators);
             }
             );
             serverCompatibility = new System.Lazy<StructType>(() => {
@@ -81,8 +80,7 @@ namespace evteto.esx.hcl.hosts {
                 serverCompatibility_fields.Add("vcg_link", new UriType());
                 serverCompatibility_fields.Add("notes", new OptionalType(new ListType(new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))));
                 List<ConstraintValidator> serverCompatibility_validators = null;
-                var serverCompatibility_result = new StructType("com.evteto.esx.hcl.hosts.compatibility_report.server_compatibility", serverCompatibility_fields, typeof(CompatibilityReportTypes.ServerCompatibility), serverCompatibility_validators);
-                return serverCompatibility_result;
+                return new StructType("com.evteto.esx.hcl.hosts.compatibility_report.server_compatibility", serverCompatibility_fields, typeof(CompatibilityReportTypes.ServerCompatibility), serverCompatibility_validators);
             }
             );
             serverHclInfo = new System.Lazy<StructType>(() => {
@@ -95,8 +93,7 @@ namespace evteto.esx.hcl.hosts {
                 // are handled by the runtime's enum conversion, not by this class.
                 serverHclInfo_fields.Add("model_compatibility", new EnumType(typeof(CompatibilityStatus)));
                 List<ConstraintValidator> serverHclInfo_validators = null;
-                var serverHclInfo_result = new StructType("com.evteto.esx.hcl.hosts.compatibility_report.server_hcl_info", serverHclInfo_fields, typeof(CompatibilityReportTypes.ServerHclInfo), serverHclInfo_validators);
-                return serverHclInfo_result;
+                return new StructType("com.evteto.esx.hcl.hosts.compatibility_report.server_hcl_info", serverHclInfo_fields, typeof(CompatibilityReportTypes.ServerHclInfo), serverHclInfo_validators);
             }
             );
             deviceConstraint = new System.Lazy<StructType>(() => {
@@ -107,8 +104,7 @@ namespace evteto.esx.hcl.hosts {
                 deviceConstraint_fields.Add("firmware", new OptionalType(new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.firmware.Value))));
                 deviceConstraint_fields.Add("notes", new ListType(new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))));
                 List<ConstraintValidator> deviceConstraint_validators = null;
-                var deviceConstraint_result = new StructType("com.evteto.esx.hcl.hosts.compatibility_report.device_constraint", deviceConstraint_fields, typeof(CompatibilityReportTypes.DeviceConstraint), deviceConstraint_validators);
-                return deviceConstraint_result;
+                return new StructType("com.evteto.esx.hcl.hosts.compatibility_report.device_constraint", deviceConstraint_fields, typeof(CompatibilityReportTypes.DeviceConstraint), deviceConstraint_validators);
             }
             );
             deviceHclInfo = new System.Lazy<StructType>(() => {
@@ -122,8 +118,7 @@ namespace evteto.esx.hcl.hosts {
                 deviceHclInfo_fields.Add("vcg_link", new OptionalType(new UriType()));
                 deviceHclInfo_fields.Add("notes", new OptionalType(new ListType(new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))));
                 List<ConstraintValidator> deviceHclInfo_validators = null;
-                var deviceHclInfo_result = new StructType("com.evteto.esx.hcl.hosts.compatibility_report.device_hcl_info", deviceHclInfo_fields, typeof(CompatibilityReportTypes.DeviceHclInfo), deviceHclInfo_validators);
-                return deviceHclInfo_result;
+                return new StructType("com.evteto.esx.hcl.hosts.compatibility_report.device_hcl_info", deviceHclInfo_fields, typeof(CompatibilityReportTypes.DeviceHclInfo), deviceHclInfo_validators);
             }
             );
             hclReport = new System.Lazy<StructType>(() => {
@@ -137,8 +132,7 @@ namespace evteto.esx.hcl.hosts {
                 hclReport_fields.Add("generated_at", new DateTimeType());
                 hclReport_fields.Add("notifications", new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.notifications.Value)));
                 List<ConstraintValidator> hclReport_validators = null;
-                var hclReport_result = new StructType("com.evteto.esx.hcl.hosts.compatibility_report.hcl_report", hclReport_fields, typeof(CompatibilityReportTypes.HclReport), hclReport_validators);
-                return hclReport_result;
+                return new StructType("com.evteto.esx.hcl.hosts.compatibility_report.hcl_report", hclReport_fields, typeof(CompatibilityReportTypes.HclReport), hclReport_validators);
             }
             );
             result = new System.Lazy<StructType>(() => {
@@ -148,8 +142,7 @@ namespace evteto.esx.hcl.hosts {
                 // identifier.
                 result_fields.Add("identifier", new OptionalType(new IdType("com.evteto.esx.hcl.resources.CompatibilityReport")));
                 List<ConstraintValidator> result_validators = null;
-                var result_result = new StructType("com.evteto.esx.hcl.hosts.compatibility_report.result", result_fields, typeof(CompatibilityReportTypes.Result), result_validators);
-                return result_result;
+                return new StructType("com.evteto.esx.hcl.hosts.compatibility_report.result", result_fields, typeof(CompatibilityReportTypes.Result), result_validators);
             }
             );
             spec = new System.Lazy<StructType>(() => {
@@ -158,8 +151,7 @@ namespace evteto.esx.hcl.hosts {
                 // spec optional.
                 spec_fields.Add("release", new StringType());
                 List<ConstraintValidator> spec_validators = null;
-                var spec_result = new StructType("com.evteto.esx.hcl.hosts.compatibility_report.spec", spec_fields, typeof(CompatibilityReportTypes.Spec), spec_validators);
-                return spec_result;
+                return new StructType("com.evteto.esx.hcl.hosts.compatibility_report.spec", spec_fields, typeof(CompatibilityReportTypes.Spec), spec_validators);
             }
             );
             createInput = new System.Lazy<StructType>(() => {
@@ -171,8 +163,7 @@ namespace evteto.esx.hcl.hosts {
                 List<ConstraintValidator> createInput_validators = null;
                 // Operation inputs use the generic name operation-input and bind to StructValue,
                 // since they are parameter bundles and not a public data type.
-                var createInput_result = new StructType("operation-input", createInput_fields, typeof(StructValue), createInput_validators);
-                return createInput_result;
+                return new StructType("operation-input", createInput_fields, typeof(StructValue), createInput_validators);
             }
             );
             // Create and get both answer with the same result struct, so their output types point
@@ -182,8 +173,7 @@ namespace evteto.esx.hcl.hosts {
                 var get_Input_fields = new Dictionary<String, evteto.vapi.bindings.type.IType>();
                 get_Input_fields.Add("host", new IdType("HostSystem"));
                 List<ConstraintValidator> get_Input_validators = null;
-                var get_Input_result = new StructType("operation-input", get_Input_fields, typeof(StructValue), get_Input_validators);
-                return get_Input_result;
+                return new StructType("operation-input", get_Input_fields, typeof(StructValue), get_Input_validators);
             }
             );
             get_Output = new System.Lazy<evteto.vapi.bindings.type.IType>(() => new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => result.Value)));

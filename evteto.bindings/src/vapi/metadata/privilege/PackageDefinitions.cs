@@ -25,8 +25,7 @@ namespace evteto.vapi.metadata.privilege
             listInput = new Lazy<StructType>(() => {
                 Dictionary<String, IType> fieldsMap = new Dictionary<String, IType>();
                 List<evteto.vapi.data.ConstraintValidator> structValidators = null;
-                StructType structType = new StructType("operation-input", fieldsMap, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
-                return structType;
+                return new StructType("operation-input", fieldsMap, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
             });
             
             // The result is a list of package identifiers typed with the package resource type.
@@ -41,8 +40,7 @@ namespace evteto.vapi.metadata.privilege
                 // The key must match the field name the stub adds, "package_id".
                 fieldsMap.Add("package_id", new IdType("com.evteto.vapi.package"));
                 List<evteto.vapi.data.ConstraintValidator> structValidators = null;
-                StructType structType = new StructType("operation-input", fieldsMap, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
-                return structType;
+                return new StructType("operation-input", fieldsMap, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
             });
             
             // A type reference defers resolving packageInfo, so building this definition does not

@@ -25,8 +25,7 @@ namespace evteto.vapi.metadata.privilege
             listInput = new Lazy<StructType>(() => {
                 Dictionary<String, IType> fieldsMap = new Dictionary<String, IType>();
                 List<evteto.vapi.data.ConstraintValidator> structValidators = null;
-                StructType structType = new StructType("operation-input", fieldsMap, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
-                return structType;
+                return new StructType("operation-input", fieldsMap, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
             });
             
             listOutput = new Lazy<IType>(() => {
@@ -41,8 +40,7 @@ namespace evteto.vapi.metadata.privilege
                 // Callers must send the argument under the key "service_id".
                 fieldsMap.Add("service_id", new IdType("com.evteto.vapi.service"));
                 List<evteto.vapi.data.ConstraintValidator> structValidators = null;
-                StructType structType = new StructType("operation-input", fieldsMap, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
-                return structType;
+                return new StructType("operation-input", fieldsMap, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
             });
             
             // The type reference defers resolving serviceInfo until the result is converted.

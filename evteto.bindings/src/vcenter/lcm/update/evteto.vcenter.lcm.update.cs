@@ -408,8 +408,7 @@ public class PendingTypes {
 
         private static StructValue CreateEmptyStructValue()
         {
-            var result = new StructValue(PendingDefinitions.summary.Value.Name);
-            return result;
+            return new StructValue(PendingDefinitions.summary.Value.Name);
         }
 
     }
@@ -575,8 +574,7 @@ public class PendingTypes {
 
         private static StructValue CreateEmptyStructValue()
         {
-            var result = new StructValue(PendingDefinitions.listResult.Value.Name);
-            return result;
+            return new StructValue(PendingDefinitions.listResult.Value.Name);
         }
 
     }
@@ -807,8 +805,7 @@ public class PendingTypes {
 
         private static StructValue CreateEmptyStructValue()
         {
-            var result = new StructValue(PendingDefinitions.info.Value.Name);
-            return result;
+            return new StructValue(PendingDefinitions.info.Value.Name);
         }
 
     }

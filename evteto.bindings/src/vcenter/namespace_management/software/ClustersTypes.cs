@@ -37,8 +37,7 @@ public class ClustersTypes {
         /// </summary>
         public static State[] GetValues()
         {
-            State[] localvalues = (State[])VALUES.Clone();
-            return localvalues;
+            return (State[])VALUES.Clone();
         }
         /// <summary>
         /// Never returns null for a non-null name. A known name returns the shared static instance.
@@ -198,8 +197,7 @@ public class ClustersTypes {
             public static Res[] GetValues()
             {
                 // Copy, so callers cannot alter the shared STARTED/REJECTED array.
-                Res[] localvalues = (Res[])VALUES.Clone();
-                return localvalues;
+                return (Res[])VALUES.Clone();
             }
             /// <summary>
             /// A null name throws. Any name other than STARTED or REJECTED returns a new unknown
@@ -1004,8 +1002,7 @@ public class ClustersTypes {
             }
             public static Severity[] GetValues()
             {
-                Severity[] localvalues = (Severity[])VALUES.Clone();
-                return localvalues;
+                return (Severity[])VALUES.Clone();
             }
             /// <summary>
             /// Same rules as State.ValueOf: null throws; INFO, WARNING and ERROR return the shared

@@ -77,8 +77,7 @@ namespace evteto.vcenter.vm.compute {
             }
 
             private static StructValue CreateEmptyStructValue() {
-                StructValue emptyStructValue = new StructValue(PoliciesDefinitions.info.Value.Name);
-                return emptyStructValue;
+                return new StructValue(PoliciesDefinitions.info.Value.Name);
             }
             public sealed class Builder {
                 private evteto.vcenter.compute.policies.ObjectCompliance status;

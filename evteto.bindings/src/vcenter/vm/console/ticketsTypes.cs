@@ -162,8 +162,7 @@ namespace evteto.vcenter.vm.console {
             }
 
             private static StructValue CreateEmptyStructValue() {
-                StructValue emptyStructValue = new StructValue(TicketsDefinitions.createSpec.Value.Name);
-                return emptyStructValue;
+                return new StructValue(TicketsDefinitions.createSpec.Value.Name);
             }
             public sealed class Builder {
                 private TicketsTypes.Type type;
@@ -254,8 +253,7 @@ namespace evteto.vcenter.vm.console {
             }
 
             private static StructValue CreateEmptyStructValue() {
-                StructValue emptyStructValue = new StructValue(TicketsDefinitions.summary.Value.Name);
-                return emptyStructValue;
+                return new StructValue(TicketsDefinitions.summary.Value.Name);
             }
             public sealed class Builder {
                 private System.Uri ticket;

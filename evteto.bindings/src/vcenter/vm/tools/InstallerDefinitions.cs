@@ -42,8 +42,7 @@ return builder;
 {
 // The reference reads info.Value only when the output type is resolved, so building get_Output
 // does not build info.
-var builder = new TypeReferenceImpl(new Lazy<IType>(() => info.Value));
-return builder;
+return new TypeReferenceImpl(new Lazy<IType>(() => info.Value));
 });
 
         public static OperationDef get_Def;
@@ -64,8 +63,7 @@ return builder;
 
         public static Lazy<IType> connectOutput = new Lazy<IType>( () => 
 {
-var builder = new VoidType();
-return builder;
+return new VoidType();
 });
 
         public static OperationDef connectDef;
@@ -86,8 +84,7 @@ return builder;
 
         public static Lazy<IType> disconnectOutput = new Lazy<IType>( () => 
 {
-var builder = new VoidType();
-return builder;
+return new VoidType();
 });
 
         public static OperationDef disconnectDef;

@@ -118,8 +118,7 @@ namespace evteto.vcenter.cluster.modules.vm {
             /// added later by _GetDataValue.
             /// </summary>
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-                StructValue structValue = new StructValue(MembersDefinitions.status.Value.Name);
-                return structValue;
+                return new StructValue(MembersDefinitions.status.Value.Name);
             }
             
             ///<summary>
@@ -246,8 +245,7 @@ namespace evteto.vcenter.cluster.modules.vm {
             /// later by _GetDataValue.
             /// </summary>
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-                StructValue structValue = new StructValue(MembersDefinitions.getResult.Value.Name);
-                return structValue;
+                return new StructValue(MembersDefinitions.getResult.Value.Name);
             }
             
             ///<summary>

@@ -24,8 +24,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
             fields.Add("name", new IdType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.EndorsementKey"));
             fields.Add("health", new EnumType(typeof(EndorsementKeysTypes.Health)));
             List<ConstraintValidator> validators = null;
-            StructType type = new StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.endorsement_keys.summary", fields, typeof(EndorsementKeysTypes.Summary), validators, false, null);
-            return type;
+            return new StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.endorsement_keys.summary", fields, typeof(EndorsementKeysTypes.Summary), validators, false, null);
             });
 
             /// <summary>
@@ -42,8 +41,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
                 return evteto.vapi.std.StructDefinitions.localizableMessage.Value;
                 } ))));
             List<ConstraintValidator> validators = null;
-            StructType type = new StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.endorsement_keys.info", fields, typeof(EndorsementKeysTypes.Info), validators, false, null);
-            return type;
+            return new StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.endorsement_keys.info", fields, typeof(EndorsementKeysTypes.Info), validators, false, null);
             });
 
             /// <summary>
@@ -56,8 +54,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
             fields.Add("public_key", new OptionalType(new StringType()));
             fields.Add("certificate", new OptionalType(new StringType()));
             List<ConstraintValidator> validators = null;
-            StructType type = new StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.endorsement_keys.create_spec", fields, typeof(EndorsementKeysTypes.CreateSpec), validators, false, null);
-            return type;
+            return new StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.endorsement_keys.create_spec", fields, typeof(EndorsementKeysTypes.CreateSpec), validators, false, null);
             });
 
             /// <summary>
@@ -70,8 +67,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
             // is a typed id of the endorsement key kind.
             fields.Add("cluster", new IdType("ClusterComputeResource"));
             List<ConstraintValidator> validators = null;
-            StructType type = new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
-            return type;
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
 
             /// <summary>
@@ -92,16 +88,14 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
                 return createSpec.Value;
                 })));
             List<ConstraintValidator> validators = null;
-            StructType type = new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
-            return type;
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
 
             /// <summary>
             /// Create returns nothing, so its result type is void.
             /// </summary>
             public static System.Lazy<IType> createOutput = new System.Lazy<IType>(() => {
-            VoidType type = new VoidType();
-            return type;
+            return new VoidType();
             });
 
             public static System.Lazy<StructType> deleteInput = new System.Lazy<StructType>(() => {
@@ -109,13 +103,11 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
             fields.Add("cluster", new IdType("ClusterComputeResource"));
             fields.Add("name", new IdType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.EndorsementKey"));
             List<ConstraintValidator> validators = null;
-            StructType type = new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
-            return type;
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
 
             public static System.Lazy<IType> deleteOutput = new System.Lazy<IType>(() => {
-            VoidType type = new VoidType();
-            return type;
+            return new VoidType();
             });
 
             public static System.Lazy<StructType> get_Input = new System.Lazy<StructType>(() => {
@@ -123,8 +115,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
             fields.Add("cluster", new IdType("ClusterComputeResource"));
             fields.Add("name", new IdType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.EndorsementKey"));
             List<ConstraintValidator> validators = null;
-            StructType type = new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
-            return type;
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
 
             /// <summary>
