@@ -19,11 +19,11 @@ namespace evteto {
             public static Lazy<StructType> messagesInput = new Lazy<StructType>(() => {
                 // The single input field "item" is an id typed to "com.evteto.appliance.health".
                 // Its name must match both the path variable and the field added by HealthStub.
-                var rv = new Dictionary<string, IType>() {{"item", new IdType("com.evteto.appliance.health")}};
+                var fields = new Dictionary<string, IType>() {{"item", new IdType("com.evteto.appliance.health")}};
                 List<ConstraintValidator> validators = null;
                 // No validators and a false flag are passed to StructType, so no constraint checks
                 // are attached to this input here.
-                return new StructType("operation-input", rv, typeof(StructValue), validators, false, null);
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
 
             /// <summary>

@@ -25,21 +25,21 @@ namespace evteto.vcenter.deployment {
                     // Builds a fresh Info and copies every builder field into it, including
                     // optional ones still unset, so those reach the new object as null rather than
                     // keeping any earlier value.
-                    var ru = new ImportHistoryTypes.Info();
-                    ru.SetProgress(progress);
-                    ru.SetResult(result);
-                    ru.SetDescription(description);
-                    ru.SetService(service);
-                    ru.SetOperation(operation);
-                    ru.SetParent(parent);
-                    ru.SetTarget(target);
-                    ru.SetStatus(status);
-                    ru.SetCancelable(cancelable);
-                    ru.SetError(error);
-                    ru.SetStartTime(startTime);
-                    ru.SetEndTime(endTime);
-                    ru.SetUser(user);
-                    return ru;
+                    var info = new ImportHistoryTypes.Info();
+                    info.SetProgress(progress);
+                    info.SetResult(result);
+                    info.SetDescription(description);
+                    info.SetService(service);
+                    info.SetOperation(operation);
+                    info.SetParent(parent);
+                    info.SetTarget(target);
+                    info.SetStatus(status);
+                    info.SetCancelable(cancelable);
+                    info.SetError(error);
+                    info.SetStartTime(startTime);
+                    info.SetEndTime(endTime);
+                    info.SetUser(user);
+                    return info;
                 }
                 /**
                  * Sets value for attribute progress
@@ -358,10 +358,10 @@ namespace evteto.vcenter.deployment {
                 public ImportHistoryTypes.CreateSpec Build() {
                     // Only name and description exist, and description may be left null when it is
                     // passed to the builder as null.
-                    var ru = new ImportHistoryTypes.CreateSpec();
-                    ru.SetName(name);
-                    ru.SetDescription(description);
-                    return ru;
+                    var spec = new ImportHistoryTypes.CreateSpec();
+                    spec.SetName(name);
+                    spec.SetDescription(description);
+                    return spec;
                 }
     
                 private String name;

@@ -110,10 +110,10 @@ public class TagsTypes {
                 this.errorMessages = errorMessages;
             }
             public TagsTypes.Status Build() {
-                var _sb = new TagsTypes.Status();
-                _sb.SetSuccess(success);
-                _sb.SetErrorMessages(errorMessages);
-                return _sb;
+                var status = new TagsTypes.Status();
+                status.SetSuccess(success);
+                status.SetErrorMessages(errorMessages);
+                return status;
             }
         }
     }
