@@ -55,7 +55,7 @@ namespace evteto.vstats
             {
                 // A null backing value would make every later _GetDataValue, _HasTypeNameOf and
                 // ToString call fail, so construction is rejected here.
-                if ((object)origStructValue == null)
+                if (origStructValue == null)
                 {
                     throw new NullReferenceException();
                 }

@@ -83,7 +83,7 @@ namespace evteto.vstats
             {
                 // A null backing value would break every later sync and conversion, so it is
                 // rejected at construction.
-                if ((object)origStructValue == null)
+                if (origStructValue == null)
                 {
                     throw new NullReferenceException();
                 }

@@ -57,7 +57,7 @@ namespace evteto.vstats
         public static QueryPredicate ValueOf(string name)
         {
             // A null name is rejected outright rather than being treated as unknown.
-            if ((object)name == null)
+            if (name == null)
             {
                 throw new NullReferenceException();
             }

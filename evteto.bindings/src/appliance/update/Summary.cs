@@ -114,15 +114,15 @@ namespace evteto.appliance.update {
         /// will not match.
         /// </summary>
         public StructValue _GetDataValue() {
-            this.__origStructValue.SetField("version", BindingsUtil.ToDataValue((object)version, this._GetType().GetField("version")));
-            this.__origStructValue.SetField("name", BindingsUtil.ToDataValue((object)name, this._GetType().GetField("name")));
-            this.__origStructValue.SetField("description", BindingsUtil.ToDataValue((object)description, this._GetType().GetField("description")));
-            this.__origStructValue.SetField("priority", BindingsUtil.ToDataValue((object)priority, this._GetType().GetField("priority")));
-            this.__origStructValue.SetField("severity", BindingsUtil.ToDataValue((object)severity, this._GetType().GetField("severity")));
-            this.__origStructValue.SetField("update_type", BindingsUtil.ToDataValue((object)updateType, this._GetType().GetField("update_type")));
-            this.__origStructValue.SetField("release_date", BindingsUtil.ToDataValue((object)releaseDate, this._GetType().GetField("release_date")));
-            this.__origStructValue.SetField("reboot_required", BindingsUtil.ToDataValue((object)rebootRequired, this._GetType().GetField("reboot_required")));
-            this.__origStructValue.SetField("size", BindingsUtil.ToDataValue((object)size, this._GetType().GetField("size")));
+            this.__origStructValue.SetField("version", BindingsUtil.ToDataValue(version, this._GetType().GetField("version")));
+            this.__origStructValue.SetField("name", BindingsUtil.ToDataValue(name, this._GetType().GetField("name")));
+            this.__origStructValue.SetField("description", BindingsUtil.ToDataValue(description, this._GetType().GetField("description")));
+            this.__origStructValue.SetField("priority", BindingsUtil.ToDataValue(priority, this._GetType().GetField("priority")));
+            this.__origStructValue.SetField("severity", BindingsUtil.ToDataValue(severity, this._GetType().GetField("severity")));
+            this.__origStructValue.SetField("update_type", BindingsUtil.ToDataValue(updateType, this._GetType().GetField("update_type")));
+            this.__origStructValue.SetField("release_date", BindingsUtil.ToDataValue(releaseDate, this._GetType().GetField("release_date")));
+            this.__origStructValue.SetField("reboot_required", BindingsUtil.ToDataValue(rebootRequired, this._GetType().GetField("reboot_required")));
+            this.__origStructValue.SetField("size", BindingsUtil.ToDataValue(size, this._GetType().GetField("size")));
             return this.__origStructValue;
         }
         /// <summary>

@@ -188,13 +188,13 @@ public class RawConfigTypes {
             // Writes the current field values into the stored struct value in place. Each call
             // changes that shared instance rather than making a new one.
             __origStructValue.SetField("configuration",
-                         evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.configuration,
+                         evteto.vapi.bindings.BindingsUtil.ToDataValue(this.configuration,
                                          _GetType().GetField("configuration")));
             __origStructValue.SetField("fingerprint",
-                         evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.fingerprint,
+                         evteto.vapi.bindings.BindingsUtil.ToDataValue(this.fingerprint,
                                          _GetType().GetField("fingerprint")));
             __origStructValue.SetField("last_update_time",
-                         evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.lastUpdateTime,
+                         evteto.vapi.bindings.BindingsUtil.ToDataValue(this.lastUpdateTime,
                                          _GetType().GetField("last_update_time")));
             return __origStructValue;
         }
@@ -326,7 +326,7 @@ public class RawConfigTypes {
         public evteto.vapi.data.StructValue _GetDataValue() {
             // Same in-place write as in Info: the stored struct value is updated on each call.
             __origStructValue.SetField("configuration",
-                         evteto.vapi.bindings.BindingsUtil.ToDataValue((object)this.configuration,
+                         evteto.vapi.bindings.BindingsUtil.ToDataValue(this.configuration,
                                          _GetType().GetField("configuration")));
             return __origStructValue;
         }

@@ -37,7 +37,7 @@ namespace evteto.vcenter.deployment {
             /// __origStructValue without a null check.
             /// </summary>
             private VcsaEmbeddedSpec(StructValue origStructValue) {
-                if ((object)origStructValue == null) {
+                if (origStructValue == null) {
                     throw new System.NullReferenceException();
                 }
                 __origStructValue = origStructValue;
@@ -189,7 +189,7 @@ namespace evteto.vcenter.deployment {
             /// empty value named after installSpec.
             /// </summary>
             private InstallSpec(StructValue origStructValue) {
-                if ((object)origStructValue == null) {
+                if (origStructValue == null) {
                     throw new System.NullReferenceException();
                 }
                 __origStructValue = origStructValue;

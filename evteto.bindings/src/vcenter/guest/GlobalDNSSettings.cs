@@ -20,7 +20,7 @@ namespace evteto.vcenter.guest {
     /// private entry point.
     /// </summary>
     private GlobalDNSSettings(evteto.vapi.data.StructValue origStructValue) {
-        if ((object)origStructValue == null) {
+        if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
         // This struct value is reused and overwritten by each call to _GetDataValue, so one

@@ -21,7 +21,7 @@ namespace evteto.vcenter.guest {
     public GuiUnattended() : this(CreateEmptyStructValue()) {
     }
     private GuiUnattended(evteto.vapi.data.StructValue origStructValue) {
-        if ((object)origStructValue == null) {
+        if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
         __origStructValue = origStructValue;

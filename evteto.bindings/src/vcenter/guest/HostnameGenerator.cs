@@ -17,7 +17,7 @@ namespace evteto.vcenter.guest {
     public HostnameGenerator() : this(CreateEmptyStructValue()) {
     }
     private HostnameGenerator(evteto.vapi.data.StructValue origStructValue) {
-        if ((object)origStructValue == null) {
+        if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
         __origStructValue = origStructValue;

@@ -20,7 +20,7 @@ namespace evteto.vcenter.guest {
     /// private entry point.
     /// </summary>
     private IPSettings(evteto.vapi.data.StructValue origStructValue) {
-        if ((object)origStructValue == null) {
+        if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
         __origStructValue = origStructValue;

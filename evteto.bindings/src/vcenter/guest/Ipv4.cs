@@ -21,7 +21,7 @@ namespace evteto.vcenter.guest {
     public Ipv4() : this(CreateEmptyStructValue()) {
     }
     private Ipv4(evteto.vapi.data.StructValue origStructValue) {
-        if ((object)origStructValue == null) {
+        if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
         __origStructValue = origStructValue;

@@ -48,7 +48,7 @@ public class DeploymentTypeTypes {
 		private Info(StructValue origStructValue) {
 			// A null backing value is rejected at once so later SetField calls cannot fail
 			// partway.
-			if ((object)origStructValue == null) { throw new NullReferenceException(); }
+			if (origStructValue == null) { throw new NullReferenceException(); }
 			this.__origStructValue = origStructValue;
 		}
 
@@ -166,7 +166,7 @@ public class DeploymentTypeTypes {
 		private ReconfigureSpec(StructValue origStructValue) {
 			// A null backing value is rejected at once so later SetField calls cannot fail
 			// partway.
-			if ((object)origStructValue == null) { throw new NullReferenceException(); }
+			if (origStructValue == null) { throw new NullReferenceException(); }
 			this.__origStructValue = origStructValue;
 		}
 

@@ -58,8 +58,8 @@ namespace evteto.vcenter.content.registries
 			// Field names must match the names in createInput exactly. "client_token" uses the
 			// wire spelling, not the C# parameter name, and a mismatch would not be caught at
 			// compile time.
-			builder.AddStructField("client_token",(object) clientToken);
-			builder.AddStructField("spec",(object) spec);
+			builder.AddStructField("client_token",clientToken);
+			builder.AddStructField("spec",spec);
  
 
 			// The error list names every standard error kind the server may report for "create".
@@ -85,8 +85,8 @@ namespace evteto.vcenter.content.registries
  
 			evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(evteto.vcenter.content.registries.HarborDefinitions.createInput.Value,
 			converter);
-			builder.AddStructField("client_token",(object) clientToken);
-			builder.AddStructField("spec",(object) spec);
+			builder.AddStructField("client_token",clientToken);
+			builder.AddStructField("spec",spec);
  
 
 			// This error list must stay identical to the one in the blocking Create, so both forms
@@ -109,7 +109,7 @@ namespace evteto.vcenter.content.registries
 			evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(evteto.vcenter.content.registries.HarborDefinitions.deleteInput.Value,
 			converter);
 			// The registry identifier is the only input field of delete.
-			builder.AddStructField("registry",(object) registry);
+			builder.AddStructField("registry",registry);
  
 			 // Delete has no result value. The call is typed as object and its return value is
 			 // discarded, so only an error surfaces to the caller. Its error list is narrower than
@@ -132,7 +132,7 @@ namespace evteto.vcenter.content.registries
  
 			evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(evteto.vcenter.content.registries.HarborDefinitions.deleteInput.Value,
 			converter);
-			builder.AddStructField("registry",(object) registry);
+			builder.AddStructField("registry",registry);
  
 			 // This error list must stay identical to the one in the blocking Delete.
 			 await InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"), builder, evteto.vcenter.content.registries.HarborDefinitions.deleteInput.Value, evteto.vcenter.content.registries.HarborDefinitions.deleteOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, _invocationConfig, _progress);
@@ -154,7 +154,7 @@ namespace evteto.vcenter.content.registries
 			evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(evteto.vcenter.content.registries.HarborDefinitions.get_Input.Value,
 			converter);
 			// The registry identifier is the only input field of get.
-			builder.AddStructField("registry",(object) registry);
+			builder.AddStructField("registry",registry);
  
 
 			// The input and output definitions are named get_Input and get_Output, not getInput
@@ -177,7 +177,7 @@ namespace evteto.vcenter.content.registries
  
 			evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(evteto.vcenter.content.registries.HarborDefinitions.get_Input.Value,
 			converter);
-			builder.AddStructField("registry",(object) registry);
+			builder.AddStructField("registry",registry);
  
 
 			// This error list must stay identical to the one in the blocking Get.

@@ -170,9 +170,9 @@ public sealed class Summary : evteto.vapi.bindings.IStaticStructure {
     public StructValue _GetDataValue() {
         // Overwrites the fields on the retained struct value on every call. The returned object is
         // shared, not a fresh copy.
-        __origStructValue.SetField("health", BindingsUtil.ToDataValue((object)(health), _GetType().GetField("health")));
-        __origStructValue.SetField("address", BindingsUtil.ToDataValue((object)(address), _GetType().GetField("address")));
-        __origStructValue.SetField("service", BindingsUtil.ToDataValue((object)(service), _GetType().GetField("service")));
+        __origStructValue.SetField("health", BindingsUtil.ToDataValue(health, _GetType().GetField("health")));
+        __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, _GetType().GetField("address")));
+        __origStructValue.SetField("service", BindingsUtil.ToDataValue(service, _GetType().GetField("service")));
         return __origStructValue;
     }
 
@@ -314,8 +314,8 @@ public sealed class FilterSpec : evteto.vapi.bindings.IStaticStructure {
     public StructValue _GetDataValue() {
         // The collections go through the field types of the definition, so their elements are
         // converted to data values element by element.
-        __origStructValue.SetField("health", BindingsUtil.ToDataValue((object)(health), _GetType().GetField("health")));
-        __origStructValue.SetField("address", BindingsUtil.ToDataValue((object)(address), _GetType().GetField("address")));
+        __origStructValue.SetField("health", BindingsUtil.ToDataValue(health, _GetType().GetField("health")));
+        __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, _GetType().GetField("address")));
         return __origStructValue;
     }
 
@@ -492,14 +492,14 @@ public sealed class Info : evteto.vapi.bindings.IStaticStructure {
         return ServicesAppliedConfigDefinitions.info.Value;
     }
     public StructValue _GetDataValue() {
-        __origStructValue.SetField("health", BindingsUtil.ToDataValue((object)(health), _GetType().GetField("health")));
-        __origStructValue.SetField("address", BindingsUtil.ToDataValue((object)(address), _GetType().GetField("address")));
-        __origStructValue.SetField("service", BindingsUtil.ToDataValue((object)(service), _GetType().GetField("service")));
-        __origStructValue.SetField("groups", BindingsUtil.ToDataValue((object)(groups), _GetType().GetField("groups")));
+        __origStructValue.SetField("health", BindingsUtil.ToDataValue(health, _GetType().GetField("health")));
+        __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, _GetType().GetField("address")));
+        __origStructValue.SetField("service", BindingsUtil.ToDataValue(service, _GetType().GetField("service")));
+        __origStructValue.SetField("groups", BindingsUtil.ToDataValue(groups, _GetType().GetField("groups")));
         // The wire name differs from the property name here and must match the definition's field
         // name exactly.
-        __origStructValue.SetField("trustedc_as", BindingsUtil.ToDataValue((object)(trustedcAs), _GetType().GetField("trustedc_as")));
-        __origStructValue.SetField("details", BindingsUtil.ToDataValue((object)(details), _GetType().GetField("details")));
+        __origStructValue.SetField("trustedc_as", BindingsUtil.ToDataValue(trustedcAs, _GetType().GetField("trustedc_as")));
+        __origStructValue.SetField("details", BindingsUtil.ToDataValue(details, _GetType().GetField("details")));
         return __origStructValue;
     }
 
