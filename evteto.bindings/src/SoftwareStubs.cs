@@ -54,11 +54,11 @@ namespace evteto
             {
                 // The input struct has no fields, so the builder is sent empty and the request
                 // carries no parameters.
-                evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(SoftwareDefinitions.get_Input.Value as StructType, this.converter);
+                evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(SoftwareDefinitions.get_Input.Value, this.converter);
                 // Only the unauthenticated error is declared for this operation. The lazy
                 // reference defers loading that error type until the runtime needs it. The result
                 // is shaped by get_Output: one config per appliance key.
-                return InvokeMethod<Dictionary<string,SoftwareTypes.Config>>(new MethodIdentifier(interfaceId, "get"), _inputValue, SoftwareDefinitions.get_Input.Value as StructType, SoftwareDefinitions.get_Output.Value, new List<IType>(){
+                return InvokeMethod<Dictionary<string,SoftwareTypes.Config>>(new MethodIdentifier(interfaceId, "get"), _inputValue, SoftwareDefinitions.get_Input.Value, SoftwareDefinitions.get_Output.Value, new List<IType>(){
                 new TypeReferenceImpl(new System.Lazy<IType>(() =>  ErrorsType.unauthenticated.Value))
                 }, _invocationConfig, _progress);
             }
@@ -75,8 +75,8 @@ namespace evteto
             public Task<Dictionary<string, SoftwareTypes.Config>> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
             {
                 // Same request as the synchronous Get. Only the way it is invoked differs.
-                evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(SoftwareDefinitions.get_Input.Value as StructType, this.converter);
-                return InvokeMethodAsync<Dictionary< string, SoftwareTypes.Config>>(new MethodIdentifier(interfaceId, "get"), _inputValue, SoftwareDefinitions.get_Input.Value as StructType, SoftwareDefinitions.get_Output.Value, new List<IType>(){
+                evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(SoftwareDefinitions.get_Input.Value, this.converter);
+                return InvokeMethodAsync<Dictionary< string, SoftwareTypes.Config>>(new MethodIdentifier(interfaceId, "get"), _inputValue, SoftwareDefinitions.get_Input.Value, SoftwareDefinitions.get_Output.Value, new List<IType>(){
                 new TypeReferenceImpl(new System.Lazy<IType>(() =>  ErrorsType.unauthenticated.Value))
                 }, _invocationConfig, _progress);
             }
@@ -122,8 +122,8 @@ namespace evteto
             public Dictionary<string, SoftwareTypes.Config> Get(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
             {
                 // The input is an empty struct, as in the appliance stub.
-                evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(SoftwareDefinitions.get_Input.Value as StructType, this.converter);
-                return InvokeMethod<Dictionary<string,SoftwareTypes.Config>>(new MethodIdentifier(interfaceId, "get"), _inputValue, SoftwareDefinitions.get_Input.Value as StructType, SoftwareDefinitions.get_Output.Value, new List<IType>(){
+                evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(SoftwareDefinitions.get_Input.Value, this.converter);
+                return InvokeMethod<Dictionary<string,SoftwareTypes.Config>>(new MethodIdentifier(interfaceId, "get"), _inputValue, SoftwareDefinitions.get_Input.Value, SoftwareDefinitions.get_Output.Value, new List<IType>(){
                 new TypeReferenceImpl(new System.Lazy<IType>(() =>  ErrorsType.unauthenticated.Value))
                 }, _invocationConfig, _progress);
             }
@@ -139,8 +139,8 @@ namespace evteto
             ///</summary>
             public System.Threading.Tasks.Task<Dictionary<string, SoftwareTypes.Config>> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
             {
-                evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(SoftwareDefinitions.get_Input.Value as StructType, this.converter);
-                return InvokeMethodAsync<Dictionary< string, SoftwareTypes.Config>>(new MethodIdentifier(interfaceId, "get"), _inputValue, SoftwareDefinitions.get_Input.Value as StructType, SoftwareDefinitions.get_Output.Value, new List<IType>(){
+                evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(SoftwareDefinitions.get_Input.Value, this.converter);
+                return InvokeMethodAsync<Dictionary< string, SoftwareTypes.Config>>(new MethodIdentifier(interfaceId, "get"), _inputValue, SoftwareDefinitions.get_Input.Value, SoftwareDefinitions.get_Output.Value, new List<IType>(){
                 new TypeReferenceImpl(new System.Lazy<IType>(() =>  ErrorsType.unauthenticated.Value))
                 }, _invocationConfig, _progress);
             }

@@ -107,7 +107,7 @@ public class ShutdownTypes {
         }
 
         public T _ConvertTo<T>() where T: evteto.vapi.bindings.IStructure {
-            return (T)BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj) {

@@ -48,7 +48,7 @@ namespace evteto.content
             evteto.vapi.bindings.StructValueBuilder _sv = new evteto.vapi.bindings.StructValueBuilder(LibraryDefinitions.listInput.Value, converter);
             // List takes no arguments, so the input struct is sent empty and a null error list is
             // passed, declaring no service errors for this call.
-            return base.InvokeMethod<System.Collections.Generic.List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _sv, LibraryDefinitions.listInput.Value, LibraryDefinitions.listOutput.Value, (System.Collections.Generic.IEnumerable<evteto.vapi.bindings.type.IType>)null, _invocationConfig, _progress);
+            return base.InvokeMethod<System.Collections.Generic.List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _sv, LibraryDefinitions.listInput.Value, LibraryDefinitions.listOutput.Value, null, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task<System.Collections.Generic.List<string>> ListAsync()
         { return ListAsync(null, null); }
@@ -56,7 +56,7 @@ namespace evteto.content
         {
             // Invoke list.
             evteto.vapi.bindings.StructValueBuilder _sv = new evteto.vapi.bindings.StructValueBuilder(LibraryDefinitions.listInput.Value, converter);
-            return base.InvokeMethodAsync<System.Collections.Generic.List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _sv, LibraryDefinitions.listInput.Value, LibraryDefinitions.listOutput.Value, (System.Collections.Generic.IEnumerable<evteto.vapi.bindings.type.IType>)null,  _invocationConfig, _progress);
+            return base.InvokeMethodAsync<System.Collections.Generic.List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _sv, LibraryDefinitions.listInput.Value, LibraryDefinitions.listOutput.Value, null,  _invocationConfig, _progress);
         }
         public System.Collections.Generic.List<string> Find(LibraryTypes.FindSpec spec)
         { return Find(spec, null, null); }

@@ -26,14 +26,14 @@ namespace evteto.content {
                 fields.Add("vendor", new StringType());
                 fields.Add("version", new StringType());
                 List<ConstraintValidator> validators = null;
-                return new StructType("com.evteto.content.type.info", fields, typeof(TypeTypes.Info), validators, false, (List<string>) null);
+                return new StructType("com.evteto.content.type.info", fields, typeof(TypeTypes.Info), validators, false, null);
             });
 
             listInput = new Lazy<StructType>(() => {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 List<ConstraintValidator> validators = null;
                 // The list operation takes no arguments, so its input is an empty structure.
-                return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
 
             listOutput = new Lazy<IType>(() => {

@@ -24,7 +24,7 @@ namespace evteto.content {
         /// A null converter is passed on to the base constructor unchanged.
         /// </summary>
         public TypeStub(IApiProvider iApiProvider, IStubConfiguration config) :
-            this(iApiProvider, (TypeConverter) null, config) {
+            this(iApiProvider, null, config) {
         }
 
         public List<TypeTypes.Info> List() {

@@ -37,7 +37,7 @@ public class DatastoreDefinitions {
     List<evteto.vapi.data.ConstraintValidator> validators = null;
     return new evteto.vapi.bindings.type.StructType(
             "com.evteto.vcenter.datastore.info", __members,
-                       typeof(DatastoreTypes.Info), validators, false, (List<string>) null);
+                       typeof(DatastoreTypes.Info), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> filterSpec = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
     Dictionary<string, evteto.vapi.bindings.type.IType> __members
@@ -62,7 +62,7 @@ public class DatastoreDefinitions {
     List<evteto.vapi.data.ConstraintValidator> validators = null;
     return new evteto.vapi.bindings.type.StructType(
             "com.evteto.vcenter.datastore.filter_spec", __members,
-                       typeof(DatastoreTypes.FilterSpec), validators, false, (List<string>) null);
+                       typeof(DatastoreTypes.FilterSpec), validators, false, null);
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> summary = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
     Dictionary<string, evteto.vapi.bindings.type.IType> __members
@@ -80,7 +80,7 @@ public class DatastoreDefinitions {
     List<evteto.vapi.data.ConstraintValidator> validators = null;
     return new evteto.vapi.bindings.type.StructType(
             "com.evteto.vcenter.datastore.summary", __members,
-                       typeof(DatastoreTypes.Summary), validators, false, (List<string>) null);
+                       typeof(DatastoreTypes.Summary), validators, false, null);
     });
     /// <summary>
     /// Operation inputs have no generated class, so they bind to a raw StructValue under the
@@ -94,7 +94,7 @@ public class DatastoreDefinitions {
     List<evteto.vapi.data.ConstraintValidator> validators = null;
     return new evteto.vapi.bindings.type.StructType(
             "operation-input", __members,
-                       typeof(StructValue), validators, false, (List<string>) null);
+                       typeof(StructValue), validators, false, null);
     });
     /// <summary>
     /// The reference defers reading info.Value until the type is resolved, so building the output
@@ -123,7 +123,7 @@ public class DatastoreDefinitions {
     List<evteto.vapi.data.ConstraintValidator> validators = null;
     return new evteto.vapi.bindings.type.StructType(
             "operation-input", __members,
-                       typeof(StructValue), validators, false, (List<string>) null);
+                       typeof(StructValue), validators, false, null);
     });
     /// <summary>
     /// The list result is a list of summaries, not full info records.

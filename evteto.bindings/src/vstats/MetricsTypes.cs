@@ -69,7 +69,7 @@ namespace evteto.vstats
              */
             public string GetMetric()
             {
-                    return (string)this.metric;
+                    return this.metric;
             }
     
             /*
@@ -175,7 +175,7 @@ namespace evteto.vstats
             }
             public override string ToString()
             {
-                return BindingsUtil.ConvertToString((IStaticStructure) this, __origStructValue);
+                return BindingsUtil.ConvertToString(this, __origStructValue);
             }
     
             /*

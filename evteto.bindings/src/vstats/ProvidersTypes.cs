@@ -97,7 +97,7 @@ namespace evteto.vstats
              */
             public string GetId()
             {
-                    return (string)this.id;
+                    return this.id;
             }
     
             /*
@@ -117,7 +117,7 @@ namespace evteto.vstats
              */
             public string GetIdValue()
             {
-                    return (string)this.idValue;
+                    return this.idValue;
             }
     
             /*
@@ -137,7 +137,7 @@ namespace evteto.vstats
              */
             public string Get_Type()
             {
-                    return (string)this.type;
+                    return this.type;
             }
     
             /*
@@ -157,7 +157,7 @@ namespace evteto.vstats
              */
             public string GetScheme()
             {
-                    return (string)this.scheme;
+                    return this.scheme;
             }
     
             /*
@@ -177,7 +177,7 @@ namespace evteto.vstats
              */
             public string GetMetadata()
             {
-                    return (string)this.metadata;
+                    return this.metadata;
             }
     
             /*
@@ -197,7 +197,7 @@ namespace evteto.vstats
              */
             public System.Nullable<long> GetTrackingSn()
             {
-                    return (System.Nullable<long>)this.trackingSn;
+                    return this.trackingSn;
             }
     
             /*
@@ -309,7 +309,7 @@ namespace evteto.vstats
             }
             public override string ToString()
             {
-                return BindingsUtil.ConvertToString((IStaticStructure) this, __origStructValue);
+                return BindingsUtil.ConvertToString(this, __origStructValue);
             }
     
             /*

@@ -155,7 +155,7 @@ public sealed class ResourceIdDefinition : evteto.vapi.bindings.IStaticStructure
     }
 
     public evteto.vapi.bindings.type.StructType _GetType() {
-        return (evteto.vapi.bindings.type.StructType) ResourceAddressSchemasDefinitions.resourceIdDefinition.Value;
+        return ResourceAddressSchemasDefinitions.resourceIdDefinition.Value;
     }
 
     /// <summary>
@@ -163,9 +163,9 @@ public sealed class ResourceIdDefinition : evteto.vapi.bindings.IStaticStructure
     /// match the keys in the type definition, or the lookups by name fail.
     /// </summary>
     public evteto.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("key", BindingsUtil.ToDataValue(key, (evteto.vapi.bindings.type.IType) _GetType().GetField("key")));
-        __origStructValue.SetField("type", BindingsUtil.ToDataValue(type, (evteto.vapi.bindings.type.IType) _GetType().GetField("type")));
-        __origStructValue.SetField("query_options", BindingsUtil.ToDataValue(queryOptions, (evteto.vapi.bindings.type.IType) _GetType().GetField("query_options")));
+        __origStructValue.SetField("key", BindingsUtil.ToDataValue(key, _GetType().GetField("key")));
+        __origStructValue.SetField("type", BindingsUtil.ToDataValue(type, _GetType().GetField("type")));
+        __origStructValue.SetField("query_options", BindingsUtil.ToDataValue(queryOptions, _GetType().GetField("query_options")));
         return __origStructValue;
     }
 
@@ -283,7 +283,7 @@ public sealed class Info : evteto.vapi.bindings.IStaticStructure{
     }
 
     public evteto.vapi.bindings.type.StructType _GetType() {
-        return (evteto.vapi.bindings.type.StructType) ResourceAddressSchemasDefinitions.info.Value;
+        return ResourceAddressSchemasDefinitions.info.Value;
     }
 
     /// <summary>
@@ -291,8 +291,8 @@ public sealed class Info : evteto.vapi.bindings.IStaticStructure{
     /// definition.
     /// </summary>
     public evteto.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("id", BindingsUtil.ToDataValue(id, (evteto.vapi.bindings.type.IType) _GetType().GetField("id")));
-        __origStructValue.SetField("schema", BindingsUtil.ToDataValue(schema, (evteto.vapi.bindings.type.IType) _GetType().GetField("schema")));
+        __origStructValue.SetField("id", BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+        __origStructValue.SetField("schema", BindingsUtil.ToDataValue(schema, _GetType().GetField("schema")));
         return __origStructValue;
     }
 

@@ -45,7 +45,7 @@ public sealed class Summary : evteto.vapi.bindings.IStaticStructure{
     }
 
     public evteto.vapi.bindings.type.StructType _GetType() {
-        return (evteto.vapi.bindings.type.StructType) ResourceTypesDefinitions.summary.Value;
+        return ResourceTypesDefinitions.summary.Value;
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ public sealed class Summary : evteto.vapi.bindings.IStaticStructure{
     /// ResourceTypesDefinitions.summary.
     /// </summary>
     public evteto.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("type", BindingsUtil.ToDataValue(type, (evteto.vapi.bindings.type.IType) _GetType().GetField("type")));
+        __origStructValue.SetField("type", BindingsUtil.ToDataValue(type, _GetType().GetField("type")));
         return __origStructValue;
     }
 

@@ -75,11 +75,11 @@ namespace evteto.appliance.local_accounts
             /// </summary>
             public StructValue _GetDataValue() {
                 __origStructValue.SetField("max_days", BindingsUtil.ToDataValue(
-                    maxDays, ((evteto.vapi.bindings.IStructure)this)._GetType().GetField("max_days")));
+                    maxDays, this._GetType().GetField("max_days")));
                 __origStructValue.SetField("min_days", BindingsUtil.ToDataValue(
-                    minDays, ((evteto.vapi.bindings.IStructure)this)._GetType().GetField("min_days")));
+                    minDays, this._GetType().GetField("min_days")));
                 __origStructValue.SetField("warn_days", BindingsUtil.ToDataValue(
-                    warnDays, ((evteto.vapi.bindings.IStructure)this)._GetType().GetField("warn_days")));
+                    warnDays, this._GetType().GetField("warn_days")));
                 return __origStructValue;
             }
             /// <summary>
@@ -87,7 +87,7 @@ namespace evteto.appliance.local_accounts
             /// too.
             /// </summary>
             public void _Validate() {
-                ((evteto.vapi.bindings.IStructure)this)._GetType().Validate(((evteto.vapi.bindings.IStructure)this)._GetDataValue());
+                this._GetType().Validate(this._GetDataValue());
             }
             public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
                 // Checks the type name carried by the original struct value, not the fields set

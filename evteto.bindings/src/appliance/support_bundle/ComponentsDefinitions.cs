@@ -30,7 +30,7 @@ namespace evteto.appliance.support_bundle {
         /// ["x", "y"].
         /// </summary>
         public static Lazy<IType> get_Output = new Lazy<IType>(() => {
-            return ((IType)(new MapType((IType)new StringType(), (IType)(new ListType((IType)new StringType())))));
+            return new MapType(new StringType(), new ListType(new StringType()));
         });
     }
 }

@@ -25,7 +25,7 @@ namespace evteto.appliance.system {
             var builder = new Dictionary<string, IType>();
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", builder,
-                typeof(StructValue), validators, false, (List<string>)null);
+                typeof(StructValue), validators, false, null);
         });
 
 

@@ -86,7 +86,7 @@ public class StagedStub : Stub, Staged {
         // the runtime can map back to typed exceptions for this call. Each is wrapped in a lazy
         // reference so the shared error definitions are only resolved when first needed.
         return
-            (StagedTypes.Info) this.InvokeMethod<StagedTypes.Info>(
+            this.InvokeMethod<StagedTypes.Info>(
                 new MethodIdentifier(
                     interfaceId, "get"),
                 _argsBuilder,

@@ -159,7 +159,7 @@ public class StagedTypes {
         }
 
         public T _ConvertTo<T>() where T : IStructure {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -168,11 +168,11 @@ public class StagedTypes {
         /// helpers.
         /// </summary>
         public override bool Equals(System.Object obj) {
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ public class StagedTypes {
         /// wrote, plus the name it was created with.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
         /// <summary>

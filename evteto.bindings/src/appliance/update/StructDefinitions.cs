@@ -29,7 +29,7 @@ namespace evteto.appliance.update {
                     typeof(evteto.appliance.update.ServiceInfo),
                     validators,
                     false,
-                    (List<string>)null);
+                    null);
             });
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace evteto.appliance.update {
                     typeof(evteto.appliance.update.CommonInfo),
                     validators,
                     false,
-                    (List<string>)null);
+                    null);
             });
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace evteto.appliance.update {
                     typeof(evteto.appliance.update.Summary),
                     validators,
                     false,
-                    (List<string>)null);
+                    null);
             });
 
     }

@@ -141,7 +141,7 @@ namespace evteto.appliance.update {
         }
 
         public T _ConvertTo<T>() where T : IStructure {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -149,15 +149,15 @@ namespace evteto.appliance.update {
         /// the matching helper, so equal objects hash alike.
         /// </summary>
         public override bool Equals(System.Object obj) {
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
         /// <summary>

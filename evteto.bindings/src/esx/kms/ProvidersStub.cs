@@ -28,7 +28,7 @@ public ProvidersStub(IApiProvider iApiProvider, TypeConverter typeConverter, ISt
 /// This passes a null converter to the base class, which then supplies the conversion used by every
 /// call.
 /// </summary>
-public ProvidersStub(IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, (TypeConverter)null, config){}
+public ProvidersStub(IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, null, config){}
 
 
 /// <summary>

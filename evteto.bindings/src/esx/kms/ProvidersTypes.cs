@@ -79,7 +79,7 @@ namespace evteto.esx.kms {
             public StructType _GetType() {
                 // The cast assumes the definition for this name is a StructType. A mismatch there
                 // surfaces as an InvalidCastException on every conversion and validation.
-                return (StructType) ProvidersDefinitions.networkAddress.Value;
+                return ProvidersDefinitions.networkAddress.Value;
             }
             
             // Methods for data value conversions
@@ -94,10 +94,10 @@ namespace evteto.esx.kms {
                 // The key text must match the field name in the definition, including snake_case
                 // such as "proxy_server". A mismatch fails the GetField lookup instead of being
                 // ignored.
-                __origStructValue.SetField("hostname", BindingsUtil.ToDataValue(this.hostname, ((StructType) _GetType()).GetField("hostname")));
+                __origStructValue.SetField("hostname", BindingsUtil.ToDataValue(this.hostname, _GetType().GetField("hostname")));
                 // Every field is written on each call, nulls included. Clearing a setter to null
                 // therefore also clears the field in the shared struct value.
-                __origStructValue.SetField("port", BindingsUtil.ToDataValue(this.port, ((StructType) _GetType()).GetField("port")));
+                __origStructValue.SetField("port", BindingsUtil.ToDataValue(this.port, _GetType().GetField("port")));
                 // The returned value is the instance's own struct, not a copy. A caller that
                 // changes it also changes what later _GetDataValue or ToString calls see, until
                 // the next call overwrites the fields.
@@ -267,7 +267,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.server.Value;
+                return ProvidersDefinitions.server.Value;
             }
             
             // Methods for data value conversions
@@ -279,10 +279,10 @@ namespace evteto.esx.kms {
             /// StructValue representation of the Server instance.
             /// </returns>
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("name", BindingsUtil.ToDataValue(this.name, ((StructType) _GetType()).GetField("name")));
+                __origStructValue.SetField("name", BindingsUtil.ToDataValue(this.name, _GetType().GetField("name")));
                 // The address is converted through the field type from the definition, so a null
                 // address is passed on to the binding layer as null.
-                __origStructValue.SetField("address", BindingsUtil.ToDataValue(this.address, ((StructType) _GetType()).GetField("address")));
+                __origStructValue.SetField("address", BindingsUtil.ToDataValue(this.address, _GetType().GetField("address")));
                 return __origStructValue;
             }
             
@@ -442,7 +442,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.kmipServerCreateSpec.Value;
+                return ProvidersDefinitions.kmipServerCreateSpec.Value;
             }
             
             // Methods for data value conversions
@@ -456,8 +456,8 @@ namespace evteto.esx.kms {
             public StructValue _GetDataValue() {
                 // Each list element is converted with the element type from the definition. An
                 // empty list stays an empty list and is not turned into null.
-                __origStructValue.SetField("servers", BindingsUtil.ToDataValue(this.servers, ((StructType) _GetType()).GetField("servers")));
-                __origStructValue.SetField("username", BindingsUtil.ToDataValue(this.username, ((StructType) _GetType()).GetField("username")));
+                __origStructValue.SetField("servers", BindingsUtil.ToDataValue(this.servers, _GetType().GetField("servers")));
+                __origStructValue.SetField("username", BindingsUtil.ToDataValue(this.username, _GetType().GetField("username")));
                 return __origStructValue;
             }
             
@@ -649,7 +649,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.keyServerCreateSpec.Value;
+                return ProvidersDefinitions.keyServerCreateSpec.Value;
             }
             
             // Methods for data value conversions
@@ -663,13 +663,13 @@ namespace evteto.esx.kms {
             public StructValue _GetDataValue() {
                 // The enumeration value is passed through ToDataValue with the field type. An
                 // unknown Type made by ValueOf still carries its name.
-                __origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, ((StructType) _GetType()).GetField("type")));
-                __origStructValue.SetField("description", BindingsUtil.ToDataValue(this.description, ((StructType) _GetType()).GetField("description")));
+                __origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, _GetType().GetField("type")));
+                __origStructValue.SetField("description", BindingsUtil.ToDataValue(this.description, _GetType().GetField("description")));
                 // The C# name proxyServer maps to the API key "proxy_server". Keep the two in step
                 // with the definition, not with each other.
-                __origStructValue.SetField("proxy_server", BindingsUtil.ToDataValue(this.proxyServer, ((StructType) _GetType()).GetField("proxy_server")));
-                __origStructValue.SetField("connection_timeout", BindingsUtil.ToDataValue(this.connectionTimeout, ((StructType) _GetType()).GetField("connection_timeout")));
-                __origStructValue.SetField("kmip_server", BindingsUtil.ToDataValue(this.kmipServer, ((StructType) _GetType()).GetField("kmip_server")));
+                __origStructValue.SetField("proxy_server", BindingsUtil.ToDataValue(this.proxyServer, _GetType().GetField("proxy_server")));
+                __origStructValue.SetField("connection_timeout", BindingsUtil.ToDataValue(this.connectionTimeout, _GetType().GetField("connection_timeout")));
+                __origStructValue.SetField("kmip_server", BindingsUtil.ToDataValue(this.kmipServer, _GetType().GetField("kmip_server")));
                 return __origStructValue;
             }
             
@@ -967,7 +967,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.createSpec.Value;
+                return ProvidersDefinitions.createSpec.Value;
             }
             
             // Methods for data value conversions
@@ -981,9 +981,9 @@ namespace evteto.esx.kms {
             public StructValue _GetDataValue() {
                 // Writes provider, master key id and key server together. A nested
                 // KeyServerCreateSpec is converted recursively through its field type.
-                __origStructValue.SetField("provider", BindingsUtil.ToDataValue(this.provider, ((StructType) _GetType()).GetField("provider")));
-                __origStructValue.SetField("master_key_id", BindingsUtil.ToDataValue(this.masterKeyId, ((StructType) _GetType()).GetField("master_key_id")));
-                __origStructValue.SetField("key_server", BindingsUtil.ToDataValue(this.keyServer, ((StructType) _GetType()).GetField("key_server")));
+                __origStructValue.SetField("provider", BindingsUtil.ToDataValue(this.provider, _GetType().GetField("provider")));
+                __origStructValue.SetField("master_key_id", BindingsUtil.ToDataValue(this.masterKeyId, _GetType().GetField("master_key_id")));
+                __origStructValue.SetField("key_server", BindingsUtil.ToDataValue(this.keyServer, _GetType().GetField("key_server")));
                 return __origStructValue;
             }
             
@@ -1139,7 +1139,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.kmipServerUpdateSpec.Value;
+                return ProvidersDefinitions.kmipServerUpdateSpec.Value;
             }
             
             // Methods for data value conversions
@@ -1153,8 +1153,8 @@ namespace evteto.esx.kms {
             public StructValue _GetDataValue() {
                 // Nulls are written as well, so a field cleared on this object is sent as null
                 // rather than left out.
-                __origStructValue.SetField("servers", BindingsUtil.ToDataValue(this.servers, ((StructType) _GetType()).GetField("servers")));
-                __origStructValue.SetField("username", BindingsUtil.ToDataValue(this.username, ((StructType) _GetType()).GetField("username")));
+                __origStructValue.SetField("servers", BindingsUtil.ToDataValue(this.servers, _GetType().GetField("servers")));
+                __origStructValue.SetField("username", BindingsUtil.ToDataValue(this.username, _GetType().GetField("username")));
                 return __origStructValue;
             }
             
@@ -1340,7 +1340,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.keyServerUpdateSpec.Value;
+                return ProvidersDefinitions.keyServerUpdateSpec.Value;
             }
             
             // Methods for data value conversions
@@ -1352,11 +1352,11 @@ namespace evteto.esx.kms {
             /// StructValue representation of the KeyServerUpdateSpec instance.
             /// </returns>
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, ((StructType) _GetType()).GetField("type")));
-                __origStructValue.SetField("description", BindingsUtil.ToDataValue(this.description, ((StructType) _GetType()).GetField("description")));
-                __origStructValue.SetField("proxy_server", BindingsUtil.ToDataValue(this.proxyServer, ((StructType) _GetType()).GetField("proxy_server")));
-                __origStructValue.SetField("connection_timeout", BindingsUtil.ToDataValue(this.connectionTimeout, ((StructType) _GetType()).GetField("connection_timeout")));
-                __origStructValue.SetField("kmip_server", BindingsUtil.ToDataValue(this.kmipServer, ((StructType) _GetType()).GetField("kmip_server")));
+                __origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, _GetType().GetField("type")));
+                __origStructValue.SetField("description", BindingsUtil.ToDataValue(this.description, _GetType().GetField("description")));
+                __origStructValue.SetField("proxy_server", BindingsUtil.ToDataValue(this.proxyServer, _GetType().GetField("proxy_server")));
+                __origStructValue.SetField("connection_timeout", BindingsUtil.ToDataValue(this.connectionTimeout, _GetType().GetField("connection_timeout")));
+                __origStructValue.SetField("kmip_server", BindingsUtil.ToDataValue(this.kmipServer, _GetType().GetField("kmip_server")));
                 return __origStructValue;
             }
             
@@ -1620,7 +1620,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.updateSpec.Value;
+                return ProvidersDefinitions.updateSpec.Value;
             }
             
             // Methods for data value conversions
@@ -1634,8 +1634,8 @@ namespace evteto.esx.kms {
             public StructValue _GetDataValue() {
                 // Both fields are always written, including nulls, so an empty UpdateSpec still
                 // sends both keys.
-                __origStructValue.SetField("master_key_id", BindingsUtil.ToDataValue(this.masterKeyId, ((StructType) _GetType()).GetField("master_key_id")));
-                __origStructValue.SetField("key_server", BindingsUtil.ToDataValue(this.keyServer, ((StructType) _GetType()).GetField("key_server")));
+                __origStructValue.SetField("master_key_id", BindingsUtil.ToDataValue(this.masterKeyId, _GetType().GetField("master_key_id")));
+                __origStructValue.SetField("key_server", BindingsUtil.ToDataValue(this.keyServer, _GetType().GetField("key_server")));
                 return __origStructValue;
             }
             
@@ -1782,7 +1782,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.summary.Value;
+                return ProvidersDefinitions.summary.Value;
             }
             
             // Methods for data value conversions
@@ -1795,7 +1795,7 @@ namespace evteto.esx.kms {
             /// </returns>
             public StructValue _GetDataValue() {
                 // The single field is rewritten on every call, like in the other structures.
-                __origStructValue.SetField("provider", BindingsUtil.ToDataValue(this.provider, ((StructType) _GetType()).GetField("provider")));
+                __origStructValue.SetField("provider", BindingsUtil.ToDataValue(this.provider, _GetType().GetField("provider")));
                 return __origStructValue;
             }
             
@@ -1947,7 +1947,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.kmipServerInfo.Value;
+                return ProvidersDefinitions.kmipServerInfo.Value;
             }
             
             // Methods for data value conversions
@@ -1959,8 +1959,8 @@ namespace evteto.esx.kms {
             /// StructValue representation of the KmipServerInfo instance.
             /// </returns>
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("servers", BindingsUtil.ToDataValue(this.servers, ((StructType) _GetType()).GetField("servers")));
-                __origStructValue.SetField("username", BindingsUtil.ToDataValue(this.username, ((StructType) _GetType()).GetField("username")));
+                __origStructValue.SetField("servers", BindingsUtil.ToDataValue(this.servers, _GetType().GetField("servers")));
+                __origStructValue.SetField("username", BindingsUtil.ToDataValue(this.username, _GetType().GetField("username")));
                 return __origStructValue;
             }
             
@@ -2140,7 +2140,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.keyServerInfo.Value;
+                return ProvidersDefinitions.keyServerInfo.Value;
             }
             
             // Methods for data value conversions
@@ -2152,11 +2152,11 @@ namespace evteto.esx.kms {
             /// StructValue representation of the KeyServerInfo instance.
             /// </returns>
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, ((StructType) _GetType()).GetField("type")));
-                __origStructValue.SetField("description", BindingsUtil.ToDataValue(this.description, ((StructType) _GetType()).GetField("description")));
-                __origStructValue.SetField("proxy_server", BindingsUtil.ToDataValue(this.proxyServer, ((StructType) _GetType()).GetField("proxy_server")));
-                __origStructValue.SetField("connection_timeout", BindingsUtil.ToDataValue(this.connectionTimeout, ((StructType) _GetType()).GetField("connection_timeout")));
-                __origStructValue.SetField("kmip_server", BindingsUtil.ToDataValue(this.kmipServer, ((StructType) _GetType()).GetField("kmip_server")));
+                __origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, _GetType().GetField("type")));
+                __origStructValue.SetField("description", BindingsUtil.ToDataValue(this.description, _GetType().GetField("description")));
+                __origStructValue.SetField("proxy_server", BindingsUtil.ToDataValue(this.proxyServer, _GetType().GetField("proxy_server")));
+                __origStructValue.SetField("connection_timeout", BindingsUtil.ToDataValue(this.connectionTimeout, _GetType().GetField("connection_timeout")));
+                __origStructValue.SetField("kmip_server", BindingsUtil.ToDataValue(this.kmipServer, _GetType().GetField("kmip_server")));
                 return __origStructValue;
             }
             
@@ -2411,7 +2411,7 @@ namespace evteto.esx.kms {
             /// vAPI type corresponding to the generated class.
             /// </returns>
             public StructType _GetType() {
-                return (StructType) ProvidersDefinitions.info.Value;
+                return ProvidersDefinitions.info.Value;
             }
             
             // Methods for data value conversions
@@ -2425,8 +2425,8 @@ namespace evteto.esx.kms {
             public StructValue _GetDataValue() {
                 // Both fields are written from the current values. A nested KeyServerInfo is
                 // converted with its own _GetDataValue path through the binding layer.
-                __origStructValue.SetField("master_key_id", BindingsUtil.ToDataValue(this.masterKeyId, ((StructType) _GetType()).GetField("master_key_id")));
-                __origStructValue.SetField("key_server", BindingsUtil.ToDataValue(this.keyServer, ((StructType) _GetType()).GetField("key_server")));
+                __origStructValue.SetField("master_key_id", BindingsUtil.ToDataValue(this.masterKeyId, _GetType().GetField("master_key_id")));
+                __origStructValue.SetField("key_server", BindingsUtil.ToDataValue(this.keyServer, _GetType().GetField("key_server")));
                 return __origStructValue;
             }
             

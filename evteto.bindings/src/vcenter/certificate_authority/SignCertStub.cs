@@ -16,19 +16,19 @@ namespace evteto.vcenter.certificate_authority {
 /// interface id passed to the base constructor.
 /// </summary>
 public class SignCertStub : Stub , SignCert, IService {
-  public SignCertStub (IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(((IApiProvider)iApiProvider), ((TypeConverter)typeConverter), new InterfaceIdentifier("com.evteto.vcenter.certificate_authority.sign_cert"), ((IStubConfiguration)config)) {
+  public SignCertStub (IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.evteto.vcenter.certificate_authority.sign_cert"), config) {
 } // constructor
   /// <summary>
   /// Passes a null type converter to the main constructor; what the base does with null is decided
   /// there.
   /// </summary>
-  public SignCertStub (IApiProvider iApiProvider, IStubConfiguration config) : this ((IApiProvider)iApiProvider, (TypeConverter)null, (IStubConfiguration)config) {
+  public SignCertStub (IApiProvider iApiProvider, IStubConfiguration config) : this (iApiProvider, null, config) {
 } // constructor
   /// <summary>
   /// Convenience overload that runs with no progress callback and no per-call invocation settings.
   /// </summary>
   public string SignCertFromCSR(	string csr	, System.Nullable<long> duration	) {
-    return this.SignCertFromCSR(	(string)	csr	,	(System.Nullable<long>)	duration	,	(System.Action<evteto.vapi.std.Progress>) null	,	(evteto.vapi.bindings.client.InvocationConfig) null	); // Invoke
+    return this.SignCertFromCSR(	csr	,	duration	,	null	,	null	); // Invoke
   } // SignCertFromCSR
   /// <summary>
   /// The field names "csr" and "duration" must match the signCertFromCSRInput struct, or the input
@@ -45,7 +45,7 @@ public class SignCertStub : Stub , SignCert, IService {
     return this.InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "sign_cert_from_CSR"), inputValue, evteto.vcenter.certificate_authority.SignCertDefinitions.signCertFromCSRInput.Value, evteto.vcenter.certificate_authority.SignCertDefinitions.signCertFromCSROutput.Value, new List<IType> { new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), }, _invocationConfig, _progress); // Invoke
   } // SignCertFromCSR
   public stdvoidtasks.Task<string> SignCertFromCSRAsync(	string csr	, System.Nullable<long> duration	) {
-    return this.SignCertFromCSRAsync(	(string)	csr	,	(System.Nullable<long>)	duration	,	(System.Action<evteto.vapi.std.Progress>) null	,	(evteto.vapi.bindings.client.InvocationConfig) null	); // InvokeAsync
+    return this.SignCertFromCSRAsync(	csr	,	duration	,	null	,	null	); // InvokeAsync
   } // SignCertFromCSRAsync
   /// <summary>
   /// Builds the same input as the synchronous overload, so the two must stay in step when fields

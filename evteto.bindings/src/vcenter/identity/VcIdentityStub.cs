@@ -38,7 +38,7 @@ public class VcIdentityStub : evteto.vapi.bindings.Stub, VcIdentity, evteto.vapi
 /// The short overloads call the full overloads with no progress callback and no invocation config.
 /// </summary>
 public VcIdentityTypes.Info Get() {
-    return Get((System.Action<Progress>)null, null);
+    return Get(null, null);
 }
 
 public VcIdentityTypes.Info Get(System.Action<Progress> _progress, InvocationConfig _invocationConfig) {
@@ -55,7 +55,7 @@ public VcIdentityTypes.Info Get(System.Action<Progress> _progress, InvocationCon
 }
 
 public Task< VcIdentityTypes.Info > GetAsync() {
-    return GetAsync((System.Action<Progress>)null, null);
+    return GetAsync(null, null);
 }
 
 public Task< VcIdentityTypes.Info > GetAsync(System.Action<Progress> _progress, InvocationConfig _invocationConfig) {
@@ -70,7 +70,7 @@ public Task< VcIdentityTypes.Info > GetAsync(System.Action<Progress> _progress, 
 }
 
 public void Update(VcIdentityTypes.UpdateSpec spec) {
-    Update(spec, (System.Action<Progress>)null, null);
+    Update(spec, null, null);
 }
 
 public void Update(VcIdentityTypes.UpdateSpec spec, System.Action<Progress> _progress, InvocationConfig _invocationConfig) {
@@ -91,7 +91,7 @@ public void Update(VcIdentityTypes.UpdateSpec spec, System.Action<Progress> _pro
 }
 
 public Task UpdateAsync(VcIdentityTypes.UpdateSpec spec) {
-    return UpdateAsync(spec, (System.Action<Progress>)null, null);
+    return UpdateAsync(spec, null, null);
 }
 
 /// <summary>

@@ -41,7 +41,7 @@ namespace evteto.vcenter.lcm {
             // The key must match the input field name report.
             builder.AddStructField("report", report);
             // The error types listed below are the ones the call is declared to report.
-            return (ReportsTypes.Location) base.InvokeMethod<ReportsTypes.Location>(
+            return base.InvokeMethod<ReportsTypes.Location>(
                 new MethodIdentifier(this.interfaceId, "get"),
                 builder, ReportsDefinitions.get_Input.Value, ReportsDefinitions.get_Output.Value,
                 new List<IType>() {
@@ -77,7 +77,7 @@ namespace evteto.vcenter.lcm {
             StructValueBuilder builder = new StructValueBuilder(ReportsDefinitions.get_Input.Value, converter);
             builder.AddStructField("report", report);
             // The method id, types and error list must stay the same as in the synchronous Get.
-            return (Task<ReportsTypes.Location>) base.InvokeMethodAsync<ReportsTypes.Location>(
+            return base.InvokeMethodAsync<ReportsTypes.Location>(
                 new MethodIdentifier(this.interfaceId, "get"),
                 builder, ReportsDefinitions.get_Input.Value, ReportsDefinitions.get_Output.Value,
                 new List<IType>() {

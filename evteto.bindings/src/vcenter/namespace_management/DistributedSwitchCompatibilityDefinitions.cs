@@ -26,7 +26,7 @@ public partial class DistributedSwitchCompatibilityDefinitions {
         // The structure name must match the one the server uses, because incoming values are
         // matched to the binding class by this name.
         return new StructType(
-            "com.evteto.vcenter.namespace_management.distributed_switch_compatibility.summary", fields, typeof(DistributedSwitchCompatibilityTypes.Summary), (List<ConstraintValidator>)null, false, (List<string>)null);
+            "com.evteto.vcenter.namespace_management.distributed_switch_compatibility.summary", fields, typeof(DistributedSwitchCompatibilityTypes.Summary), null, false, null);
     });
 
     public static System.Lazy<StructType> filterSpec =
@@ -36,7 +36,7 @@ public partial class DistributedSwitchCompatibilityDefinitions {
             {"network_provider", new OptionalType(new EnumType(typeof(ClustersTypes.NetworkProvider)))},
         };
         return new StructType(
-            "com.evteto.vcenter.namespace_management.distributed_switch_compatibility.filter_spec", fields, typeof(DistributedSwitchCompatibilityTypes.FilterSpec), (List<ConstraintValidator>)null, false, (List<string>)null);
+            "com.evteto.vcenter.namespace_management.distributed_switch_compatibility.filter_spec", fields, typeof(DistributedSwitchCompatibilityTypes.FilterSpec), null, false, null);
     });
 
     /// <summary>
@@ -50,7 +50,7 @@ public partial class DistributedSwitchCompatibilityDefinitions {
             {"filter", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => filterSpec.Value)))},
         };
         return new StructType(
-            "operation-input", fields, typeof(StructValue), (List<ConstraintValidator>)null, false, (List<string>)null);
+            "operation-input", fields, typeof(StructValue), null, false, null);
     });
 
     public static System.Lazy<IType> listOutput =

@@ -22,7 +22,7 @@ public partial class EdgeClusterCompatibilityDefinitions {
             {"incompatibility_reasons", new OptionalType(new ListType(new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))))},
         };
         return new StructType(
-            "com.evteto.vcenter.namespace_management.edge_cluster_compatibility.summary", fields, typeof(EdgeClusterCompatibilityTypes.Summary), (List<ConstraintValidator>)null, false, (List<string>)null);
+            "com.evteto.vcenter.namespace_management.edge_cluster_compatibility.summary", fields, typeof(EdgeClusterCompatibilityTypes.Summary), null, false, null);
     });
 
     public static System.Lazy<StructType> filterSpec =
@@ -32,7 +32,7 @@ public partial class EdgeClusterCompatibilityDefinitions {
             {"compatible", new OptionalType(new BooleanType())},
         };
         return new StructType(
-            "com.evteto.vcenter.namespace_management.edge_cluster_compatibility.filter_spec", fields, typeof(EdgeClusterCompatibilityTypes.FilterSpec), (List<ConstraintValidator>)null, false, (List<string>)null);
+            "com.evteto.vcenter.namespace_management.edge_cluster_compatibility.filter_spec", fields, typeof(EdgeClusterCompatibilityTypes.FilterSpec), null, false, null);
     });
 
     /// <summary>
@@ -47,7 +47,7 @@ public partial class EdgeClusterCompatibilityDefinitions {
             {"filter", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => filterSpec.Value)))},
         };
         return new StructType(
-            "operation-input", fields, typeof(StructValue), (List<ConstraintValidator>)null, false, (List<string>)null);
+            "operation-input", fields, typeof(StructValue), null, false, null);
     });
 
     /// <summary>

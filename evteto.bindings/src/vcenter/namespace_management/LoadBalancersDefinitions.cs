@@ -40,7 +40,7 @@ public class LoadBalancersDefinitions {
         // type itself is OptionalType.
         providerToFields.Add("HA_PROXY", new List<UnionValidator.FieldData>(){new UnionValidator.FieldData("ha_proxy_config_create_spec", false)});
         providerToFields.Add("AVI", new List<UnionValidator.FieldData>(){new UnionValidator.FieldData("avi_config_create_spec", false)});
-        configSpecValidators.Add((ConstraintValidator) new UnionValidator("provider", providerToFields));
+        configSpecValidators.Add(new UnionValidator("provider", providerToFields));
         }
         return new StructType("com.evteto.vcenter.namespace_management.load_balancers.config_spec", configSpecFields, typeof(LoadBalancersTypes.ConfigSpec), configSpecValidators, false, null);
     } );
@@ -90,7 +90,7 @@ public class LoadBalancersDefinitions {
         System.Collections.Generic.Dictionary<string, List<UnionValidator.FieldData>> providerToFields = new System.Collections.Generic.Dictionary<string, List<UnionValidator.FieldData>>();
         providerToFields.Add("HA_PROXY", new List<UnionValidator.FieldData>(){new UnionValidator.FieldData("ha_proxy_info", false)});
         providerToFields.Add("AVI", new List<UnionValidator.FieldData>(){new UnionValidator.FieldData("avi_info", false)});
-        infoValidators.Add((ConstraintValidator) new UnionValidator("provider", providerToFields));
+        infoValidators.Add(new UnionValidator("provider", providerToFields));
         }
         return new StructType("com.evteto.vcenter.namespace_management.load_balancers.info", infoFields, typeof(LoadBalancersTypes.Info), infoValidators, false, null);
     } );

@@ -134,7 +134,7 @@ namespace evteto.vcenter.namespace_management {
             // The four error types listed below are the only declared errors for "get". Keep them
             // in step with the exception tags in the documentation, since the runtime uses this
             // list to map a service error to a typed exception.
-            return (evteto.vcenter.namespace_management.NetworksTypes.Info) InvokeMethod<evteto.vcenter.namespace_management.NetworksTypes.Info>(
+            return InvokeMethod<evteto.vcenter.namespace_management.NetworksTypes.Info>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), inputValue, 
                        evteto.vcenter.namespace_management.NetworksDefinitions.get_Input.Value, 
                        evteto.vcenter.namespace_management.NetworksDefinitions.get_Output.Value, 
@@ -272,7 +272,7 @@ namespace evteto.vcenter.namespace_management {
             // The result is declared as a list of Info records. A cluster that exists but has no
             // networks would arrive as whatever empty value the output definition allows, so
             // callers should not assume the list is non-empty.
-            return (System.Collections.Generic.List<evteto.vcenter.namespace_management.NetworksTypes.Info>) InvokeMethod<System.Collections.Generic.List<evteto.vcenter.namespace_management.NetworksTypes.Info>>(
+            return InvokeMethod<System.Collections.Generic.List<evteto.vcenter.namespace_management.NetworksTypes.Info>>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), inputValue, 
                        evteto.vcenter.namespace_management.NetworksDefinitions.listInput.Value, 
                        evteto.vcenter.namespace_management.NetworksDefinitions.listOutput.Value, 

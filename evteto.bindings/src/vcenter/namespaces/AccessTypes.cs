@@ -223,7 +223,7 @@ public class AccessTypes {
         private Info(evteto.vapi.data.StructValue origStructValue) {
             // Every instance must own a backing struct, since _GetDataValue writes fields into it
             // without a null check.
-            if ((Object) origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
             this.__origStructValue = origStructValue;
@@ -366,7 +366,7 @@ public class AccessTypes {
          */
         private CreateSpec(evteto.vapi.data.StructValue origStructValue) {
             // A null struct is refused so later field writes always have a target.
-            if ((Object) origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
             this.__origStructValue = origStructValue;
@@ -501,7 +501,7 @@ public class AccessTypes {
          */
         private SetSpec(evteto.vapi.data.StructValue origStructValue) {
             // A null struct is refused so _GetDataValue always has a struct to write into.
-            if ((Object) origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
             this.__origStructValue = origStructValue;

@@ -33,7 +33,7 @@ public sealed class Container : evteto.vapi.bindings.IStaticStructure {
     private Container(evteto.vapi.data.StructValue origStructValue) {
         // Deserialized instances reuse the struct they came from; null is refused because every
         // field write needs it.
-        if ((Object) origStructValue == null) {
+        if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
         this.__origStructValue = origStructValue;

@@ -34,7 +34,7 @@ public sealed class EndpointAddress : evteto.vapi.bindings.IStaticStructure {
      */
     private EndpointAddress(evteto.vapi.data.StructValue origStructValue) {
         // Refuses a null struct, since serialization writes into it.
-        if ((Object) origStructValue == null) {
+        if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
         this.__origStructValue = origStructValue;

@@ -33,7 +33,7 @@ public sealed class IngressRuleValue : evteto.vapi.bindings.IStaticStructure {
      */
     private IngressRuleValue(evteto.vapi.data.StructValue origStructValue) {
         // Null is refused so that later field writes always have a target.
-        if ((Object) origStructValue == null) {
+        if (origStructValue == null) {
             throw new System.NullReferenceException();
         }
         this.__origStructValue = origStructValue;

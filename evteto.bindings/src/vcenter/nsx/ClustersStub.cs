@@ -21,7 +21,7 @@ namespace evteto.vcenter.nsx {
         /// <summary>
         /// Sends the request with no progress callback and no per-call configuration.
         /// </summary>
-        public void Enable(string cluster, ClustersTypes.EnableSpec spec) { Enable(cluster, spec, (System.Action<Progress>) null, (InvocationConfig) null); }
+        public void Enable(string cluster, ClustersTypes.EnableSpec spec) { Enable(cluster, spec, null, null); }
 
         public void Enable(string cluster, ClustersTypes.EnableSpec spec, System.Action<Progress> _progress, InvocationConfig _invocationConfig) {
             StructValueBuilder _inputValueBuilder = new StructValueBuilder(ClustersDefinitions.enableInput.Value, converter);
@@ -38,7 +38,7 @@ namespace evteto.vcenter.nsx {
             ClustersDefinitions.enableOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress); 
         }
 
-        public System.Threading.Tasks.Task EnableAsync(string cluster, ClustersTypes.EnableSpec spec) { return EnableAsync(cluster, spec, (System.Action<Progress>) null, (InvocationConfig) null); }
+        public System.Threading.Tasks.Task EnableAsync(string cluster, ClustersTypes.EnableSpec spec) { return EnableAsync(cluster, spec, null, null); }
 
         /// <summary>
         /// Builds the same input as Enable but returns the pending task instead of blocking on the

@@ -82,7 +82,7 @@ namespace evteto.vcenter.nsx {
 
             public T _ConvertTo<T>()
                 where T : evteto.vapi.bindings.IStructure {
-                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
 
             /// <summary>
@@ -93,7 +93,7 @@ namespace evteto.vcenter.nsx {
             public override bool Equals(object obj) {
                 // Equality and hashing are delegated to the bindings helpers so both follow the
                 // same structure comparison and stay consistent.
-                return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+                return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
             }
 
             /// <summary>
@@ -101,7 +101,7 @@ namespace evteto.vcenter.nsx {
             /// </summary>
             /// <returns>the hashcode of this instance</returns>
             public override int GetHashCode() {
-                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
             /// <summary>
@@ -109,7 +109,7 @@ namespace evteto.vcenter.nsx {
             /// </summary>
             /// <returns>a string representation of this instance.</returns>
             public override string ToString() {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, this.__origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 
             /// <summary>

@@ -78,7 +78,7 @@ namespace evteto.vcenter.ovf {
                 () => {
                     // The output is a list of info structs, reached through a lazy reference to
                     // the info definition above.
-                    return new evteto.vapi.bindings.type.ListType((evteto.vapi.bindings.type.IType)new evteto.vapi.bindings.type.TypeReferenceImpl(
+                    return new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.TypeReferenceImpl(
                         new Lazy<evteto.vapi.bindings.type.IType>(
                             () => {
                                 return info.Value;

@@ -35,7 +35,7 @@ namespace evteto.vcenter.settings {
 
             // Each error type is wrapped in a Lazy so its StructDefinitions entry is only resolved
             // when the invocation needs it, not when the list is built.
-            return (List<NamespacesTypes.Info>)InvokeMethod<List<NamespacesTypes.Info>>(
+            return InvokeMethod<List<NamespacesTypes.Info>>(
                        new MethodIdentifier(interfaceId, "list"),
                        builder,
                        NamespacesDefinitions.listInput.Value,
@@ -57,7 +57,7 @@ namespace evteto.vcenter.settings {
 
             // InvokeMethodAsync's result is cast to the typed Task; the generic argument must
             // match listOutput or the cast fails at run time.
-            return (Task<List<NamespacesTypes.Info>>)InvokeMethodAsync<List<NamespacesTypes.Info>>(
+            return InvokeMethodAsync<List<NamespacesTypes.Info>>(
                        new MethodIdentifier(interfaceId, "list"),
                        builder,
                        NamespacesDefinitions.listInput.Value,
@@ -78,7 +78,7 @@ namespace evteto.vcenter.settings {
             // the parameter name.
             builder.AddStructField("namespace", namespace_);
 
-            return (NamespacesTypes.Info)InvokeMethod<NamespacesTypes.Info>(
+            return InvokeMethod<NamespacesTypes.Info>(
                        new MethodIdentifier(interfaceId, "get"),
                        builder,
                        NamespacesDefinitions.get_Input.Value,
@@ -95,7 +95,7 @@ namespace evteto.vcenter.settings {
             var builder = new StructValueBuilder(NamespacesDefinitions.get_Input.Value, converter);
             builder.AddStructField("namespace", namespace_);
 
-            return (Task<NamespacesTypes.Info>)InvokeMethodAsync<NamespacesTypes.Info>(
+            return InvokeMethodAsync<NamespacesTypes.Info>(
                        new MethodIdentifier(interfaceId, "get"),
                        builder,
                        NamespacesDefinitions.get_Input.Value,
@@ -143,7 +143,7 @@ namespace evteto.vcenter.settings {
 
             // Create has no result, so object is used as the type argument and the returned value
             // is treated only as a Task.
-            return (Task)InvokeMethodAsync<object>(
+            return InvokeMethodAsync<object>(
                         new MethodIdentifier(interfaceId, "create"),
                         builder,
                         NamespacesDefinitions.createInput.Value,
@@ -185,7 +185,7 @@ namespace evteto.vcenter.settings {
             var builder = new StructValueBuilder(NamespacesDefinitions.deleteInput.Value, converter);
             builder.AddStructField("namespace", namespace_);
 
-            return (Task)InvokeMethodAsync<object>(
+            return InvokeMethodAsync<object>(
                         new MethodIdentifier(interfaceId, "delete"),
                         builder,
                         NamespacesDefinitions.deleteInput.Value,
@@ -232,7 +232,7 @@ namespace evteto.vcenter.settings {
             builder.AddStructField("namespace", namespace_);
             builder.AddStructField("spec", spec);
 
-            return (Task)InvokeMethodAsync<object>(
+            return InvokeMethodAsync<object>(
                         new MethodIdentifier(interfaceId, "update"),
                         builder,
                         NamespacesDefinitions.updateInput.Value,

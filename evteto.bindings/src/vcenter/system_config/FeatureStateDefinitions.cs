@@ -28,13 +28,13 @@ public class FeatureStateDefinitions {
 			// features is optional, so a null list is allowed and asks for every feature.
 			builder.Add("features", new OptionalType((new ListType(new StringType()))) );
 			List<ConstraintValidator> validators = null;
-			return new StructType("operation-input", builder, typeof(StructValue), validators, false, (List<string>)null);
+			return new StructType("operation-input", builder, typeof(StructValue), validators, false, null);
 		});
 		// The result is a map from feature name to a Status enum value, decoded through
 		// FeatureStateTypes.Status.
 		get_Output = new Lazy<IType>(() => new MapType(new StringType(), new EnumType(typeof(FeatureStateTypes.Status))));
 		// The REST mapping is GET on /vcenter/system-config/feature-state.
-		get_Def = new OperationDef("get", "/vcenter/system-config/feature-state", "GET", (string)null, (string)null);
+		get_Def = new OperationDef("get", "/vcenter/system-config/feature-state", "GET", null, null);
 		__operationDefs = new List<OperationDef>() { get_Def };
 	}
 }

@@ -119,7 +119,7 @@ namespace evteto.vcenter.vcha {
             /// checked.
             /// </summary>
             public void _Validate() {
-                    ((evteto.vapi.bindings.type.StructType)this._GetType()).Validate(this._GetDataValue());
+                    (this._GetType()).Validate(this._GetDataValue());
                 }
 
             public bool _HasTypeNameOf<T>() where T : IStructure {

@@ -61,7 +61,7 @@ namespace evteto.vcenter.vcha {
         /// Checks the synced data, so a thumbprint that breaks the field's type is caught here.
         /// </summary>
         public void _Validate() {
-            ((evteto.vapi.bindings.type.StructType)this._GetType()).Validate(this._GetDataValue());
+            (this._GetType()).Validate(this._GetDataValue());
         }
 
         public bool _HasTypeNameOf<T>() where T : IStructure {

@@ -62,7 +62,7 @@ public class AuthenticationStub : evteto.vapi.bindings.Stub, Authentication, evt
             inputValueBuilder.AddStructField("spec", spec);
             // The cast exposes the result as a plain Task, because the operation has no return
             // value.
-            return (System.Threading.Tasks.Task)InvokeMethodAsync<Object>( new MethodIdentifier(this.interfaceId, "create"),inputValueBuilder.GetStructValue(), 
+            return InvokeMethodAsync<Object>( new MethodIdentifier(this.interfaceId, "create"),inputValueBuilder.GetStructValue(), 
                 AuthenticationDefinitions.createInput.Value, AuthenticationDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>{                           
                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),                           
                         new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),                           

@@ -121,7 +121,7 @@ namespace evteto.appliance.techpreview.networking
             // The builder is bound to the test input struct, so only the field names declared
             // there can be added. "gateways" must match the definition exactly.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.testInput.Value as StructType, converter);
+                    RoutesDefinitions.testInput.Value, converter);
             // The list is handed to the builder as given. A null or empty list is not rejected
             // here, so what happens with one is up to the converter and the service.
             builder.AddStructField("gateways", gateways);
@@ -169,7 +169,7 @@ namespace evteto.appliance.techpreview.networking
             // This matches the blocking Test step for step. Keep the field name, the types and the
             // error list identical between the two.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.testInput.Value as StructType, converter);
+                    RoutesDefinitions.testInput.Value, converter);
             builder.AddStructField("gateways", gateways);
 
             return await InvokeMethodAsync<RoutesTypes.TestStatusInfo>(
@@ -258,7 +258,7 @@ namespace evteto.appliance.techpreview.networking
             // Input and output types must be add_Input and add_Output, because the service decodes
             // the request against that shape.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.add_Input.Value as StructType, converter);
+                    RoutesDefinitions.add_Input.Value, converter);
             // The whole Route is sent under "route". Only destination, prefix, gateway and
             // interface_name are mapped, per the route struct.
             builder.AddStructField("route", route);
@@ -306,7 +306,7 @@ namespace evteto.appliance.techpreview.networking
         {
             // This matches the blocking Add. A change to one must be made in the other.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.add_Input.Value as StructType, converter);
+                    RoutesDefinitions.add_Input.Value, converter);
             builder.AddStructField("route", route);
 
             // The awaited task completes when the service confirms the add. Nothing is returned.
@@ -399,7 +399,7 @@ namespace evteto.appliance.techpreview.networking
             // The "routes" field carries the entire replacement set, so omitting a route here
             // removes it on the service.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.set_Input.Value as StructType, converter);
+                    RoutesDefinitions.set_Input.Value, converter);
             // A null list is not distinguished from an empty one here; how it converts depends on
             // the converter.
             builder.AddStructField("routes", routes);
@@ -447,7 +447,7 @@ namespace evteto.appliance.techpreview.networking
         {
             // This mirrors the blocking Set. Keep the two identical.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.set_Input.Value as StructType, converter);
+                    RoutesDefinitions.set_Input.Value, converter);
             builder.AddStructField("routes", routes);
 
             // The result is void, and errors surface at this await.
@@ -520,7 +520,7 @@ namespace evteto.appliance.techpreview.networking
         {
             // No fields are added. The empty input struct is still required to form the request.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.listInput.Value as StructType, converter);
+                    RoutesDefinitions.listInput.Value, converter);
 
             // The result is decoded with listOutput as RouteReadOnly entries, which include
             // is_static. The generic argument must agree with that shape.
@@ -558,7 +558,7 @@ namespace evteto.appliance.techpreview.networking
         {
             // This mirrors the blocking List, with an empty input.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.listInput.Value as StructType, converter);
+                    RoutesDefinitions.listInput.Value, converter);
 
             // Await this to get the decoded list; failures are raised here.
             return await InvokeMethodAsync<List<RoutesTypes.RouteReadOnly>>(
@@ -647,7 +647,7 @@ namespace evteto.appliance.techpreview.networking
             // The route to delete goes in the request body under "route", because delete is a POST
             // to the /delete path.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.deleteInput.Value as StructType, converter);
+                    RoutesDefinitions.deleteInput.Value, converter);
             // The whole Route is sent, so the service can match it on all four fields, not just
             // the destination.
             builder.AddStructField("route", route);
@@ -695,7 +695,7 @@ namespace evteto.appliance.techpreview.networking
         {
             // This mirrors the blocking Delete. Keep the field name and types the same.
             StructValueBuilder builder = new StructValueBuilder(
-                    RoutesDefinitions.deleteInput.Value as StructType, converter);
+                    RoutesDefinitions.deleteInput.Value, converter);
             builder.AddStructField("route", route);
 
             // Completion of this await means the service accepted the delete.

@@ -56,7 +56,7 @@ namespace evteto.content.library.item {
             // Forwards with no progress callback and no per-request configuration; the cast on
             // each null picks this overload over any other that takes two trailing reference
             // arguments.
-            Create(libraryItemId, key, value_, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            Create(libraryItemId, key, value_, null, null);
         }
 
         /**
@@ -126,7 +126,7 @@ namespace evteto.content.library.item {
         public System.Threading.Tasks.Task CreateAsync(string libraryItemId, string key, string value_) {
             // Same forwarding as the blocking overload, with no progress callback and no request
             // configuration.
-            return CreateAsync(libraryItemId, key, value_, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return CreateAsync(libraryItemId, key, value_, null, null);
         }
 
         /**
@@ -188,7 +188,7 @@ namespace evteto.content.library.item {
          */
         public void Delete(string libraryItemId, string key) {
             // Forwards with no progress callback and no request configuration.
-            Delete(libraryItemId, key, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            Delete(libraryItemId, key, null, null);
         }
 
         /**
@@ -246,7 +246,7 @@ namespace evteto.content.library.item {
          */
         public System.Threading.Tasks.Task DeleteAsync(string libraryItemId, string key) {
             // Forwards with no progress callback and no request configuration.
-            return DeleteAsync(libraryItemId, key, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return DeleteAsync(libraryItemId, key, null, null);
         }
 
         /**
@@ -297,7 +297,7 @@ namespace evteto.content.library.item {
          */
         public System.Collections.Generic.List<TaggingTypes.Info> List(string libraryItemId) {
             // Forwards with no progress callback and no request configuration.
-            return List(libraryItemId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return List(libraryItemId, null, null);
         }
 
         /**
@@ -340,7 +340,7 @@ namespace evteto.content.library.item {
          */
         public System.Threading.Tasks.Task<System.Collections.Generic.List<TaggingTypes.Info>> ListAsync(string libraryItemId) {
             // Forwards with no progress callback and no request configuration.
-            return ListAsync(libraryItemId, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return ListAsync(libraryItemId, null, null);
         }
 
         /**
@@ -384,7 +384,7 @@ namespace evteto.content.library.item {
          */
         public string Get(string libraryItemId, string key) {
             // Forwards with no progress callback and no request configuration.
-            return Get(libraryItemId, key, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return Get(libraryItemId, key, null, null);
         }
 
         /**
@@ -434,7 +434,7 @@ namespace evteto.content.library.item {
          */
         public System.Threading.Tasks.Task<string> GetAsync(string libraryItemId, string key) {
             // Forwards with no progress callback and no request configuration.
-            return GetAsync(libraryItemId, key, (System.Action<Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return GetAsync(libraryItemId, key, null, null);
         }
 
         /**

@@ -64,7 +64,7 @@ public class CaCertificatesTypes {
         /// value.
         /// </summary>
         public global::evteto.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(name, ((evteto.vapi.bindings.type.StructType) _GetType()).GetField("name")));
+            __origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
             return __origStructValue;
         }
 
@@ -169,7 +169,7 @@ public class CaCertificatesTypes {
         public global::evteto.vapi.data.StructValue _GetDataValue() {
             // The certs list is converted element by element as a list of strings. A null list is
             // passed through as is, and the schema check decides whether it is allowed.
-            __origStructValue.SetField("certs", evteto.vapi.bindings.BindingsUtil.ToDataValue(certs, ((evteto.vapi.bindings.type.StructType) _GetType()).GetField("certs")));
+            __origStructValue.SetField("certs", evteto.vapi.bindings.BindingsUtil.ToDataValue(certs, _GetType().GetField("certs")));
             return __origStructValue;
         }
 
@@ -259,7 +259,7 @@ public class CaCertificatesTypes {
         public global::evteto.vapi.data.StructValue _GetDataValue() {
             // The nested chain is converted by the referenced x509CertChain schema under the wire
             // name "cert_chain".
-            __origStructValue.SetField("cert_chain", evteto.vapi.bindings.BindingsUtil.ToDataValue(certChain, ((evteto.vapi.bindings.type.StructType) _GetType()).GetField("cert_chain")));
+            __origStructValue.SetField("cert_chain", evteto.vapi.bindings.BindingsUtil.ToDataValue(certChain, _GetType().GetField("cert_chain")));
             return __origStructValue;
         }
 
@@ -361,8 +361,8 @@ public class CaCertificatesTypes {
         /// names. Renaming them here breaks the match with CaCertificatesDefinitions.
         /// </summary>
         public global::evteto.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(name, ((evteto.vapi.bindings.type.StructType) _GetType()).GetField("name")));
-            __origStructValue.SetField("cert_chain", evteto.vapi.bindings.BindingsUtil.ToDataValue(certChain, ((evteto.vapi.bindings.type.StructType) _GetType()).GetField("cert_chain")));
+            __origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+            __origStructValue.SetField("cert_chain", evteto.vapi.bindings.BindingsUtil.ToDataValue(certChain, _GetType().GetField("cert_chain")));
             return __origStructValue;
         }
 

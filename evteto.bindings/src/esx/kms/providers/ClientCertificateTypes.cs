@@ -96,10 +96,10 @@ namespace evteto.esx.kms.providers
                 // Fields are written on each call, so a setter used after an earlier serialization
                 // is still picked up. The wire name "certificate" must match the definition's
                 // field name.
-                __origStructValue.SetField("certificate", evteto.vapi.bindings.BindingsUtil.ToDataValue((System.String)this.certificate, _GetType().GetField("certificate")));
+                __origStructValue.SetField("certificate", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.certificate, _GetType().GetField("certificate")));
                 // The wire name is "private_key" in snake case, unlike the member name; GetField
                 // fails if the two names drift apart.
-                __origStructValue.SetField("private_key", evteto.vapi.bindings.BindingsUtil.ToDataValue((System.Char[])this.privateKey, _GetType().GetField("private_key")));
+                __origStructValue.SetField("private_key", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.privateKey, _GetType().GetField("private_key")));
                 return this.__origStructValue;
             }
 
@@ -323,7 +323,7 @@ namespace evteto.esx.kms.providers
             {
                 // The nullable is serialized as is, so an unset value goes out as an absent
                 // optional rather than as false.
-                __origStructValue.SetField("include_private_key", evteto.vapi.bindings.BindingsUtil.ToDataValue((System.Boolean?)this.includePrivateKey, _GetType().GetField("include_private_key")));
+                __origStructValue.SetField("include_private_key", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.includePrivateKey, _GetType().GetField("include_private_key")));
                 return this.__origStructValue;
             }
 
@@ -552,10 +552,10 @@ namespace evteto.esx.kms.providers
             {
                 // The field name must match the set-spec definition exactly, or GetField finds no
                 // type for it.
-                __origStructValue.SetField("certificate", evteto.vapi.bindings.BindingsUtil.ToDataValue((System.String)this.certificate, _GetType().GetField("certificate")));
+                __origStructValue.SetField("certificate", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.certificate, _GetType().GetField("certificate")));
                 // The key travels in the same struct as the certificate; a null array serializes
                 // as an unset optional field.
-                __origStructValue.SetField("private_key", evteto.vapi.bindings.BindingsUtil.ToDataValue((System.Char[])this.privateKey, _GetType().GetField("private_key")));
+                __origStructValue.SetField("private_key", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.privateKey, _GetType().GetField("private_key")));
                 return this.__origStructValue;
             }
 

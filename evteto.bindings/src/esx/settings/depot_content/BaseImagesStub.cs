@@ -33,7 +33,7 @@ namespace evteto.esx.settings.depot_content {
         /// </summary>
         public List<BaseImagesTypes.Summary> List(BaseImagesTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var inputValue =
-                (StructValue) new StructValueBuilder(BaseImagesDefinitions.listInput.Value, converter)
+                new StructValueBuilder(BaseImagesDefinitions.listInput.Value, converter)
                     .AddStructField("filter", filter).Build();
             // Only these three standard errors are mapped to typed exceptions for this call; any
             // other error type reported by the service is not among the declared ones.
@@ -56,7 +56,7 @@ namespace evteto.esx.settings.depot_content {
         /// </summary>
         public async Task<List<BaseImagesTypes.Summary>> ListAsync(BaseImagesTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var inputValue =
-                (StructValue) new StructValueBuilder(BaseImagesDefinitions.listInput.Value, converter)
+                new StructValueBuilder(BaseImagesDefinitions.listInput.Value, converter)
                     .AddStructField("filter", filter).Build();
             List<IType> _customErrorDefs =
                 new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))};

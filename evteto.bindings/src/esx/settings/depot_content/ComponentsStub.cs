@@ -33,7 +33,7 @@ namespace evteto.esx.settings.depot_content {
         /// </summary>
         public List<ComponentsTypes.Summary> List(ComponentsTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var inputValue =
-                (StructValue) new StructValueBuilder(ComponentsDefinitions.listInput.Value, converter)
+                new StructValueBuilder(ComponentsDefinitions.listInput.Value, converter)
                     .AddStructField("filter", filter).Build();
             // Only error, service-unavailable and unauthenticated are declared as typed errors for
             // this call.
@@ -56,7 +56,7 @@ namespace evteto.esx.settings.depot_content {
         /// </summary>
         public async Task<List<ComponentsTypes.Summary>> ListAsync(ComponentsTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var inputValue =
-                (StructValue) new StructValueBuilder(ComponentsDefinitions.listInput.Value, converter)
+                new StructValueBuilder(ComponentsDefinitions.listInput.Value, converter)
                     .AddStructField("filter", filter).Build();
             List<IType> _customErrorDefs =
                 new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))};

@@ -489,7 +489,7 @@ namespace evteto.esx.settings.depot_content {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T: evteto.vapi.bindings.IStructure {
-                return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             /// <summary>
             /// Equality and hashing go through the bindings helper instead of reference identity,
@@ -805,7 +805,7 @@ namespace evteto.esx.settings.depot_content {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T: evteto.vapi.bindings.IStructure {
-                return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             public override bool Equals(System.Object obj) {
                 return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
@@ -1078,7 +1078,7 @@ namespace evteto.esx.settings.depot_content {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T: evteto.vapi.bindings.IStructure {
-                return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             public override bool Equals(System.Object obj) {
                 return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);

@@ -18,7 +18,7 @@ namespace evteto.esx.trusted_infrastructure.attestation {
                 fields.Add("group", new StringType());
                 fields.Add("jwt", new StringType());
                 List<ConstraintValidator> validators = null;
-                return new StructType("com.evteto.esx.trusted_infrastructure.attestation.reports.reporting_jwt", fields, typeof(ReportsTypes.ReportingJwt), validators, false, (List<string>)null);
+                return new StructType("com.evteto.esx.trusted_infrastructure.attestation.reports.reporting_jwt", fields, typeof(ReportsTypes.ReportingJwt), validators, false, null);
             });
         
         /// <summary>
@@ -32,7 +32,7 @@ namespace evteto.esx.trusted_infrastructure.attestation {
                 fields.Add("type", new EnumType(typeof(ReportsTypes.ReportType)));
                 // The reference is resolved lazily so this definition does not force reportingJwt
                 // to be built until first use.
-                fields.Add("reporting_jwt", (IType)new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => reportingJwt.Value))));
+                fields.Add("reporting_jwt", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => reportingJwt.Value))));
                 List<ConstraintValidator> validators = null;
                     // Union rule: when type is REPORTING_JWT, reporting_jwt is required (the false
                     // flag marks it not optional for that case); for other type values it is
@@ -41,7 +41,7 @@ namespace evteto.esx.trusted_infrastructure.attestation {
                     Dictionary<string, List<UnionValidator.FieldData>> fieldDataUnionType = new Dictionary<string, List<UnionValidator.FieldData>>();
                     fieldDataUnionType.Add("REPORTING_JWT", new List<UnionValidator.FieldData>() { new UnionValidator.FieldData("reporting_jwt", false) });
                     validators.Add(new UnionValidator("type", fieldDataUnionType));
-                return new StructType("com.evteto.esx.trusted_infrastructure.attestation.reports.summary", fields, typeof(ReportsTypes.Summary), validators, false, (List<string>)null);
+                return new StructType("com.evteto.esx.trusted_infrastructure.attestation.reports.summary", fields, typeof(ReportsTypes.Summary), validators, false, null);
             });
         
         /// <summary>
@@ -52,7 +52,7 @@ namespace evteto.esx.trusted_infrastructure.attestation {
             {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 List<ConstraintValidator> validators = null;
-                return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
         
         /// <summary>

@@ -59,7 +59,7 @@ namespace evteto.esx.trusted_infrastructure.kms {
             // The validator keys its cases on the "type" field. The case names must match the
             // ProviderType enum values.
             validators.Add(
-                    (ConstraintValidator)new UnionValidator(
+                    new UnionValidator(
                         "type",
                         validFields));
             return new StructType(

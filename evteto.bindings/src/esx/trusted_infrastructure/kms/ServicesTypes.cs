@@ -77,9 +77,9 @@ namespace evteto.esx.trusted_infrastructure.kms {
             /// member afterwards and calling again mutates the earlier returned value too.
             /// </summary>
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("service", BindingsUtil.ToDataValue(service, ((StructType)_GetType()).GetField("service")));
-                __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, ((StructType)_GetType()).GetField("address")));
-                __origStructValue.SetField("group", BindingsUtil.ToDataValue(group, ((StructType)_GetType()).GetField("group")));
+                __origStructValue.SetField("service", BindingsUtil.ToDataValue(service, _GetType().GetField("service")));
+                __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, _GetType().GetField("address")));
+                __origStructValue.SetField("group", BindingsUtil.ToDataValue(group, _GetType().GetField("group")));
                 return __origStructValue;
             }
             
@@ -201,11 +201,11 @@ namespace evteto.esx.trusted_infrastructure.kms {
             }
             
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, ((StructType)_GetType()).GetField("address")));
+                __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, _GetType().GetField("address")));
                 // The wire field name is "trusted_CA" while the member is trustedCA; both
                 // spellings must match the definition or the field lookup fails.
-                __origStructValue.SetField("trusted_CA", BindingsUtil.ToDataValue(trustedCA, ((StructType)_GetType()).GetField("trusted_CA")));
-                __origStructValue.SetField("group", BindingsUtil.ToDataValue(group, ((StructType)_GetType()).GetField("group")));
+                __origStructValue.SetField("trusted_CA", BindingsUtil.ToDataValue(trustedCA, _GetType().GetField("trusted_CA")));
+                __origStructValue.SetField("group", BindingsUtil.ToDataValue(group, _GetType().GetField("group")));
                 return __origStructValue;
             }
             
@@ -308,10 +308,10 @@ namespace evteto.esx.trusted_infrastructure.kms {
             }
             
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, ((StructType)_GetType()).GetField("address")));
+                __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, _GetType().GetField("address")));
                 // Wire name "trusted_CA" must match the createSpec definition exactly.
-                __origStructValue.SetField("trusted_CA", BindingsUtil.ToDataValue(trustedCA, ((StructType)_GetType()).GetField("trusted_CA")));
-                __origStructValue.SetField("group", BindingsUtil.ToDataValue(group, ((StructType)_GetType()).GetField("group")));
+                __origStructValue.SetField("trusted_CA", BindingsUtil.ToDataValue(trustedCA, _GetType().GetField("trusted_CA")));
+                __origStructValue.SetField("group", BindingsUtil.ToDataValue(group, _GetType().GetField("group")));
                 return __origStructValue;
             }
             
@@ -419,9 +419,9 @@ namespace evteto.esx.trusted_infrastructure.kms {
             }
             
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("services", BindingsUtil.ToDataValue(services, ((StructType)_GetType()).GetField("services")));
-                __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, ((StructType)_GetType()).GetField("address")));
-                __origStructValue.SetField("group", BindingsUtil.ToDataValue(group, ((StructType)_GetType()).GetField("group")));
+                __origStructValue.SetField("services", BindingsUtil.ToDataValue(services, _GetType().GetField("services")));
+                __origStructValue.SetField("address", BindingsUtil.ToDataValue(address, _GetType().GetField("address")));
+                __origStructValue.SetField("group", BindingsUtil.ToDataValue(group, _GetType().GetField("group")));
                 return __origStructValue;
             }
             

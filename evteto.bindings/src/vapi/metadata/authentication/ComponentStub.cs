@@ -22,7 +22,7 @@ public class ComponentStub : evteto.vapi.bindings.Stub, Component {
     }
     public System.Collections.Generic.List<String> List() {
         // The cast selects this overload, since a bare null would match more than one.
-        return this.List((System.Action<Progress>)null,null);
+        return this.List(null,null);
     }
     public System.Collections.Generic.List<String> List(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         var _methodInput = new StructValueBuilder(ComponentDefinitions.listInput.Value, converter);

@@ -31,7 +31,7 @@ namespace evteto.vapi.metadata.routing{
         /// Passes a null converter on to the base stub, so the base decides which converter to use.
         /// </summary>
         public ComponentStub( IApiProvider iApiProvider,  IStubConfiguration config)
-            : this(iApiProvider, (TypeConverter) null, config)
+            : this(iApiProvider, null, config)
         {
         }
        
@@ -40,7 +40,7 @@ namespace evteto.vapi.metadata.routing{
         /// </return></summary>
         public List<String> List() {
         // Shorthand overload with no progress callback and no invocation config.
-        return List((Action<Progress>) null, (InvocationConfig) null);
+        return List(null, null);
         }
 
         /// <summary>Routing metadata globally keeps information about each package on how to reach it.. Queries and returns the list of identifiers of all the packages routing info.<return>com.evteto.stdlib.ListResult
@@ -63,7 +63,7 @@ namespace evteto.vapi.metadata.routing{
         /// </return></summary>
         public Task<List<String>> ListAsync() {
         // Shorthand overload with no progress callback and no invocation config.
-        return ListAsync((Action<Progress>) null, (InvocationConfig) null);
+        return ListAsync(null, null);
         }
 
         /// <summary>Routing metadata globally keeps information about each package on how to reach it.. Queries and returns the list of identifiers of all the packages routing info.<return>com.evteto.stdlib.ListResult
@@ -91,7 +91,7 @@ namespace evteto.vapi.metadata.routing{
         /// </exception>
         public ComponentData Get(String componentId) {
         // Shorthand overload with no progress callback and no invocation config.
-        return Get(componentId, (Action<Progress>) null, (InvocationConfig) null);
+        return Get(componentId, null, null);
         }
 
         /// <summary>Routing metadata globally keeps information about each package on how to reach it.. Returns service routing metadata for a given vAPI service.
@@ -130,7 +130,7 @@ namespace evteto.vapi.metadata.routing{
         /// </exception>
         public Task<ComponentData> GetAsync(String componentId) {
         // Shorthand overload with no progress callback and no invocation config.
-        return GetAsync(componentId, (Action<Progress>) null, (InvocationConfig) null);
+        return GetAsync(componentId, null, null);
         }
 
         /// <summary>Routing metadata globally keeps information about each package on how to reach it.. Returns service routing metadata for a given vAPI service.
@@ -164,7 +164,7 @@ namespace evteto.vapi.metadata.routing{
         /// </exception>
         public String Fingerprint(String componentId) {
         // Shorthand overload with no progress callback and no invocation config.
-        return Fingerprint(componentId, (Action<Progress>) null, (InvocationConfig) null);
+        return Fingerprint(componentId, null, null);
         }
 
         /// <summary>Routing metadata globally keeps information about each package on how to reach it.. Gets the fingerprint of the components interface definition.<return>string_value
@@ -198,7 +198,7 @@ namespace evteto.vapi.metadata.routing{
         /// </exception>
         public Task<String> FingerprintAsync(String componentId) {
         // Shorthand overload with no progress callback and no invocation config.
-        return FingerprintAsync(componentId, (Action<Progress>) null, (InvocationConfig) null);
+        return FingerprintAsync(componentId, null, null);
         }
 
         /// <summary>Routing metadata globally keeps information about each package on how to reach it.. Gets the fingerprint of the components interface definition.<return>string_value

@@ -74,19 +74,19 @@ public class TlsCsrTypes {
 		}
 
 		public T _ConvertTo<T>() where T : IStructure {
-			return BindingsUtil.ConvertTo<T>((IStructure)this);
+			return BindingsUtil.ConvertTo<T>(this);
 		}
 
 		public override bool Equals(object obj) {
-			return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+			return BindingsUtil.AreEqual(this, obj);
 		}
 
 		public override int GetHashCode() {
-			return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+			return BindingsUtil.ComputeHashCode(this);
 		}
 
 		public override string ToString() {
-			return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+			return BindingsUtil.ConvertToString(this, __origStructValue);
 		}
 
 		/// <summary>
@@ -251,19 +251,19 @@ public class TlsCsrTypes {
 		}
 
 		public T _ConvertTo<T>() where T : IStructure {
-			return BindingsUtil.ConvertTo<T>((IStructure)this);
+			return BindingsUtil.ConvertTo<T>(this);
 		}
 
 		public override bool Equals(object obj) {
-			return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+			return BindingsUtil.AreEqual(this, obj);
 		}
 
 		public override int GetHashCode() {
-			return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+			return BindingsUtil.ComputeHashCode(this);
 		}
 
 		public override string ToString() {
-			return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+			return BindingsUtil.ConvertToString(this, __origStructValue);
 		}
 
 		private static StructValue CreateEmptyStructValue() {

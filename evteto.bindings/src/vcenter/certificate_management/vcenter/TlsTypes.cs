@@ -504,18 +504,18 @@ public bool _HasTypeNameOf<T>() where T:IStructure {
 return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
 }
 public T _ConvertTo<T>() where T:IStructure {
-return BindingsUtil.ConvertTo<T>((IStructure)this);
+return BindingsUtil.ConvertTo<T>(this);
 }
 public override bool Equals(object obj) {
 // Equality and hashing are delegated to the bindings layer rather than the typed fields, so the
 // two stay consistent with each other.
-return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+return BindingsUtil.AreEqual(this, obj);
 }
 public override int GetHashCode() {
-return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+return BindingsUtil.ComputeHashCode(this);
 }
 public override string ToString() {
-return BindingsUtil.ConvertToString((IStaticStructure)this, this.__origStructValue);
+return BindingsUtil.ConvertToString(this, this.__origStructValue);
 }
 private static StructValue CreateEmptyStructValue() {
 // The struct value starts empty, named after the shared type definition. Fields are only added by
@@ -736,16 +736,16 @@ public bool _HasTypeNameOf<T>() where T:IStructure {
 return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
 }
 public T _ConvertTo<T>() where T:IStructure {
-return BindingsUtil.ConvertTo<T>((IStructure)this);
+return BindingsUtil.ConvertTo<T>(this);
 }
 public override bool Equals(object obj) {
-return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+return BindingsUtil.AreEqual(this, obj);
 }
 public override int GetHashCode() {
-return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+return BindingsUtil.ComputeHashCode(this);
 }
 public override string ToString() {
-return BindingsUtil.ConvertToString((IStaticStructure)this, this.__origStructValue);
+return BindingsUtil.ConvertToString(this, this.__origStructValue);
 }
 private static StructValue CreateEmptyStructValue() {
 return new StructValue(TlsDefinitions.spec.Value.Name);
@@ -1109,16 +1109,16 @@ public bool _HasTypeNameOf<T>() where T:IStructure {
 return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
 }
 public T _ConvertTo<T>() where T:IStructure {
-return BindingsUtil.ConvertTo<T>((IStructure)this);
+return BindingsUtil.ConvertTo<T>(this);
 }
 public override bool Equals(object obj) {
-return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+return BindingsUtil.AreEqual(this, obj);
 }
 public override int GetHashCode() {
-return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+return BindingsUtil.ComputeHashCode(this);
 }
 public override string ToString() {
-return BindingsUtil.ConvertToString((IStaticStructure)this, this.__origStructValue);
+return BindingsUtil.ConvertToString(this, this.__origStructValue);
 }
 private static StructValue CreateEmptyStructValue() {
 return new StructValue(TlsDefinitions.replaceSpec.Value.Name);

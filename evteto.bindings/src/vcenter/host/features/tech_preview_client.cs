@@ -62,16 +62,16 @@ public class TechPreviewDefinitions {
       "get",
       "/vcenter/host/{host}/features/tech-preview",
       "GET",
-      (string)null,
-      (string)null
+      null,
+      null
     );
 
     public static OperationDef updateDef = new OperationDef(
       "update",
       "/vcenter/host/{host}/features/tech-preview",
       "PATCH",
-      (string)null,
-      (string)null
+      null,
+      null
     );
 
     /// <summary>
@@ -175,7 +175,7 @@ public class TechPreviewStub : evteto.vapi.bindings.Stub, TechPreview, evteto.va
         _sb.AddStructField("features", features);
         // The error types are wrapped in Lazy references, so their definitions are only read when
         // needed.
-        return (System.Collections.Generic.Dictionary<string, TechPreviewTypes.Status>)InvokeMethod<System.Collections.Generic.Dictionary<string, TechPreviewTypes.Status>>(new MethodIdentifier(interfaceId, "get"), _sb, TechPreviewDefinitions.get_Input.Value, TechPreviewDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethod<System.Collections.Generic.Dictionary<string, TechPreviewTypes.Status>>(new MethodIdentifier(interfaceId, "get"), _sb, TechPreviewDefinitions.get_Input.Value, TechPreviewDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;}))}, _invocationConfig, _progress);
     }
 
     public System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, TechPreviewTypes.Status>> GetAsync(string host, System.Collections.Generic.HashSet<string> features){
@@ -190,7 +190,7 @@ public class TechPreviewStub : evteto.vapi.bindings.Stub, TechPreview, evteto.va
         var _sb = new StructValueBuilder(TechPreviewDefinitions.get_Input.Value, converter);
         _sb.AddStructField("host", host);
         _sb.AddStructField("features", features);
-        return (System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, TechPreviewTypes.Status>>)InvokeMethodAsync<System.Collections.Generic.Dictionary<string, TechPreviewTypes.Status>>(new MethodIdentifier(interfaceId, "get"), _sb, TechPreviewDefinitions.get_Input.Value, TechPreviewDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;}))}, _invocationConfig, _progress);
+        return InvokeMethodAsync<System.Collections.Generic.Dictionary<string, TechPreviewTypes.Status>>(new MethodIdentifier(interfaceId, "get"), _sb, TechPreviewDefinitions.get_Input.Value, TechPreviewDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;}))}, _invocationConfig, _progress);
     }
 
     public void Update(string host, System.Collections.Generic.Dictionary<string, TechPreviewTypes.Status> featureStatus){

@@ -99,7 +99,7 @@ namespace evteto.vcenter.hvc.links
         /// </summary>
         public void Reset(string link)
         {
-            this.Reset(link, null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            this.Reset(link, null, null);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace evteto.vcenter.hvc.links
         /// </summary>
         public System.Threading.Tasks.Task ResetAsync(string link)
         {
-            return this.ResetAsync(link, null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return this.ResetAsync(link, null, null);
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace evteto.vcenter.hvc.management
         /// </summary>
         public void Add(string groupName)
         {
-            this.Add(groupName, null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            this.Add(groupName, null, null);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace evteto.vcenter.hvc.management
         /// </summary>
         public System.Threading.Tasks.Task AddAsync(string groupName)
         {
-            return this.AddAsync(groupName, null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return this.AddAsync(groupName, null, null);
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace evteto.vcenter.hvc.management
         /// </summary>
         public void Remove(string groupName)
         {
-            this.Remove(groupName, null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            this.Remove(groupName, null, null);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace evteto.vcenter.hvc.management
         /// </summary>
         public System.Threading.Tasks.Task RemoveAsync(string groupName)
         {
-            return this.RemoveAsync(groupName, null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return this.RemoveAsync(groupName, null, null);
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace evteto.vcenter.hvc.management
         /// </summary>
         public void Set(System.Collections.Generic.HashSet<string> groupNames)
         {
-            this.Set(groupNames, null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            this.Set(groupNames, null, null);
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace evteto.vcenter.hvc.management
         /// </summary>
         public System.Threading.Tasks.Task SetAsync(System.Collections.Generic.HashSet<string> groupNames)
         {
-            return this.SetAsync(groupNames, null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return this.SetAsync(groupNames, null, null);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace evteto.vcenter.hvc.management
         /// </summary>
         public System.Collections.Generic.HashSet<string> Get()
         {
-            return this.Get(null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return this.Get(null, null);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace evteto.vcenter.hvc.management
         /// </summary>
         public System.Threading.Tasks.Task<System.Collections.Generic.HashSet<string>> GetAsync()
         {
-            return this.GetAsync(null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return this.GetAsync(null, null);
         }
 
         /// <summary>

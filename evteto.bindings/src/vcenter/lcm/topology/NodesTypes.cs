@@ -114,16 +114,16 @@ namespace evteto.vcenter.lcm.topology {
             /// address and version compare equal.
             /// </summary>
             public override bool Equals(Object obj) {
-                return BindingsUtil.AreEqual((IStaticStructure) this, obj);
+                return BindingsUtil.AreEqual(this, obj);
             }
 
 
             public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode((IStaticStructure) this);
+                return BindingsUtil.ComputeHashCode(this);
             }
 
             public override string ToString() {
-                return BindingsUtil.ConvertToString((IStaticStructure) this, __origStructValue);
+                return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             /// <summary>

@@ -123,16 +123,16 @@ namespace evteto.vcenter.lcm.update {
             /// identity.
             /// </summary>
             public override bool Equals(Object obj) {
-                return BindingsUtil.AreEqual((IStaticStructure) this, obj);
+                return BindingsUtil.AreEqual(this, obj);
             }
 
 
             public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode((IStaticStructure) this);
+                return BindingsUtil.ComputeHashCode(this);
             }
 
             public override string ToString() {
-                return BindingsUtil.ConvertToString((IStaticStructure) this, __origStructValue);
+                return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             /// <summary>
@@ -319,16 +319,16 @@ namespace evteto.vcenter.lcm.update {
 
 
             public override bool Equals(Object obj) {
-                return BindingsUtil.AreEqual((IStaticStructure) this, obj);
+                return BindingsUtil.AreEqual(this, obj);
             }
 
 
             public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode((IStaticStructure) this);
+                return BindingsUtil.ComputeHashCode(this);
             }
 
             public override string ToString() {
-                return BindingsUtil.ConvertToString((IStaticStructure) this, __origStructValue);
+                return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             /// <summary>
@@ -504,16 +504,16 @@ namespace evteto.vcenter.lcm.update {
 
 
             public override bool Equals(Object obj) {
-                return BindingsUtil.AreEqual((IStaticStructure) this, obj);
+                return BindingsUtil.AreEqual(this, obj);
             }
 
 
             public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode((IStaticStructure) this);
+                return BindingsUtil.ComputeHashCode(this);
             }
 
             public override string ToString() {
-                return BindingsUtil.ConvertToString((IStaticStructure) this, __origStructValue);
+                return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             private static StructValue CreateEmptyStructValue() {

@@ -31,7 +31,7 @@ namespace evteto.vcenter.namespaces.events {
                                                                                // No constraint validators are attached, and the
                                                                                // struct maps to EventsTypes.Event when converted to
                                                                                // a .NET object.
-                                                                               return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.namespaces.events.events.event", fields, typeof(EventsTypes.Event), validators, false, (System.Collections.Generic.List<System.String>)null);
+                                                                               return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.namespaces.events.events.event", fields, typeof(EventsTypes.Event), validators, false, null);
                                                                            });
         
         /// <summary>
@@ -41,7 +41,7 @@ namespace evteto.vcenter.namespaces.events {
                                                                                            System.Collections.Generic.Dictionary<System.String, evteto.vapi.bindings.type.IType> fields = new System.Collections.Generic.Dictionary<System.String, evteto.vapi.bindings.type.IType>();
                                                                                            fields.Add("namespace", new evteto.vapi.bindings.type.IdType("com.evteto.vcenter.namespaces.Instance"));
                                                                                            System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
-                                                                                           return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<System.String>)null);
+                                                                                           return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
                                                                                        });
         
         /// <summary>

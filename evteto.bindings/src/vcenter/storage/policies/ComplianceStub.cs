@@ -42,7 +42,7 @@ namespace evteto.vcenter.storage.policies {
          * @param config Stub Configuration object
          */
         public ComplianceStub(evteto.vapi.core.IApiProvider iApiProvider, 
-                            evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, (evteto.vapi.bindings.TypeConverter) null, config) {
+                            evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, null, config) {
         }
 
         /**

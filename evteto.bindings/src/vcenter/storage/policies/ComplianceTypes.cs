@@ -146,9 +146,9 @@ namespace evteto.vcenter.storage.policies {
             public evteto.vapi.data.StructValue _GetDataValue() {
                 // Each field is converted against the schema entry of the same wire name; a
                 // renamed key here would no longer match the type definition.
-                __origStructValue.SetField("vm", evteto.vapi.bindings.BindingsUtil.ToDataValue(vm, ((evteto.vapi.bindings.IStaticStructure)this)._GetType().GetField("vm")));
-                __origStructValue.SetField("vm_home", evteto.vapi.bindings.BindingsUtil.ToDataValue(vmHome, ((evteto.vapi.bindings.IStaticStructure)this)._GetType().GetField("vm_home")));
-                __origStructValue.SetField("disks", evteto.vapi.bindings.BindingsUtil.ToDataValue(disks, ((evteto.vapi.bindings.IStaticStructure)this)._GetType().GetField("disks")));
+                __origStructValue.SetField("vm", evteto.vapi.bindings.BindingsUtil.ToDataValue(vm, this._GetType().GetField("vm")));
+                __origStructValue.SetField("vm_home", evteto.vapi.bindings.BindingsUtil.ToDataValue(vmHome, this._GetType().GetField("vm_home")));
+                __origStructValue.SetField("disks", evteto.vapi.bindings.BindingsUtil.ToDataValue(disks, this._GetType().GetField("disks")));
                 return __origStructValue;
             }
 
@@ -157,7 +157,7 @@ namespace evteto.vcenter.storage.policies {
             /// too.
             /// </summary>
             public void _Validate() {
-                ((evteto.vapi.bindings.IStaticStructure)this)._GetType().Validate(((evteto.vapi.bindings.IStaticStructure)this)._GetDataValue());
+                this._GetType().Validate(this._GetDataValue());
             }
 
             public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
@@ -251,12 +251,12 @@ namespace evteto.vcenter.storage.policies {
 
             public evteto.vapi.data.StructValue _GetDataValue() {
                 // The set is converted as given; a null set is passed on as null.
-                __origStructValue.SetField("status", evteto.vapi.bindings.BindingsUtil.ToDataValue(status, ((evteto.vapi.bindings.IStaticStructure)this)._GetType().GetField("status")));
+                __origStructValue.SetField("status", evteto.vapi.bindings.BindingsUtil.ToDataValue(status, this._GetType().GetField("status")));
                 return __origStructValue;
             }
 
             public void _Validate() {
-                ((evteto.vapi.bindings.IStaticStructure)this)._GetType().Validate(((evteto.vapi.bindings.IStaticStructure)this)._GetDataValue());
+                this._GetType().Validate(this._GetDataValue());
             }
 
             public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {

@@ -55,13 +55,13 @@ namespace evteto.vcenter.storage.policies {
             /// Keys must match the schema field names in VMDefinitions.info, not the C# names.
             /// </summary>
             public evteto.vapi.data.StructValue _GetDataValue() {
-                __origStructValue.SetField("vm_home", evteto.vapi.bindings.BindingsUtil.ToDataValue(vmHome, ((evteto.vapi.bindings.IStaticStructure)this)._GetType().GetField("vm_home")));
-                __origStructValue.SetField("disks", evteto.vapi.bindings.BindingsUtil.ToDataValue(disks, ((evteto.vapi.bindings.IStaticStructure)this)._GetType().GetField("disks")));
+                __origStructValue.SetField("vm_home", evteto.vapi.bindings.BindingsUtil.ToDataValue(vmHome, this._GetType().GetField("vm_home")));
+                __origStructValue.SetField("disks", evteto.vapi.bindings.BindingsUtil.ToDataValue(disks, this._GetType().GetField("disks")));
                 return __origStructValue;
             }
 
             public void _Validate() {
-                ((evteto.vapi.bindings.IStaticStructure)this)._GetType().Validate(((evteto.vapi.bindings.IStaticStructure)this)._GetDataValue());
+                this._GetType().Validate(this._GetDataValue());
             }
 
             public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {

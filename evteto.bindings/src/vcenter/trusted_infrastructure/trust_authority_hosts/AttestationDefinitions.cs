@@ -23,7 +23,7 @@ public class AttestationDefinitions {
       fieldDefinitionMap.Add("cluster", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
       fieldDefinitionMap.Add("trusted_CA", new evteto.vapi.bindings.type.OptionalType(new global::evteto.vapi.bindings.type.TypeReferenceImpl(new global::System.Lazy<global::evteto.vapi.bindings.type.IType>(() => { return StructDefinitions.x509CertChain.Value; }))));
       global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator> validators =
-          (global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator>) null;
+          null;
       // The summary struct is the only definition here with a validator; the others pass null.
       validators = new global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator>(1);
       // Maps each summary_type value to the fields that value permits: BRIEF allows host and
@@ -51,7 +51,7 @@ public class AttestationDefinitions {
       fieldDefinitionMap.Add("cluster", new global::evteto.vapi.bindings.type.StringType());
       fieldDefinitionMap.Add("trusted_CA", new global::evteto.vapi.bindings.type.TypeReferenceImpl(new global::System.Lazy<global::evteto.vapi.bindings.type.IType>(() => { return StructDefinitions.x509CertChain.Value; })));
       global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator> validators =
-          (global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator>) null;
+          null;
       return new global::evteto.vapi.bindings.type.StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_hosts.attestation.info", fieldDefinitionMap, typeof(AttestationTypes.Info), validators, false, null);
   });
 
@@ -67,7 +67,7 @@ public class AttestationDefinitions {
       fieldDefinitionMap.Add("address", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.ListType(new global::evteto.vapi.bindings.type.TypeReferenceImpl(new global::System.Lazy<global::evteto.vapi.bindings.type.IType>(() => { return StructDefinitions.networkAddress.Value; })))));
       fieldDefinitionMap.Add("groups", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.SetType(new global::evteto.vapi.bindings.type.StringType())));
       global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator> validators =
-          (global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator>) null;
+          null;
       return new global::evteto.vapi.bindings.type.StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_hosts.attestation.filter_spec", fieldDefinitionMap, typeof(AttestationTypes.FilterSpec), validators, false, null);
   });
 
@@ -78,7 +78,7 @@ public class AttestationDefinitions {
           new global::System.Collections.Generic.Dictionary<string, global::evteto.vapi.bindings.type.IType>();
       fieldDefinitionMap.Add("host", new global::evteto.vapi.bindings.type.IdType("HostSystem"));
       global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator> validators =
-          (global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator>) null;
+          null;
       // Operation inputs use the generic "operation-input" name and bind to a raw StructValue
       // rather than a generated class.
       return new global::evteto.vapi.bindings.type.StructType("operation-input", fieldDefinitionMap, typeof(global::evteto.vapi.data.StructValue), validators, false, null);
@@ -101,7 +101,7 @@ public class AttestationDefinitions {
       // filled in.
       fieldDefinitionMap.Add("projection", new evteto.vapi.bindings.type.OptionalType(new global::evteto.vapi.bindings.type.EnumType(typeof(AttestationTypes.SummaryType))));
       global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator> validators =
-          (global::System.Collections.Generic.List<global::evteto.vapi.data.ConstraintValidator>) null;
+          null;
       return new global::evteto.vapi.bindings.type.StructType("operation-input", fieldDefinitionMap, typeof(global::evteto.vapi.data.StructValue), validators, false, null);
   });
   

@@ -30,7 +30,7 @@ public class AttestationStub : evteto.vapi.bindings.Stub, Attestation, evteto.va
     /// Passes a null type converter to the main constructor, leaving the choice of converter to the
     /// base stub.
     /// </summary>
-    public AttestationStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, (evteto.vapi.bindings.TypeConverter) null, config) {
+    public AttestationStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, null, config) {
     }
 
     /// <summary>

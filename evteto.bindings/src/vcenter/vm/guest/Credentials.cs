@@ -167,11 +167,11 @@ public sealed class Credentials : evteto.vapi.bindings.IStaticStructure {
     /// holds them too.
     /// </summary>
     public evteto.vapi.data.StructValue _GetDataValue() {
-        this.__origStructValue.SetField("interactive_session", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.interactiveSession, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("interactive_session")));
-        this.__origStructValue.SetField("type", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.type, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("type")));
-        this.__origStructValue.SetField("user_name", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.userName, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("user_name")));
-        this.__origStructValue.SetField("password", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.password, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("password")));
-        this.__origStructValue.SetField("saml_token", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.samlToken, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("saml_token")));
+        this.__origStructValue.SetField("interactive_session", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.interactiveSession, this._GetType().GetField("interactive_session")));
+        this.__origStructValue.SetField("type", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.type, this._GetType().GetField("type")));
+        this.__origStructValue.SetField("user_name", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.userName, this._GetType().GetField("user_name")));
+        this.__origStructValue.SetField("password", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.password, this._GetType().GetField("password")));
+        this.__origStructValue.SetField("saml_token", evteto.vapi.bindings.BindingsUtil.ToDataValue(this.samlToken, this._GetType().GetField("saml_token")));
         return this.__origStructValue;
     }
 

@@ -55,7 +55,7 @@ namespace evteto.vcenter.vm.guest {
 
         public static OperationDef get_Def = new OperationDef(
             "get", "/vcenter/vm/{vm}/guest/local-filesystem",
-            "GET", (string)null, (string)null);
+            "GET", null, null);
         static LocalFilesystemDefinitions() {
             // Binds the {vm} placeholder in the path to the "vm" input field, so the identifier is
             // sent in the URL.

@@ -38,7 +38,7 @@ namespace evteto.vcenter.vm.hardware {
             public static Type[] GetValues() {
                 // VALUES is cloned so a caller that writes into the returned array cannot change
                 // the shared list behind the name map.
-                return (Type[])(Type[])VALUES.Clone();
+                return (Type[])VALUES.Clone();
             }
 
             public static Type ValueOf(string name) {
@@ -102,7 +102,7 @@ namespace evteto.vcenter.vm.hardware {
 
             public static NetworkProtocol[] GetValues() {
                 // Returns a copy so the shared array behind the name map stays unchanged.
-                return (NetworkProtocol[])(NetworkProtocol[])VALUES.Clone();
+                return (NetworkProtocol[])VALUES.Clone();
             }
 
             public static NetworkProtocol ValueOf(string name) {

@@ -18,9 +18,9 @@ var builder = new StructType(
         { "is_connected", new BooleanType() }
         },
     typeof(InstallerTypes.Info), 
-    (List<ConstraintValidator>) null,
+    null,
     false,
-    (List<String>) null);
+    null);
 return builder;
 });
 
@@ -32,9 +32,9 @@ var builder = new StructType(
         { "vm", new IdType("VirtualMachine") }
         },
     typeof(StructValue), 
-    (List<ConstraintValidator>) null,
+    null,
     false,
-    (List<String>) null);
+    null);
 return builder;
 });
 
@@ -55,9 +55,9 @@ var builder = new StructType(
         { "vm", new IdType("VirtualMachine") }
         },
     typeof(StructValue), 
-    (List<ConstraintValidator>) null,
+    null,
     false,
-    (List<String>) null);
+    null);
 return builder;
 });
 
@@ -76,9 +76,9 @@ var builder = new StructType(
         { "vm", new IdType("VirtualMachine") }
         },
     typeof(StructValue), 
-    (List<ConstraintValidator>) null,
+    null,
     false,
-    (List<String>) null);
+    null);
 return builder;
 });
 
@@ -95,8 +95,8 @@ return new VoidType();
                 "get", 
                 "/vcenter/vm/{vm}/tools/installer", 
                 "GET",
-                (String) null,
-                (String) null);
+                null,
+                null);
             // Binds the "vm" input field to the {vm} placeholder, so the name must match both the
             // key in get_Input and the path template.
             get_Def.RegisterPathVariable(
@@ -106,8 +106,8 @@ return new VoidType();
                 "connect", 
                 "/vcenter/vm/{vm}/tools/installer", 
                 "POST",
-                (String) null,
-                (String) null);
+                null,
+                null);
             connectDef.RegisterPathVariable(
                 "vm", 
                 "vm");
@@ -117,8 +117,8 @@ return new VoidType();
                 "disconnect", 
                 "/vcenter/vm/{vm}/tools/installer", 
                 "POST",
-                (String) null,
-                (String) null);
+                null,
+                null);
             disconnectDef.RegisterPathVariable(
                 "vm", 
                 "vm");

@@ -164,7 +164,7 @@ namespace evteto.esx.kms.providers.server_certificates {
             /// given bindings type before converting it into that bindings type.
             /// </summary>
             public T _ConvertTo<T>() where T : IStructure {
-                return (T)BindingsUtil.ConvertTo<T>(this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
             /// <summary>
             /// Returns true if this instance is equal to the specified object otherwise
@@ -391,7 +391,7 @@ namespace evteto.esx.kms.providers.server_certificates {
             /// given bindings type before converting it into that bindings type.
             /// </summary>
             public T _ConvertTo<T>() where T : IStructure {
-                return (T)BindingsUtil.ConvertTo<T>(this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
             /// <summary>
             /// Returns true if this instance is equal to the specified object otherwise

@@ -94,7 +94,7 @@ namespace evteto.vcenter.storage.policies.compliance {
             // Every call goes through the same interface id with operation "list"; the error list
             // passed here decides which server errors surface as typed exceptions, and an error
             // absent from it is not mapped to its own type.
-            return (System.Collections.Generic.Dictionary<string, VMTypes.Info>) InvokeMethod<System.Collections.Generic.Dictionary<string, VMTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _argumentBuilder, VMDefinitions.listInput.Value, VMDefinitions.listOutput.Value, _raisedExceptionsForList, _invocationConfig, _progress);
+            return InvokeMethod<System.Collections.Generic.Dictionary<string, VMTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _argumentBuilder, VMDefinitions.listInput.Value, VMDefinitions.listOutput.Value, _raisedExceptionsForList, _invocationConfig, _progress);
         }
 
         /// <summary>

@@ -91,7 +91,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.kms {
                 // A known name returns the shared static instance, so reference comparison against
                 // Health.OK and the other fields works only for names found here.
                 if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-                    return (ProvidersTypes.Health) NAME_TO_VALUE_MAP[name];
+                    return NAME_TO_VALUE_MAP[name];
                 }
                 // An unrecognised name is not an error. It yields a new instance each call that
                 // keeps the given name and reports _UNKNOWN. Such instances are never the shared
@@ -1340,7 +1340,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.kms {
                     }
                     // Only "KMIP" returns the shared instance.
                     if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-                        return (ProvidersTypes.KeyServerCreateSpec.Type) NAME_TO_VALUE_MAP[name];
+                        return NAME_TO_VALUE_MAP[name];
                     }
                     // Any other name yields a new unknown instance that keeps the given text.
                     // Reference comparison with KMIP then fails.
@@ -2387,7 +2387,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.kms {
                     }
                     // Only "KMIP" returns the shared instance.
                     if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-                        return (ProvidersTypes.KeyServerUpdateSpec.Type) NAME_TO_VALUE_MAP[name];
+                        return NAME_TO_VALUE_MAP[name];
                     }
                     // Any other name yields a new unknown instance that keeps its text.
                     return new ProvidersTypes.KeyServerUpdateSpec.Type(name, Values._UNKNOWN);
@@ -3612,7 +3612,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.kms {
                     }
                     // Only "KMIP" returns the shared instance.
                     if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-                        return (ProvidersTypes.KeyServerInfo.Type) NAME_TO_VALUE_MAP[name];
+                        return NAME_TO_VALUE_MAP[name];
                     }
                     // Any other name yields a new unknown instance. This lets a reply carrying an
                     // unlisted type still be read instead of failing.

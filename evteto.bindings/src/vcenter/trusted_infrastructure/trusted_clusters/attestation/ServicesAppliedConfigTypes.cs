@@ -192,7 +192,7 @@ public sealed class Summary : evteto.vapi.bindings.IStaticStructure {
     
     /// <exclude/>
     public T _ConvertTo<T>() where T : IStructure{
-        return BindingsUtil.ConvertTo<T>((IStructure)this);
+        return BindingsUtil.ConvertTo<T>(this);
     }
 
     /// <exclude/>
@@ -331,7 +331,7 @@ public sealed class FilterSpec : evteto.vapi.bindings.IStaticStructure {
     
     /// <exclude/>
     public T _ConvertTo<T>() where T : IStructure{
-        return BindingsUtil.ConvertTo<T>((IStructure)this);
+        return BindingsUtil.ConvertTo<T>(this);
     }
 
     /// <exclude/>
@@ -515,7 +515,7 @@ public sealed class Info : evteto.vapi.bindings.IStaticStructure {
     
     /// <exclude/>
     public T _ConvertTo<T>() where T : IStructure{
-        return BindingsUtil.ConvertTo<T>((IStructure)this);
+        return BindingsUtil.ConvertTo<T>(this);
     }
 
     /// <exclude/>

@@ -27,7 +27,7 @@ public class FilesStub : evteto.vapi.bindings.Stub, Files, evteto.vapi.bindings.
     /// <param name="iApiProvider">API provider instance for this interface..</param>
     /// <param name="config">Stub configurations.</param>
     public FilesStub(IApiProvider iApiProvider, IStubConfiguration config)
-        : this(iApiProvider, (TypeConverter) null, config) {
+        : this(iApiProvider, null, config) {
     }
 
     /// <see cref="evteto.vcenter.vm.guest.filesystem.Files.Move(System.String, evteto.vcenter.vm.guest.filesystem.Credentials, System.String, System.String, System.Nullable{System.Boolean})"/>

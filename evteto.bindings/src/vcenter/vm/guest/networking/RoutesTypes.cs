@@ -81,10 +81,10 @@ namespace evteto.vcenter.vm.guest.networking {
             /// returned and changed every time.
             /// </summary>
             public evteto.vapi.data.StructValue _GetDataValue() {
-                this.__origStructValue.SetField("network", BindingsUtil.ToDataValue(this.network, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("network")));
-                this.__origStructValue.SetField("prefix_length", BindingsUtil.ToDataValue(this.prefixLength, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("prefix_length")));
-                this.__origStructValue.SetField("gateway_address", BindingsUtil.ToDataValue(this.gatewayAddress, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("gateway_address")));
-                this.__origStructValue.SetField("interface_index", BindingsUtil.ToDataValue(this.interfaceIndex, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("interface_index")));
+                this.__origStructValue.SetField("network", BindingsUtil.ToDataValue(this.network, this._GetType().GetField("network")));
+                this.__origStructValue.SetField("prefix_length", BindingsUtil.ToDataValue(this.prefixLength, this._GetType().GetField("prefix_length")));
+                this.__origStructValue.SetField("gateway_address", BindingsUtil.ToDataValue(this.gatewayAddress, this._GetType().GetField("gateway_address")));
+                this.__origStructValue.SetField("interface_index", BindingsUtil.ToDataValue(this.interfaceIndex, this._GetType().GetField("interface_index")));
                 return this.__origStructValue;
             }
 

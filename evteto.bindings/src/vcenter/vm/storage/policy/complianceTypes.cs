@@ -172,7 +172,7 @@ public sealed class Status : ApiEnumeration<Status> {
     /// Structural definition used when converting, validating and comparing this result.
     /// </summary>
     public StructType _GetType() {
-      return (StructType) ComplianceDefinitions.vmComplianceInfo.Value;
+      return ComplianceDefinitions.vmComplianceInfo.Value;
     }
     /// <summary>
     /// Copies every C# field into the kept structure under its wire name each time it is called, so
@@ -325,7 +325,7 @@ public sealed class Status : ApiEnumeration<Status> {
     }
 
     public StructType _GetType() {
-      return (StructType) ComplianceDefinitions.info.Value;
+      return ComplianceDefinitions.info.Value;
     }
     public StructValue _GetDataValue() {
       // Wire names here use snake case; they must match the info definition for the value to
@@ -447,7 +447,7 @@ public sealed class Status : ApiEnumeration<Status> {
     }
 
     public StructType _GetType() {
-      return (StructType) ComplianceDefinitions.checkSpec.Value;
+      return ComplianceDefinitions.checkSpec.Value;
     }
     public StructValue _GetDataValue() {
       // A false vm_home is always sent, since a bool cannot be absent; disks is sent as null when

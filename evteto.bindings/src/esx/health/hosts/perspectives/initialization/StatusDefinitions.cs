@@ -24,7 +24,7 @@ public class StatusDefinitions {
                               typeof(StructValue),
                               validators,
                               false,
-                              (List<String>) null);})
+                              null);})
     ;
     public static System.Lazy<IType> checkOutput = new System.Lazy<IType>(() => {
         // The output type is resolved lazily to the shared statusInfo definition.

@@ -59,7 +59,7 @@ public sealed class ComplianceStatus : ApiEnumeration<ComplianceStatus> {
             throw new NullReferenceException();
         }
         if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-            return (ComplianceStatus) NAME_TO_VALUE_MAP[name];
+            return NAME_TO_VALUE_MAP[name];
         }
         // An unmatched name yields a fresh instance each time, so two unknown statuses with the
         // same name are separate objects.

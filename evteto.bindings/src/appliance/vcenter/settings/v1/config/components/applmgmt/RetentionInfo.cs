@@ -90,7 +90,7 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
          * <returns>Instance of the requested structure type.</returns>
          */
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure{
-            return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj) {
