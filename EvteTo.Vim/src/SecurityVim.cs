@@ -1,7 +1,7 @@
 namespace EvteTo.Vim
 {
    // The parts of the host and virtual machine views and data objects that the security
-   // implementation (027: Get-SecurityInfo, Unlock-VM, TPM endorsement keys, key providers) reads.
+   // implementation (Get-SecurityInfo, Unlock-VM, TPM endorsement keys, key providers) reads.
    // Property names are the API's property names, so property collection fills them.
 
    public partial class HostSystem

@@ -1,7 +1,7 @@
 namespace EvteTo.Vim
 {
    // Names of the property collector's update API and of client helpers; the project's files name
-   // them (027's VMSecurityServiceImpl aliases them) but use none of their members yet.
+   // them (the security module's VMSecurityServiceImpl aliases them) but use none of their members yet.
 
    /// <summary>How a property changed in an update: the API's values.</summary>
    public enum PropertyChangeOp
