@@ -2,9 +2,9 @@
 // EvteTo.VimAutomation.VROps.Views http client talks to. It serves, under /suite-api/api/: token
 // acquire and release, the current version, resources, adapter kinds with their resource kinds and
 // stat keys, alerts (read and state change), alert types and alert definitions, stats of
-// resources, and users. Replies are XML in the OM schema (written with the schema classes of part
-// 050). It starts with a small inventory (two adapter kinds, a few resources, alerts, users and
-// recent stat samples) held in memory; token and alert calls change it.
+// resources, and users. Replies are XML in the OM schema (written with the schema classes of
+// EvteTo.VimAutomation.VROps.Views). It starts with a small inventory (two adapter kinds, a few
+// resources, alerts, users and recent stat samples) held in memory; token and alert calls change it.
 // It serves https with a self-signed certificate made at start, so the client's own
 // invalid-certificate setting decides whether to trust it.
 // Start: dotnet OmServer.dll --port <port> --user <user> --password <password>
