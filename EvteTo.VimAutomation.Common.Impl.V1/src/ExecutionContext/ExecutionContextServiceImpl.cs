@@ -93,16 +93,16 @@ namespace EvteTo.VimAutomation.Common.Impl.V1.ExecutionContext
 
                      if (foundMod == null)
                      {
-                        var foundMod2 = availablePowerCLIMods?.FirstOrDefault(m =>
+                        var foundAvailableMod = availablePowerCLIMods?.FirstOrDefault(m =>
                            m.Name.Equals(moduleContext.ModuleName, System.StringComparison.OrdinalIgnoreCase));
 
-                        if (foundMod2 == null)
+                        if (foundAvailableMod == null)
                         {
                            exceptionId = "Module_Unavailable";
                            message = string.Format(Strings.ExecutionContextServiceImpl_UsePowerCliContext_Module_Unavailable,
                               moduleContext.ModuleName, moduleContext.Version);
                         }
-                        else if (foundMod2.Version != moduleContext.Version)
+                        else if (foundAvailableMod.Version != moduleContext.Version)
                         {
                            // Another version is listed first, but the saved version is installed
                            // too.
@@ -112,7 +112,7 @@ namespace EvteTo.VimAutomation.Common.Impl.V1.ExecutionContext
                            {
                               exceptionId = "Module_Available_DiffVersionIsPrefferred";
                               message = string.Format(Strings.ExecutionContextServiceImpl_UsePowerCliContext_Module_Available_DiffVersionIsPrefferred,
-                                 moduleContext.ModuleName, moduleContext.Version, foundMod2.Version);
+                                 moduleContext.ModuleName, moduleContext.Version, foundAvailableMod.Version);
                            }
                            else
                            {

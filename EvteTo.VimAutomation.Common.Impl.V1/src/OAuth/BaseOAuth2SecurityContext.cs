@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.Common.Impl.V1.OAuth
          }
 
          AccessTokenResponse result;
-         DateTime utcTimeNow;
+         DateTime now;
          try
          {
             // Blocks the caller until the asynchronous token request completes.
@@ -52,14 +52,14 @@ namespace EvteTo.VimAutomation.Common.Impl.V1.OAuth
          }
 
          // This is local time, not UTC, so ValidUntil is in local time as well.
-         utcTimeNow = DateTime.Now;
+         now = DateTime.Now;
 
          return new OAuth2BearerToken
          {
             AccessToken = result.AccessToken,
             OpenIdToken = result.IdToken,
             Scope = result.Scope?.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries),
-            ValidUntil = result.ExpiresIn == null ? null as DateTime? : utcTimeNow.AddSeconds(result.ExpiresIn.Value)
+            ValidUntil = result.ExpiresIn == null ? null as DateTime? : now.AddSeconds(result.ExpiresIn.Value)
          };
       }
 
