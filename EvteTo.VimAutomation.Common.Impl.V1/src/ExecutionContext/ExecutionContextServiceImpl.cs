@@ -29,7 +29,7 @@ namespace EvteTo.VimAutomation.Common.Impl.V1.ExecutionContext
       {
          try
          {
-            var powerCliContext = new PowerCliContextImpl()
+            return new PowerCliContextImpl()
             {
                ModuleContexts = GetPowerCLIModules(wrapper, imported: true)?
                .Select(mi => new ModuleContextImpl()
@@ -41,8 +41,6 @@ namespace EvteTo.VimAutomation.Common.Impl.V1.ExecutionContext
                   Guid = mi.Guid,
                }).ToArray()
             };
-
-            return powerCliContext;
          }
          catch (VimException ex)
          {
