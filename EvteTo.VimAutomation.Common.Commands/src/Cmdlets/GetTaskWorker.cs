@@ -73,7 +73,7 @@ namespace EvteTo.VimAutomation.Common.Commands.Cmdlets
               {
                  // With no Status given, every task passes; otherwise only tasks in exactly that
                  // state.
-                 if (!_statusSpecified || ((Task)task.Task).State == _status)
+                 if (!_statusSpecified || task.Task.State == _status)
                  {
                     WriteOutput(task);
                  }

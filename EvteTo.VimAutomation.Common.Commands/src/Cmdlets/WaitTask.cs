@@ -55,10 +55,7 @@ namespace EvteTo.VimAutomation.Common.Commands.Cmdlets
          // ends this group.
          foreach (var task in moList)
          {
-            Task foundSdkTask;
-            foundSdkTask = (Task)task;
-
-            foundSdkTasks.Add(foundSdkTask);
+            foundSdkTasks.Add((Task)task);
          }
 
          // The tasks go back to the base class in the same order as received.
