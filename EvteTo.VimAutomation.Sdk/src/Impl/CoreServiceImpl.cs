@@ -160,7 +160,7 @@ namespace EvteTo.VimAutomation.Sdk.Impl
             foreach (var connection in ConnectionService.ConnectionList.OfType<NamedObjectInterop>())
             {
                if (objectInterfaceTypeList.Any(t => t.IsInstanceOfType(connection)) &&
-                   Util10.CommonUtil.MatchAny(matcher, ((NamedObject)connection).Name))
+                   Util10.CommonUtil.MatchAny(matcher, connection.Name))
                {
                   result.Add(connection);
                }
