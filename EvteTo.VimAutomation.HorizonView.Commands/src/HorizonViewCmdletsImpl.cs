@@ -79,11 +79,11 @@ namespace EvteTo.VimAutomation.HorizonView.Commands
             {
                // The interface name is the class name with the StringWrapper prefix removed, e.g.
                // StringWrapperFoo maps to interface Foo.
-               string mornedInterfaceTypeName = 
+               string interfaceTypeName = 
                   type.Name.Replace(typeof(StringWrapper).Name, "");
                // GetInterface returns null when the class does not implement an interface of that
                // name, and that null is then passed to the registration call.
-               Type wrapperInterface = type.GetInterface(mornedInterfaceTypeName);
+               Type wrapperInterface = type.GetInterface(interfaceTypeName);
                CoreServiceFactory.CoreService.RegisterWrapperType(wrapperInterface, type);
             }
          }

@@ -179,23 +179,23 @@ namespace EvteTo.VimAutomation.HorizonView.Commands.Cmdlets
       /// <returns>An array containing domain and username.</returns>
       private string[] SplitUsername(string username)
       {
-         string[] splitUsreName;
+         string[] splitUsername;
          // A name containing '@' is read as user@domain and reversed, so "alice@corp" becomes
          // ["corp","alice"]; anything else is split on a backslash, so "corp\alice" gives
          // ["corp","alice"]. In both cases the domain comes first.
          if (username.Contains("@"))
          {
-            splitUsreName = username.Split('@');
-            Array.Reverse(splitUsreName);
+            splitUsername = username.Split('@');
+            Array.Reverse(splitUsername);
          }
          else
          {
             // A name with no separator yields a one-element array, and several separators yield
             // more than two, so callers must check the length.
-            splitUsreName = username.Split('\\');
+            splitUsername = username.Split('\\');
          }
 
-         return splitUsreName;
+         return splitUsername;
       }
 
       /// <summary>
@@ -223,19 +223,19 @@ namespace EvteTo.VimAutomation.HorizonView.Commands.Cmdlets
                // sets make only one of them present.
                if (!CommonUtil.IsEmpty(Credential))
                {
-                  string[] splitUsreName = SplitUsername(Credential.UserName);
+                  string[] splitUsername = SplitUsername(Credential.UserName);
 
                   // Only a name that splits into exactly two parts supplies its own domain; any
                   // other count needs the Domain parameter.
-                  if (splitUsreName.Length == 2)
+                  if (splitUsername.Length == 2)
                   {
                      // An explicit Domain must match the domain in the name exactly, with
                      // case-sensitive comparison.
-                     if (Domain != null && !splitUsreName[0].Equals(Domain))
+                     if (Domain != null && !splitUsername[0].Equals(Domain))
                      {
-                        throw new Exception(string.Format(Resources.Strings.ConnectHVServer_DomainInUsername_NotMatchedWith_ParameterDomainValue, splitUsreName[0], Domain));
+                        throw new Exception(string.Format(Resources.Strings.ConnectHVServer_DomainInUsername_NotMatchedWith_ParameterDomainValue, splitUsername[0], Domain));
                      }
-                     hvServer = ViewServerServiceFactory.HorizonViewService.ClientManager.ConnectViewServer(Server, splitUsreName[1], Credential.Password, splitUsreName[0], certificateHandler);
+                     hvServer = ViewServerServiceFactory.HorizonViewService.ClientManager.ConnectViewServer(Server, splitUsername[1], Credential.Password, splitUsername[0], certificateHandler);
                   }
                   else
                   {
