@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.HorizonView.Commands.Cmdlets
             // The certificate scope is closed before base end processing; an exception from either
             // step becomes a terminating error through ProcessException.
             EndCertificateHandlingScope();
-            _messageHelper.LogDebug((string)null);
+            _messageHelper.LogDebug(null);
             base.EndProcessingErrorHandled();
          }
          catch (Exception ex)

@@ -165,10 +165,10 @@ namespace EvteTo.VimAutomation.HorizonView.Commands.Cmdlets
                   // Matching is by Uid against the client, not by object reference, so every
                   // default-list entry for that client is removed.
                   SessionManager.RemoveServerFromDefaultServersPSVariables(
-                     (Predicate<ViewServerInterop>)((Server) =>
+                     (Server) =>
                      {
                         return Server.Uid == client.Uid;
-                     }),
+                     },
                      SessionState,
                      Host);
                }
