@@ -35,10 +35,7 @@ namespace EvteTo.VimAutomation.HorizonView.Commands
          {
             // The array is created with the element type ViewCoreComponentServiceInterop but is
             // empty, so this component offers no services to others.
-            ComponentServiceInterop[] services =
-               new ViewCoreComponentServiceInterop[0];
-
-            return services;
+            return new ViewCoreComponentServiceInterop[0];
          }
       }
    }

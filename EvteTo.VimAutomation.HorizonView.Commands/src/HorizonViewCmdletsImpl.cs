@@ -52,10 +52,7 @@ namespace EvteTo.VimAutomation.HorizonView.Commands
       {
          get
          {
-            ComponentServiceInterop[] services =
-               new ViewCoreComponentServiceInterop[0];
-
-            return services;
+            return new ViewCoreComponentServiceInterop[0];
          }
       }
 
