@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1 {
       public OMResourceImpl(
          string name,
          string id,
-         string connecitonId,
+         string connectionId,
             object extensionData,
             OMResourceHealth health,
             double? healthValue,
@@ -74,7 +74,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1 {
             string adapterKind,
             string resourceKind,
             DateTime created,
-            string description ) : base( () => name, "OMResource", id, connecitonId) {
+            string description ) : base( () => name, "OMResource", id, connectionId) {
 
            _extensionData = ()=>extensionData;
           _health = ()=>health;

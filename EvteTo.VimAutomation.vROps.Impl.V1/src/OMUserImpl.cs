@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1 {
       /// for every field instead of throwing. Each read still evaluates lazyObject.Value, which
       /// loads it once.
       /// </summary>
-      public OMUserImpl(string id, string connecitonId, Lazy<OMUser> lazyObject) : base(() => lazyObject.Value == null ? null : lazyObject.Value.Name, "OMUser", id, connecitonId) {
+      public OMUserImpl(string id, string connectionId, Lazy<OMUser> lazyObject) : base(() => lazyObject.Value == null ? null : lazyObject.Value.Name, "OMUser", id, connectionId) {
          _firstname = () => lazyObject.Value == null ? null : lazyObject.Value.FirstName;
          _lastName = () => lazyObject.Value == null ? null : lazyObject.Value.LastName;
          _email = () => lazyObject.Value == null ? null : lazyObject.Value.Email;

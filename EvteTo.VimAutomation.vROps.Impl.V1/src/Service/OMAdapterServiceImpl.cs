@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
       /// <summary>
       /// Gets result for the active cmdlet with the parameters provided.
       /// </summary>
-      internal IEnumerable<EvteToViews.AdapterKind> GetAdapterKind(string[] atapterKind = null)
+      internal IEnumerable<EvteToViews.AdapterKind> GetAdapterKind(string[] adapterKind = null)
       {
          IEnumerable<EvteToViews.AdapterKind> result;
          try
@@ -49,9 +49,9 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
             throw _client.OmErrorService.ConvertException("OM_OMAdapterServiceImpl_GetAdapterKind_Error", ex);
          }
 
-         if (CommonUtil.HasValue(atapterKind))
+         if (CommonUtil.HasValue(adapterKind))
          {
-            var adapterKindFilters = PsCommonUtil.CreateMatcher(atapterKind);
+            var adapterKindFilters = PsCommonUtil.CreateMatcher(adapterKind);
             // Wildcard match on Key. The result is materialised so that later enumerations do not
             // rerun the matching.
             result = result.Where(adapter => PsCommonUtil.MatchAny(adapterKindFilters, adapter.Key)).ToArray();

@@ -67,14 +67,14 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
          }
       }
 
-      private IEnumerable<V1Interop.OMResourceInterop> GetResourceFromServer(string name = null, string[] resourceKindKey = null, string[] adapterKindKey = null, string[] adapterInstaceId = null)
+      private IEnumerable<V1Interop.OMResourceInterop> GetResourceFromServer(string name = null, string[] resourceKindKey = null, string[] adapterKindKey = null, string[] adapterInstanceId = null)
       {
          GenericPagedApiObjectsCollector<ResourceDto> resourceListColl = new GenericPagedApiObjectsCollector<ResourceDto>((page, pageSize) =>
          {
             // The name is always sent as a one-element array, so a null name becomes an array
             // holding null rather than a null filter.
             var resource = ServerApi.GetResources(new string[]{ name },
-               adapterKind: adapterKindKey, resourceKind: resourceKindKey, adapterInstanceId: adapterInstaceId,
+               adapterKind: adapterKindKey, resourceKind: resourceKindKey, adapterInstanceId: adapterInstanceId,
                page: page, pageSize: pageSize);
             // A null response or a missing page yields a null page with a total count of zero,
             // which ends the paging.
@@ -241,7 +241,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
             {
                // Get the resource kind of all entites which has the same adapter instance
                string[] resourceKinds = filters.Where(f => f.AdapterInstanceId == adapterInstanceId).Select(filter => filter.ResourceKind).Distinct().ToArray();
-               foreach (var omResource in GetResourceFromServer(resourceKindKey: resourceKinds, adapterInstaceId: new string[]{ adapterInstanceId }))
+               foreach (var omResource in GetResourceFromServer(resourceKindKey: resourceKinds, adapterInstanceId: new string[]{ adapterInstanceId }))
                {
                   // The adapter instance is checked again because entity ids may repeat across
                   // adapter instances.

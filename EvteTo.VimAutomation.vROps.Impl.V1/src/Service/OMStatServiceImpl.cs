@@ -261,8 +261,8 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
 
             foreach (EvteTo.VimAutomation.VROps.Views.Stat stat in GetResourceStatsFromServer(resource.Id, filteredKeys, from, to, intervalType, intervalCount, rollupType))
             {
-               foreach (VCTypes.OMStatSample reousrceStatSample in statsFactory.CreateStats(stat))
-                  yield return reousrceStatSample;
+               foreach (VCTypes.OMStatSample resourceStatSample in statsFactory.CreateStats(stat))
+                  yield return resourceStatSample;
             }
          }
       }

@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util.Cache
       {
          // Duplicate and null ids are dropped, so the dictionary Add below cannot see the same key
          // twice.
-         IEnumerable<string> nonNullDistinicIds = idList.ToList().Distinct().Where(id => id != null);
+         IEnumerable<string> nonNullDistinctIds = idList.ToList().Distinct().Where(id => id != null);
 
          var resultLazyDictionary = new Dictionary<string, Lazy<T>>();
 
@@ -35,7 +35,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util.Cache
 
          var idsToFetch = new List<string>();
 
-         foreach (string id in nonNullDistinicIds)
+         foreach (string id in nonNullDistinctIds)
          {
             // Resolving Value blocks until this call's batch fetch finishes, then picks the object
             // with this id from that batch. It gives null if the id was not returned and throws if
