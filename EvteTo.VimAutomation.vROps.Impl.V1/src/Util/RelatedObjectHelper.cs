@@ -41,12 +41,12 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util
                if (properties != null && properties.Property != null)
                {
                   // Takes the value of the first property whose name is in the supported list.
-                  var adapterInstanceSolutionUuidNameValuePair = properties.Property.Where(p => _supportedRelatedSolutionUuidProperties.Contains(p.Name)).Select(p => p.Value).FirstOrDefault();
+                  var adapterInstanceSolutionUuid = properties.Property.Where(p => _supportedRelatedSolutionUuidProperties.Contains(p.Name)).Select(p => p.Value).FirstOrDefault();
                   // Adapter instances without a supported uuid property are left out of every
                   // lookup below.
-                  if (adapterInstanceSolutionUuidNameValuePair != null)
+                  if (adapterInstanceSolutionUuid != null)
                   {
-                     adapterInstanceInfoList.Add(new InteropAdapterInstanceInfo(adapterInstance.Id, adapterInstanceSolutionUuidNameValuePair));
+                     adapterInstanceInfoList.Add(new InteropAdapterInstanceInfo(adapterInstance.Id, adapterInstanceSolutionUuid));
                   }
                }
             }

@@ -34,10 +34,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service.OMResource.EntityHelpers
       private static EntityFilter CreateVCenterServerEntityFilter(VIObjectCore entity)
       {
          EntityFilter entityFilter = null;
-         var objIfu = entity as VIServerInterop;
-         if (objIfu != null)
+         var interopEntity = entity as VIServerInterop;
+         if (interopEntity != null)
          {
-            entityFilter = new VCenterServerEntityFilter(objIfu);
+            entityFilter = new VCenterServerEntityFilter(interopEntity);
          }
          return entityFilter;
       }
@@ -45,10 +45,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service.OMResource.EntityHelpers
       private static EntityFilter CreateVCenterFolderEntityFilter(VIObjectCore entity)
       {
          EntityFilter entityFilter = null;
-         var objIfu = entity as Folder.FolderInterop;
-         if (objIfu != null)
+         var interopEntity = entity as Folder.FolderInterop;
+         if (interopEntity != null)
          {
-            entityFilter = new VCenterFolderEntityFilter(objIfu);
+            entityFilter = new VCenterFolderEntityFilter(interopEntity);
          }
          return entityFilter;
       }
@@ -56,10 +56,10 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service.OMResource.EntityHelpers
       private static EntityFilter CreateVCenterEntityFilter(VIObjectCore entity)
       {
          EntityFilter entityFilter = null;
-         var objIfu = entity as VIObjectCoreInterop;
-         if (objIfu != null)
+         var interopEntity = entity as VIObjectCoreInterop;
+         if (interopEntity != null)
          {
-            entityFilter = new VCenterEntityFilter(objIfu);
+            entityFilter = new VCenterEntityFilter(interopEntity);
          }
          return entityFilter;
       }
