@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Util {
 
 		private readonly Func<int, int, Page<TResult>> _pageGetter;
 
-		public GenericPagedApiObjectsCollector(Func<int, int, Page<TResult>> pageGetter) : this(1000, pageGetter) {
+		public GenericPagedApiObjectsCollector(Func<int, int, Page<TResult>> pageGetter) : this(DEFAULT_PAGE_SIZE, pageGetter) {
 		}
 
 		public GenericPagedApiObjectsCollector(int pageSize, Func<int, int, Page<TResult>> pageGetter)
