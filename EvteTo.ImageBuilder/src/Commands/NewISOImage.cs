@@ -43,22 +43,22 @@ namespace EvteTo.ImageBuilder.Commands {
       [Parameter(HelpMessage="Validate the acceptance level of each VIB. An error occurs when a VIB fails to pass the check. Defaults to false.")]
       public SwitchParameter CheckAcceptance
       {
-         get { return (SwitchParameter) _checkAcceptance; }
-         set { _checkAcceptance = (bool) value; }
+         get { return _checkAcceptance; }
+         set { _checkAcceptance = value; }
       }
 
       [Parameter(HelpMessage="Creates the live image instead of the installer image. Defaults to false.")]
       public SwitchParameter LiveImage
       {
-         get { return (SwitchParameter) _liveImage; }
-         set { _liveImage = (bool) value; }
+         get { return _liveImage; }
+         set { _liveImage = value; }
       }
 
       [Parameter(HelpMessage="Overwrite existing files or directories. Defaults to false.")]
       public SwitchParameter Overwrite
       {
-         get { return (SwitchParameter) _overwrite; }
-         set { _overwrite = (bool) value; }
+         get { return _overwrite; }
+         set { _overwrite = value; }
       }
 
       [ValidateNotNullOrEmptyAttribute()]

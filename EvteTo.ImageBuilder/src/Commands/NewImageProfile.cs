@@ -25,8 +25,8 @@ namespace EvteTo.ImageBuilder.Commands {
       [Parameter(Mandatory=true, ParameterSetName="NewProfile",
                  HelpMessage="Create a new image profile.")]
       public SwitchParameter NewProfile {
-         get { return (SwitchParameter) createprofile; }
-         set { createprofile = (bool) value; }
+         get { return createprofile; }
+         set { createprofile = value; }
       }
 
       [Parameter(Position=0, Mandatory=true, ParameterSetName="NewProfile",
@@ -95,8 +95,8 @@ namespace EvteTo.ImageBuilder.Commands {
 
       [Parameter(HelpMessage="Mark image profile as read-only.")]
       public SwitchParameter ReadOnly {
-         get { return (SwitchParameter)profile.ReadOnly; }
-         set { profile.ReadOnly = (bool)value; }
+         get { return profile.ReadOnly; }
+         set { profile.ReadOnly = value; }
       }
 
       protected override void ProcessRecord () {
