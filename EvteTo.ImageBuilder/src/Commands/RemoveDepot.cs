@@ -26,18 +26,18 @@ namespace EvteTo.ImageBuilder.Commands {
       // Disconnect runs once with all depots from this pipeline record at once.
       depot.Disconnect(depotPaths.ToArray());
       {
-      List <EvteTo.ImageBuilder.Types.SoftwareDepot> removedDepots = new List<EvteTo.ImageBuilder.Types.SoftwareDepot>();
+      List <EvteTo.ImageBuilder.Types.SoftwareDepot> remainingDepots = new List<EvteTo.ImageBuilder.Types.SoftwareDepot>();
       // Whatever depots remain configured after the disconnect become the session's default depot
       // list.
       ImagefactoryApi.DepotManagerDepotSpec[]   roDepots = depot.configuredDepot;
       if (roDepots != null) {
         foreach(ImagefactoryApi.DepotManagerDepotSpec roDepot in roDepots) {
-          removedDepots.Add(new SoftwareDepot(roDepot));
+          remainingDepots.Add(new SoftwareDepot(roDepot));
         }
       }
       // The session variable is overwritten with the remaining depots each time a record is
       // processed.
-      this.SessionState.PSVariable.Set("DefaultSoftwareDepots", removedDepots.ToArray());
+      this.SessionState.PSVariable.Set("DefaultSoftwareDepots", remainingDepots.ToArray());
       }
     }
   }
