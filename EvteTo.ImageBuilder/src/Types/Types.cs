@@ -164,8 +164,7 @@ namespace EvteTo.ImageBuilder.Types {
 
     #region constructors
     public ImageProfile() {
-      Guid g = System.Guid.NewGuid();
-      this.profileId = g.ToString();
+      this.profileId = System.Guid.NewGuid().ToString();
 
     }
 
