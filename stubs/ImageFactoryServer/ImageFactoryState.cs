@@ -483,8 +483,7 @@ public sealed class ImageFactoryState
 
     private static XElement Rename(XElement element, string name)
     {
-        var copy = new XElement(element) { Name = N + name };
-        return copy;
+        return new XElement(element) { Name = N + name };
     }
 
     private static void Set(XElement element, string name, string value)
