@@ -7,6 +7,10 @@ using System.Management.Automation;
 using System.Management.Automation.Host;
 using System.Management.Automation.Runspaces;
 
+// The cloud services client manager holds the connections of the whole process, and each cmdlet
+// reads all of them, so tests that connect and disconnect must not run side by side.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CloudServices.Tests
 {
    /// <summary>
