@@ -19,7 +19,7 @@ namespace EvteTo.CloudServices.Impl.V1.Authentication
 
         public static IVcsOAuthSecurityContextInterop Create(string hostname, string username, string password)
         {
-            var uriBuilder = new UriBuilder("http", hostname, 8000, "csp/gateway/am/api/login");
+            var uriBuilder = new UriBuilder("https", hostname, 8000, "csp/gateway/am/api/login");
 
             return new VcsInternalSecurityContext(uriBuilder.Uri, username, password);
         }
