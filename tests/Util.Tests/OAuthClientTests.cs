@@ -77,5 +77,30 @@ namespace Util.Tests
             Assert.Equal("invalid_client", e.ErrorResponse.Error);
             Assert.Contains("Error code: invalid_client", e.Message);
         }
+
+        private class PlainResponses : EvteTo.Util.OAuth2.Http.PlainTextResponseFactory<AuthorizationGrantResponse>
+        {
+            public Tuple<int, string> ReturnErrorResponse(Exception ex) => Tuple.Create(400, ex.Message);
+            public string ReturnSuccessResponse(AuthorizationGrantResponse result) => "ok";
+        }
+
+        [Fact]
+        public void RedirectPortInUseIsReportedByGetResult()
+        {
+            var busy = new TcpListener(IPAddress.Loopback, 0);
+            busy.Start();
+            try
+            {
+                int port = ((IPEndPoint) busy.LocalEndpoint).Port;
+                using var flow = AuthorizationGrantFlow.CreateUsingHttpListener(Client("s3cret"),
+                    new Uri($"http://127.0.0.1:{port}/cb"), new Uri(_tokenUri, "/authorize"), new PlainResponses(), 10000);
+                flow.Start();
+                Assert.Throws<HttpListenerException>(() => flow.GetResult());
+            }
+            finally
+            {
+                busy.Stop();
+            }
+        }
     }
 }

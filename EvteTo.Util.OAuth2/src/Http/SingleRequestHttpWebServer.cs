@@ -68,11 +68,11 @@ namespace EvteTo.Util.OAuth2.Http
             HttpListener webServer = new HttpListener();
 
             webServer.Prefixes.Add(this._prefixUri.ToString());
-            // Start throws outside the try, so a prefix that cannot be bound is not stored as a
-            // result.
-            webServer.Start();
 
             try {
+                // A prefix that cannot be bound (port in use, access denied) is stored as the
+                // error result.
+                webServer.Start();
                 Task<HttpListenerContext> listenerContextTask = webServer.GetContextAsync();
                 result = ProcessResult(listenerContextTask, this._cancellationToken.Token);
             }
@@ -93,8 +93,11 @@ namespace EvteTo.Util.OAuth2.Http
                 this._result = result;
                 this._errorResult = errorResult;
 
-                // Releases the port whether a request arrived, failed or was cancelled.
-                webServer.Stop();
+                // Releases the port whether a request arrived, failed or was cancelled; a listener
+                // whose Start failed is closed already and throws on Stop.
+                if (webServer.IsListening) {
+                    webServer.Stop();
+                }
                 webServer.Close();
             }
         }
