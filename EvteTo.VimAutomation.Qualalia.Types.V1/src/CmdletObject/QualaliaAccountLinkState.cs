@@ -1,14 +1,14 @@
 namespace EvteTo.VimAutomation.Qualalia.Types.V1.CmdletObject
 {
     /// <summary>
-    /// After Invalid = -1 the count restarts. Delayed becomes 0, the same value as Unknown, then
-    /// Linked is 1 and Unlinked is 2.
+    /// Unknown is 0, so an unset field reads as Unknown. Invalid is -1, then Delayed is 1, Linked
+    /// is 2 and Unlinked is 3.
     /// </summary>
     public enum QualaliaAccountLinkState
     {
         Unknown,
         Invalid = -1,
-        Delayed,
+        Delayed = 1,
         Linked,
         Unlinked
     }
