@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Get or Sets Service
         /// </summary>
         [DataMember(Name = "Service", EmitDefaultValue = false)]
-        public ServiceEntry Service { get; set; }
+        public Service Service { get; set; }
         /// <summary>
         /// Get or Sets ServiceEntry
         /// </summary>

@@ -249,6 +249,21 @@ namespace Nsx.Tests
       }
 
       [Fact]
+      public void ServiceWithChildEntryAndItsParentService_ReadsTheParentBackAsAService()
+      {
+         using var shell = NewShell();
+         Connect(shell);
+         var got = Run(shell,
+            "$e = New-Object EvteTo.Bindings.Nsx.Policy.Model.L4PortSetServiceEntry; $e.ResourceType = 'L4PortSetServiceEntry'; $e.DisplayName = 'tcp-8443'; " +
+            "$parent = New-Object EvteTo.Bindings.Nsx.Policy.Model.Service; $parent.DisplayName = 'web-parent'; " +
+            "$c = New-Object EvteTo.Bindings.Nsx.Policy.Model.ChildServiceEntry; $c.ResourceType = 'ChildServiceEntry'; $c.Service = $parent; $c.ServiceEntry = $e; " +
+            "$s = New-Object EvteTo.Bindings.Nsx.Policy.Model.Service; $s.DisplayName = 'web'; $s.Children = [System.Collections.Generic.List[EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource]]@($c); " +
+            "Invoke-PatchServiceForTenant -ServiceId svc-child -Service $s; " +
+            "$r = (Invoke-ReadServiceForTenant -ServiceId svc-child).Children[0]; $r.GetType().Name; $r.Service.GetType().Name; $r.Service.DisplayName; $r.ServiceEntry.DisplayName");
+         Assert.Equal(new object[] { "ChildServiceEntry", "Service", "web-parent", "tcp-8443" }, got.Select(o => o.BaseObject));
+      }
+
+      [Fact]
       public void InitializeFromPipeline_RecordThatOmitsAProperty_LeavesItUnset()
       {
          using var shell = NewShell();
