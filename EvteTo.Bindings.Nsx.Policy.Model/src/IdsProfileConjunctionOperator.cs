@@ -51,7 +51,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IdsProfileConjunctionOperator" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IdsProfileConjunctionOperator() { }
+        public IdsProfileConjunctionOperator() : base()
+        {
+            this.Operator = OperatorEnum.AND;
+            this.ResourceType = ResourceTypeEnum.IdsProfileConjunctionOperator;
+        }
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>

@@ -264,6 +264,30 @@ namespace Nsx.Tests
       }
 
       [Fact]
+      public void IdsProfileWithANewConjunctionOperator_ListsTheOperatorBack()
+      {
+         using var http = new System.Net.Http.HttpClient();
+         http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic",
+            Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(NsxServerFixture.User + ":" + NsxServerFixture.Password)));
+         var filter = new EvteTo.Bindings.Nsx.Policy.Model.IdsProfileFilterCriteria
+         {
+            ResourceType = EvteTo.Bindings.Nsx.Policy.Model.IdsProfileCriteria.ResourceTypeEnum.IdsProfileFilterCriteria,
+            FilterName = EvteTo.Bindings.Nsx.Policy.Model.IdsProfileFilterCriteria.FilterNameEnum.CVSS,
+            FilterValue = new List<string> { "CRITICAL" }
+         };
+         var profile = new EvteTo.Bindings.Nsx.Policy.Model.IdsProfile
+         {
+            DisplayName = "ids-critical",
+            Criteria = new List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfileCriteria> { filter, new EvteTo.Bindings.Nsx.Policy.Model.IdsProfileConjunctionOperator(), filter }
+         };
+         http.PatchAsync(_server.BasePath + "/infra/ids-profiles/ids-critical", new System.Net.Http.StringContent(profile.ToJson(), System.Text.Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+         using var shell = NewShell();
+         Connect(shell);
+         var criteria = Run(shell, "(Invoke-ListIdsProfiles).Results | Where-Object Id -eq 'ids-critical' | ForEach-Object { $_.Criteria[1].GetType().Name; $_.Criteria[1].Operator.ToString() }");
+         Assert.Equal(new object[] { "IdsProfileConjunctionOperator", "AND" }, criteria.Select(o => o.BaseObject));
+      }
+
+      [Fact]
       public void InitializeFromPipeline_RecordThatOmitsAProperty_LeavesItUnset()
       {
          using var shell = NewShell();
