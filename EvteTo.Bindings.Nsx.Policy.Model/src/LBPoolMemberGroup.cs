@@ -197,10 +197,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Port (int) minimum
-            if (this.Port < (int)1)
+            if (this.Port != 0 && this.Port < (int)1)
             {
-                // Port 0 is rejected here, although the property text gives 0 a meaning. An unset
-                // Port is also 0, so an instance built without a port fails validation.
+                // An unset Port is 0, which is left out of the JSON (the listener port applies),
+                // and passes this check.
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Port, must be a value greater than or equal to 1.", new [] { "Port" });
             }
 

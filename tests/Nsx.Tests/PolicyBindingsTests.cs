@@ -104,6 +104,8 @@ namespace Nsx.Tests
          Assert.DoesNotContain(traceflow.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(traceflow)), r => r.MemberNames.Contains("Timeout"));
          var mac = new MacDiscoveryProfile { DisplayName = "mac" };
          Assert.DoesNotContain(mac.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(mac)), r => r.MemberNames.Contains("RemoteOverlayMacLimit"));
+         var memberGroup = new LBPoolMemberGroup { GroupPath = "/infra/domains/default/groups/web" };
+         Assert.DoesNotContain(memberGroup.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(memberGroup)), r => r.MemberNames.Contains("Port"));
       }
 
       [Fact]
