@@ -76,9 +76,9 @@ namespace evteto.vcenter.cluster.modules.vm {
                 ));
             }
             );
-            // This has the same path and method as remove_Def, so only the operation name tells
+            // This has the same path and method as remove_Def, so the action in the query tells
             // the two apart.
-            add_Def = new evteto.vapi.inner.bindings.OperationDef("add", "/vcenter/cluster/modules/vm/{module}/members", "POST", null, null);
+            add_Def = new evteto.vapi.inner.bindings.OperationDef("add", "/vcenter/cluster/modules/vm/{module}/members?action=add", "POST", null, null);
             // This binds the "module" input field to the {module} placeholder; "vms" is not
             // registered, so it is not part of the path.
             add_Def.RegisterPathVariable("module", "module");
@@ -98,7 +98,7 @@ namespace evteto.vcenter.cluster.modules.vm {
             }
             );
             // This has the same path and method as add_Def; see the note there.
-            remove_Def = new evteto.vapi.inner.bindings.OperationDef("remove", "/vcenter/cluster/modules/vm/{module}/members", "POST", null, null);
+            remove_Def = new evteto.vapi.inner.bindings.OperationDef("remove", "/vcenter/cluster/modules/vm/{module}/members?action=remove", "POST", null, null);
             remove_Def.RegisterPathVariable("module", "module");
             get_Input = new System.Lazy<evteto.vapi.bindings.type.StructType>(delegate () {
                 System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType> fields = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType>();
