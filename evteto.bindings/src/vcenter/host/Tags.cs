@@ -75,13 +75,13 @@ public class TagsDefinitions {
         }
         );
     /// <summary>
-    /// Add and remove share the same POST path. Only the operation name distinguishes them, so the
+    /// Add and remove share the same POST path. The action in the query distinguishes them, and the
     /// name passed to MethodIdentifier has to match.
     /// </summary>
     public static evteto.vapi.inner.bindings.OperationDef add_Def =
         new evteto.vapi.inner.bindings.OperationDef(
         "add",
-        "/vcenter/host/{host}/tags",
+        "/vcenter/host/{host}/tags?action=add",
         "POST",
         null,
         null);
@@ -119,7 +119,7 @@ public class TagsDefinitions {
     public static evteto.vapi.inner.bindings.OperationDef remove_Def =
         new evteto.vapi.inner.bindings.OperationDef(
         "remove",
-        "/vcenter/host/{host}/tags",
+        "/vcenter/host/{host}/tags?action=remove",
         "POST",
         null,
         null);
