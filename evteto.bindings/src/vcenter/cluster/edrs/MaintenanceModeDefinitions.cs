@@ -61,9 +61,9 @@ namespace evteto.vcenter.cluster.edrs {
         /// <summary>
         /// The {cluster} placeholder in the path is filled from the input field registered in the
         /// static constructor. Enter and exit use the same path and verb and are told apart by the
-        /// operation name.
+        /// action in the query.
         /// </summary>
-        public static evteto.vapi.inner.bindings.OperationDef enterDef = new evteto.vapi.inner.bindings.OperationDef("enter", "/vcenter/cluster/{cluster}/edrs/maintenance-mode", "POST", null, null);
+        public static evteto.vapi.inner.bindings.OperationDef enterDef = new evteto.vapi.inner.bindings.OperationDef("enter", "/vcenter/cluster/{cluster}/edrs/maintenance-mode?action=enter", "POST", null, null);
         public static System.Lazy<evteto.vapi.bindings.type.StructType> exitInput = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
             var fields = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType>();
             fields.Add("cluster", new evteto.vapi.bindings.type.IdType("ClusterComputeResource"));
@@ -78,7 +78,7 @@ namespace evteto.vcenter.cluster.edrs {
         {
             return new evteto.vapi.bindings.type.VoidType();
         });
-        public static evteto.vapi.inner.bindings.OperationDef exitDef = new evteto.vapi.inner.bindings.OperationDef("exit", "/vcenter/cluster/{cluster}/edrs/maintenance-mode", "POST", null, null);
+        public static evteto.vapi.inner.bindings.OperationDef exitDef = new evteto.vapi.inner.bindings.OperationDef("exit", "/vcenter/cluster/{cluster}/edrs/maintenance-mode?action=exit", "POST", null, null);
         /// <summary>
         /// Get takes only the cluster identifier and has no spec.
         /// </summary>
