@@ -129,7 +129,7 @@ public class CommunityDefinitions {
     
     public static Lazy<IType> add_Output = new Lazy<IType>(() => { return new VoidType(); });
 
-    public static OperationDef add_Def = new OperationDef("add", "/vcenter/hlm/community", "POST");
+    public static OperationDef add_Def = new OperationDef("add", "/vcenter/hlm/community?action=add", "POST");
     ////////////////////////////////////////////////
     // End of Operation CommunityDefinitions.add
     ////////////////////////////////////////////////
@@ -149,10 +149,10 @@ public class CommunityDefinitions {
     public static Lazy<IType> remove_Output = new Lazy<IType>(() => { return new VoidType(); });
 
     /// <summary>
-    /// Remove shares the path and the POST verb with add and check; the operation name given first
-    /// is what tells the three apart.
+    /// Remove shares the path and the POST verb with add and check; the action in the query is what
+    /// tells the three apart.
     /// </summary>
-    public static OperationDef remove_Def = new OperationDef("remove", "/vcenter/hlm/community", "POST");
+    public static OperationDef remove_Def = new OperationDef("remove", "/vcenter/hlm/community?action=remove", "POST");
     ////////////////////////////////////////////////
     // End of Operation CommunityDefinitions.remove
     ////////////////////////////////////////////////
@@ -175,7 +175,7 @@ public class CommunityDefinitions {
     /// </summary>
     public static Lazy<IType> checkOutput = new Lazy<IType>(() => { return new ListType(new TypeReferenceImpl(new Lazy<IType>(() => { return checkInfo.Value; }))); });
 
-    public static OperationDef checkDef = new OperationDef("check", "/vcenter/hlm/community", "POST");
+    public static OperationDef checkDef = new OperationDef("check", "/vcenter/hlm/community?action=check", "POST");
     ////////////////////////////////////////////////
     // End of Operation CommunityDefinitions.check
     ////////////////////////////////////////////////

@@ -86,10 +86,10 @@ public class PassiveDefinitions {
     public static System.Lazy<IType> checkOutput = new System.Lazy<IType>(() => { return new TypeReferenceImpl(
                 new System.Lazy<IType>(() => { return checkResult.Value;}));});
                 /// <summary>
-                /// check and redeploy share one path and verb, so they differ only by operation
-                /// name.
+                /// check and redeploy share one path and verb, so they differ only by the action in
+                /// the query.
                 /// </summary>
-                public static OperationDef checkDef = new OperationDef("check", "/vcenter/vcha/cluster/passive", "POST", null, null);
+                public static OperationDef checkDef = new OperationDef("check", "/vcenter/vcha/cluster/passive?action=check", "POST", null, null);
 
                 public static System.Lazy<StructType> redeployInput = new System.Lazy<StructType>(() => {
                     var fieldNameToTypeMap = new Dictionary<string, IType>() {
@@ -105,7 +105,7 @@ public class PassiveDefinitions {
                 /// Void output: redeploy returns no body.
                 /// </summary>
                 public static System.Lazy<IType> redeployOutput = new System.Lazy<IType>(() => { return new VoidType();});
-                public static OperationDef redeployDef = new OperationDef("redeploy", "/vcenter/vcha/cluster/passive", "POST", null, null);
+                public static OperationDef redeployDef = new OperationDef("redeploy", "/vcenter/vcha/cluster/passive?action=redeploy", "POST", null, null);
 
                 /// <summary>
                 /// It must list every OperationDef above. This initializer runs after checkDef and

@@ -138,5 +138,37 @@ namespace Vapi.Tests
          Assert.Equal(3, guestPower.Distinct().Count());
          Assert.Equal(2, specByName.Distinct().Count());
       }
+
+      [Fact]
+      public void OperationsSharingAPathAndVerbAreSentWithTheirAction()
+      {
+         Func<OperationDef, string, string, string> request = (def, field, value) =>
+         {
+            var input = new evteto.vapi.data.StructValue("operation-input");
+            input.SetField(field, value);
+            var metadata = new evteto.vapi.inner.protocol.client.rest.BindingsOperationRestMetadata(def);
+            return metadata.Method + " " + new evteto.vapi.inner.protocol.client.rest.RestMetadataBasedHttpRequestBuilder(metadata).BuildUrlPath(input);
+         };
+
+         var pairs = new[]
+         {
+            new[] { request(evteto.vcenter.cluster.modules.vm.MembersDefinitions.add_Def, "module", "module-1"), request(evteto.vcenter.cluster.modules.vm.MembersDefinitions.remove_Def, "module", "module-1") },
+            new[] { request(evteto.vcenter.host.TagsDefinitions.add_Def, "host", "host-9"), request(evteto.vcenter.host.TagsDefinitions.remove_Def, "host", "host-9") },
+            new[] { request(evteto.vcenter.cluster.edrs.MaintenanceModeDefinitions.enterDef, "cluster", "domain-c8"), request(evteto.vcenter.cluster.edrs.MaintenanceModeDefinitions.exitDef, "cluster", "domain-c8") },
+            new[] { request(evteto.vcenter.vm.TagsDefinitions.add_Def, "vm", "vm-42"), request(evteto.vcenter.vm.TagsDefinitions.remove_Def, "vm", "vm-42") },
+            new[] { request(evteto.vcenter.tags.vm.AssociationsDefinitions.add_Def, "tag", "tag-1"), request(evteto.vcenter.tags.vm.AssociationsDefinitions.remove_Def, "tag", "tag-1") },
+            new[] { request(evteto.vcenter.tags.host.AssociationsDefinitions.add_Def, "tag", "tag-1"), request(evteto.vcenter.tags.host.AssociationsDefinitions.remove_Def, "tag", "tag-1") },
+            new[] { request(evteto.vcenter.vm.tools.InstallerDefinitions.connectDef, "vm", "vm-42"), request(evteto.vcenter.vm.tools.InstallerDefinitions.disconnectDef, "vm", "vm-42") },
+            new[] { request(evteto.vcenter.namespace_management.NodesDefinitions.enterMaintenanceModeDef, "cluster", "domain-c8"), request(evteto.vcenter.namespace_management.NodesDefinitions.exitMaintenanceModeDef, "cluster", "domain-c8") },
+            new[] { request(evteto.vcenter.hvc.management.AdministratorsDefinitions.add_Def, "group_name", "admins"), request(evteto.vcenter.hvc.management.AdministratorsDefinitions.remove_Def, "group_name", "admins") },
+            new[] { request(evteto.vcenter.hlm.CommunityDefinitions.add_Def, "spec", "x"), request(evteto.vcenter.hlm.CommunityDefinitions.remove_Def, "spec", "x"), request(evteto.vcenter.hlm.CommunityDefinitions.checkDef, "spec", "x") },
+            new[] { request(evteto.vcenter.vcha.cluster.PassiveDefinitions.checkDef, "spec", "x"), request(evteto.vcenter.vcha.cluster.PassiveDefinitions.redeployDef, "spec", "x") },
+            new[] { request(evteto.vcenter.vcha.ClusterDefinitions.deployDef, "spec", "x"), request(evteto.vcenter.vcha.ClusterDefinitions.failoverDef, "spec", "x"), request(evteto.vcenter.vcha.ClusterDefinitions.get_Def, "spec", "x"), request(evteto.vcenter.vcha.ClusterDefinitions.undeployDef, "spec", "x") },
+            new[] { request(evteto.vcenter.guest.CustomizationSpecsDefinitions.createDef, "spec", "x"), request(evteto.vcenter.guest.CustomizationSpecsDefinitions.importSpecificationDef, "spec", "x") },
+            new[] { request(evteto.esx.kms.KeyOperationDefinitions.generateKeyDef, "provider", "kms-1"), request(evteto.esx.kms.KeyOperationDefinitions.encryptDef, "provider", "kms-1"), request(evteto.esx.kms.KeyOperationDefinitions.decryptDef, "provider", "kms-1") },
+         };
+
+         Assert.All(pairs, requests => Assert.Equal(requests.Length, requests.Distinct().Count()));
+      }
    }
 }

@@ -20,16 +20,16 @@ namespace evteto.esx {
             public static Lazy<StructType> generateKeyInput = new Lazy<StructType>(() => GenerateKeyInputStructType());
             public static Lazy<IType> generateKeyOutput = new Lazy<IType>(() => GenerateKeyOutputResultType());
             /// <summary>
-            /// All three operations share one path and HTTP method, so the operation name is the
-            /// only thing that tells them apart.
+            /// All three operations share one path and HTTP method, so the action in the query is
+            /// the only thing that tells them apart.
             /// </summary>
-            public static OperationDef generateKeyDef = new OperationDef("generate_key", "/esx/kms/key-operation", "POST", null, null);
+            public static OperationDef generateKeyDef = new OperationDef("generate_key", "/esx/kms/key-operation?action=generate-key", "POST", null, null);
             public static Lazy<StructType> encryptInput = new Lazy<StructType>(() => EncryptInputStructType());
             public static Lazy<IType> encryptOutput = new Lazy<IType>(() => EncryptOutputResultType());
-            public static OperationDef encryptDef = new OperationDef("encrypt", "/esx/kms/key-operation", "POST", null, null);
+            public static OperationDef encryptDef = new OperationDef("encrypt", "/esx/kms/key-operation?action=encrypt", "POST", null, null);
             public static Lazy<StructType> decryptInput = new Lazy<StructType>(() => DecryptInputStructType());
             public static Lazy<IType> decryptOutput = new Lazy<IType>(() => DecryptOutputResultType());
-            public static OperationDef decryptDef = new OperationDef("decrypt", "/esx/kms/key-operation", "POST", null, null);
+            public static OperationDef decryptDef = new OperationDef("decrypt", "/esx/kms/key-operation?action=decrypt", "POST", null, null);
 
             /// <summary>
             /// This list is built from the fields declared above it, so it must stay after them.

@@ -690,21 +690,21 @@ namespace evteto.vcenter {
         /// </summary>
         static VMDefinitions() {
             // create, clone, instant_clone and register all bind the same "/vcenter/vm" POST
-            // route. Nothing in the route tells them apart, so the operation name carried by each
-            // def has to stay unique for dispatch to find the right one.
+            // route. The action in the query tells clone, instant_clone and register apart from
+            // create and from each other.
             createDef = new OperationDef("create", 
                                               "/vcenter/vm", 
                                               "POST",
                                               null, null);
             cloneDef = new OperationDef("clone", 
-                                              "/vcenter/vm", 
+                                              "/vcenter/vm?action=clone", 
                                               "POST",
                                               null, null);
             // The "{vm}" placeholder in the route only works together with the
             // RegisterPathVariable call below. If either side is renamed without the other, the vm
             // identifier will not be put into the URL.
             relocateDef = new OperationDef("relocate", 
-                                              "/vcenter/vm/{vm}", 
+                                              "/vcenter/vm/{vm}?action=relocate", 
                                               "POST",
                                               null, null);
             // This maps the "vm" input field to the "{vm}" path segment, so the field travels in
@@ -712,7 +712,7 @@ namespace evteto.vcenter {
             relocateDef.RegisterPathVariable(
                 "vm", "vm");
             instantCloneDef = new OperationDef("instant_clone", 
-                                              "/vcenter/vm", 
+                                              "/vcenter/vm?action=instant-clone", 
                                               "POST",
                                               null, null);
             get_Def = new OperationDef("get", 
@@ -732,14 +732,14 @@ namespace evteto.vcenter {
                                               "GET",
                                               null, null);
             registerDef = new OperationDef("register", 
-                                              "/vcenter/vm", 
+                                              "/vcenter/vm?action=register", 
                                               "POST",
                                               null, null);
             // unregister uses POST on the same path that delete serves with DELETE. The HTTP
-            // method is the only thing that keeps the two operations apart, so it must not be
-            // changed to DELETE.
+            // method and the action keep the two operations apart, so it must not be changed to
+            // DELETE.
             unregisterDef = new OperationDef("unregister", 
-                                              "/vcenter/vm/{vm}", 
+                                              "/vcenter/vm/{vm}?action=unregister", 
                                               "POST",
                                               null, null);
             unregisterDef.RegisterPathVariable(

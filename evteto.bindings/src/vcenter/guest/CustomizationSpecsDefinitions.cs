@@ -320,7 +320,7 @@ public class CustomizationSpecsDefinitions {
         }
     );
     public static evteto.vapi.inner.bindings.OperationDef importSpecificationDef =
-        new evteto.vapi.inner.bindings.OperationDef("import_specification", "/vcenter/guest/customization-specs" ,"POST", null, null);
+        new evteto.vapi.inner.bindings.OperationDef("import_specification", "/vcenter/guest/customization-specs?action=import-specification" ,"POST", null, null);
 
     /// <summary>
     /// Static field initializers run in textual order, so this list has to stay below all seven

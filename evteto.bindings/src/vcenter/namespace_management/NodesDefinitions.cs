@@ -67,15 +67,15 @@ namespace evteto.vcenter.namespace_management {
         public static readonly System.Collections.Generic.List<evteto.vapi.inner.bindings.OperationDef> __operationDefs;
 
         /// <summary>
-        /// Both operations share the same path and verb, so the route alone cannot tell them apart;
-        /// the operation name has to travel with the request.
+        /// Both operations share the same path and verb, so the path alone cannot tell them apart;
+        /// the action in the query tells them apart.
         /// </summary>
         static NodesDefinitions() {
-            enterMaintenanceModeDef = new evteto.vapi.inner.bindings.OperationDef("enter_maintenance_mode", "/vcenter/namespace-management/clusters/{cluster}/nodes", "POST", null, null);
+            enterMaintenanceModeDef = new evteto.vapi.inner.bindings.OperationDef("enter_maintenance_mode", "/vcenter/namespace-management/clusters/{cluster}/nodes?action=enter-maintenance-mode", "POST", null, null);
             // Binds the "{cluster}" placeholder in the path to the input field "cluster"; the two
             // names must stay in step with the path template and the input struct.
             enterMaintenanceModeDef.RegisterPathVariable("cluster", "cluster");
-            exitMaintenanceModeDef = new evteto.vapi.inner.bindings.OperationDef("exit_maintenance_mode", "/vcenter/namespace-management/clusters/{cluster}/nodes", "POST", null, null);
+            exitMaintenanceModeDef = new evteto.vapi.inner.bindings.OperationDef("exit_maintenance_mode", "/vcenter/namespace-management/clusters/{cluster}/nodes?action=exit-maintenance-mode", "POST", null, null);
             exitMaintenanceModeDef.RegisterPathVariable("cluster", "cluster");
             __operationDefs = new System.Collections.Generic.List<evteto.vapi.inner.bindings.OperationDef>(){enterMaintenanceModeDef,exitMaintenanceModeDef};
         }

@@ -234,10 +234,11 @@ public class ClusterDefinitions {
         return new VoidType();
     });
     /// <summary>
-    /// Every operation in this file shares the same path and the POST method. The two trailing
-    /// nulls leave the definition's remaining arguments unset.
+    /// Every operation in this file shares the same path and the POST method, and the action in the
+    /// query tells them apart. The two trailing nulls leave the definition's remaining arguments
+    /// unset.
     /// </summary>
-    public static OperationDef deployDef = new OperationDef("deploy", "/vcenter/vcha/cluster", "POST", null, null);
+    public static OperationDef deployDef = new OperationDef("deploy", "/vcenter/vcha/cluster?action=deploy", "POST", null, null);
     /// <summary>
     /// failover takes a single required flag, planned.
     /// </summary>
@@ -251,7 +252,7 @@ public class ClusterDefinitions {
     public static Lazy<IType> failoverOutput = new Lazy<IType>(() => {
         return new VoidType();
     });
-    public static OperationDef failoverDef = new OperationDef("failover", "/vcenter/vcha/cluster", "POST", null, null);
+    public static OperationDef failoverDef = new OperationDef("failover", "/vcenter/vcha/cluster?action=failover", "POST", null, null);
     /// <summary>
     /// The trailing underscore in get_Input keeps the field name apart from the get operation. Both
     /// of its parameters are optional.
@@ -270,7 +271,7 @@ public class ClusterDefinitions {
     public static Lazy<IType> get_Output = new Lazy<IType>(() => {
         return new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vcenter.vcha.ClusterDefinitions.info.Value; }) );
     });
-    public static OperationDef get_Def = new OperationDef("get", "/vcenter/vcha/cluster", "POST", null, null);
+    public static OperationDef get_Def = new OperationDef("get", "/vcenter/vcha/cluster?action=get", "POST", null, null);
     public static Lazy<evteto.vapi.bindings.type.StructType> undeployInput = new Lazy<evteto.vapi.bindings.type.StructType>(() => {
         Dictionary<string, evteto.vapi.bindings.type.IType> fields = new Dictionary<string, evteto.vapi.bindings.type.IType> {
             { "spec", new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vcenter.vcha.ClusterDefinitions.undeploySpec.Value; }) ) }
@@ -281,7 +282,7 @@ public class ClusterDefinitions {
     public static Lazy<IType> undeployOutput = new Lazy<IType>(() => {
         return new VoidType();
     });
-    public static OperationDef undeployDef = new OperationDef("undeploy", "/vcenter/vcha/cluster", "POST", null, null);
+    public static OperationDef undeployDef = new OperationDef("undeploy", "/vcenter/vcha/cluster?action=undeploy", "POST", null, null);
     /// <summary>
     /// Registry of every operation defined in this file. If an OperationDef is added or removed
     /// above, this list has to be updated to match, otherwise the operation is not exposed. It is

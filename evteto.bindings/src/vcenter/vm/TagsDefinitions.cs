@@ -60,11 +60,11 @@ namespace evteto.vcenter.vm {
         public static System.Lazy<IType> add_Output = new System.Lazy<IType>(() => new TypeReferenceImpl(new System.Lazy<IType>(() => status.Value)));
 
         /// <summary>
-        /// Add and remove both POST to the same path, so the operation name is what tells them
+        /// Add and remove both POST to the same path, so the action in the query is what tells them
         /// apart.
         /// </summary>
         public static OperationDef add_Def =
-                new OperationDef("add", "/vcenter/vm/{vm}/tags", "POST", null, null);
+                new OperationDef("add", "/vcenter/vm/{vm}/tags?action=add", "POST", null, null);
 
         public static System.Lazy<StructType> remove_Input = new System.Lazy<StructType>(() => {
             var builder = new Dictionary<string, IType>();
@@ -80,7 +80,7 @@ namespace evteto.vcenter.vm {
         public static System.Lazy<IType> remove_Output = new System.Lazy<IType>(() => new TypeReferenceImpl(new System.Lazy<IType>(() => status.Value)));
 
         public static OperationDef remove_Def =
-                new OperationDef("remove", "/vcenter/vm/{vm}/tags", "POST", null, null);
+                new OperationDef("remove", "/vcenter/vm/{vm}/tags?action=remove", "POST", null, null);
 
         public static System.Lazy<StructType> get_Input = new System.Lazy<StructType>(() => {
             var builder = new Dictionary<string, IType>();

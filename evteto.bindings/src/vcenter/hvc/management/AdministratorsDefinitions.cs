@@ -24,9 +24,9 @@ namespace evteto.vcenter.hvc.management {
         public static System.Lazy<evteto.vapi.bindings.type.IType> add_Output = new System.Lazy<evteto.vapi.bindings.type.IType>(() => { return new evteto.vapi.bindings.type.VoidType(); });
         /// <summary>
         /// Add and remove both POST to the same path with the same single "group_name" input, so
-        /// the operation name is the only difference between them.
+        /// the action in the query is the only difference between them.
         /// </summary>
-        public static evteto.vapi.inner.bindings.OperationDef add_Def = new evteto.vapi.inner.bindings.OperationDef("add", "/hvc/management/administrators", "POST", null, null );
+        public static evteto.vapi.inner.bindings.OperationDef add_Def = new evteto.vapi.inner.bindings.OperationDef("add", "/hvc/management/administrators?action=add", "POST", null, null );
 
         public static System.Lazy<evteto.vapi.bindings.type.StructType> remove_Input = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => { return new evteto.vapi.bindings.type.StructType(
              "operation-input", 
@@ -39,7 +39,7 @@ namespace evteto.vcenter.hvc.management {
             null); 
         });
         public static System.Lazy<evteto.vapi.bindings.type.IType> remove_Output = new System.Lazy<evteto.vapi.bindings.type.IType>(() => { return new evteto.vapi.bindings.type.VoidType(); });
-        public static evteto.vapi.inner.bindings.OperationDef remove_Def = new evteto.vapi.inner.bindings.OperationDef("remove", "/hvc/management/administrators", "POST", null, null );
+        public static evteto.vapi.inner.bindings.OperationDef remove_Def = new evteto.vapi.inner.bindings.OperationDef("remove", "/hvc/management/administrators?action=remove", "POST", null, null );
 
         /// <summary>
         /// Set takes a set of group names, unlike add and remove which take one, and uses PUT

@@ -38,9 +38,9 @@ namespace evteto.vcenter.tags.host {
 
         /// <summary>
         /// As with virtual machines, add and remove share the same POST path and are told apart
-        /// only by operation name.
+        /// only by the action in the query.
         /// </summary>
-        public static OperationDef add_Def = new OperationDef("add", "/vcenter/tags/host/{tag}/associations", "POST", null, null);
+        public static OperationDef add_Def = new OperationDef("add", "/vcenter/tags/host/{tag}/associations?action=add", "POST", null, null);
 
         public static Lazy<StructType> remove_Input = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -52,7 +52,7 @@ namespace evteto.vcenter.tags.host {
 
         public static Lazy<IType> remove_Output = new Lazy<IType>(() => { return new TypeReferenceImpl(new Lazy<IType>(() => { return status.Value; })); });
 
-        public static OperationDef remove_Def = new OperationDef("remove", "/vcenter/tags/host/{tag}/associations", "POST", null, null);
+        public static OperationDef remove_Def = new OperationDef("remove", "/vcenter/tags/host/{tag}/associations?action=remove", "POST", null, null);
 
         public static Lazy<StructType> get_Input = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();

@@ -43,10 +43,9 @@ namespace evteto.vcenter.tags.vm {
         public static Lazy<IType> add_Output = new Lazy<IType>(() => { return new TypeReferenceImpl(new Lazy<IType>(() => { return status.Value; })); });
 
         /// <summary>
-        /// Add and remove use the same POST path. Only the operation name passed to the stub
-        /// separates them.
+        /// Add and remove use the same POST path. Only the action in the query separates them.
         /// </summary>
-        public static OperationDef add_Def = new OperationDef("add", "/vcenter/tags/vm/{tag}/associations", "POST", null, null);
+        public static OperationDef add_Def = new OperationDef("add", "/vcenter/tags/vm/{tag}/associations?action=add", "POST", null, null);
 
         public static Lazy<StructType> remove_Input = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -58,7 +57,7 @@ namespace evteto.vcenter.tags.vm {
 
         public static Lazy<IType> remove_Output = new Lazy<IType>(() => { return new TypeReferenceImpl(new Lazy<IType>(() => { return status.Value; })); });
 
-        public static OperationDef remove_Def = new OperationDef("remove", "/vcenter/tags/vm/{tag}/associations", "POST", null, null);
+        public static OperationDef remove_Def = new OperationDef("remove", "/vcenter/tags/vm/{tag}/associations?action=remove", "POST", null, null);
 
         public static Lazy<StructType> get_Input = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();

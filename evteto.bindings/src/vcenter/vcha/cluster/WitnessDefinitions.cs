@@ -63,7 +63,7 @@ namespace evteto.vcenter.vcha.cluster {
         public static Lazy<IType> checkOutput = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() =>
             checkResult.Value)));
         public static OperationDef checkDef = new OperationDef("check",
-            "/vcenter/vcha/cluster/witness", "POST", null, null);
+            "/vcenter/vcha/cluster/witness?action=check", "POST", null, null);
         public static Lazy<StructType> redeployInput = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType> {{"spec", new TypeReferenceImpl(new Lazy<IType>(() =>
                 redeploySpec.Value))}};
@@ -75,11 +75,11 @@ namespace evteto.vcenter.vcha.cluster {
         /// </summary>
         public static Lazy<IType> redeployOutput = new Lazy<IType>(() => new VoidType());
         /// <summary>
-        /// Shares the same path and POST verb as checkDef, so only the operation name tells the two
+        /// Shares the same path and POST verb as checkDef, so the action in the query tells the two
         /// apart.
         /// </summary>
         public static OperationDef redeployDef = new OperationDef("redeploy",
-            "/vcenter/vcha/cluster/witness", "POST", null, null);
+            "/vcenter/vcha/cluster/witness?action=redeploy", "POST", null, null);
         public static readonly List<OperationDef> __operationDefs = new List<OperationDef> {checkDef, redeployDef};
     }
 }

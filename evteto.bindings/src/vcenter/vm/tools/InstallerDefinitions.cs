@@ -104,18 +104,18 @@ return new VoidType();
                 "vm");
             connectDef = new OperationDef(
                 "connect", 
-                "/vcenter/vm/{vm}/tools/installer", 
+                "/vcenter/vm/{vm}/tools/installer?action=connect", 
                 "POST",
                 null,
                 null);
             connectDef.RegisterPathVariable(
                 "vm", 
                 "vm");
-            // disconnect uses the same path and POST method as connect; here only the operation
-            // name tells the two apart, so the names must stay distinct.
+            // disconnect uses the same path and POST method as connect; here only the action in
+            // the query tells the two apart, so the actions must stay distinct.
             disconnectDef = new OperationDef(
                 "disconnect", 
-                "/vcenter/vm/{vm}/tools/installer", 
+                "/vcenter/vm/{vm}/tools/installer?action=disconnect", 
                 "POST",
                 null,
                 null);
