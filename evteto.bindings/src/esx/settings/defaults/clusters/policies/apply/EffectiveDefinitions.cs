@@ -57,7 +57,7 @@ public class EffectiveDefinitions {
         return new StructType("operation-input", builders, typeof(StructValue), validators, false, null);
     });
     public static Lazy<IType> get_Output = new Lazy<IType>(() => {
-        return new TypeReferenceImpl(new Lazy<IType>(() => effectivePolicySpec.Value));
+        return new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => effectivePolicySpec.Value)));
     });
 }
 }
