@@ -621,9 +621,9 @@ public static Lazy<StructType> userDefinedType = new Lazy<StructType>(() =>
             "resource_type", new StringType()
         );
 
-        // The identifier is always typed as a structure reference, whatever "resource_type" says.
+        // The identifier is a structure or an enumeration reference, as "resource_type" says.
         structFields.Add(
-            "resource_id", new IdType("com.evteto.vapi.structure")
+            "resource_id", new IdType(new string[] { "com.evteto.vapi.structure", "com.evteto.vapi.enumeration" }, "resource_type")
         );
 
         var validators = default(List<ConstraintValidator>);
