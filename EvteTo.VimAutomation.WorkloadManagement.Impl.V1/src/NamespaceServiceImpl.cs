@@ -85,12 +85,12 @@ namespace EvteTo.VimAutomation.WorkloadManagement.Impl.V1
       }
 
       /// <summary>
-      /// The storage policy ids are not passed on, so this overload returns the same result as the
-      /// single-argument one.
+      /// Only the policies whose ids are among the storage policy ids are returned; null ids return
+      /// the same result as the single-argument overload.
       /// </summary>
       public IEnumerable<WMNamespaceStoragePolicy> GetNamespaceStoragePolicy(IEnumerable<string> namespaceIds, IEnumerable<string> storagePolicyIds)
       {
-         return _getNamespaceStoragePolicyOperation.GetNamespaceStoragePolicy(namespaceIds);
+         return _getNamespaceStoragePolicyOperation.GetNamespaceStoragePolicy(namespaceIds, storagePolicyIds);
       }
 
       public TaskInterop NewWMNamespace(string clusterId, string name, string description)

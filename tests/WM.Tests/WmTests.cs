@@ -164,6 +164,20 @@ namespace WM.Tests
       }
 
       [Fact]
+      public void NamespaceStoragePoliciesAreFilteredByStoragePolicyId()
+      {
+         _wm.Run("$ns = New-WMNamespace -Name filtered -Cluster Cluster1; " +
+                 "New-WMNamespaceStoragePolicy -Namespace $ns -StoragePolicy Gold -LimitMiB 256; " +
+                 "New-WMNamespaceStoragePolicy -Namespace $ns -StoragePolicy Silver");
+
+         // The namespace service of the connection, as the cmdlets reach it.
+         Assert.Equal("Gold:256", Value("$vi = [EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory]::ViCoreService.ClientManager.GetClientByConnectionId($global:DefaultVIServer.Uid); " +
+            "$wm = [EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory]::CoreService.GetComponentService('WMService').GetClient($vi); " +
+            "($wm.NamespaceService.GetNamespaceStoragePolicy([string[]](Get-WMNamespace -Name filtered).Id, [string[]](Get-Policy Gold).Id) | " +
+            "ForEach-Object { '{0}:{1}' -f $_.StoragePolicy.Name, $_.LimitMiB }) -join ','"));
+      }
+
+      [Fact]
       public void AStoragePolicyTheNamespaceHasAlreadyIsNotAddedTwice()
       {
          _wm.Run("New-WMNamespaceStoragePolicy -Namespace (New-WMNamespace -Name doubled -Cluster Cluster1) -StoragePolicy Gold -LimitMiB 512");
