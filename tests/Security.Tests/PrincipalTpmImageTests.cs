@@ -88,6 +88,29 @@ namespace Security.Tests
       }
 
       [Fact]
+      public void TheEndorsementKeyOfAHostTpmIsReadOverAHostConnection()
+      {
+         // A TPM of a host's own server: its key is read through the host it belongs to.
+         using var host = new ViCore.Tests.ViServerStandIn(@"{
+  ""users"": [ { ""userName"": ""admin@local"", ""password"": ""Secret-1"" } ],
+  ""about"": { ""apiType"": ""HostAgent"" },
+  ""datacenters"": [ { ""name"": ""ha-datacenter"", ""hosts"": [ ""esx1.local"" ] } ]
+}", "--vapi-user", SecurityStandIn.User, "--vapi-password", SecurityStandIn.Password);
+         _session.Run($"$global:esx = Connect-VIServer -Server 127.0.0.1 -Port {host.Port} -Protocol http -User '{SecurityStandIn.User}' -Password '{SecurityStandIn.Password}'");
+         try
+         {
+            var key = _session.Run("$tpm = Get-VMHostTPM -VMHost esx1.local | Where-Object Uid -like \"$($esx.Uid)*\"; " +
+               "$tpm | Get-Tpm2EndorsementKey 3>$null | ForEach-Object { '{0}:{1}' -f ($_.Uid -like \"$($esx.Uid)*\"), ($_.VMHostId -eq $tpm.VMHostId) }", out var errors);
+            Assert.Empty(errors);
+            Assert.Equal("True:True", Assert.Single(key).ToString());
+         }
+         finally
+         {
+            _session.Run("Disconnect-VIServer -Server $esx -Force", out _);
+         }
+      }
+
+      [Fact]
       public void ObjectsAreFoundByTheirOwnIds()
       {
          var ca = WriteCertificate("ca-id.pem", "CN=TPM CA by id");

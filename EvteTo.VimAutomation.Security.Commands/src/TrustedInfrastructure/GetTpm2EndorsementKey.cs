@@ -132,15 +132,16 @@ namespace EvteTo.VimAutomation.Security.Commands.Cmdlets.TrustedInfrastructure
                 }
                 else
                 {
-                    // This path casts each item to VMHostInterop, so it expects host input, not
-                    // TPM objects.
+                    // This path reads the key per host, so a TPM item is taken as the host it
+                    // belongs to.
                     MessageHelper.WriteWarning(string.Format(ResourceHelper.ResourceService.GetString("Security_GetTpm2EndorsementKey_EsxiConnectionWarning")));
-                    foreach (VMHostInterop vmh in moList)
+                    foreach (var mo in moList)
                     {
                         // A failure for one host goes to the error service, and the loop continues
                         // with the next host.
                         try
                         {
+                            var vmh = mo as VMHostInterop ?? Client.StorageClient.VIClient.MoService.GetMoById<VMHostInterop>(((VMHostTPMInterop) mo).VMHostId, false);
                             WriteOutput(Client.WorkloadVMHostSettingService.GetTpm2EndorsementKey(vmh));
                         }
                         catch (VimException vimException)
