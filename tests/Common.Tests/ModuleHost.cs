@@ -5,6 +5,11 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
+// PowerShell's session state is not safe for runspaces that start side by side in one process
+// (Join-Path once failed with a NullReferenceException inside SessionStateInternal.MakePath while
+// another test class imported the module), so the test classes run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Common.Tests
 {
    /// <summary>

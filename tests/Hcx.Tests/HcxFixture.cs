@@ -10,6 +10,11 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
+// PowerShell's session state is not safe for runspaces that start side by side in one process
+// (a NullReferenceException inside SessionStateInternal.MakePath in Common.Tests), so the test
+// classes, each with its own runspace, run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Hcx.Tests
 {
    /// <summary>
