@@ -149,17 +149,19 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             var serviceCluster = context.TryGetParameters<HCXApplianceCompute>("ServiceCluster").Distinct();
 
             // Choosing network extension without a distributed switch writes a non-terminating
-            // error and does not stop the cmdlet. The profile is still submitted below.
+            // error and submits nothing.
             if(Service.Contains(InterconnectServiceType.NetworkExtension) && DistributedSwitch == null)
             {
                 MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Strings.NewHCXComputeProfile_DistributedSwitchRequired)), context.ConnectionId);
+                return null;
             }
 
             // Choosing RAV without a vMotion network profile is handled the same way: an error is
-            // written and creation continues.
+            // written and nothing is created.
             if(Service.Contains(InterconnectServiceType.RAV) && this.vMotionNetworkProfile == null)
             {
                 MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Strings.NewHCXComputeProfile_vMotionNetworkProfileRequired)), context.ConnectionId);
+                return null;
             }
 
             // Absent optional profiles reach the service as null. The argument order must match

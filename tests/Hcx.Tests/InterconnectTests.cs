@@ -204,18 +204,22 @@ Remove-HCXNetworkProfile -NetworkProfile $vmotion -InterconnectNetworkType Vmoti
       public void ChecksBeforeAndAtTheServer()
       {
          // An IP pool without a prefix length is reported and the profile gets /32; network
-         // extension without a switch is reported and the profile is still submitted.
+         // extension without a switch, or RAV without a vMotion profile, is reported and nothing
+         // is submitted.
          var errors = _hcx.Run(@"
 $nb = Get-HCXNetworkBacking
 New-HCXNetworkProfile -Name r-mgmt -Network $nb[0] -GatewayAddress 10.5.0.1 -IPPool 10.5.0.10 -ErrorVariable e1 -ErrorAction SilentlyContinue | Out-Null
 $mgmt = Get-HCXNetworkProfile -Name r-mgmt
 $cl = Get-HCXInventoryCompute -ClusterComputeResource
-New-HCXComputeProfile -Name r-cp -ManagementNetworkProfile $mgmt -Service Interconnect,NetworkExtension -Datastore (Get-HCXInventoryDatastore -Compute $cl[0])[0] -DeploymentResource $cl[0] -ServiceCluster $cl[0] -ErrorVariable e2 -ErrorAction SilentlyContinue | Out-Null
-$e1.Exception.Message; $e2.Exception.Message
+$ds = (Get-HCXInventoryDatastore -Compute $cl[0])[0]
+New-HCXComputeProfile -Name r-cp -ManagementNetworkProfile $mgmt -Service Interconnect,NetworkExtension -Datastore $ds -DeploymentResource $cl[0] -ServiceCluster $cl[0] -ErrorVariable e2 -ErrorAction SilentlyContinue | Out-Null
+New-HCXComputeProfile -Name r-cp -ManagementNetworkProfile $mgmt -Service Interconnect,RAV -Datastore $ds -DeploymentResource $cl[0] -ServiceCluster $cl[0] -ErrorVariable e3 -ErrorAction SilentlyContinue | Out-Null
+$e1.Exception.Message; $e2.Exception.Message; $e3.Exception.Message
 $mgmt.PrefixLength
-(Get-HCXComputeProfile -Name r-cp).Count", out var output);
+(Get-HCXComputeProfile -Name r-cp).Count
+New-HCXComputeProfile -Name r-cp -ManagementNetworkProfile $mgmt -Service Interconnect -Datastore $ds -DeploymentResource $cl[0] -ServiceCluster $cl[0] | Out-Null", out var output);
          Assert.Empty(errors);
-         Assert.Equal(new object[] { "IP prefix length does not specified and will be defaulted to /32.", "Distributed Switch parameter is required.", 32L, 1 },
+         Assert.Equal(new object[] { "IP prefix length does not specified and will be defaulted to /32.", "Distributed Switch parameter is required.", "vMotion Network Profile is required.", 32L, 0 },
             output.Select(o => o.BaseObject));
 
          // A network profile a compute profile uses cannot go; a compute profile that is gone
