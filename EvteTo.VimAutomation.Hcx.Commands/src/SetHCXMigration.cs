@@ -236,19 +236,19 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
          // The checks below only report non-terminating errors; the updated object is still built
          // and returned, so the caller submits it whatever they found. Only the first matching
          // condition is reported.
-         if (vm.PowerState is PowerState.PoweredOn && !string.IsNullOrEmpty(migrationType) && migrationType.Equals(MigrationType.Cold))
+         if (vm.PowerState is PowerState.PoweredOn && !string.IsNullOrEmpty(migrationType) && migrationType.Equals(MigrationType.Cold.ToString()))
          {
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.NewHCXMigration_CannotPerformPoweredOnColdMigration, vm.Name)), context.ConnectionId);
          }
          else if (vm.PowerState is PowerState.PoweredOff && !string.IsNullOrEmpty(migrationType) &&
-                  (migrationType.Equals(MigrationType.Bulk) || migrationType.Equals(MigrationType.RAV) ||
-                  migrationType.Equals(MigrationType.Cold) || migrationType.Equals(MigrationType.vMotion)))
+                  (migrationType.Equals(MigrationType.Bulk.ToString()) || migrationType.Equals(MigrationType.RAV.ToString()) ||
+                  migrationType.Equals(MigrationType.vMotion.ToString())))
          {
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.NewHCXMigration_CannotPerformPoweredOffVrBulkOrVmotionMigration,
                                                                                                                                          vm.Name, migrationType)), context.ConnectionId);
          }
-         else if (!string.IsNullOrEmpty(migrationType) &&
-                  (migrationType.Equals(MigrationType.vMotion) || migrationType.Equals(MigrationType.Cold)))
+         else if (scheduleStartTime != null && !string.IsNullOrEmpty(migrationType) &&
+                  (migrationType.Equals(MigrationType.vMotion.ToString()) || migrationType.Equals(MigrationType.Cold.ToString())))
          {
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.NewHCXMigration_NoScheduleForColdOrVmotion, migrationType)),
                                                                                                                 context.ConnectionId);
@@ -262,13 +262,12 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.NewHCXMigration_ScheduleEndTimeIsEarlierThanStartTime,
                                                                                                            migrationType)), context.ConnectionId);
          }
-         else if (Folder == null && !string.IsNullOrEmpty(migrationType) && migrationType.Equals(MigrationType.RAV))
+         else if ((boundParameters.ContainsKey(nameof(Folder)) ? Folder : migration.TargetComputeFolder) == null && !string.IsNullOrEmpty(migrationType) && migrationType.Equals(MigrationType.RAV.ToString()))
          {
             this.MessageHelper.WriteNonTerminatingError(new System.Exception(string.Format(Resources.Datacenter_Mandatory, vm.Name)), context.ConnectionId);
          }
          // Id, group, sites and VM always come from the existing migration so the update targets
-         // the same record; the storage profile and the trailing slot are passed as null even if
-         // TargetStorageProfile is bound.
+         // the same record; the trailing slot (guest OS customization) is passed as null.
          return new HCXMobilityGroupMigrationImpl(migration.Id,
                                  migration.MigrationGroupId,
                                  migration.SourceSite,
@@ -277,7 +276,7 @@ namespace EvteTo.VimAutomation.Hcx.Commands.Cmdlets
                                  boundParameters.ContainsKey(nameof(TargetComputeContainer)) ? TargetComputeContainer : migration.TargetComputeContainer,
                                  boundParameters.ContainsKey(nameof(Folder)) ? Folder : migration.TargetComputeFolder,
                                  boundParameters.ContainsKey(nameof(TargetDatastore)) ? TargetDatastore : migration.TargetDatastore,
-                                 null,
+                                 boundParameters.ContainsKey(nameof(TargetStorageProfile)) ? TargetStorageProfile : migration.TargetStorageProfile,
                                  boundParameters.ContainsKey(nameof(NetworkMapping)) ? NetworkMapping : migration.NetworkMapping,
                                  scheduleStartTime,
                                  scheduleEndTime,

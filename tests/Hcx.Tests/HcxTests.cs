@@ -418,6 +418,29 @@ $vm8 = $detailed.Migration | Where-Object { $_.VM.Name -eq 'vm8' }
       }
 
       [Fact]
+      public void EditAMigrationOfAGroup()
+      {
+         // A vMotion migration of a group is edited without a word, but a schedule for it is
+         // reported; a storage profile given for a migration reaches the server.
+         var errors = _hcx.Run(@"
+$map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$m = ('vm8', 'vMotion'), ('vm9', 'Bulk') | ForEach-Object {
+   New-HCXMigration -MobilityGroupMigration -VM (Get-HCXVM -Name $_[0]) -MigrationType $_[1] -SourceSite $global:src -DestinationSite $global:dst -NetworkMapping $map `
+      -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -Confirm:$false }
+New-HCXMobilityGroup -Name eg1 -Migration $m -GroupConfiguration (New-HCXMobilityGroupConfiguration -SourceSite $global:src -DestinationSite $global:dst -MigrationType Bulk -NetworkMapping $map -Confirm:$false) -Confirm:$false | Out-Null
+function member($n) { (Get-HCXMobilityGroup -Name eg1 -Detailed).Migration | Where-Object { $_.VM.Name -eq $n } }
+Set-HCXMigration -MobilityGroupMigration (member vm8) -RetainMac $true -Confirm:$false -ErrorVariable e1 -ErrorAction SilentlyContinue | Out-Null
+Set-HCXMigration -MobilityGroupMigration (member vm8) -ScheduleStartTime '2030-01-02' -ScheduleEndTime '2030-01-03' -Confirm:$false -ErrorVariable e2 -ErrorAction SilentlyContinue | Out-Null
+Set-HCXMigration -MobilityGroupMigration (member vm9) -TargetStorageProfile (Get-HCXStorageProfile -Name sp2 -Site $global:dst) -Confirm:$false | Out-Null
+$e1.Count; [string] $e2.Exception.Message
+$s = Invoke-WebRequest -SkipCertificateCheck -Method Post -Uri https://127.0.0.1:$port/hybridity/api/sessions -ContentType application/json -Body '{""username"":""admin"",""password"":""pw""}'
+$g = Invoke-RestMethod -SkipCertificateCheck -Method Post -Uri https://127.0.0.1:$port/hybridity/api/mobility/groups/query -ContentType application/json -Headers @{ 'x-hm-authorization' = $s.Headers['x-hm-authorization'][0] } -Body '{}'
+(($g.items | Where-Object name -eq eg1).migrations | Where-Object { $_.entity.entityName -eq 'vm9' }).storage.defaultStorage.storageParams.value -eq (Get-HCXStorageProfile -Name sp2 -Site $global:dst).Id", out var output);
+         Assert.Empty(errors);
+         Assert.Equal(new object[] { 0, "A schedule for the Cold or vMotion migration should not be specified.", true }, output.Select(o => o.BaseObject));
+      }
+
+      [Fact]
       public void AGuestNetworkProfileIsSetOnAComputeProfile()
       {
          var errors = _hcx.Run(@"
