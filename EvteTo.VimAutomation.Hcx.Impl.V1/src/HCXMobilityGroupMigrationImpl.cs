@@ -322,8 +322,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
       }
 
       /// <summary>
-      /// vm.Name goes to the base for both of its leading arguments, so vm and decisionRules must
-      /// not be null here either.
+      /// id (null for a migration not yet on the server) goes to the base with vm.Name as name and
+      /// key, so vm and decisionRules must not be null here either.
       /// </summary>
       public HCXMobilityGroupMigrationImpl(HCXSite sourceSite,
                      HCXSite destinationSite,
@@ -344,7 +344,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1
                      string totalSize,
                      string bytesTransferred,
                      HCXGuestOSCustomization guestOSCustomization,
-                     HcxClient client) : base(vm.Name, vm.Name, client)
+                     HcxClient client) : base(id, vm.Name, vm.Name, client.Uid)
       {
          SourceSite = sourceSite;
          DestinationSite = destinationSite;
