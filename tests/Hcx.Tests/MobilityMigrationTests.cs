@@ -82,5 +82,19 @@ foreach ($filter in @{ MigrationType = 'Bulk' }, @{ MigrationType = 'RAV' }, @{ 
          Assert.Empty(errors);
          Assert.Equal(new object[] { "2030-01-02 03:04/2030-01-03 05:06", "CANCELED", "vm4", true, false, true, false }, output.Select(o => o.BaseObject));
       }
+
+      [Fact]
+      public void FailedFeatureQueryIsReportedAsAnError()
+      {
+         // The session ended at the server: the feature query that picks the migration service
+         // fails, and it is reported as the cmdlet's error, not thrown.
+         var errors = _hcx.Run(@"
+$s = Connect-HCXServer -Server 127.0.0.1 -Port $port -Credential (New-Object pscredential viewer, (ConvertTo-SecureString pw2 -AsPlainText -Force)) -Force
+Invoke-RestMethod -Method Delete -Uri https://127.0.0.1:$port/hybridity/api/sessions -Headers @{ 'x-hm-authorization' = $s.SessionSecret } -SkipCertificateCheck | Out-Null
+try { Get-HCXMigration -Server $s } catch { 'thrown' }
+Disconnect-HCXServer -Server $s -Confirm:$false", out var output);
+         Assert.Empty(output);
+         Assert.Contains(errors, e => e.ToString().Contains("Authentication required"));
+      }
    }
 }

@@ -41,8 +41,19 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          var mobilityServiceProxy = Client.ConnectionService.GetService<MobilityMigration>();
          List<HCXMigration> hcxMigrationList = new List<HCXMigration>();
          var exceptionList = new List<Exception>();
+         bool isMobilityEnabled;
+         try
+         {
+            isMobilityEnabled = IsMobilityEnabled();
+         }
+         catch (Exception e)
+         {
+            return ServiceCallResultImpl<IEnumerable<HCXMigration>>.
+                 FromException(Client.Components.InvocationHandler.
+                 ConvertServerException(e, ServiceName));
+         }
 
-         if (IsMobilityEnabled())
+         if (isMobilityEnabled)
          {
             MobilityMigrationResponse response = new MobilityMigrationResponse();
             try
@@ -125,7 +136,18 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
 
       public ServiceCallResult<HCXMigration> RescheduleMigration(HCXMigration migrationRequest, bool ScheduleFailOver, DateTime ScheduleStartTime, DateTime ScheduleEndTime)
       {
-         if (IsMobilityEnabled())
+         bool isMobilityEnabled;
+         try
+         {
+            isMobilityEnabled = IsMobilityEnabled();
+         }
+         catch (Exception e)
+         {
+            return ServiceCallResultImpl<HCXMigration>.
+                 FromException(Client.Components.InvocationHandler.
+                 ConvertServerException(e, ServiceName));
+         }
+         if (isMobilityEnabled)
          {
             return RescheduleMobilityMigration(migrationRequest, ScheduleFailOver, ScheduleStartTime, ScheduleEndTime);
          }
@@ -274,7 +296,18 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
          var serviceProxy = Client.ConnectionService.GetService<Migration>();
          var mobilityServiceProxy = Client.ConnectionService.GetService<MobilityMigration>();
 
-         if (IsMobilityEnabled())
+         bool isMobilityEnabled;
+         try
+         {
+            isMobilityEnabled = IsMobilityEnabled();
+         }
+         catch (Exception e)
+         {
+            return ServiceCallResultImpl<IEnumerable<HCXMigrationValidationResult>>.
+                 FromException(Client.Components.InvocationHandler.
+                 ConvertServerException(e, ServiceName));
+         }
+         if (isMobilityEnabled)
          {
             List<MobilityMigrationRequestItems> migrationRequestlist = new List<MobilityMigrationRequestItems>();
             foreach (var hcxMigration in hcxMigrations)
@@ -552,7 +585,18 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
            IEnumerable<string> ids, IEnumerable<string> usernames, IEnumerable<string> entityIds,
            MigrationState? state, MigrationType? migrationType, int numberOfMigrations)
       {
-         if (IsMobilityEnabled())
+         bool isMobilityEnabled;
+         try
+         {
+            isMobilityEnabled = IsMobilityEnabled();
+         }
+         catch (Exception e)
+         {
+            return ServiceCallResultImpl<IEnumerable<HCXMigration>>.
+                 FromException(Client.Components.InvocationHandler.
+                 ConvertServerException(e, ServiceName));
+         }
+         if (isMobilityEnabled)
          {
             return QueryMobilityMigration(ids, usernames, entityIds,
                                           state, migrationType, numberOfMigrations);
@@ -803,7 +847,18 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service
 
       public ServiceCallResult<HCXMigration> AbortMigration(HCXMigration migrationRequest)
       {
-         if (IsMobilityEnabled())
+         bool isMobilityEnabled;
+         try
+         {
+            isMobilityEnabled = IsMobilityEnabled();
+         }
+         catch (Exception e)
+         {
+            return ServiceCallResultImpl<HCXMigration>.
+                 FromException(Client.Components.InvocationHandler.
+                 ConvertServerException(e, ServiceName));
+         }
+         if (isMobilityEnabled)
          {
             return AbortMobilityMigration(migrationRequest);
          }
