@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DropdownFilterWidgetConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DropdownFilterWidgetConfiguration() : base()
-        { }
+        public DropdownFilterWidgetConfiguration() : base() { this.ResourceType = ResourceTypeEnum.DropdownFilterWidgetConfiguration; }
         /// <summary>
         /// Gets or Sets DefaultValue
         /// </summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// null.
         /// </summary>
         [JsonConstructorAttribute]
-        public LegendWidgetConfiguration() { }
+        public LegendWidgetConfiguration() { this.ResourceType = ResourceTypeEnum.LegendWidgetConfiguration; }
         /// <summary>
         /// Layout configuration corresponding to this legend widget 
         /// </summary>

@@ -20,9 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MultiWidgetConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MultiWidgetConfiguration()
-        {
-        }
+        public MultiWidgetConfiguration() { this.ResourceType = ResourceTypeEnum.MultiWidgetConfiguration; }
         /// <summary>
         /// Contains serialized UI state information. Maximum size is 1024.
         /// </summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Stores an instance of SpacerWidgetConfiguration
         /// </summary>
         [JsonConstructor]
-        public SpacerWidgetConfiguration() { }
+        public SpacerWidgetConfiguration() { this.ResourceType = ResourceTypeEnum.SpacerWidgetConfiguration; }
         /// <summary>
         /// Get the string presentation of the object
         /// </summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="TimeRangeDropdownFilterWidgetConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public TimeRangeDropdownFilterWidgetConfiguration() : base() { }
+        public TimeRangeDropdownFilterWidgetConfiguration() : base() { this.ResourceType = ResourceTypeEnum.TimeRangeDropdownFilterWidgetConfiguration; }
 
         /// <summary>
         /// Gets or Sets TimeRangeFilterInfo

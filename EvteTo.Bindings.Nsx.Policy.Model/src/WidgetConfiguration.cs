@@ -43,7 +43,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>true</returns>
         public bool ShouldSerializeResourceType() {
-            // resource_type is required and names the subtype, so it is always written.
+            // resource_type is required and names the subtype, which each subtype's constructor
+            // sets; an unset 0 is still left out (EmitDefaultValue = false).
             return true;
         }
 
@@ -464,8 +465,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Legend.GetHashCode();
                     if (this.PlotConfigs != null)
                     foreach (var item in this.PlotConfigs) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
-                        // ResourceType is part of the hash even though it is never serialized
-                        // through this property.
+                        // ResourceType is part of the hash.
                         hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                     hashCode = hashCode * 59 + this.Rowspan.GetHashCode();
                     hashCode = hashCode * 59 + this.Shared.GetHashCode();

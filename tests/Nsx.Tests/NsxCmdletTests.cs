@@ -197,6 +197,18 @@ namespace Nsx.Tests
          var error = Assert.ThrowsAny<Exception>(() => Run(shell, "Invoke-GetView -ViewId view-1"));
          Assert.Contains("is invalid", error.Message);
       }
+
+      [Fact]
+      public void InitializedWidget_UpdatesAndReadsBackAsItsSubtype()
+      {
+         using var shell = NewShell();
+         Connect(shell);
+         var got = Run(shell,
+            "$c = Initialize-ContainerConfiguration -DisplayName top -Rowspan 1 -Span 6; " +
+            "(Invoke-UpdateWidgetConfiguration -ViewId view-2 -WidgetconfigurationId top -WidgetConfiguration $c).GetType().Name; " +
+            "(Invoke-GetWidgetConfiguration -ViewId view-2 -WidgetconfigurationId top).GetType().Name");
+         Assert.Equal(new object[] { "ContainerConfiguration", "ContainerConfiguration" }, got.Select(o => o.BaseObject));
+      }
       [Fact]
       public void Group_PatchReadListDelete_ThroughTheOperationCommands()
       {

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ContainerConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ContainerConfiguration() { }
+        public ContainerConfiguration() { this.ResourceType = ResourceTypeEnum.ContainerConfiguration; }
 
         /// <summary>
         /// Gets or Sets Header

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="CustomFilterWidgetConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public CustomFilterWidgetConfiguration() { }
+        public CustomFilterWidgetConfiguration() { this.ResourceType = ResourceTypeEnum.CustomFilterWidgetConfiguration; }
 
         /// <summary>
         /// Returns the JSON string presentation of the object

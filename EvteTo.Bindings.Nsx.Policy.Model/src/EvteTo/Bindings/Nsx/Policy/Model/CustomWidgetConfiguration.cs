@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="CustomWidgetConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public CustomWidgetConfiguration() { }
+        public CustomWidgetConfiguration() { this.ResourceType = ResourceTypeEnum.CustomWidgetConfiguration; }
 
         /// <summary>
         /// Returns the JSON string presentation of the object

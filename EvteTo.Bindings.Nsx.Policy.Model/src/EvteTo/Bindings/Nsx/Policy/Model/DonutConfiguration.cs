@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DonutConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DonutConfiguration() { }
+        public DonutConfiguration() { this.ResourceType = ResourceTypeEnum.DonutConfiguration; }
 
         /// <summary>
         /// Returns the JSON string presentation of the object

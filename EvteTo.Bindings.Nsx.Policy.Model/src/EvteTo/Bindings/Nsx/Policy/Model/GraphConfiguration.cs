@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="GraphConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public GraphConfiguration() { }
+        public GraphConfiguration() { this.ResourceType = ResourceTypeEnum.GraphConfiguration; }
 
         /// <summary>
         /// Returns the JSON string presentation of the object

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="GridConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public GridConfiguration() { }
+        public GridConfiguration() { this.ResourceType = ResourceTypeEnum.GridConfiguration; }
 
         /// <summary>
         /// Returns the JSON string presentation of the object

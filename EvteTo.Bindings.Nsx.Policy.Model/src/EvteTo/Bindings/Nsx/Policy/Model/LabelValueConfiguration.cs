@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="LabelValueConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LabelValueConfiguration() { }
+        public LabelValueConfiguration() { this.ResourceType = ResourceTypeEnum.LabelValueConfiguration; }
 
         /// <summary>
         /// Returns the JSON string presentation of the object

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="StatsConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public StatsConfiguration() { }
+        public StatsConfiguration() { this.ResourceType = ResourceTypeEnum.StatsConfiguration; }
 
         /// <summary>
         /// Returns the JSON string presentation of the object
