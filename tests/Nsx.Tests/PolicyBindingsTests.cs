@@ -92,6 +92,15 @@ namespace Nsx.Tests
       }
 
       [Fact]
+      public void ContainerClusterNodesWithEqualSeparateLists_AreEqualAndHashAlike()
+      {
+         var a = new ContainerClusterNode { IpAddresses = new List<string> { "10.0.0.5" } };
+         var b = new ContainerClusterNode { IpAddresses = new List<string> { "10.0.0.5" } };
+         Assert.Equal(a, b);
+         Assert.Single(new HashSet<ContainerClusterNode> { a, b });
+      }
+
+      [Fact]
       public void UnsetOptionalNumbers_PassValidation()
       {
          var pool = new LBPool { DisplayName = "web-pool" };

@@ -132,10 +132,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.CniAgentStatus == input.CniAgentStatus || (this.CniAgentStatus != null && this.CniAgentStatus.Equals(input.CniAgentStatus))) && 
                 (this.ContainerClusterId == input.ContainerClusterId || (this.ContainerClusterId != null && this.ContainerClusterId.Equals(input.ContainerClusterId))) && 
                 (this.ExternalId == input.ExternalId || (this.ExternalId != null && this.ExternalId.Equals(input.ExternalId))) && 
-                (this.IpAddresses == input.IpAddresses || (this.IpAddresses != null && this.IpAddresses.Equals(input.IpAddresses))) && 
-                (this.NetworkErrors == input.NetworkErrors || (this.NetworkErrors != null && this.NetworkErrors.Equals(input.NetworkErrors))) && 
+                (this.IpAddresses == input.IpAddresses || (this.IpAddresses != null && input.IpAddresses != null && this.IpAddresses.SequenceEqual(input.IpAddresses))) && 
+                (this.NetworkErrors == input.NetworkErrors || (this.NetworkErrors != null && input.NetworkErrors != null && this.NetworkErrors.SequenceEqual(input.NetworkErrors))) && 
                 (this.NetworkStatus == input.NetworkStatus || (this.NetworkStatus != null && this.NetworkStatus.Equals(input.NetworkStatus))) && 
-                (this.OriginProperties == input.OriginProperties || (this.OriginProperties != null && this.OriginProperties.Equals(input.OriginProperties))) && 
+                (this.OriginProperties == input.OriginProperties || (this.OriginProperties != null && input.OriginProperties != null && this.OriginProperties.SequenceEqual(input.OriginProperties))) && 
                 (this.ProviderId == input.ProviderId || (this.ProviderId != null && this.ProviderId.Equals(input.ProviderId)));
         }
 
@@ -151,13 +151,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ExternalId != null)
                     hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NetworkErrors != null)
-                    hashCode = hashCode * 59 + this.NetworkErrors.GetHashCode();
+                    foreach (var item in this.NetworkErrors) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NetworkStatus != null)
                     hashCode = hashCode * 59 + this.NetworkStatus.GetHashCode();
                 if (this.OriginProperties != null)
-                    hashCode = hashCode * 59 + this.OriginProperties.GetHashCode();
+                    foreach (var item in this.OriginProperties) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProviderId != null)
                     hashCode = hashCode * 59 + this.ProviderId.GetHashCode();
                 return hashCode;
