@@ -90,8 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The hash builds on the ListResult hash.
                 int hashCode = base.GetHashCode();
-                // A null Tunnels leaves the hash unchanged; otherwise the list's own hash is mixed
-                // in with multiplier 59.
+                // A null Tunnels leaves the hash unchanged; otherwise each tunnel's hash is mixed
+                // in with multiplier 59, matching the SequenceEqual in Equals.
                 if (Tunnels != null)
                     foreach (var item in Tunnels) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
