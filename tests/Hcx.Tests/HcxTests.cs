@@ -142,9 +142,10 @@ $vm = Get-HCXVM -Name vm3
 $map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
 $nic = New-HCXGuestOSNetworkCustomization -VM $vm -NetworkName net1 -IPAddress 10.0.0.5 -NetMask 255.255.255.0 -Gateways 10.0.0.1 -Confirm:$false
 $os = New-HCXGuestOSCustomization -HostName vm3b -DomainName example.test -NetworkCustomizations $nic -Confirm:$false
+$dc = Get-HCXContainer -Site $global:dst | Where-Object { $_ -is [EvteTo.VimAutomation.Hcx.Types.V1.HCXFolderContainer] } | Select-Object -First 1
 $global:migration = New-HCXMigration -VM $vm -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
    -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
-   -NetworkMapping $map -GuestOSCustomization $os -Confirm:$false
+   -Folder $dc -NetworkMapping $map -GuestOSCustomization $os -Confirm:$false
 $global:migration", out var created);
          Assert.Empty(errors);
          var migration = created.Single();
@@ -160,6 +161,8 @@ $global:migration", out var created);
          errors = _hcx.Run($"1..3 | ForEach-Object {{ Get-HCXMigration -Id {id} }} | Select-Object -Last 1", out var states);
          Assert.Empty(errors);
          Assert.Equal("COMPLETED", states.Single().Properties["State"].Value);
+         // The datacenter it was placed in is read back as its folder.
+         Assert.Equal(((dynamic) migration.Properties["TargetComputeFolder"].Value).Id, ((dynamic) states.Single().Properties["TargetComputeFolder"].Value)?.Id);
          errors = _hcx.Run("Get-HCXVM -Name vm3 -Site $global:dst", out var moved);
          Assert.Empty(errors);
          Assert.Single(moved);
@@ -204,8 +207,9 @@ Set-HCXMigration -Migration $r -Abort -Confirm:$false", out var aborted);
       {
          var errors = _hcx.Run(@"
 $map = New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork (Get-HCXNetwork -Name net2 -Site $global:dst) -Confirm:$false
+$global:dc = Get-HCXContainer -Site $global:dst | Where-Object { $_ -is [EvteTo.VimAutomation.Hcx.Types.V1.HCXFolderContainer] } | Select-Object -First 1
 $global:replication = New-HCXReplication -VM (Get-HCXVM -Name vm4) -SourceSite $global:src -DestinationSite $global:dst `
-   -TargetDatastore (Get-HCXDatastore -Name ds2 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -TargetDatastore (Get-HCXDatastore -Name ds2 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -TargetDataCenter $global:dc `
    -NetworkMapping $map -SnapshotIntervalMinutes 60 -RPOIntervalMinutes 15 -SnapshotNumber 2 -Confirm:$false
 Start-HCXReplication -Replication $global:replication -Confirm:$false", out var started);
          Assert.Empty(errors);
@@ -215,9 +219,10 @@ Start-HCXReplication -Replication $global:replication -Confirm:$false", out var 
          Assert.Equal("ACTIVE", replication.Properties["ReplicationState"].Value);
          Assert.Equal(15L, System.Convert.ToInt64(replication.Properties["Rpo"].Value));
 
-         errors = _hcx.Run($"Get-HCXReplication -Id {id}", out var found);
+         errors = _hcx.Run($"Get-HCXReplication -Id {id}; (Get-HCXReplication -Id {id}).TargetDatacenter.Id -eq $global:dc.Id", out var found);
          Assert.Empty(errors);
-         Assert.Equal("ds2", System.Management.Automation.PSObject.AsPSObject(found.Single().Properties["TargetDatastore"].Value).Properties["Name"].Value);
+         Assert.Equal("ds2", System.Management.Automation.PSObject.AsPSObject(found[0].Properties["TargetDatastore"].Value).Properties["Name"].Value);
+         Assert.Equal(true, found[1].BaseObject);
 
          // The stand-in takes a snapshot at each query of an active replication and keeps the
          // last SnapshotNumber of them.

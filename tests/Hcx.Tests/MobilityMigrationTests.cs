@@ -49,15 +49,19 @@ Start-HCXMigration -Migration $m -Confirm:$false", out var refused);
       [Fact]
       public void MigrationKeepsDestinationNetwork()
       {
-         // The started migration maps the vm's network to the destination network, not to itself.
+         // The started migration maps the vm's network to the destination network, not to itself,
+         // and reads back the datacenter it was placed in as its folder.
          var errors = _hcx.Run(@"
 $net2 = Get-HCXNetwork -Name net2 -Site $global:dst
+$dc = Get-HCXContainer -Site $global:dst | Where-Object { $_ -is [EvteTo.VimAutomation.Hcx.Types.V1.HCXFolderContainer] } | Select-Object -First 1
 $m = New-HCXMigration -VM (Get-HCXVM -Name vm5) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
-   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -Folder $dc `
    -NetworkMapping (New-HCXNetworkMapping -SourceNetwork (Get-HCXNetwork -Name net1 -Site $global:src) -DestinationNetwork $net2 -Confirm:$false) -Confirm:$false
-(Get-HCXMigration -Id (Start-HCXMigration -Migration $m -Confirm:$false).Id).NetworkMapping | ForEach-Object { $_.DestinationNetworkValue -eq $net2.Id }", out var output);
+$r = Get-HCXMigration -Id (Start-HCXMigration -Migration $m -Confirm:$false).Id
+$r.NetworkMapping | ForEach-Object { $_.DestinationNetworkValue -eq $net2.Id }
+$r.TargetComputeFolder.Id -eq $dc.Id", out var output);
          Assert.Empty(errors);
-         Assert.Equal(new object[] { true, true }, output.Select(o => o.BaseObject));
+         Assert.Equal(new object[] { true, true, true }, output.Select(o => o.BaseObject));
       }
 
       [Fact]

@@ -9,8 +9,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
     using Types = Types.V1;
 
     /// <summary>
-    /// Builds folder or compute containers from placement records of four sources. Folder and VApp
-    /// types give a folder container; every other type gives a compute container.
+    /// Builds folder or compute containers from placement records of four sources. Folder, VApp and
+    /// Datacenter types give a folder container; every other type gives a compute container.
     /// </summary>
     internal class ContainerBuilder : ValidatingBuilder
     {
@@ -33,7 +33,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
 
                 // Compares the server's container-type value with the ContainerType enum names as
                 // text, with case ignored.
-                if (string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase))
+                if (string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.Datacenter.ToString(), StringComparison.InvariantCultureIgnoreCase))
                     return new HCXFolderContainerImpl(
                         id: placement.GetContainerId(),
                         name: "folder-container",
@@ -43,8 +43,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
                     );
 
 
-                // Any type other than Folder or VApp, including an unrecognised one, falls through
-                // to a compute container.
+                // Any type other than Folder, VApp or Datacenter, including an unrecognised one,
+                // falls through to a compute container.
                 return new HCXComputeContainerImpl(
                        id: placement.GetContainerId(),
                        name: "compute-container",
@@ -69,7 +69,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
             {
                 this.ValidateServerObject(placement);
 
-                if (string.Equals(placement.Get_Type(), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(placement.Get_Type(), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase))
+                if (string.Equals(placement.Get_Type(), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(placement.Get_Type(), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(placement.Get_Type(), Types.ContainerType.Datacenter.ToString(), StringComparison.InvariantCultureIgnoreCase))
                 {
                     return new HCXFolderContainerImpl(
                     id: placement.GetId(),
@@ -103,7 +103,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
             {
                 this.ValidateServerObject(placement);
                  
-                if (string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase))
+                if (string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(Convert.ToString(placement.GetContainerType()), Types.ContainerType.Datacenter.ToString(), StringComparison.InvariantCultureIgnoreCase))
                     return new HCXFolderContainerImpl(
                         id: placement.GetContainerId(),
                         name: "folder-container",
@@ -137,7 +137,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
             {
                 this.ValidateServerObject(placement);
 
-                if (string.Equals(placement.Get_Type(), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(placement.Get_Type(), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase))
+                if (string.Equals(placement.Get_Type(), Types.ContainerType.Folder.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(placement.Get_Type(), Types.ContainerType.VApp.ToString(), StringComparison.InvariantCultureIgnoreCase) || string.Equals(placement.Get_Type(), Types.ContainerType.Datacenter.ToString(), StringComparison.InvariantCultureIgnoreCase))
                 {
                     return new HCXFolderContainerImpl(
                     id: placement.GetId(),
