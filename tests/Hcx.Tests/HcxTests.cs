@@ -399,6 +399,17 @@ $c = (Get-HCXMobilityGroup -Name tg1 -Detailed).GroupConfiguration
 $c.TargetComputeContainer.Name + ':' + $c.TargetDatastore.Name + ':' + $c.MigrationType", out var defaults);
          Assert.Empty(errors);
          Assert.Equal(new[] { "vm8", "c1:ds2:Bulk" }, defaults.Select(d => (string) d.BaseObject));
+
+         // A configuration's datacenter and storage profile are read back.
+         errors = _hcx.Run(@"
+$sp = Get-HCXStorageProfile -Name sp1 -Site $global:dst
+$dc = Get-HCXContainer -Site $global:dst | Where-Object { $_ -is [EvteTo.VimAutomation.Hcx.Types.V1.HCXFolderContainer] } | Select-Object -First 1
+New-HCXMobilityGroup -Name tg3 -GroupConfiguration (New-HCXMobilityGroupConfiguration -SourceSite $global:src -DestinationSite $global:dst -MigrationType Bulk `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -TargetComputeFolder $dc -TargetStorageProfile $sp -Confirm:$false) -Confirm:$false | Out-Null
+$c = (Get-HCXMobilityGroup -Name tg3 -Detailed).GroupConfiguration
+$c.TargetComputeFolder.Name + ':' + $c.TargetComputeContainer.Name + ':' + ($c.TargetStorageProfile.Id -eq $sp.Id)", out var placed);
+         Assert.Empty(errors);
+         Assert.Equal("127.0.0.2-dc:c1:True", (string) placed.Single().BaseObject);
       }
 
       [Fact]
@@ -443,6 +454,22 @@ $g = Invoke-RestMethod -SkipCertificateCheck -Method Post -Uri https://127.0.0.1
 (($g.items | Where-Object name -eq eg1).migrations | Where-Object { $_.entity.entityName -eq 'vm9' }).storage.defaultStorage.storageParams.value -eq (Get-HCXStorageProfile -Name sp2 -Site $global:dst).Id", out var output);
          Assert.Empty(errors);
          Assert.Equal(new object[] { 0, "A schedule for the Cold or vMotion migration should not be specified.", true }, output.Select(o => o.BaseObject));
+
+         // In a group made without a configuration, a migration placed in a datacenter with a
+         // storage profile is edited without a word, and reads both back before and after.
+         errors = _hcx.Run(@"
+$dc = Get-HCXContainer -Site $global:dst | Where-Object { $_ -is [EvteTo.VimAutomation.Hcx.Types.V1.HCXFolderContainer] } | Select-Object -First 1
+$sp = Get-HCXStorageProfile -Name sp2 -Site $global:dst
+$m = New-HCXMigration -MobilityGroupMigration -VM (Get-HCXVM -Name vm9) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -Folder $dc -TargetStorageProfile $sp -Confirm:$false
+New-HCXMobilityGroup -Name eg2 -Migration $m -Confirm:$false | Out-Null
+foreach ($edit in 1, 2) {
+   $r = (Get-HCXMobilityGroup -Name eg2 -Detailed).Migration[0]
+   $r.TargetComputeFolder.Name + ':' + $r.TargetComputeContainer.Name + ':' + ($r.TargetStorageProfile.Id -eq $sp.Id)
+   (Set-HCXMigration -MobilityGroupMigration $r -RetainMac $true -Confirm:$false).VM.Name
+}", out var placed);
+         Assert.Empty(errors);
+         Assert.Equal(new object[] { "127.0.0.2-dc:c1:True", "vm9", "127.0.0.2-dc:c1:True", "vm9" }, placed.Select(o => o.BaseObject));
       }
 
       [Fact]

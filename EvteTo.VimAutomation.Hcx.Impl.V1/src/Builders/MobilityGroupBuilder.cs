@@ -30,6 +30,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
          this.VmBuilder = new VmBuilder(this.Client);
          this.ContainerBuilder = new ContainerBuilder(this.Client);
          this.SiteBuilder = new SiteBuilder(this.Client);
+         this.StorageProfileBuilder = new StorageProfileBuilder(this.Client);
       }
 
       public HCXMobilityGroup GetHCXMobilityGroup(QueryMobilityGroupResponseItem item) {
@@ -68,7 +69,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
          MobilityGroupItems groupDetails) {
 
          HCXMobilityGroupMigration vmmGroupMigration = null;
-         var source = this.SiteBuilder.FromMobilityGroupSite(groupDetails.GetGroupDefaults().GetSource());
+         var source = this.SiteBuilder.FromMobilityGroupSite(groupDetails.GetGroupDefaults()?.GetSource() ?? groupDetails.GetMigrations()?.First().GetSource());
          HCXVM vm = null;
          string migrationType = null;
          // When groupDetails has no migrations, vm and migrationType stay null but a migration can
@@ -185,11 +186,13 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
          }
 
          HCXDatastore datastore = null;
+         HCXStorageProfile storageProfile = null;
          if (groupConfig.GetStorage() != null ) {
             // When the storage cannot be resolved to a datastore, the CisException is swallowed so
-            // the rest of the configuration is still built, with a null datastore.
+            // the rest of the configuration is still built, with a null datastore and profile.
             try {
                datastore = this.DatastoreBuilder.FromMobilityGroupStorage(groupConfig.GetStorage(), destination);
+               storageProfile = this.StorageProfileBuilder.FromMobilityGroupStorage(groupConfig.GetStorage(), destination);
             } catch (CisException) {
             }
          }
@@ -243,7 +246,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
 
          return new HCXMobilityGroupConfigurationImpl(source, destination, cluster, folder, datastore,
             GetMigrationType(groupConfig.GetMigrationType()), diskProvisionType, decisionRules, switchoverStartTime,
-            switchoverEndTime, networkMappings, Client, null, null);
+            switchoverEndTime, networkMappings, Client, storageProfile, null);
       }
 
       private HCXMobilityGroupMigration[] convertToHCXMobilityGroupMigrations(List<MigrationIntent> items) {
@@ -279,9 +282,11 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
          }
 
          HCXDatastore datastore = null;
+         HCXStorageProfile storageProfile = null;
          if (item.GetStorage() != null) {
             try {
                datastore = this.DatastoreBuilder.FromMobilityGroupStorage(item.GetStorage(), destination);
+               storageProfile = this.StorageProfileBuilder.FromMobilityGroupStorage(item.GetStorage(), destination);
             } catch (CisException) {
             }
          }
@@ -317,7 +322,7 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
 
          // Transfer and switchover params are dereferenced directly here, so both must be present.
          return new HCXMobilityGroupMigrationImpl(item.GetMigrationId(), item.GetMigrationGroupId(), source, destination, vm,
-            cluster, folder, datastore, null, GetNetworkMapping(item.GetNetworkParams(), source, destination),
+            cluster, folder, datastore, storageProfile, GetNetworkMapping(item.GetNetworkParams(), source, destination),
             switchoverStartTime, switchoverEndTime, GetMigrationType(item.GetMigrationType()),
             diskProvisionType, GetDecisionRules(item.GetTransferParams().GetTransferProfile(),
             item.GetSwitchoverParams().GetSwitchoverProfile()), null, Client);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using EvteTo.VimAutomation.Hcx.Interop.V1;
 using EvteTo.VimAutomation.Hcx.Types.V1;
 
@@ -95,6 +96,30 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
             }
         }
 
+        /// <summary>
+        /// Reads the "StorageProfile" option of the default storage's params, where
+        /// MobilityGroupRequestBuilder writes the profile id; null when there is none. The id is
+        /// used for both id and name.
+        /// </summary>
+        public HCXStorageProfile FromMobilityGroupStorage(evteto.hcx.mobilitygroup.model.Storage storage, HCXSite site)
+        {
+            try
+            {
+                ValidateServerObject(storage);
+
+                var id = storage.GetDefaultStorage()?.GetStorageParams()?.FirstOrDefault(p => p.GetOption() == "StorageProfile")?.GetValue();
+                return id == null ? null : new HCXStorageProfileImpl(
+                    id: id,
+                    name: id,
+                    site: site,
+                    client: Client);
+            }
+            catch (ArgumentException ex)
+            {
+                throw ArgumentToCisException(ex, nameof(HCXAppliance));
+            }
+        }
+
         public HCXStorageProfile FromMigrationStorage(evteto.hcx.migration.model.Nls10QueryMigrationResponseInputStorage storage, HCXSite site)
         {
             try
@@ -127,6 +152,11 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders
         }
 
         private void ValidateServerObject(evteto.hcx.migration.model.Nls10QueryMigrationResponseInputStorage storage)
+        {
+            ValidateNotNull(storage, nameof(storage));
+        }
+
+        private void ValidateServerObject(evteto.hcx.mobilitygroup.model.Storage storage)
         {
             ValidateNotNull(storage, nameof(storage));
         }
