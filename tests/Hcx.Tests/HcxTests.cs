@@ -456,20 +456,23 @@ $g = Invoke-RestMethod -SkipCertificateCheck -Method Post -Uri https://127.0.0.1
          Assert.Equal(new object[] { 0, "A schedule for the Cold or vMotion migration should not be specified.", true }, output.Select(o => o.BaseObject));
 
          // In a group made without a configuration, a migration placed in a datacenter with a
-         // storage profile is edited without a word, and reads both back before and after.
+         // storage profile is edited without a word, reads both back before and after, and the
+         // edit returns that migration, not the group's first.
          errors = _hcx.Run(@"
 $dc = Get-HCXContainer -Site $global:dst | Where-Object { $_ -is [EvteTo.VimAutomation.Hcx.Types.V1.HCXFolderContainer] } | Select-Object -First 1
 $sp = Get-HCXStorageProfile -Name sp2 -Site $global:dst
-$m = New-HCXMigration -MobilityGroupMigration -VM (Get-HCXVM -Name vm9) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
-   -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -Folder $dc -TargetStorageProfile $sp -Confirm:$false
+$m = 'vm8', 'vm9' | ForEach-Object {
+   New-HCXMigration -MobilityGroupMigration -VM (Get-HCXVM -Name $_) -MigrationType Bulk -SourceSite $global:src -DestinationSite $global:dst `
+      -TargetDatastore (Get-HCXDatastore -Name ds1 -Site $global:dst) -TargetComputeContainer (Get-HCXContainer -Name c1 -Site $global:dst) -Folder $dc -TargetStorageProfile $sp -Confirm:$false }
 New-HCXMobilityGroup -Name eg2 -Migration $m -Confirm:$false | Out-Null
 foreach ($edit in 1, 2) {
-   $r = (Get-HCXMobilityGroup -Name eg2 -Detailed).Migration[0]
+   $r = (Get-HCXMobilityGroup -Name eg2 -Detailed).Migration | Where-Object { $_.VM.Name -eq 'vm9' }
    $r.TargetComputeFolder.Name + ':' + $r.TargetComputeContainer.Name + ':' + ($r.TargetStorageProfile.Id -eq $sp.Id)
-   (Set-HCXMigration -MobilityGroupMigration $r -RetainMac $true -Confirm:$false).VM.Name
+   $s = Set-HCXMigration -MobilityGroupMigration $r -RetainMac $true -Confirm:$false
+   $s.VM.Name + ':' + ($s.Id -eq $r.Id)
 }", out var placed);
          Assert.Empty(errors);
-         Assert.Equal(new object[] { "127.0.0.2-dc:c1:True", "vm9", "127.0.0.2-dc:c1:True", "vm9" }, placed.Select(o => o.BaseObject));
+         Assert.Equal(new object[] { "127.0.0.2-dc:c1:True", "vm9:True", "127.0.0.2-dc:c1:True", "vm9:True" }, placed.Select(o => o.BaseObject));
       }
 
       [Fact]

@@ -85,7 +85,8 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Builders {
 
          var migrationIntentResponse = item.GetMigrations();
          if (migrationIntentResponse != null) {
-            var migration = migrationIntentResponse.First();
+            // The response may list every migration of the group: take the one sent.
+            var migration = migrationIntentResponse.FirstOrDefault(m => m.GetMigrationId() == groupDetails.GetMigrations()?.First().GetMigrationId()) ?? migrationIntentResponse.First();
             vmmGroupMigration = new HCXMobilityGroupMigrationImpl(migration.GetMigrationId(),
                vm, migrationType, migration.GetEndpointId(), getWarnings(migration.GetWarnings()),
                getErrors(migration.GetErrors()), this.Client);

@@ -368,11 +368,10 @@ namespace EvteTo.VimAutomation.Hcx.Impl.V1.Service {
             var updateResponse = default(HCXMobilityGroupMigration);
             try {
                 // The migration result is built from the first update item together with the
-                // definition read before the update. Group-level fields therefore reflect the
-                // state before the change.
+                // request sent, whose one migration is the edited one.
                 updateResponse =
                     MobilityGroupBuilder.GetHCXMobilityGroupMigrationResponse(mGroupUpdateResponse.GetItems().First(),
-                                                                              groupItem);
+                                                                              updateMobilityGroupRequest.GetItems().First());
             } catch (CisException e) {
                 exceptions.Add(e);
             }
